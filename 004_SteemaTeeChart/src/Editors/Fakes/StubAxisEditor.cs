@@ -1,0 +1,113 @@
+namespace Steema.TeeChart.Editors.Fakes
+{
+    using global::Steema.TeeChart.Editors;
+    using System;
+    using System.Windows.Forms;
+    
+    
+    public partial class StubAxisEditor : global::Steema.TeeChart.Editors.AxisEditor, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Steema.TeeChart.Editors.AxisEditor>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    {
+        /// <summary>Sets the stub of Form.UpdateDefaultButton()</summary>
+        protected override void UpdateDefaultButton() {
+            // The observer is notified before any dispatch, so calls are recorded even when a
+            // delegate, the base class or the default behavior handles them.
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.UpdateDefaultButton);
+                observer.Enter(typeof(System.Windows.Forms.Form), callDelegate);
+            }
+            // Copied to a local so a delegate cleared by another thread between the null check and
+            // the call cannot cause a null invocation.
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = this.UpdateDefaultButton01;
+            if ((sh0 != null)) {
+                sh0();
+                return;
+            }
+            // With no delegate set, the ___callBase flag routes the call to the real
+            // Form.UpdateDefaultButton; the delegate check above always wins over this flag.
+            if (this.___callBase) {
+                base.UpdateDefaultButton();
+                return;
+            }
+            // Reached only when no delegate is set and ___callBase is false; the configured
+            // behavior decides whether this call is ignored or throws.
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            b0.VoidResult<Steema.TeeChart.Editors.Fakes.StubAxisEditor>(this, "UpdateDefaultButton");
+        }
+        
+        /// <summary>Sets the stub of Form.ValidateChildren()</summary>
+        public override bool ValidateChildren() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.ValidateChildren);
+                observer.Enter(typeof(System.Windows.Forms.Form), callDelegate);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> sh0 = this.ValidateChildren01;
+            if ((sh0 != null)) {
+                return sh0();
+            }
+            if (this.___callBase) {
+                return base.ValidateChildren();
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            // The default behavior supplies the return value here, so a test that sets nothing
+            // gets whatever that behavior yields for bool.
+            bool r0 = b0.Result<Steema.TeeChart.Editors.Fakes.StubAxisEditor, bool>(this, "ValidateChildren");
+            return r0;
+        }
+        
+        /// <summary>Sets the stub of Form.ValidateChildren(ValidationConstraints validationConstraints)</summary>
+        public override bool ValidateChildren(global::System.Windows.Forms.ValidationConstraints validationConstraints) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ValidationConstraints, bool> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ValidationConstraints, bool>(this.ValidateChildren);
+                // The constraints argument is passed to the observer so recorded calls can be told
+                // apart by the flags requested.
+                observer.Enter(typeof(System.Windows.Forms.Form), callDelegate, validationConstraints);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ValidationConstraints, bool> sh0 = this.ValidateChildrenValidationConstraints;
+            if ((sh0 != null)) {
+                return sh0(validationConstraints);
+            }
+            if (this.___callBase) {
+                return base.ValidateChildren(validationConstraints);
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            // Both ValidateChildren overloads report the same name to the behavior, so a behavior
+            // keyed on the name cannot tell them apart.
+            bool r0 = b0.Result<Steema.TeeChart.Editors.Fakes.StubAxisEditor, bool>(this, "ValidateChildren");
+            return r0;
+        }
+        
+        /// <summary>Sets the stub of Form.WndProc(Message& m)</summary>
+        /// <remarks>
+        /// To modify by-ref parameters, the behavior must be configured by the WndProc(Message& m) method.
+        /// The values used are the latest $this and parameters provided to the method.
+        /// </remarks>
+        protected override void WndProc(ref global::System.Windows.Forms.Message m) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message>(this.WndProc);
+                // The observer receives a copy of m taken on entry; changes made later through the
+                // ref parameter are not reflected in what it recorded.
+                observer.Enter(typeof(System.Windows.Forms.Form), callDelegate, m);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> sh0 = this.WndProcMessageRef;
+            if ((sh0 != null)) {
+                // The delegate gets m by reference, so a test can set the Result or other fields
+                // seen by the caller.
+                sh0(ref m);
+                return;
+            }
+            if (this.___callBase) {
+                base.WndProc(ref m);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            // Lets the behavior replace the by-ref message before the void result is applied; this
+            // must run ahead of VoidResult so the behavior can still set m's outgoing value.
+            b0.ValueAtEnterAndReturn<Steema.TeeChart.Editors.Fakes.StubAxisEditor, global::System.Windows.Forms.Message>(this, "WndProc.m", ref m);
+            b0.VoidResult<Steema.TeeChart.Editors.Fakes.StubAxisEditor>(this, "WndProc");
+        }
+    }
+}
