@@ -434,7 +434,7 @@ namespace Downloadconfig
         {
             //CM升级
             this.listView1.Items.Clear();
-            int fileindex = this.textBox1.Text.LastIndexOf("\\");
+            int fileindex = this.textBox1.Text.LastIndexOfAny(new char[] { '\\', '/' });
             //选择的文件名称
             string filename_type = this.textBox1.Text.Substring(fileindex + 1, 5);
             if (filename_type == "A1_CM" || filename_type == "AX_CM" || filename_type == "AD_Fi" || filename_type == "AN_pr")
@@ -493,7 +493,7 @@ namespace Downloadconfig
         public void CM103_Update()
         {
             this.listView1.Items.Clear();
-            int fileindex = this.textBox1.Text.LastIndexOf("\\");
+            int fileindex = this.textBox1.Text.LastIndexOfAny(new char[] { '\\', '/' });
             string filename_type = this.textBox1.Text.Substring(fileindex + 1, 5);
             if (filename_type == "A1_CM" || filename_type == "AX_CM" || filename_type == "AN_pr")
             {
@@ -657,7 +657,7 @@ namespace Downloadconfig
         public void CM103_Update_AD()
         {
             this.listView1.Items.Clear();
-            int fileindex = this.textBox1.Text.LastIndexOf("\\");
+            int fileindex = this.textBox1.Text.LastIndexOfAny(new char[] { '\\', '/' });
             string filename_type = this.textBox1.Text.Substring(fileindex + 1, 5);
             if (filename_type == "AD_Fi")
             {
@@ -819,7 +819,7 @@ namespace Downloadconfig
         public void CM3356_Update()
         {
             this.listView1.Items.Clear();
-            int fileindex = this.textBox1.Text.LastIndexOf("\\");
+            int fileindex = this.textBox1.Text.LastIndexOfAny(new char[] { '\\', '/' });
             string filename_type = this.textBox1.Text.Substring(fileindex + 1, 5);
             if (filename_type == "A1_CM" || filename_type == "AX_CM")
             {
@@ -1006,7 +1006,7 @@ namespace Downloadconfig
         public void PM_Update()
         {
             this.listView1.Items.Clear();
-            int fileindex = this.textBox1.Text.LastIndexOf("\\");
+            int fileindex = this.textBox1.Text.LastIndexOfAny(new char[] { '\\', '/' });
             string filename_type = this.textBox1.Text.Substring(fileindex + 1, 5)
                 ;//选择的文件名称
             if (filename_type == "A1_PM" || filename_type == "AX_PM")
@@ -1062,7 +1062,7 @@ namespace Downloadconfig
         public void CM22_PM_Update()
         {
             this.listView1.Items.Clear();
-            int fileindex = this.textBox1.Text.LastIndexOf("\\");
+            int fileindex = this.textBox1.Text.LastIndexOfAny(new char[] { '\\', '/' });
             string filename_type = this.textBox1.Text.Substring(fileindex
                 + 1, 5)
                 ;//选择的文件名称
@@ -1320,7 +1320,7 @@ namespace Downloadconfig
         public void CM25_PM_Update()
         {
             this.listView1.Items.Clear();
-            int fileindex = this.textBox1.Text.LastIndexOf("\\");
+            int fileindex = this.textBox1.Text.LastIndexOfAny(new char[] { '\\', '/' });
             string filename_type = this.textBox1.Text.Substring(fileindex + 1, 5);
             string filename = this.textBox1.Text.Substring(fileindex + 1, this.textBox1.Text.Length - (fileindex + 1) - 4);
             this.CM25_Kernel_Down();
@@ -1653,7 +1653,7 @@ namespace Downloadconfig
             this.listView1.Items.Clear();
             byte[] return_packet = new byte[3];
             byte[] return_kernel_packet_password = { 0x41, 0xA5, 0xA5 };
-            int fileindex = this.textBox1.Text.LastIndexOf("\\");  //对应的AUMINI文件路径
+            int fileindex = this.textBox1.Text.LastIndexOfAny(new char[] { '\\', '/' });  //对应的AUMINI文件路径
                                                                    //选择的文件名称
             string filename_type = this.textBox1.Text.Substring(fileindex + 1, 4);
             string filename = this.textBox1.Text.Substring(fileindex + 1, this.textBox1.Text.Length - (fileindex + 1) - 4);
@@ -1800,6 +1800,10 @@ namespace Downloadconfig
             ushort recheck = 0;
             int count = 0;
             byte[] return_packet = new byte[2];
+            if (!dataright)
+            {
+                return; // an earlier piece already failed and closed the form: send nothing more
+            }
             for (int i = 0; i < nCount; i++)
             {
                 serialPort1.Write(senddata, 0, senddata.Length);
@@ -1827,7 +1831,7 @@ namespace Downloadconfig
                     var size = getinstance().serialPort1.BytesToRead;
                     if (size == 2)
                     {
-                        getinstance().serialPort1.Read(return_packet, 0, getinstance().serialPort1.BytesToRead);
+                        getinstance().serialPort1.Read(return_packet, 0, 2);
                         recheck = ByteUtil.toUInt16(return_packet);
 
                         if (checkshowdata == recheck)
@@ -2042,7 +2046,7 @@ namespace Downloadconfig
         {
             this.listView1.Items.Clear();
             bool flag = false;
-            int fileindex = this.textBox1.Text.LastIndexOf("\\");
+            int fileindex = this.textBox1.Text.LastIndexOfAny(new char[] { '\\', '/' });
             string filename_type = this.textBox1.Text.Substring(fileindex + 1, 5);
             if (filename_type == "AX_CM" || filename_type == "AN_pr")
             {
@@ -2116,6 +2120,10 @@ namespace Downloadconfig
                                         com_disconnect_flag = false;
                                         this.timer2.Enabled = false;
                                         this.CM103_Update();
+                                    }
+                                    else
+                                    {
+                                        serialPort1.Close(); // so the next tick can open it again
                                     }
                                 }
                                 catch (Exception)
