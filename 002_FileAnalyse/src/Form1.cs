@@ -240,7 +240,7 @@ namespace FileAnalyse
             toolStripStatusLabel1.Text = "";
             toolStripStatusLabel2.Text = "";
             MultiLanguageResx.LoadLanguage(this, this.GetType());
-            if (MultiLanguageResx.DefaultLanguage == "zh-CH")
+            if (MultiLanguageResx.DefaultLanguage == "zh-CN")
             {
                 Lang_Version = 0;//中文
             }
@@ -357,12 +357,12 @@ namespace FileAnalyse
         }
 
         /// <summary>
-        /// Decides the library language from the file name alone, after the last backslash. A name
+        /// Decides the library language from the file name alone, after the last path separator. A name
         /// with any character above code 128 counts as Chinese.
         /// </summary>
         public bool IsChina(string fullname)//判断是不是含有中文
         {
-            int index = fullname.LastIndexOf("\\");
+            int index = fullname.LastIndexOfAny(new char[] { '\\', '/' });
             string strName = fullname.Substring(index + 1);
             bool bHave = false;
             for (int i = 0; i < strName.Length; i++)
@@ -378,14 +378,14 @@ namespace FileAnalyse
         }
 
         /// <summary>
-        /// Sets isBin only for a path that has ".bin" at a word boundary and contains "funccode".
-        /// The spelling "funcode" that button1_Click accepts does not set it.
+        /// Sets isBin only for a path that has ".bin" at a word boundary and contains "funccode" or
+        /// "funcode", the two spellings button1_Click accepts.
         /// </summary>
         public bool isBinfile()
         {
             isBin = false;
             string regex1 = @"\.bin\b";
-            string regex2 = "funccode"; //匹配bin文件
+            string regex2 = "funcc?ode"; //匹配bin文件
             if (Regex.IsMatch(this.textBox1.Text, regex1))
             {
                 if (Regex.IsMatch(this.textBox1.Text, regex2))
@@ -446,11 +446,10 @@ namespace FileAnalyse
 
             Recv_Sp[Count] = Text_Com;
 
-            // A list ending in CRLF leaves an empty last entry. IndexOf("") is 0, so that entry
-            // matches every path.
+            // An empty entry (a list ending in CRLF) matches nothing.
             for (Loop = 0; Loop < (Count + 1); Loop++)
             {
-                if (str_text.IndexOf(Recv_Sp[Loop]) >= 0)
+                if (Recv_Sp[Loop] != "" && str_text.IndexOf(Recv_Sp[Loop]) >= 0)
                 {
                     Temp = 1;
                     break;
@@ -494,10 +493,10 @@ namespace FileAnalyse
                                 isNew = true;
                                 if (isBinfile() == true)
                                 {
-                                    if (bytesend == null)
+                                    if (bytesend == null || bytesend.Length != CN_len + EN_len + this.version_len)
                                     {
-                                        // Allocated only once and reused. A later spreadsheet
-                                        // parse replaces it.
+                                        // Reused while it has the full image size. A later
+                                        // spreadsheet parse replaces it.
                                         bytesend = new byte[CN_len + EN_len + this.version_len];
                                     }
                                     FileStream fs = new FileStream(textBox1.Text, FileMode.Open);
@@ -768,9 +767,9 @@ namespace FileAnalyse
                             func_set[i - 1][j] = dt_s.Rows[j][2].ToString(); //中文说明
                             if (dt_s.Rows[j][1].ToString() != "")
                             {
-                                // The stored length is the byte count in the system ANSI code
-                                // page, not the character count.
-                                byte[] byte_set = System.Text.Encoding.Default.GetBytes(func_set[i - 1][j]);
+                                // The stored length is the byte count in code page 936 (GBK),
+                                // not the character count.
+                                byte[] byte_set = System.Text.Encoding.GetEncoding(936).GetBytes(func_set[i - 1][j]);
                                 ushort set_len = (ushort)byte_set.Length; //除'\0'不包含的最大长度
                                 this.flash_fun_name.Add(func_name[i - 1][j]);
                                 this.flash_fun_set.Add(func_set[i - 1][j]);
@@ -839,14 +838,16 @@ namespace FileAnalyse
                         MessageBox.Show("Please reopen the correct file");
                     }
                     else { }
+                    // No image from a rejected file: an earlier one must not be downloaded.
+                    bytesend = null;
                 }
             }
             else
             {
                 
             }
-            // Failure is never reported through the return value. An empty path or an unsupported
-            // extension both return true.
+            // Failure is never reported through the return value; an unsupported extension leaves
+            // bytesend null.
             return true;
         }
         /// <summary>
@@ -1009,9 +1010,9 @@ namespace FileAnalyse
                 //查找码表里面的部分
                 if (dt.Rows[j][1].ToString() != "")
                 {
-                    byte[] byte_set = System.Text.Encoding.Default.GetBytes(this.func_set[i - 1][j]);
+                    byte[] byte_set = System.Text.Encoding.GetEncoding(936).GetBytes(this.func_set[i - 1][j]);
                     ushort set_len = (ushort)byte_set.Length; //除'\0'不包含的最大长度
-                    byte[] byte_set_e = System.Text.Encoding.Default.GetBytes(this.func_set_e[i - 1][j]);
+                    byte[] byte_set_e = System.Text.Encoding.GetEncoding(936).GetBytes(this.func_set_e[i - 1][j]);
                     ushort set_len_e = (ushort)byte_set_e.Length; //除'\0'不包含的最大长度
 
                     this.flash_fun_name.Add(this.func_name[i - 1][j]);
@@ -1115,16 +1116,16 @@ namespace FileAnalyse
                 }
             }
 
-            // The header name is fixed text in the ANSI code page, written into a 32-byte field
+            // The header name is fixed text in code page 936 (GBK), written into a 32-byte field
             // whose unused bytes stay zero.
             if (comboBox1.SelectedIndex == 0)
             {
-                byte[] by_fun = System.Text.Encoding.Default.GetBytes("系统预约");
+                byte[] by_fun = System.Text.Encoding.GetEncoding(936).GetBytes("系统预约");
                 ByteUtil.copyBytes(by_fun, 0, by_fun.Length, this.bytesend, 4 * this.flash_add.Count);
             }
             else
             {
-                byte[] by_fun = System.Text.Encoding.Default.GetBytes("System reservation");
+                byte[] by_fun = System.Text.Encoding.GetEncoding(936).GetBytes("System reservation");
                 ByteUtil.copyBytes(by_fun, 0, by_fun.Length, this.bytesend, 4 * this.flash_add.Count);
             }
 
@@ -1136,7 +1137,7 @@ namespace FileAnalyse
             int m = 4 * this.flash_add.Count + 32 + 2 + 1;
             for (int i = 0; i < this.flash_fun_len.Count; i++)
             {
-                byte[] by_fun_name = System.Text.Encoding.Default.GetBytes(this.flash_fun_name[i]);
+                byte[] by_fun_name = System.Text.Encoding.GetEncoding(936).GetBytes(this.flash_fun_name[i]);
                 // Names are copied at their full encoded length into a 32-byte field. They must
                 // encode to at most 32 bytes, and shorter names are zero-padded by the allocation.
                 ByteUtil.copyBytes(by_fun_name, 0, by_fun_name.Length, this.bytesend, m);
@@ -1145,7 +1146,7 @@ namespace FileAnalyse
                 byte[] by_len = ByteUtil.to2Bytes(this.flash_fun_len[i]);
                 ByteUtil.copyBytes(by_len, 0, 2, this.bytesend, m);
                 m = m + 2;
-                byte[] by_set = System.Text.Encoding.Default.GetBytes(this.flash_fun_set[i]);
+                byte[] by_set = System.Text.Encoding.GetEncoding(936).GetBytes(this.flash_fun_set[i]);
                 // Copies exactly the stored length, which flash_ready and AnalyseExcel computed
                 // from the same text.
                 ByteUtil.copyBytes(by_set, 0, this.flash_fun_len[i], this.bytesend, m);
@@ -1211,12 +1212,12 @@ namespace FileAnalyse
 
             if (CN)
             {
-                byte[] by_fun = System.Text.Encoding.Default.GetBytes("系统预约");
+                byte[] by_fun = System.Text.Encoding.GetEncoding(936).GetBytes("系统预约");
                 ByteUtil.copyBytes(by_fun, 0, by_fun.Length, this.bytesend, (CN_start + 4 * this.flash_add.Count));
             }
             else
             {
-                byte[] by_fun = System.Text.Encoding.Default.GetBytes("System reservation");
+                byte[] by_fun = System.Text.Encoding.GetEncoding(936).GetBytes("System reservation");
                 ByteUtil.copyBytes(by_fun, 0, by_fun.Length, this.bytesend, (CN_start + 4 * this.flash_add.Count));
             }
 
@@ -1228,14 +1229,14 @@ namespace FileAnalyse
             int m = CN_start + 4 * this.flash_add.Count + 32 + 2 + 1;
             for (int i = 0; i < flash_fun_len.Count; i++)
             {
-                byte[] by_fun_name = System.Text.Encoding.Default.GetBytes(flash_fun_name[i]);
+                byte[] by_fun_name = System.Text.Encoding.GetEncoding(936).GetBytes(flash_fun_name[i]);
                 ByteUtil.copyBytes(by_fun_name, 0, by_fun_name.Length, this.bytesend, m);
                 m = m + 32;
 
                 byte[] by_len = ByteUtil.to2Bytes(flash_fun_len[i]);
                 ByteUtil.copyBytes(by_len, 0, 2, this.bytesend, m);
                 m = m + 2;
-                byte[] by_set = System.Text.Encoding.Default.GetBytes(flash_fun_set[i]);
+                byte[] by_set = System.Text.Encoding.GetEncoding(936).GetBytes(flash_fun_set[i]);
                 ByteUtil.copyBytes(by_set, 0, flash_fun_len[i], this.bytesend, m);
                 m = m + flash_fun_len[i];
             }
@@ -1293,12 +1294,12 @@ namespace FileAnalyse
 
             if (CN)
             {
-                byte[] by_fun = System.Text.Encoding.Default.GetBytes("系统预约");
+                byte[] by_fun = System.Text.Encoding.GetEncoding(936).GetBytes("系统预约");
                 ByteUtil.copyBytes(by_fun, 0, by_fun.Length, this.bytesend, (int)(CN_start + 4 * this.flash_add.Count));
             }
             else
             {
-                byte[] by_fun = System.Text.Encoding.Default.GetBytes("System reservation");
+                byte[] by_fun = System.Text.Encoding.GetEncoding(936).GetBytes("System reservation");
                 ByteUtil.copyBytes(by_fun, 0, by_fun.Length, this.bytesend, (int)(CN_start + 4 * this.flash_add.Count));
             }
             byte[] by_set_len = ByteUtil.to2Bytes(1);
@@ -1317,7 +1318,7 @@ namespace FileAnalyse
                 flash_fun_num.Add(num1);
 
                 //填功能码名
-                byte[] by_fun_name = System.Text.Encoding.Default.GetBytes(flash_fun_name[i]);
+                byte[] by_fun_name = System.Text.Encoding.GetEncoding(936).GetBytes(flash_fun_name[i]);
                 ByteUtil.copyBytes(by_fun_name, 0, by_fun_name.Length, this.bytesend, m);
                 m = m + 32;
                 //开空间
@@ -1330,7 +1331,7 @@ namespace FileAnalyse
                 ByteUtil.copyBytes(by_fun_num, 0, 1, this.bytesend, m);
                 m = m + 1;
                 //填功能码参数段
-                byte[] by_set = System.Text.Encoding.Default.GetBytes(flash_fun_set[i]);
+                byte[] by_set = System.Text.Encoding.GetEncoding(936).GetBytes(flash_fun_set[i]);
 
                 byte[] zero = new byte[1];
                 zero[0] = 0;
@@ -1387,7 +1388,7 @@ namespace FileAnalyse
 
             // Unlike group_data, the header name here is always the Chinese text, whatever the
             // combo selects.
-            byte[] by_fun = System.Text.Encoding.Default.GetBytes("系统预约");
+            byte[] by_fun = System.Text.Encoding.GetEncoding(936).GetBytes("系统预约");
             ByteUtil.copyBytes(by_fun, 0, by_fun.Length, this.bytesend, 4 * this.flash_add.Count);
 
             byte[] by_set_len = ByteUtil.to2Bytes(1);
@@ -1404,7 +1405,7 @@ namespace FileAnalyse
                 this.flash_fun_num.Add(num1);
 
                 //填功能码名
-                byte[] by_fun_name = System.Text.Encoding.Default.GetBytes(this.flash_fun_name[i]);
+                byte[] by_fun_name = System.Text.Encoding.GetEncoding(936).GetBytes(this.flash_fun_name[i]);
                 ByteUtil.copyBytes(by_fun_name, 0, by_fun_name.Length, this.bytesend, m);
                 m = m + 32;
                 //开空间
@@ -1417,7 +1418,7 @@ namespace FileAnalyse
                 ByteUtil.copyBytes(by_fun_num, 0, 1, this.bytesend, m);
                 m = m + 1;
                 //填功能码参数段
-                byte[] by_set = System.Text.Encoding.Default.GetBytes(this.flash_fun_set[i]);
+                byte[] by_set = System.Text.Encoding.GetEncoding(936).GetBytes(this.flash_fun_set[i]);
 
                 byte[] zero = new byte[1];
                 zero[0] = 0;
@@ -1506,9 +1507,9 @@ namespace FileAnalyse
                         if (count_num > 0)
                         {
                             string strV = CurrentWorkbook.Worksheets[count_num-1].Name;
-                            ushort number = (ushort)Convert.ToDouble(CurrentWorkbook.Worksheets[count_num - 1].Cells.ExportDataTableAsString(1, 0, 1, 1).Rows[0][0].ToString());
                             if (strV == "版本号")
                             {
+                                ushort number = (ushort)Convert.ToDouble(CurrentWorkbook.Worksheets[count_num - 1].Cells.ExportDataTableAsString(1, 0, 1, 1).Rows[0][0].ToString());
                                 // shengCheng = true skips the comparison with the controller's
                                 // code_version.
                                 bSuccess = AnalyseExcel_new(index_code, true);
