@@ -151,8 +151,8 @@ namespace SelbeVo.action
 
             // The text must pass as either an integer or a double; the results passed in are not
             // used, and the value is parsed again below.
-            flag1 = ValueUtil.isNumber_int(entity.component.Text,com_int);
-            flag2 = ValueUtil.isNumber_double(entity.component.Text,com_double);
+            flag1 = ValueUtil.isNumber_int(entity.component.Text,ref com_int);
+            flag2 = ValueUtil.isNumber_double(entity.component.Text,ref com_double);
             if (!flag1 && !flag2)
             {
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SelbeVo.communication;
 using SelbeVo.form;
-using SelbeVo.language;
 using SelbeVo.util;
 namespace SelbeVo.action
 {
@@ -145,8 +144,8 @@ namespace SelbeVo.action
             int convnum = 0;
             double convnum2 = 0;
             // The input is accepted if either the integer check or the decimal check passes.
-            numflag = ValueUtil.isNumber_int(e.component.Text, convnum);
-            numflag2 = ValueUtil.isNumber_double(e.component.Text, convnum2);
+            numflag = ValueUtil.isNumber_int(e.component.Text, ref convnum);
+            numflag2 = ValueUtil.isNumber_double(e.component.Text, ref convnum2);
             if (!numflag&&!numflag2)
             {
                 if (Form2.getInstance().language_flag == 0)

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SelbeVo.communication;
 using SelbeVo.form;
-using SelbeVo.language;
 using SelbeVo.util;
 namespace SelbeVo.action
 {
@@ -128,8 +127,8 @@ namespace SelbeVo.action
             bool numflag2 = false;
             int convnum = 0;
             double convnum2 = 0;
-            numflag = ValueUtil.isNumber_int(e.component.Text,convnum);
-            numflag2 = ValueUtil.isNumber_double(e.component.Text, convnum2);
+            numflag = ValueUtil.isNumber_int(e.component.Text,ref convnum);
+            numflag2 = ValueUtil.isNumber_double(e.component.Text, ref convnum2);
             if ( !numflag && !numflag2 )
             {
                 if (Form2.getInstance().language_flag == 0)

@@ -214,6 +214,12 @@ namespace SelbeVo.communication
                         bool ret = ControlRead(entity);
                         if (!ret)
                         {
+                            // With the port closed every read fails at once: wait as after a
+                            // read instead of spinning.
+                            if (!Form2.getInstance().serialPort1.IsOpen)
+                            {
+                                Thread.Sleep(200);
+                            }
                             continue;
                         }
 
@@ -484,6 +490,14 @@ namespace SelbeVo.communication
                 }
                 
             }
+        }
+
+        /// <summary>
+        /// Ends the FFT acquisition. No loop of this program acquires FFT data (FftDlg works on
+        /// files and traces), so there is nothing running to end.
+        /// </summary>
+        public void fft_stop()
+        {
         }
 
         public void jog_start()

@@ -270,7 +270,7 @@ namespace SelbeVo.controls
                 // "0x"-prefixed hex text. Any other count marks a fixed-point decimal parameter.
                 if (Form2.getInstance().current_value_dot[select_index1] == 0)
                 {
-                    valid_flag = ValueUtil.isNumber_int(m_tb.Text, value_result);
+                    valid_flag = ValueUtil.isNumber_int(m_tb.Text, ref value_result);
                     if (valid_flag)
                     {
                         if (m_tb.Text.Contains("0x"))
@@ -306,7 +306,7 @@ namespace SelbeVo.controls
                 }
                 else
                 {
-                    valid_flag = ValueUtil.isNumber_double(m_tb.Text, value_exa);
+                    valid_flag = ValueUtil.isNumber_double(m_tb.Text, ref value_exa);
                     if (valid_flag)
                     {
                         if (double.Parse(m_tb.Text) < this.min_value || (double.Parse(m_tb.Text) > this.max_value))

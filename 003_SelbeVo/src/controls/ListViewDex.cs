@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using SelbeVo.form;
 using SelbeVo.communication;
-using SelbeVo.model;
 using SelbeVo.util;
 
 namespace SelbeVo.controls
@@ -287,7 +286,7 @@ namespace SelbeVo.controls
                 // number of decimal places.
                 if (Form2.getInstance().current_value_dot[ind] == 0)
                 {
-                     number_flag = ValueUtil.isNumber_int(m_tb.Text, val);
+                     number_flag = ValueUtil.isNumber_int(m_tb.Text, ref val);
 
 
                     if (number_flag)
@@ -332,7 +331,7 @@ namespace SelbeVo.controls
                 }
                 else
                 {
-                    number_flag = ValueUtil.isNumber_double(m_tb.Text, val1);
+                    number_flag = ValueUtil.isNumber_double(m_tb.Text, ref val1);
                     if (number_flag)
                     {
                         if (Double.Parse(m_tb.Text) < min_value || Double.Parse(m_tb.Text) > max_value)
@@ -374,7 +373,7 @@ namespace SelbeVo.controls
                     // the cell with what the drive holds.
                     if (((Form2.getInstance().cha_value[ind] >> 29) & 0x1) == 0x1)
                     {
-                        EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[Enum.Parse(typeof(Enum_page), (2 + 1).ToString())])[2];
+                        EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[2 + 1])[2];
                         entity.action.doWrite(entity);
                         entity.action.doRead(entity);
 
@@ -399,12 +398,12 @@ namespace SelbeVo.controls
                             {
 
                             }
-                            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[Enum.Parse(typeof(Enum_page), (0 + 1).ToString())])[13];
+                            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[0 + 1])[13];
                             entity.action.doRead(entity);
                         }
                         else
                         {
-                            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[Enum.Parse(typeof(Enum_page), (0+1).ToString())])[13];
+                            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[0+1])[13];
                             entity.action.doWrite(entity);
                             entity.action.doRead(entity);
                         }
@@ -417,12 +416,12 @@ namespace SelbeVo.controls
                 {
                     if (((Form2.getInstance().cha_value[ind] >> 29) & 0x1) == 0x1)
                     {
-                        EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[Enum.Parse(typeof(Enum_page), (2 + 1).ToString())])[2];
+                        EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[2 + 1])[2];
                         entity.action.doRead(entity);
                     }
                     else
                     {
-                        EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[Enum.Parse(typeof(Enum_page), (0 + 1).ToString())])[13];
+                        EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[0 + 1])[13];
                         entity.action.doRead(entity);
                     }
                 }

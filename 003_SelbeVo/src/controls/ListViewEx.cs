@@ -313,7 +313,7 @@ namespace SelbeVo.controls
                 // hex and is not checked against min and max.
                 if (Form2.getInstance().current_value_dot[index] == 0)
                 {
-                    flag = ValueUtil.isNumber_int(m_tb.Text, index_int);
+                    flag = ValueUtil.isNumber_int(m_tb.Text, ref index_int);
                     if (flag == true)
                     {
                         if (m_tb.Text.Contains("0x"))
@@ -353,7 +353,7 @@ namespace SelbeVo.controls
                 }
                 else
                 {
-                    flag = ValueUtil.isNumber_double(m_tb.Text, index_double);
+                    flag = ValueUtil.isNumber_double(m_tb.Text, ref index_double);
                     if (flag == true)
                     {
                         if (double.Parse(m_tb.Text) < (min_value) || double.Parse(m_tb.Text) > max_value)

@@ -5,7 +5,6 @@ using System.Drawing;
 using SelbeVo.form;
 using SelbeVo.util;
 using SelbeVo.communication;
-using SelbeVo.config;
 
 namespace SelbeVo.controls
 {
@@ -288,7 +287,7 @@ namespace SelbeVo.controls
                 // number of decimal places used to scale the entry.
                 if (Form2.getInstance().current_value_dot[temp1] == 0)
                 {
-                    flag = ValueUtil.isNumber_int(m_tb.Text,value_int );
+                    flag = ValueUtil.isNumber_int(m_tb.Text,ref value_int );
                     if (flag)
                     {
                         if (m_tb.Text.Contains("0x"))
@@ -323,7 +322,7 @@ namespace SelbeVo.controls
                 }
                 else
                 {
-                    flag = ValueUtil.isNumber_double(m_tb.Text,value_double);
+                    flag = ValueUtil.isNumber_double(m_tb.Text,ref value_double);
                     if (flag)
                     {
                         if (double.Parse(m_tb.Text)<min_value||double.Parse(m_tb.Text)>max_value)

@@ -112,7 +112,7 @@ namespace SelbeVo.form {
                                                                     new communication.EntityModbus(0x55cc, 0xfb, 0x20, 0x00, 0x01, 0x0005, communication.ActionFactory.createAction(util.ActionType.TypeC2), 1), // 正方向异常复位保持-反向异常复位保持
 
                                                                     // 报警
-                                                                    new communication.EntityModbus(null, 0x55cc, 0xff, 0x20, 0x00, 0x01, 0x0000, communication.ActionFactory.createAction(util.ActionType.TypeC6), 2),
+                                                                    new communication.EntityModbus(null, 0x55cc, 0xff, 0x20, 0x00, 0x01, 0u, communication.ActionFactory.createAction(util.ActionType.TypeC6), 2),
 
             });
             // Page 2 repeats the page 0 set and adds one TypeC2_C entry in front, at group 0x20,
@@ -131,9 +131,9 @@ namespace SelbeVo.form {
             });
             // All three page 3 entries use the same address, group 0x20, offset 0x00, count 0x01.
             // They differ only in action type: TypeC6, TypeC6_Ch and TypeC6_De.
-            comm_page.Add(3, new List<communication.EntityModbus>{new communication.EntityModbus(null, 0x55cc, 0xff, 0x20, 0x00, 0x01, 0x00, communication.ActionFactory.createAction(util.ActionType.TypeC6), 2), // 一键清除
-                                                                    new communication.EntityModbus(null, 0x55cc, 0xff, 0x20, 0x00, 0x01, 0x00, communication.ActionFactory.createAction(util.ActionType.TypeC6_Ch), 2), // 温度变化
-                                                                    new communication.EntityModbus(null, 0x55cc, 0xff, 0x20, 0x00, 0x01, 0x00, communication.ActionFactory.createAction(util.ActionType.TypeC6_De), 2), // 温度变化 单位
+            comm_page.Add(3, new List<communication.EntityModbus>{new communication.EntityModbus(null, 0x55cc, 0xff, 0x20, 0x00, 0x01, 0u, communication.ActionFactory.createAction(util.ActionType.TypeC6), 2), // 一键清除
+                                                                    new communication.EntityModbus(null, 0x55cc, 0xff, 0x20, 0x00, 0x01, 0u, communication.ActionFactory.createAction(util.ActionType.TypeC6_Ch), 2), // 温度变化
+                                                                    new communication.EntityModbus(null, 0x55cc, 0xff, 0x20, 0x00, 0x01, 0u, communication.ActionFactory.createAction(util.ActionType.TypeC6_De), 2), // 温度变化 单位
             
             }); 
             // recoverdlg.button2 is passed as the bound control, next to a combo box, with the
@@ -460,10 +460,10 @@ namespace SelbeVo.form {
             // textBox4 is bound through the TypeC6_TextBox action at group 0x52, offset 0x16. The
             // three readouts after it have no bound control and sit at even offsets 0x04, 0x06 and
             // 0x08 of group 0x80.
-            comm_page.Add(31, new List<communication.EntityModbus>{new communication.EntityModbus(electronicgeardlg.textBox4, 0x55cc, 0xfb,0x52,0x16,0x01,0x0000, communication.ActionFactory.createAction(util.ActionType.TypeC6_TextBox), 2), // 电子齿轮比
-                                                                    new communication.EntityModbus(null, 0x55cc, 0xff,0x80,0x04,0x01,0x0000, communication.ActionFactory.createAction(util.ActionType.TypeC6_S), 2), // 电机自转速度
-                                                                    new communication.EntityModbus(null, 0x55cc, 0xff,0x80,0x06,0x01,0x0000, communication.ActionFactory.createAction(util.ActionType.TypeC6_S), 2), // 速度补偿值
-                                                                    new communication.EntityModbus(null, 0x55cc, 0xff,0x80,0x08,0x01,0x0000, communication.ActionFactory.createAction(util.ActionType.TypeC6_S), 2), // 旋转方向补偿量
+            comm_page.Add(31, new List<communication.EntityModbus>{new communication.EntityModbus(electronicgeardlg.textBox4, 0x55cc, 0xfb,0x52,0x16,0x01,0u, communication.ActionFactory.createAction(util.ActionType.TypeC6_TextBox), 2), // 电子齿轮比
+                                                                    new communication.EntityModbus(null, 0x55cc, 0xff,0x80,0x04,0x01,0u, communication.ActionFactory.createAction(util.ActionType.TypeC6_S), 2), // 电机自转速度
+                                                                    new communication.EntityModbus(null, 0x55cc, 0xff,0x80,0x06,0x01,0u, communication.ActionFactory.createAction(util.ActionType.TypeC6_S), 2), // 速度补偿值
+                                                                    new communication.EntityModbus(null, 0x55cc, 0xff,0x80,0x08,0x01,0u, communication.ActionFactory.createAction(util.ActionType.TypeC6_S), 2), // 旋转方向补偿量
             });
             // Offsets on this page are far apart, for example 0x16, 0x00 and 0x40 in group 0x80
             // and 0x5A in group 0x84, so each control has its own single entry.

@@ -14,9 +14,7 @@ using SelbeVo.ecam;
 using Aspose.Cells;
 using SelbeVo.communication;
 using SelbeVo.MultiLanguage;
-using ex1;
 using System.Resources;
-using SelbeVo.wave2;
 using System.Diagnostics;
 namespace SelbeVo.form
 {

@@ -7,7 +7,7 @@ namespace SelbeVo.form
 	/// <summary>
 	/// Holds only static state: one eagerly built instance plus flags shared program-wide.
 	/// </summary>
-	public class Form2 : Form
+	public partial class Form2 : Form
 	{
 		private static Form2 form = new Form2();
 

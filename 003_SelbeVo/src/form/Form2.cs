@@ -21,7 +21,7 @@ namespace SelbeVo.form
         */ 
         private void add_trace_variable() {
             comm_trace.Add(0, new List<EntityModbus>() { 
-                new EntityModbus(null, 0x55EE, 0xFA, 0x0001, 0x04,
+                new EntityModbus(null, 0x55EE, 0xFA, (ushort)0x0001, 0x04,
                 ActionFactory.createAction(ActionType.Type_Trace),3),
             });
             comm_trace.Add(1, new List<EntityModbus>() { 
@@ -36,7 +36,7 @@ namespace SelbeVo.form
             });
 
             comm_trace.Add(4, new List<EntityModbus>() { 
-                new EntityModbus(null, 0x55EE, 0xFA, 0x0001, 0x04,
+                new EntityModbus(null, 0x55EE, 0xFA, (ushort)0x0001, 0x04,
                 ActionFactory.createAction(ActionType.Type_Trace2),3),
             });
         }
@@ -212,6 +212,7 @@ namespace SelbeVo.form
                 // The protocol tables are filled once on load. Calling these again would make
                 // Dictionary-style Add throw on the repeated keys.
                 add_page_variable(); 
+                add_trace_variable();
                 add_control_variable();
                 add_jog_variable();
                 add_ecam_variable();
@@ -414,6 +415,8 @@ namespace SelbeVo.form
                     }
                 }
             }
+            // A disconnect asked for is no lost link: timer1 must not connect again.
+            com_connect_flag = false;
             EntityModbus ip3 = ((List<EntityModbus>)comm_page[1])[0];
             suc_flag = ip3.action.doRead(ip3);
             comsetdlg.com_Unconnected();

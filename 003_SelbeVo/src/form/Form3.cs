@@ -157,7 +157,7 @@ namespace SelbeVo.form
 				"Servo",
 				"Frequency converter"
 			};
-			if (form2.form2.getInstance().language_flag == 0)
+			if (Form2.getInstance().language_flag == 0)
 			{
 				for (int m = 0; m < ss.Length; m++)
 				{
@@ -172,7 +172,7 @@ namespace SelbeVo.form
 					ssz[num2] = ssz0[num2];
 				}
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				for (int num3 = 0; num3 < ss.Length; num3++)
 				{
@@ -188,29 +188,29 @@ namespace SelbeVo.form
 				}
 			}
 			treeView1.Nodes.Clear();
-			form2.form2.getInstance().project_exsit_flag = true;
+			Form2.getInstance().project_exsit_flag = true;
 			// The project version is taken from the platform only while the status bar shows the
 			// connected text in either language.
-			if (form2.form2.getInstance().toolStripStatusLabel1.Text == "已连接" || form2.form2.getInstance().toolStripStatusLabel1.Text == "Connected")
+			if (Form2.getInstance().toolStripStatusLabel1.Text == "已连接" || Form2.getInstance().toolStripStatusLabel1.Text == "Connected")
 			{
-				form2.form2.getInstance().ver_str_proj = form2.form2.getInstance().ver_str_plat;
+				Form2.getInstance().ver_str_proj = Form2.getInstance().ver_str_plat;
 			}
 			// Image indexes: 4 for the root, 2 for groups, 3 for leaves, matching the imageList1
 			// slots.
-			TreeNode treeNode = new TreeNode(form2.form2.getInstance().project_title, 4, 4);
+			TreeNode treeNode = new TreeNode(Form2.getInstance().project_title, 4, 4);
 			treeView1.Nodes.Add(treeNode);
-			form2.form2.getInstance().new_industry();
-			TreeNode[] array = new TreeNode[form2.form2.getInstance().object_title.Count];
+			Form2.getInstance().new_industry();
+			TreeNode[] array = new TreeNode[Form2.getInstance().object_title.Count];
 			// Each pass adds a full set of groups under the same root, so two entries give two
 			// wizard groups, two parameter tables and two debug groups.
 			for (int num6 = 0; num6 < array.Length; num6++)
 			{
 				TreeNode treeNode2 = new TreeNode(ssf[0], 2, 2);
-				form2.form2.getInstance().form3.treeView1.TopNode.Nodes.Add(treeNode2);
+				Form2.getInstance().form3.treeView1.TopNode.Nodes.Add(treeNode2);
 				TreeNode[] array2 = new TreeNode[1];
 				// Control_type 3 or 7 gives the servo wizard leaf; any other value gives the
 				// frequency-converter leaf.
-				if (form2.form2.getInstance().Control_type == 3 || form2.form2.getInstance().Control_type == 7)
+				if (Form2.getInstance().Control_type == 3 || Form2.getInstance().Control_type == 7)
 				{
 					array2[0] = new TreeNode(ssz[0], 3, 3);
 					treeNode2.Nodes.Add(array2[0]);
@@ -235,7 +235,7 @@ namespace SelbeVo.form
 				TreeNode node2 = new TreeNode(ssf[7], 3, 3);
 				treeNode6.Nodes.Add(node2);
 				// Jog is offered only for Control_type 3, not for 7.
-				if (form2.form2.getInstance().Control_type == 3)
+				if (Form2.getInstance().Control_type == 3)
 				{
 					TreeNode node3 = new TreeNode(ssf[8], 3, 3);
 					treeNode6.Nodes.Add(node3);
@@ -244,17 +244,17 @@ namespace SelbeVo.form
 				// The root gets the project menu, the custom list the add/delete menu, and the
 				// modified list the save menu. contextmenu_op1 also makes the root the selected
 				// node.
-				form2.form2.getInstance().form3.contextmenu_op1(treeNode);
-				form2.form2.getInstance().form3.contextmenu_op2(treeNode4);
-				form2.form2.getInstance().form3.contextmenu_op3(treeNode5);
+				Form2.getInstance().form3.contextmenu_op1(treeNode);
+				Form2.getInstance().form3.contextmenu_op2(treeNode4);
+				Form2.getInstance().form3.contextmenu_op3(treeNode5);
 				// Builds the trace channel tree only when groups exist and that tree is still
 				// empty, so later passes leave it alone.
-				if (form2.form2.getInstance().page_trace != null && form2.form2.getInstance().group_len.Count > 0 && form2.form2.getInstance().page_trace.chaneldlg.treeViewEx1.Nodes.Count == 0)
+				if (Form2.getInstance().page_trace != null && Form2.getInstance().group_len.Count > 0 && Form2.getInstance().page_trace.chaneldlg.treeViewEx1.Nodes.Count == 0)
 				{
-					form2.form2.getInstance().page_trace.chaneldlg.treeViewEx1_Create();
+					Form2.getInstance().page_trace.chaneldlg.treeViewEx1_Create();
 				}
 			}
-			form2.form2.getInstance().form3.treeView1.TopNode.Expand();
+			Form2.getInstance().form3.treeView1.TopNode.Expand();
 		}
 
 		/// <summary>
@@ -270,7 +270,7 @@ namespace SelbeVo.form
 			contextMenu1.Items[3].Enabled = false;
 			contextMenu1.Items[4].Enabled = true;
 			contextMenu1.Items[5].Enabled = true;
-			if (form2.form2.getInstance().language_flag == 0)
+			if (Form2.getInstance().language_flag == 0)
 			{
 				contextMenu1.Items[0].Text = "连接";
 				contextMenu1.Items[1].Text = "重命名";
@@ -284,7 +284,7 @@ namespace SelbeVo.form
 				Import.DropDownItems[0].Text = "导入参数（包含D组)";
 				Import.DropDownItems[1].Text = "导入参数（不包含D组） ";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				contextMenu1.Items[0].Text = "Connect";
 				contextMenu1.Items[1].Text = "Rename";
@@ -307,12 +307,12 @@ namespace SelbeVo.form
 		{
 			contextMenu2.Items[0].Enabled = true;
 			contextMenu2.Items[1].Enabled = true;
-			if (form2.form2.getInstance().language_flag == 0)
+			if (Form2.getInstance().language_flag == 0)
 			{
 				contextMenu2.Items[0].Text = "添加";
 				contextMenu2.Items[1].Text = "删除";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				contextMenu2.Items[0].Text = "Add";
 				contextMenu2.Items[1].Text = "Delete";
@@ -326,11 +326,11 @@ namespace SelbeVo.form
 		public void contextmenu_op3(TreeNode node)
 		{
 			contextMenu3.Items[0].Enabled = true;
-			if (form2.form2.getInstance().language_flag == 0)
+			if (Form2.getInstance().language_flag == 0)
 			{
 				contextMenu3.Items[0].Text = "保存";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				contextMenu3.Items[0].Text = "Save";
 			}
@@ -350,33 +350,33 @@ namespace SelbeVo.form
 		private void Export_Click(object sender, EventArgs e)
 		{
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
-			if (form2.form2.getInstance().language_flag == 0)
+			if (Form2.getInstance().language_flag == 0)
 			{
 				saveFileDialog.Title = "请新建参数文件";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				saveFileDialog.Title = "Please new para file";
 			}
-			saveFileDialog.InitialDirectory = form2.form2.getInstance().global_path;
-			if (form2.form2.getInstance().language_flag == 0)
+			saveFileDialog.InitialDirectory = Form2.getInstance().global_path;
+			if (Form2.getInstance().language_flag == 0)
 			{
 				saveFileDialog.Filter = "Xml文件(*.xml)|*.xml";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				saveFileDialog.Filter = "Xml file(*.xml)|*.xml";
 			}
-			saveFileDialog.FileName = form2.form2.getInstance().project_title;
+			saveFileDialog.FileName = Form2.getInstance().project_title;
 			if (saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				Form1 form = (Form1)ActiveMdiChild;
 				XMLSave.getInstance().savetoXML(saveFileDialog.FileName, form);
-				if (form2.form2.getInstance().language_flag == 0)
+				if (Form2.getInstance().language_flag == 0)
 				{
 					MessageBox.Show("导出成功", "导出");
 				}
-				else if (form2.form2.getInstance().language_flag == 1)
+				else if (Form2.getInstance().language_flag == 1)
 				{
 					MessageBox.Show("Export success.", "Export");
 				}
@@ -386,20 +386,20 @@ namespace SelbeVo.form
 		private void Import_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
-			if (form2.form2.getInstance().language_flag == 0)
+			if (Form2.getInstance().language_flag == 0)
 			{
 				openFileDialog.Title = "请选择参数文件";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				openFileDialog.Title = "Please choose para file";
 			}
-			openFileDialog.InitialDirectory = form2.form2.getInstance().global_path;
-			if (form2.form2.getInstance().language_flag == 0)
+			openFileDialog.InitialDirectory = Form2.getInstance().global_path;
+			if (Form2.getInstance().language_flag == 0)
 			{
 				openFileDialog.Filter = "Xml文件(*.xml)|*.xml";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				openFileDialog.Filter = "Xml file(*.xml)|*.xml";
 			}
@@ -410,12 +410,12 @@ namespace SelbeVo.form
 				// import runs with page_id 0; afterwards page_id and group_fun are put back, so
 				// the current page state survives the import. An exception from import skips this
 				// restore.
-				int page_id = form2.form2.getInstance().page_id;
-				int group_fun = form2.form2.getInstance().group_fun;
-				form2.form2.getInstance().page_id = 0;
-				form2.form2.getInstance().import(openFileDialog.FileName);
-				form2.form2.getInstance().group_fun = group_fun;
-				form2.form2.getInstance().page_id = page_id;
+				int page_id = Form2.getInstance().page_id;
+				int group_fun = Form2.getInstance().group_fun;
+				Form2.getInstance().page_id = 0;
+				Form2.getInstance().import(openFileDialog.FileName);
+				Form2.getInstance().group_fun = group_fun;
+				Form2.getInstance().page_id = page_id;
 			}
 		}
 
@@ -428,7 +428,7 @@ namespace SelbeVo.form
 			e.Cancel = true;
 			Hide();
 			base.OnClosing(e);
-			form2.form2.getInstance().WorkSpace.Checked = false;
+			Form2.getInstance().WorkSpace.Checked = false;
 		}
 
 		/// <summary>
@@ -436,8 +436,8 @@ namespace SelbeVo.form
 		/// </summary>
 		private void Form3_Load(object sender, EventArgs e)
 		{
-			AutoSizeFormClass.getInstance().max_controls(this, form2.form2.getInstance().splitContainer1.Panel1);
-			form2.form2.getInstance().LanguageCh(form2.form2.getInstance().language_flag);
+			AutoSizeFormClass.getInstance().max_controls(this, Form2.getInstance().splitContainer1.Panel1);
+			Form2.getInstance().LanguageCh(Form2.getInstance().language_flag);
 		}
 
 		/// <summary>
@@ -455,38 +455,38 @@ namespace SelbeVo.form
 			}
 			if (selectnode.Text == "伺服" || selectnode.Text == "Servo")
 			{
-				form2.form2.getInstance().setguidedlg.Show(form2.form2.getInstance().dockPanel1);
-				form2.form2.getInstance().setguidedlg.Show();
+				Form2.getInstance().setguidedlg.Show(Form2.getInstance().dockPanel1);
+				Form2.getInstance().setguidedlg.Show();
 				return;
 			}
 			if (selectnode.Text == "变频" || selectnode.Text == "Frequency converter")
 			{
-				form2.form2.getInstance().setguide2dlg.Show(form2.form2.getInstance().dockPanel1);
-				form2.form2.getInstance().setguide2dlg.Show();
+				Form2.getInstance().setguide2dlg.Show(Form2.getInstance().dockPanel1);
+				Form2.getInstance().setguide2dlg.Show();
 				return;
 			}
 			// Industry mode only warns when industrys_name is null or empty; otherwise the double
 			// click does nothing.
 			if (selectnode.Text == "行业模式" || selectnode.Text == "Industry mode")
 			{
-				if (form2.form2.getInstance().industrys_name == null)
+				if (Form2.getInstance().industrys_name == null)
 				{
-					if (form2.form2.getInstance().language_flag == 0)
+					if (Form2.getInstance().language_flag == 0)
 					{
 						MessageBox.Show("当前CM版本不支持此功能，请升级CM程序");
 					}
-					else if (form2.form2.getInstance().language_flag == 1)
+					else if (Form2.getInstance().language_flag == 1)
 					{
 						MessageBox.Show("The current CM version does not support this function. Upgrade the CM program.");
 					}
 				}
-				else if (form2.form2.getInstance().industrys_name.Length == 0)
+				else if (Form2.getInstance().industrys_name.Length == 0)
 				{
-					if (form2.form2.getInstance().language_flag == 0)
+					if (Form2.getInstance().language_flag == 0)
 					{
 						MessageBox.Show("当前CM版本不支持此功能，请升级CM程序");
 					}
-					else if (form2.form2.getInstance().language_flag == 1)
+					else if (Form2.getInstance().language_flag == 1)
 					{
 						MessageBox.Show("The current CM version does not support this function. Upgrade the CM program.");
 					}
@@ -495,72 +495,72 @@ namespace SelbeVo.form
 			}
 			if (selectnode.Text == "参数列表" || selectnode.Text == "Parameter list")
 			{
-				if (form2.form2.getInstance().language_flag == 0)
+				if (Form2.getInstance().language_flag == 0)
 				{
-					form2.form2.getInstance().CreateForm("参数列表");
+					Form2.getInstance().CreateForm("参数列表");
 				}
-				else if (form2.form2.getInstance().language_flag == 1)
+				else if (Form2.getInstance().language_flag == 1)
 				{
-					form2.form2.getInstance().CreateForm("Parameter list");
+					Form2.getInstance().CreateForm("Parameter list");
 				}
 				return;
 			}
 			if (selectnode.Text == "自定义参数列表" || selectnode.Text == "Custom parameter list")
 			{
-				form2.form2.getInstance().page_defined.Show(form2.form2.getInstance().dockPanel1);
-				form2.form2.getInstance().page_defined.Show();
+				Form2.getInstance().page_defined.Show(Form2.getInstance().dockPanel1);
+				Form2.getInstance().page_defined.Show();
 				return;
 			}
 			if (selectnode.Text == "已修改参数列表" || selectnode.Text == "Modified parameter list")
 			{
-				form2.form2.getInstance().page_changed.Show(form2.form2.getInstance().dockPanel1);
-				form2.form2.getInstance().page_changed.Show();
+				Form2.getInstance().page_changed.Show(Form2.getInstance().dockPanel1);
+				Form2.getInstance().page_changed.Show();
 				return;
 			}
 			// Control panel and Jog exclude each other: each opens only while the other's flag is
 			// false, and then sets its own flag.
-			if ((selectnode.Text == "控制面板" || selectnode.Text == "Control panel") && !form2.form2.getInstance().flag_jog)
+			if ((selectnode.Text == "控制面板" || selectnode.Text == "Control panel") && !Form2.getInstance().flag_jog)
 			{
-				form2.form2.getInstance().controldlg.Show();
-				form2.form2.getInstance().flag_control = true;
+				Form2.getInstance().controldlg.Show();
+				Form2.getInstance().flag_control = true;
 				CCommControl.getInstance().control_start();
 				// The read is sent only while comboBox1 is still empty.
-				if (form2.form2.getInstance().controldlg.comboBox1.Items.Count == 0)
+				if (Form2.getInstance().controldlg.comboBox1.Items.Count == 0)
 				{
-					EntityModbus entityModbus = ((List<EntityModbus>)form2.form2.getInstance().comm_control[2])[0];
+					EntityModbus entityModbus = ((List<EntityModbus>)Form2.getInstance().comm_control[2])[0];
 					entityModbus.action.doRead(entityModbus);
 				}
 				return;
 			}
-			if ((selectnode.Text == "点动" || selectnode.Text == "Jog") && !form2.form2.getInstance().flag_control)
+			if ((selectnode.Text == "点动" || selectnode.Text == "Jog") && !Form2.getInstance().flag_control)
 			{
-				form2.form2.getInstance().jogsettings.Show();
-				form2.form2.getInstance().flag_jog = true;
+				Form2.getInstance().jogsettings.Show();
+				Form2.getInstance().flag_jog = true;
 				return;
 			}
 			if (selectnode.Text == "定速" || selectnode.Text == "Constant speed")
 			{
-				form2.form2.getInstance().guide_2dlg.Show(form2.form2.getInstance().dockPanel1);
-				form2.form2.getInstance().guide_2dlg.Show();
+				Form2.getInstance().guide_2dlg.Show(Form2.getInstance().dockPanel1);
+				Form2.getInstance().guide_2dlg.Show();
 				return;
 			}
 			if (selectnode.Text == "速度源给定" || selectnode.Text == "Velocity source setting")
 			{
-				form2.form2.getInstance().speedsourcedlg.Show(form2.form2.getInstance().dockPanel1);
-				form2.form2.getInstance().speedsourcedlg.Show();
+				Form2.getInstance().speedsourcedlg.Show(Form2.getInstance().dockPanel1);
+				Form2.getInstance().speedsourcedlg.Show();
 				return;
 			}
 			// The loop does not stop at a match; if names repeat, the last matching index is the
 			// one left selected.
-			if (form2.form2.getInstance().industrys_name != null)
+			if (Form2.getInstance().industrys_name != null)
 			{
-				for (int i = 0; i < form2.form2.getInstance().industrys_name.Length; i++)
+				for (int i = 0; i < Form2.getInstance().industrys_name.Length; i++)
 				{
-					if (selectnode.Text == form2.form2.getInstance().industrys_name[i])
+					if (selectnode.Text == Form2.getInstance().industrys_name[i])
 					{
-						form2.form2.getInstance().industry_1dlg.Text = form2.form2.getInstance().industrys_name[i];
-						form2.form2.getInstance().industry_1dlg.Show(form2.form2.getInstance().dockPanel1);
-						form2.form2.getInstance().industry_1dlg.Show();
+						Form2.getInstance().industry_1dlg.Text = Form2.getInstance().industrys_name[i];
+						Form2.getInstance().industry_1dlg.Show(Form2.getInstance().dockPanel1);
+						Form2.getInstance().industry_1dlg.Show();
 						Industry_Select(i);
 					}
 				}
@@ -591,10 +591,10 @@ namespace SelbeVo.form
 		/// </summary>
 		private void Industry_Select(int industry_index)
 		{
-			form2.form2.getInstance().industry_select_item = industry_index;
-			EntityModbus entityModbus = ((List<EntityModbus>)form2.form2.getInstance().comm_page[28])[0];
+			Form2.getInstance().industry_select_item = industry_index;
+			EntityModbus entityModbus = ((List<EntityModbus>)Form2.getInstance().comm_page[28])[0];
 			entityModbus.action.doRead(entityModbus);
-			form2.form2.getInstance().industry_1dlg.show_listview();
+			Form2.getInstance().industry_1dlg.show_listview();
 		}
 
 		private void treeView1_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
@@ -604,16 +604,16 @@ namespace SelbeVo.form
 
 		private void toolStripMenuItem1_Click(object sender, EventArgs e)
 		{
-			form2.form2.getInstance().page_defined.listread = false;
-			form2.form2.getInstance().page_defined_chanel.Show();
-			form2.form2.getInstance().page_defined_chanel.treeViewEx1_Create();
+			Form2.getInstance().page_defined.listread = false;
+			Form2.getInstance().page_defined_chanel.Show();
+			Form2.getInstance().page_defined_chanel.treeViewEx1_Create();
 		}
 
 		private void toolStripMenuItem2_Click(object sender, EventArgs e)
 		{
-			form2.form2.getInstance().page_defined.listread = false;
-			form2.form2.getInstance().page_defined_chanel.Show();
-			form2.form2.getInstance().page_defined_chanel.treeViewEx1_Create();
+			Form2.getInstance().page_defined.listread = false;
+			Form2.getInstance().page_defined_chanel.Show();
+			Form2.getInstance().page_defined_chanel.treeViewEx1_Create();
 		}
 
 		/// <summary>
@@ -621,7 +621,7 @@ namespace SelbeVo.form
 		/// </summary>
 		private void ExportExcel_Click(object sender, EventArgs e)
 		{
-			form2.form2.getInstance().toolname = "";
+			Form2.getInstance().toolname = "";
 			PasswordDlg passwordDlg = new PasswordDlg();
 			passwordDlg.ShowDialog();
 		}
@@ -632,33 +632,33 @@ namespace SelbeVo.form
 		private void toolStripMenuItem3_Click(object sender, EventArgs e)
 		{
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
-			if (form2.form2.getInstance().language_flag == 0)
+			if (Form2.getInstance().language_flag == 0)
 			{
 				saveFileDialog.Title = "保存为";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				saveFileDialog.Title = "Save";
 			}
-			saveFileDialog.InitialDirectory = form2.form2.getInstance().global_path;
-			saveFileDialog.FileName = form2.form2.getInstance().project_title;
-			if (form2.form2.getInstance().language_flag == 0)
+			saveFileDialog.InitialDirectory = Form2.getInstance().global_path;
+			saveFileDialog.FileName = Form2.getInstance().project_title;
+			if (Form2.getInstance().language_flag == 0)
 			{
 				saveFileDialog.Filter = "Excel文件(*.xlsx)|*.xls";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				saveFileDialog.Filter = "Excel file(*.xlsx)|*.xls";
 			}
 			if (saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				Form1 form = (Form1)ActiveMdiChild;
-				form2.form2.getInstance().OutChangedToFile(saveFileDialog.FileName);
-				if (form2.form2.getInstance().language_flag == 0)
+				Form2.getInstance().OutChangedToFile(saveFileDialog.FileName);
+				if (Form2.getInstance().language_flag == 0)
 				{
 					MessageBox.Show("导出成功", "导出");
 				}
-				else if (form2.form2.getInstance().language_flag == 1)
+				else if (Form2.getInstance().language_flag == 1)
 				{
 					MessageBox.Show("Export success.", "Export");
 				}
@@ -671,12 +671,12 @@ namespace SelbeVo.form
 		/// </summary>
 		public void industry_node_add(TreeNode node)
 		{
-			if (form2.form2.getInstance().industrys_name != null)
+			if (Form2.getInstance().industrys_name != null)
 			{
-				TreeNode[] array = new TreeNode[form2.form2.getInstance().industrys_name.Length];
-				for (int i = 0; i < form2.form2.getInstance().industrys_name.Length; i++)
+				TreeNode[] array = new TreeNode[Form2.getInstance().industrys_name.Length];
+				for (int i = 0; i < Form2.getInstance().industrys_name.Length; i++)
 				{
-					array[i] = new TreeNode(form2.form2.getInstance().industrys_name[i], 3, 3);
+					array[i] = new TreeNode(Form2.getInstance().industrys_name[i], 3, 3);
 					node.Nodes.Add(array[i]);
 				}
 			}
@@ -689,20 +689,20 @@ namespace SelbeVo.form
 		private void import_allToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
-			if (form2.form2.getInstance().language_flag == 0)
+			if (Form2.getInstance().language_flag == 0)
 			{
 				openFileDialog.Title = "请选择参数文件";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				openFileDialog.Title = "Please choose para file";
 			}
-			openFileDialog.InitialDirectory = form2.form2.getInstance().global_path;
-			if (form2.form2.getInstance().language_flag == 0)
+			openFileDialog.InitialDirectory = Form2.getInstance().global_path;
+			if (Form2.getInstance().language_flag == 0)
 			{
 				openFileDialog.Filter = "Xml文件(*.xml)|*.xml";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				openFileDialog.Filter = "Xml file(*.xml)|*.xml";
 			}
@@ -710,12 +710,12 @@ namespace SelbeVo.form
 			openFileDialog.FilterIndex = 1;
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				int page_id = form2.form2.getInstance().page_id;
-				int group_fun = form2.form2.getInstance().group_fun;
-				form2.form2.getInstance().page_id = 0;
-				form2.form2.getInstance().import_all(openFileDialog.FileName);
-				form2.form2.getInstance().group_fun = group_fun;
-				form2.form2.getInstance().page_id = page_id;
+				int page_id = Form2.getInstance().page_id;
+				int group_fun = Form2.getInstance().group_fun;
+				Form2.getInstance().page_id = 0;
+				Form2.getInstance().import_all(openFileDialog.FileName);
+				Form2.getInstance().group_fun = group_fun;
+				Form2.getInstance().page_id = page_id;
 			}
 		}
 
@@ -726,20 +726,20 @@ namespace SelbeVo.form
 		private void import_2ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
-			if (form2.form2.getInstance().language_flag == 0)
+			if (Form2.getInstance().language_flag == 0)
 			{
 				openFileDialog.Title = "请选择参数文件";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				openFileDialog.Title = "Please choose para file";
 			}
-			openFileDialog.InitialDirectory = form2.form2.getInstance().global_path;
-			if (form2.form2.getInstance().language_flag == 0)
+			openFileDialog.InitialDirectory = Form2.getInstance().global_path;
+			if (Form2.getInstance().language_flag == 0)
 			{
 				openFileDialog.Filter = "Xml文件(*.xml)|*.xml";
 			}
-			else if (form2.form2.getInstance().language_flag == 1)
+			else if (Form2.getInstance().language_flag == 1)
 			{
 				openFileDialog.Filter = "Xml file(*.xml)|*.xml";
 			}
@@ -747,12 +747,12 @@ namespace SelbeVo.form
 			openFileDialog.FilterIndex = 1;
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				int page_id = form2.form2.getInstance().page_id;
-				int group_fun = form2.form2.getInstance().group_fun;
-				form2.form2.getInstance().page_id = 0;
-				form2.form2.getInstance().import(openFileDialog.FileName);
-				form2.form2.getInstance().group_fun = group_fun;
-				form2.form2.getInstance().page_id = page_id;
+				int page_id = Form2.getInstance().page_id;
+				int group_fun = Form2.getInstance().group_fun;
+				Form2.getInstance().page_id = 0;
+				Form2.getInstance().import(openFileDialog.FileName);
+				Form2.getInstance().group_fun = group_fun;
+				Form2.getInstance().page_id = page_id;
 			}
 		}
 

@@ -1,4 +1,3 @@
-using SelbeVo.Properties;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Steema.TeeChart.Styles;
 using WeifenLuo.WinFormsUI.Docking;
 using SelbeVo.communication;
-using SelbeVo.code;
 using System.Numerics;
 using Steema.TeeChart.Tools;
 using System.IO;
@@ -17,9 +16,7 @@ using SelbeVo.util;
 using Aspose.Cells;
 using System.Data;
 using Steema.TeeChart.Drawing;
-using SelbeVo.fft;
 using SelbeVo.form;
-using SelbeVo.openfile;
 namespace SelbeVo.trace
 {
     public class FftDlg : DockContent

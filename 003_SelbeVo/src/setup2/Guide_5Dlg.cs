@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+
+namespace SelbeVo.setup2
+{
+    /// <summary>
+    /// Setup page "Guide 5": its controls are bound to drive parameters in Form2's request tables.
+    /// </summary>
+    public class Guide_5Dlg : GuidePage
+    {
+        public ComboBox comboBox1;
+        public ComboBox comboBox2;
+        public ComboBox comboBox3;
+        public ComboBox comboBox4;
+
+        public Guide_5Dlg()
+        {
+            comboBox1 = AddComboBox("comboBox1");
+            comboBox2 = AddComboBox("comboBox2");
+            comboBox3 = AddComboBox("comboBox3");
+            comboBox4 = AddComboBox("comboBox4");
+            Name = "Guide_5Dlg";
+            Text = "Guide 5";
+        }
+    }
+}

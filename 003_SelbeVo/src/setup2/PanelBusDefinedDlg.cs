@@ -1,0 +1,33 @@
+using System.Windows.Forms;
+
+namespace SelbeVo.setup2
+{
+    /// <summary>
+    /// Setup page "Bus user-defined setting": its controls are bound to drive parameters in Form2's request tables.
+    /// </summary>
+    public class PanelBusDefinedDlg : GuidePage
+    {
+        public ComboBox comboBox1;
+        public ComboBox comboBox2;
+        public ComboBox comboBox3;
+        public ComboBox comboBox4;
+        public ComboBox comboBox5;
+        public ComboBox comboBox6;
+        public ComboBox comboBox7;
+        public ComboBox comboBox8;
+
+        public PanelBusDefinedDlg()
+        {
+            comboBox1 = AddComboBox("comboBox1");
+            comboBox2 = AddComboBox("comboBox2");
+            comboBox3 = AddComboBox("comboBox3");
+            comboBox4 = AddComboBox("comboBox4");
+            comboBox5 = AddComboBox("comboBox5");
+            comboBox6 = AddComboBox("comboBox6");
+            comboBox7 = AddComboBox("comboBox7");
+            comboBox8 = AddComboBox("comboBox8");
+            Name = "PanelBusDefinedDlg";
+            Text = "Bus user-defined setting";
+        }
+    }
+}

@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.OleDb;
+using SelbeVo.form;
+
+namespace SelbeVo.util
+{
+    /// <summary>
+    /// Reads the offline parameter table (an Access .mdb beside the program, control type 4) into
+    /// Form2's tables: the group names, each group's parameters (cl_* columns) and the system
+    /// status texts.
+    /// </summary>
+    public class MyATAccess
+    {
+        private string connection;
+
+        public MyATAccess(string mdb)
+        {
+            connection = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + mdb;
+        }
+
+        private DataTable read(string table)
+        {
+            DataTable data = new DataTable();
+            using (OleDbConnection conn = new OleDbConnection(connection))
+            {
+                new OleDbDataAdapter("SELECT * FROM [" + table + "]", conn).Fill(data);
+            }
+            return data;
+        }
+
+        private static string cell(DataRow row, int column)
+        {
+            return column < row.Table.Columns.Count ? row[column].ToString() : "";
+        }
+
+        /// <summary>
+        /// Group table: one row per group, name then parameter count.
+        /// </summary>
+        public bool ReadTableNameData(string table, string file, bool flag)
+        {
+            try
+            {
+                DataTable data = read(table);
+                Form2 form = Form2.getInstance();
+                form.GROUP_NUM = data.Rows.Count;
+                form.group_str = new string[form.GROUP_NUM];
+                form.group_count = new int[form.GROUP_NUM];
+                form.group_strn = new string[form.GROUP_NUM][];
+                for (int i = 0; i < data.Rows.Count; i++)
+                {
+                    form.group_str[i] = cell(data.Rows[i], 0);
+                    int.TryParse(cell(data.Rows[i], 1), out form.group_count[i]);
+                    form.group_strn[i] = new string[form.group_count[i]];
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Parameter table of group j: code, name, low, high, factory, attribute, combo texts,
+        /// combo count, address per row.
+        /// </summary>
+        public bool ReadTableAllData(string table, string file, int j, bool flag)
+        {
+            try
+            {
+                Form2 form = Form2.getInstance();
+                foreach (DataRow row in read(table).Rows)
+                {
+                    form.cl_funcode_no.Add(cell(row, 0));
+                    form.cl_funcode_name.Add(cell(row, 1));
+                    form.cl_value_low.Add(cell(row, 2));
+                    form.cl_value_high.Add(cell(row, 3));
+                    form.cl_factory.Add(cell(row, 4));
+                    form.cl_value_char.Add(cell(row, 5));
+                    form.cl_combox_str.Add(cell(row, 6));
+                    form.cl_combox_num.Add(cell(row, 7));
+                    form.cl_comm_add.Add(cell(row, 8));
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// System status table: fault, warning and status texts in columns 0-2.
+        /// </summary>
+        public bool ReadSysData(string table, string file, bool flag)
+        {
+            try
+            {
+                DataTable data = read(table);
+                List<string>[] texts = { new List<string>(), new List<string>(), new List<string>() };
+                foreach (DataRow row in data.Rows)
+                {
+                    for (int i = 0; i < 3; i++)
+                    {
+                        if (cell(row, i) != "")
+                        {
+                            texts[i].Add(cell(row, i));
+                        }
+                    }
+                }
+                Form2 form = Form2.getInstance();
+                if (form.language_flag == 0)
+                {
+                    form.item_error_ch = texts[0].ToArray();
+                    form.item_warm_ch = texts[1].ToArray();
+                    form.item_status_ch = texts[2].ToArray();
+                }
+                else
+                {
+                    form.item_error_en = texts[0].ToArray();
+                    form.item_warm_en = texts[1].ToArray();
+                    form.item_status_en = texts[2].ToArray();
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Appends the numbers in strs (decimal, or hex with 0x) to values; an empty cell gives 0.
+        /// </summary>
+        public void stringtovalue(List<uint> values, List<string> strs)
+        {
+            foreach (string s in strs)
+            {
+                string t = s.Trim();
+                uint v = 0;
+                if (t.StartsWith("0x") || t.StartsWith("0X"))
+                {
+                    v = Convert.ToUInt32(t.Substring(2), 16);
+                }
+                else if (t != "")
+                {
+                    v = (uint)Math.Round(double.Parse(t));
+                }
+                values.Add(v);
+            }
+        }
+    }
+}
