@@ -371,21 +371,21 @@ namespace Steema.TeeChart.Fakes
         /// AxisLabelStyle is returned for this object only; other AxisLabels still report their
         /// real style.
         /// </summary>
-        public FakesDelegates.Func<global::Steema.TeeChart.AxisLabelStyle> StyleGet
+        public FakesDelegates.Func<global::Steema.TeeChart.Styles.AxisLabelStyle> StyleGet
         {
             [ShimMethod("get_Style", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisLabels, global::Steema.TeeChart.AxisLabelStyle>(value), typeof(global::Steema.TeeChart.AxisLabels), base.Instance, "get_Style", typeof(global::Steema.TeeChart.AxisLabelStyle));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisLabels, global::Steema.TeeChart.Styles.AxisLabelStyle>(value), typeof(global::Steema.TeeChart.AxisLabels), base.Instance, "get_Style", typeof(global::Steema.TeeChart.Styles.AxisLabelStyle));
             }
         }
         
-        public FakesDelegates.Action<global::Steema.TeeChart.AxisLabelStyle> StyleSetAxisLabelStyle
+        public FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisLabelStyle> StyleSetAxisLabelStyle
         {
             [ShimMethod("set_Style", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisLabels, global::Steema.TeeChart.AxisLabelStyle>(value), typeof(global::Steema.TeeChart.AxisLabels), base.Instance, "set_Style", typeof(void), typeof(global::Steema.TeeChart.AxisLabelStyle));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisLabels, global::Steema.TeeChart.Styles.AxisLabelStyle>(value), typeof(global::Steema.TeeChart.AxisLabels), base.Instance, "set_Style", typeof(void), typeof(global::Steema.TeeChart.Styles.AxisLabelStyle));
             }
         }
         
@@ -764,26 +764,26 @@ namespace Steema.TeeChart.Fakes
             }
         
             /// <summary>Faked.Steema.TeeChart.AxisLabels.Style.get</summary>
-            public static FakesDelegates.Func<global::Steema.TeeChart.AxisLabels, global::Steema.TeeChart.AxisLabelStyle> StyleGet
+            public static FakesDelegates.Func<global::Steema.TeeChart.AxisLabels, global::Steema.TeeChart.Styles.AxisLabelStyle> StyleGet
             {
                 [ShimMethod("get_Style", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Style for every AxisLabels now comes from this delegate; whatever it returns
                     // reaches every labels object alike.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisLabels), null, "get_Style", typeof(global::Steema.TeeChart.AxisLabelStyle));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisLabels), null, "get_Style", typeof(global::Steema.TeeChart.Styles.AxisLabelStyle));
                 }
             }
         
             /// <summary>Faked.Steema.TeeChart.AxisLabels.Style.set</summary>
-            public static FakesDelegates.Action<global::Steema.TeeChart.AxisLabels, global::Steema.TeeChart.AxisLabelStyle> StyleSetAxisLabelStyle
+            public static FakesDelegates.Action<global::Steema.TeeChart.AxisLabels, global::Steema.TeeChart.Styles.AxisLabelStyle> StyleSetAxisLabelStyle
             {
                 [ShimMethod("set_Style", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // Writes to Style on any AxisLabels go to this delegate; the real setter does
                     // not run, so the stored style stays as it was.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisLabels), null, "set_Style", typeof(void), typeof(global::Steema.TeeChart.AxisLabelStyle));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisLabels), null, "set_Style", typeof(void), typeof(global::Steema.TeeChart.Styles.AxisLabelStyle));
                 }
             }
         

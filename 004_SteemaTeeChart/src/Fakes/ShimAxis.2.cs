@@ -124,22 +124,22 @@ namespace Steema.TeeChart.Fakes
         }
 
         /// <summary>将代码跳转到 Axis.PositionUnits 属性的 getter 访问器上</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.PositionUnits> PositionUnitsGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.PositionUnits> PositionUnitsGet
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PositionUnits", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.PositionUnits>(), typeof(global::Steema.TeeChart.Axis), this.Instance, "get_PositionUnits", typeof(global::Steema.TeeChart.Styles.PositionUnits));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Axis, global::Steema.TeeChart.PositionUnits>(), typeof(global::Steema.TeeChart.Axis), this.Instance, "get_PositionUnits", typeof(global::Steema.TeeChart.PositionUnits));
             }
         }
 
         /// <summary>将代码跳转到 Axis.PositionUnits 属性的 setter 访问器上</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.PositionUnits> PositionUnitsSetPositionUnits
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.PositionUnits> PositionUnitsSetPositionUnits
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PositionUnits", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.PositionUnits>(), typeof(global::Steema.TeeChart.Axis), this.Instance, "set_PositionUnits", typeof(void), typeof(global::Steema.TeeChart.Styles.PositionUnits));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Axis, global::Steema.TeeChart.PositionUnits>(), typeof(global::Steema.TeeChart.Axis), this.Instance, "set_PositionUnits", typeof(void), typeof(global::Steema.TeeChart.PositionUnits));
             }
         }
 

@@ -1,3 +1,4 @@
+using Steema.TeeChart.Styles;
 using Microsoft.QualityTools.Testing.Fakes;
 using Steema.TeeChart.Drawing;
 using System;

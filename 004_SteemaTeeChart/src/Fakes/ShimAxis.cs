@@ -1,7 +1,7 @@
 namespace Steema.TeeChart.Fakes
 {
+    using Steema.TeeChart.Styles;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.ComponentModel;
@@ -17,7 +17,7 @@ namespace Steema.TeeChart.Fakes
     [ShimClass(typeof(Axis))]
     [DebuggerNonUserCode()]
     [DebuggerDisplay("Axis 的填充码")]
-    public class ShimAxis : ShimBase<Axis>
+    public partial class ShimAxis : ShimBase<Axis>
     {
         
         /// <summary>

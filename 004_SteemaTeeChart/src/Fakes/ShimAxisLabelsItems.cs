@@ -117,7 +117,7 @@ namespace Steema.TeeChart.Fakes
         /// 将填充码绑定到指定的值
         /// </summary>
         /// <param name="target">需要绑定到的值</param>
-        public global::Steema.TeeChart.Fakes.ShimAxisLabelsItems Bind(global::System.Collections.Generic.ICollection<global::Steema.TeeChart.Styles.AxisLabelItem> target)
+        public global::Steema.TeeChart.Fakes.ShimAxisLabelsItems Bind(global::System.Collections.Generic.ICollection<global::Steema.TeeChart.AxisLabelItem> target)
         {
             if ((target == null))
             {
@@ -126,7 +126,7 @@ namespace Steema.TeeChart.Fakes
             // The generic and non-generic interfaces are bound separately. The object passed here
             // answers only the generic ICollection members, and the non-generic ones keep their
             // earlier behaviour.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Fakes.ShimAxisLabelsItems, global::System.Collections.Generic.ICollection<global::Steema.TeeChart.Styles.AxisLabelItem>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Fakes.ShimAxisLabelsItems, global::System.Collections.Generic.ICollection<global::Steema.TeeChart.AxisLabelItem>>(this, target);
             return this;
         }
         
@@ -134,13 +134,13 @@ namespace Steema.TeeChart.Fakes
         /// 将填充码绑定到指定的值
         /// </summary>
         /// <param name="target">需要绑定到的值</param>
-        public global::Steema.TeeChart.Fakes.ShimAxisLabelsItems Bind(global::System.Collections.Generic.IEnumerable<global::Steema.TeeChart.Styles.AxisLabelItem> target)
+        public global::Steema.TeeChart.Fakes.ShimAxisLabelsItems Bind(global::System.Collections.Generic.IEnumerable<global::Steema.TeeChart.AxisLabelItem> target)
         {
             if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Fakes.ShimAxisLabelsItems, global::System.Collections.Generic.IEnumerable<global::Steema.TeeChart.Styles.AxisLabelItem>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Fakes.ShimAxisLabelsItems, global::System.Collections.Generic.IEnumerable<global::Steema.TeeChart.AxisLabelItem>>(this, target);
             return this;
         }
         
@@ -148,13 +148,13 @@ namespace Steema.TeeChart.Fakes
         /// 将填充码绑定到指定的值
         /// </summary>
         /// <param name="target">需要绑定到的值</param>
-        public global::Steema.TeeChart.Fakes.ShimAxisLabelsItems Bind(global::System.Collections.Generic.IList<global::Steema.TeeChart.Styles.AxisLabelItem> target)
+        public global::Steema.TeeChart.Fakes.ShimAxisLabelsItems Bind(global::System.Collections.Generic.IList<global::Steema.TeeChart.AxisLabelItem> target)
         {
             if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Fakes.ShimAxisLabelsItems, global::System.Collections.Generic.IList<global::Steema.TeeChart.Styles.AxisLabelItem>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Fakes.ShimAxisLabelsItems, global::System.Collections.Generic.IList<global::Steema.TeeChart.AxisLabelItem>>(this, target);
             return this;
         }
         
@@ -162,13 +162,13 @@ namespace Steema.TeeChart.Fakes
         /// 将填充码绑定到指定的值
         /// </summary>
         /// <param name="target">需要绑定到的值</param>
-        public global::Steema.TeeChart.Fakes.ShimAxisLabelsItems Bind(global::System.Collections.Generic.IReadOnlyCollection<global::Steema.TeeChart.Styles.AxisLabelItem> target)
+        public global::Steema.TeeChart.Fakes.ShimAxisLabelsItems Bind(global::System.Collections.Generic.IReadOnlyCollection<global::Steema.TeeChart.AxisLabelItem> target)
         {
             if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Fakes.ShimAxisLabelsItems, global::System.Collections.Generic.IReadOnlyCollection<global::Steema.TeeChart.Styles.AxisLabelItem>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Fakes.ShimAxisLabelsItems, global::System.Collections.Generic.IReadOnlyCollection<global::Steema.TeeChart.AxisLabelItem>>(this, target);
             return this;
         }
         
@@ -176,7 +176,7 @@ namespace Steema.TeeChart.Fakes
         /// 将填充码绑定到指定的值
         /// </summary>
         /// <param name="target">需要绑定到的值</param>
-        public global::Steema.TeeChart.Fakes.ShimAxisLabelsItems Bind(global::System.Collections.Generic.IReadOnlyList<global::Steema.TeeChart.Styles.AxisLabelItem> target)
+        public global::Steema.TeeChart.Fakes.ShimAxisLabelsItems Bind(global::System.Collections.Generic.IReadOnlyList<global::Steema.TeeChart.AxisLabelItem> target)
         {
             if ((target == null))
             {
@@ -184,7 +184,7 @@ namespace Steema.TeeChart.Fakes
             }
             // Binding IReadOnlyList does not bind IList. Code under test that reaches the items
             // through both interfaces needs both calls.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Fakes.ShimAxisLabelsItems, global::System.Collections.Generic.IReadOnlyList<global::Steema.TeeChart.Styles.AxisLabelItem>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Fakes.ShimAxisLabelsItems, global::System.Collections.Generic.IReadOnlyList<global::Steema.TeeChart.AxisLabelItem>>(this, target);
             return this;
         }
         
@@ -206,7 +206,7 @@ namespace Steema.TeeChart.Fakes
         /// <summary>
         /// 设置 public AxisLabelsItems(Steema.TeeChart.Styles.Axis axis) 构造函数的填充码
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Styles.Axis> ConstructorAxis
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Axis> ConstructorAxis
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
@@ -215,7 +215,7 @@ namespace Steema.TeeChart.Fakes
                 // every AxisLabelsItems built with an Axis. The delegate receives the new object
                 // and the axis in place of the real constructor body, so fields that body would
                 // set keep their default values.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Styles.Axis));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Axis));
             }
         }
         
@@ -237,7 +237,7 @@ namespace Steema.TeeChart.Fakes
         /// <summary>
         /// 设置 public void Add(Steema.TeeChart.Styles.AxisLabelItem item) 方法的填充码
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisLabelItem> AddAxisLabelItem
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.AxisLabelItem> AddAxisLabelItem
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
             set
@@ -245,35 +245,35 @@ namespace Steema.TeeChart.Fakes
                 // Three overloads share the name Add, so only the return type and parameter types
                 // tell them apart. Here it is void with AxisLabelItem; below it is AxisLabelItem
                 // with double, and then AxisLabelItem with double and string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Styles.AxisLabelItem>(value), typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), this.Instance, "Add", typeof(void), typeof(global::Steema.TeeChart.Styles.AxisLabelItem));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.AxisLabelItem>(value), typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), this.Instance, "Add", typeof(void), typeof(global::Steema.TeeChart.AxisLabelItem));
             }
         }
         
         /// <summary>
         /// 设置 public Steema.TeeChart.Styles.AxisLabelItem Add(double value) 方法的填充码
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::Steema.TeeChart.Styles.AxisLabelItem> AddDouble
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, global::Steema.TeeChart.AxisLabelItem> AddDouble
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
             set
             {
                 // A shim for Add(double) does not cover Add(double, string). Code under test that
                 // calls both needs both shims set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisLabelsItems, double, global::Steema.TeeChart.Styles.AxisLabelItem>(value), typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), this.Instance, "Add", typeof(global::Steema.TeeChart.Styles.AxisLabelItem), typeof(double));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisLabelsItems, double, global::Steema.TeeChart.AxisLabelItem>(value), typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), this.Instance, "Add", typeof(global::Steema.TeeChart.AxisLabelItem), typeof(double));
             }
         }
         
         /// <summary>
         /// 设置 public Steema.TeeChart.Styles.AxisLabelItem Add(double value, string label) 方法的填充码
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, string, global::Steema.TeeChart.Styles.AxisLabelItem> AddDoubleString
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, string, global::Steema.TeeChart.AxisLabelItem> AddDoubleString
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
             set
             {
                 // The delegate's return value becomes the result of Add at the call site. A
                 // delegate that returns null hands the caller a null item.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisLabelsItems, double, string, global::Steema.TeeChart.Styles.AxisLabelItem>(value), typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), this.Instance, "Add", typeof(global::Steema.TeeChart.Styles.AxisLabelItem), typeof(double), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisLabelsItems, double, string, global::Steema.TeeChart.AxisLabelItem>(value), typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), this.Instance, "Add", typeof(global::Steema.TeeChart.AxisLabelItem), typeof(double), typeof(string));
             }
         }
         
@@ -301,36 +301,36 @@ namespace Steema.TeeChart.Fakes
             /// <summary>
             /// 设置 public void Add(Steema.TeeChart.Styles.AxisLabelItem item) 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.Styles.AxisLabelItem> AddAxisLabelItem
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisLabelsItems, global::Steema.TeeChart.AxisLabelItem> AddAxisLabelItem
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), null, "Add", typeof(void), typeof(global::Steema.TeeChart.Styles.AxisLabelItem));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), null, "Add", typeof(void), typeof(global::Steema.TeeChart.AxisLabelItem));
                 }
             }
             
             /// <summary>
             /// 设置 public Steema.TeeChart.Styles.AxisLabelItem Add(double value) 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.AxisLabelsItems, double, global::Steema.TeeChart.Styles.AxisLabelItem> AddDouble
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.AxisLabelsItems, double, global::Steema.TeeChart.AxisLabelItem> AddDouble
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), null, "Add", typeof(global::Steema.TeeChart.Styles.AxisLabelItem), typeof(double));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), null, "Add", typeof(global::Steema.TeeChart.AxisLabelItem), typeof(double));
                 }
             }
             
             /// <summary>
             /// 设置 public Steema.TeeChart.Styles.AxisLabelItem Add(double value, string label) 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.AxisLabelsItems, double, string, global::Steema.TeeChart.Styles.AxisLabelItem> AddDoubleString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.AxisLabelsItems, double, string, global::Steema.TeeChart.AxisLabelItem> AddDoubleString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), null, "Add", typeof(global::Steema.TeeChart.Styles.AxisLabelItem), typeof(double), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisLabelsItems), null, "Add", typeof(global::Steema.TeeChart.AxisLabelItem), typeof(double), typeof(string));
                 }
             }
             

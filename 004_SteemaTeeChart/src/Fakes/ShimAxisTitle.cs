@@ -9,8 +9,8 @@ namespace Steema.TeeChart.Fakes
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.DebuggerDisplay("AxisTitle 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Steema.TeeChart.Styles.AxisTitle))]
-    public class ShimAxisTitle : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Steema.TeeChart.Styles.AxisTitle>
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Steema.TeeChart.AxisTitle))]
+    public class ShimAxisTitle : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Steema.TeeChart.AxisTitle>
     {
         
         /// <summary>
@@ -23,7 +23,7 @@ namespace Steema.TeeChart.Fakes
         /// <summary>
         /// 用于初始化 <see cref="ShimAxisTitle"/> 类的新实例
         /// </summary>
-        public ShimAxisTitle(global::Steema.TeeChart.Styles.AxisTitle instance) : 
+        public ShimAxisTitle(global::Steema.TeeChart.AxisTitle instance) : 
                 base(instance)
         {
         }
@@ -36,7 +36,7 @@ namespace Steema.TeeChart.Fakes
             // The behaviour is attached to the AxisTitle type, so it reaches every title and not
             // only the wrapped one. Members with no shim follow whatever ShimBehaviors.Current
             // holds.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Steema.TeeChart.Styles.AxisTitle), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Steema.TeeChart.AxisTitle), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy);
         }
         
         /// <summary>
@@ -46,7 +46,7 @@ namespace Steema.TeeChart.Fakes
         {
             // After this call, any AxisTitle member without a shim throws NotImplementedException.
             // A call the test did not expect then shows up at once.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Steema.TeeChart.Styles.AxisTitle), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Steema.TeeChart.AxisTitle), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // This setter is static and write-only. The value applies to the whole AxisTitle
                 // type and cannot be read back here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Steema.TeeChart.Styles.AxisTitle), value);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Steema.TeeChart.AxisTitle), value);
             }
         }
         
@@ -74,7 +74,7 @@ namespace Steema.TeeChart.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisTitle, global::Steema.TeeChart.Fakes.ShimAxisTitle, global::System.ComponentModel.IComponent>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.AxisTitle, global::Steema.TeeChart.Fakes.ShimAxisTitle, global::System.ComponentModel.IComponent>(this, target);
             return this;
         }
         
@@ -90,7 +90,7 @@ namespace Steema.TeeChart.Fakes
             }
             // Clone on the wrapped title is redirected to target, so the caller receives whatever
             // target.Clone returns.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisTitle, global::Steema.TeeChart.Fakes.ShimAxisTitle, global::System.ICloneable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.AxisTitle, global::Steema.TeeChart.Fakes.ShimAxisTitle, global::System.ICloneable>(this, target);
             return this;
         }
         
@@ -105,7 +105,7 @@ namespace Steema.TeeChart.Fakes
                 throw new global::System.ArgumentNullException("target");
             }
             // Dispose on the wrapped title is sent to target instead of the real method.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.Styles.AxisTitle, global::Steema.TeeChart.Fakes.ShimAxisTitle, global::System.IDisposable>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::Steema.TeeChart.AxisTitle, global::Steema.TeeChart.Fakes.ShimAxisTitle, global::System.IDisposable>(this, target);
             return this;
         }
         
@@ -120,7 +120,7 @@ namespace Steema.TeeChart.Fakes
                 // The getter and setter are shimmed separately. A setter shim alone leaves the
                 // real getter reading the real field, so a value written through the shim is not
                 // read back. Set AngleGet as well when the test needs that.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisTitle, int>(value), typeof(global::Steema.TeeChart.Styles.AxisTitle), this.Instance, "get_Angle", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisTitle, int>(value), typeof(global::Steema.TeeChart.AxisTitle), this.Instance, "get_Angle", typeof(int));
             }
         }
         
@@ -132,7 +132,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Angle", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisTitle, int>(value), typeof(global::Steema.TeeChart.Styles.AxisTitle), this.Instance, "set_Angle", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisTitle, int>(value), typeof(global::Steema.TeeChart.AxisTitle), this.Instance, "set_Angle", typeof(void), typeof(int));
             }
         }
         
@@ -144,7 +144,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Caption", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisTitle, string>(value), typeof(global::Steema.TeeChart.Styles.AxisTitle), this.Instance, "get_Caption", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisTitle, string>(value), typeof(global::Steema.TeeChart.AxisTitle), this.Instance, "get_Caption", typeof(string));
             }
         }
         
@@ -158,14 +158,14 @@ namespace Steema.TeeChart.Fakes
             {
                 // Setting CaptionSetString alone does not change what Caption returns. Pair it
                 // with CaptionGet when the code under test writes the caption and then reads it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisTitle, string>(value), typeof(global::Steema.TeeChart.Styles.AxisTitle), this.Instance, "set_Caption", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisTitle, string>(value), typeof(global::Steema.TeeChart.AxisTitle), this.Instance, "set_Caption", typeof(void), typeof(string));
             }
         }
         
         /// <summary>
         /// 设置 public AxisTitle() 构造函数的填充码
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisTitle> Constructor
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.AxisTitle> Constructor
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
@@ -173,14 +173,14 @@ namespace Steema.TeeChart.Fakes
                 // The two constructors are told apart only by their parameter lists: none here,
                 // and Chart in ConstructorChart. Shimming one leaves the other running its real
                 // body.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisTitle), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisTitle), null, ".ctor", typeof(void));
             }
         }
         
         /// <summary>
         /// 设置 public AxisTitle(Steema.TeeChart.Chart chart) 构造函数的填充码
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisTitle, global::Steema.TeeChart.Chart> ConstructorChart
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.AxisTitle, global::Steema.TeeChart.Chart> ConstructorChart
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
@@ -188,7 +188,7 @@ namespace Steema.TeeChart.Fakes
                 // The delegate receives the title under construction and the chart. It replaces
                 // the real constructor body, so whatever that body would do with the chart is
                 // skipped unless the delegate does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisTitle), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Chart));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisTitle), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Chart));
             }
         }
         
@@ -202,7 +202,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The delegate's result is returned as is, with no range check here. Zero or
                 // negative sizes reach the code under test unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisTitle, int>(value), typeof(global::Steema.TeeChart.Styles.AxisTitle), this.Instance, "get_CustomSize", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisTitle, int>(value), typeof(global::Steema.TeeChart.AxisTitle), this.Instance, "get_CustomSize", typeof(int));
             }
         }
         
@@ -214,7 +214,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CustomSize", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisTitle, int>(value), typeof(global::Steema.TeeChart.Styles.AxisTitle), this.Instance, "set_CustomSize", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisTitle, int>(value), typeof(global::Steema.TeeChart.AxisTitle), this.Instance, "set_CustomSize", typeof(void), typeof(int));
             }
         }
         
@@ -230,7 +230,7 @@ namespace Steema.TeeChart.Fakes
                 // SetShimNonPublicInstance rather than the public call used above. Its attribute
                 // value, 36 rather than 20, changes in step with that call. A public lookup would
                 // not find this method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisTitle, int>(value), typeof(global::Steema.TeeChart.Styles.AxisTitle), this.Instance, "SetInitialAngle", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisTitle, int>(value), typeof(global::Steema.TeeChart.AxisTitle), this.Instance, "SetInitialAngle", typeof(void), typeof(int));
             }
         }
         
@@ -245,7 +245,7 @@ namespace Steema.TeeChart.Fakes
                 // The method follows the ShouldSerialize naming pattern that component-model
                 // serialization looks for. Its result decides whether Angle is written out when
                 // the title is serialized that way.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.AxisTitle, bool>(value), typeof(global::Steema.TeeChart.Styles.AxisTitle), this.Instance, "ShouldSerializeAngle", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.AxisTitle, bool>(value), typeof(global::Steema.TeeChart.AxisTitle), this.Instance, "ShouldSerializeAngle", typeof(bool));
             }
         }
         
@@ -258,7 +258,7 @@ namespace Steema.TeeChart.Fakes
             /// <summary>
             /// 设置 public int get_Angle() 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.AxisTitle, int> AngleGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.AxisTitle, int> AngleGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Angle", 20)]
                 set
@@ -266,97 +266,97 @@ namespace Steema.TeeChart.Fakes
                     // AllInstances delegates take the title as their first parameter and pass null
                     // as the instance, so one assignment covers every AxisTitle in the
                     // ShimsContext.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisTitle), null, "get_Angle", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisTitle), null, "get_Angle", typeof(int));
                 }
             }
 
             /// <summary>
             /// 设置 public void set_Angle(int value) 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisTitle, int> AngleSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.AxisTitle, int> AngleSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Angle", 20)]
                 set
                 {
                     // As with a single instance, shimming only the setter leaves every title's
                     // real getter in place.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisTitle), null, "set_Angle", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisTitle), null, "set_Angle", typeof(void), typeof(int));
                 }
             }
             
             /// <summary>
             /// 设置 public string get_Caption() 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.AxisTitle, string> CaptionGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.AxisTitle, string> CaptionGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Caption", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisTitle), null, "get_Caption", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisTitle), null, "get_Caption", typeof(string));
                 }
             }
 
             /// <summary>
             /// 设置 public void set_Caption(string value) 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisTitle, string> CaptionSetString
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.AxisTitle, string> CaptionSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Caption", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisTitle), null, "set_Caption", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisTitle), null, "set_Caption", typeof(void), typeof(string));
                 }
             }
             
             /// <summary>
             /// 设置 public int get_CustomSize() 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.AxisTitle, int> CustomSizeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.AxisTitle, int> CustomSizeGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CustomSize", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisTitle), null, "get_CustomSize", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisTitle), null, "get_CustomSize", typeof(int));
                 }
             }
 
             /// <summary>
             /// 设置 public void set_CustomSize(int value) 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisTitle, int> CustomSizeSetInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.AxisTitle, int> CustomSizeSetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CustomSize", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisTitle), null, "set_CustomSize", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.AxisTitle), null, "set_CustomSize", typeof(void), typeof(int));
                 }
             }
             
             /// <summary>
             /// 设置 internal void SetInitialAngle(int value) 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.AxisTitle, int> SetInitialAngleInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.AxisTitle, int> SetInitialAngleInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetInitialAngle", 36)]
                 set
                 {
                     // Internal members still need SetShimNonPublicInstance when shimmed for all
                     // instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisTitle), null, "SetInitialAngle", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.AxisTitle), null, "SetInitialAngle", typeof(void), typeof(int));
                 }
             }
 
             /// <summary>
             /// 设置 internal bool ShouldSerializeAngle() 方法的填充码
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.AxisTitle, bool> ShouldSerializeAngle
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.AxisTitle, bool> ShouldSerializeAngle
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeAngle", 36)]
                 set
                 {
                     // Whatever this returns applies to every AxisTitle, so a constant true or
                     // false decides the Angle serialization check for all of them at once.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.AxisTitle), null, "ShouldSerializeAngle", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.AxisTitle), null, "ShouldSerializeAngle", typeof(bool));
                 }
             }
         }

@@ -14,7 +14,7 @@ namespace Steema.TeeChart.Fakes
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Steema.TeeChart.Chart))]
 	[global::System.Diagnostics.DebuggerDisplayAttribute("Chart 的填充码")]
-	public class ShimChart : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Steema.TeeChart.Chart>
+	public partial class ShimChart : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Steema.TeeChart.Chart>
 	{
 		/// <summary>
 		/// Sets the shim of get_ChartRectHeight()

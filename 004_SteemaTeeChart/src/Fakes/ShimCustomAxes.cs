@@ -35,7 +35,7 @@ namespace Steema.TeeChart.Fakes {
         /// Signature =  (<see cref="Axis"/>) : <see cref="Axis"/>
         /// 
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Axis, global::Steema.TeeChart.Styles.Axis> AddAxis {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Axis> AddAxis {
             // The second argument, 20, is BindingFlags.Instance (4) plus BindingFlags.Public (16).
             // It must agree with the SetShimPublicInstance call below, or the member lookup will
             // not match.
@@ -45,8 +45,8 @@ namespace Steema.TeeChart.Fakes {
                 // the CustomAxes first. Passing base.Instance limits the detour to the shadowed
                 // object. The return type and the Type array select the Add(Axis) overload, so
                 // changing either would point the shim at a different member or at none.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis, global::Steema.TeeChart.Styles.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Add", typeof(global::Steema.TeeChart.Styles.Axis), new global::System.Type[] {
-                            typeof(global::Steema.TeeChart.Styles.Axis)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Add", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
+                            typeof(global::Steema.TeeChart.Axis)});
             }
         }
 
@@ -200,12 +200,12 @@ namespace Steema.TeeChart.Fakes {
         /// Signature =  (<see cref="Axis"/>) : <see cref="int"/>
         /// 
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Axis, int> IndexOfAxis {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, int> IndexOfAxis {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IndexOf", 20)]
             set {
                 // The return type int is part of the lookup key, as are the parameter types.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis, int>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "IndexOf", typeof(int), new global::System.Type[] {
-                            typeof(global::Steema.TeeChart.Styles.Axis)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, int>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "IndexOf", typeof(int), new global::System.Type[] {
+                            typeof(global::Steema.TeeChart.Axis)});
             }
         }
 
@@ -218,14 +218,14 @@ namespace Steema.TeeChart.Fakes {
         /// Signature =  (<see cref="int"/>) : <see cref="Axis"/>
         /// 
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Steema.TeeChart.Styles.Axis> ItemGetInt32 {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Steema.TeeChart.Axis> ItemGetInt32 {
             // get_Item is the accessor name the C# compiler gives to the getter of the this[int]
             // indexer.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Item", 20)]
             set {
                 // The delegate receives only the index. Uncurrify supplies the shadowed CustomAxes
                 // as the receiver.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Styles.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Styles.Axis), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -239,16 +239,16 @@ namespace Steema.TeeChart.Fakes {
         /// Signature =  (<see cref="int"/>, <see cref="Axis"/>) : <see cref="void"/>
         /// 
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Steema.TeeChart.Styles.Axis> ItemSetInt32Axis {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Steema.TeeChart.Axis> ItemSetInt32Axis {
             // set_Item is the setter of the this[int] indexer. It takes the index first and the
             // assigned Axis second.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Item", 20)]
             set {
                 // The Type array must list int before Axis, matching the accessor's parameter
                 // order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Styles.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "set_Item", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "set_Item", typeof(void), new global::System.Type[] {
                             typeof(int),
-                            typeof(global::Steema.TeeChart.Styles.Axis)});
+                            typeof(global::Steema.TeeChart.Axis)});
             }
         }
 
@@ -261,12 +261,12 @@ namespace Steema.TeeChart.Fakes {
         /// Signature =  () : <see cref="Axis"/>
         /// 
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Axis> New {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis> New {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("New", 20)]
             set {
                 // The parameterless New is matched by the empty Type array and the Axis return
                 // type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "New", typeof(global::Steema.TeeChart.Styles.Axis), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "New", typeof(global::Steema.TeeChart.Axis), new global::System.Type[0]);
             }
         }
 
@@ -319,12 +319,12 @@ namespace Steema.TeeChart.Fakes {
         /// Signature =  (<see cref="Axis"/>) : <see cref="void"/>
         /// 
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Axis> RemoveAxis {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Axis> RemoveAxis {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Remove", 20)]
             set {
                 // Remove(Axis) returns void, and the lookup uses typeof(void) to match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Remove", typeof(void), new global::System.Type[] {
-                            typeof(global::Steema.TeeChart.Styles.Axis)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Remove", typeof(void), new global::System.Type[] {
+                            typeof(global::Steema.TeeChart.Axis)});
             }
         }
 
@@ -341,15 +341,15 @@ namespace Steema.TeeChart.Fakes {
             /// Signature =  (<see cref="Axis"/>) : <see cref="Axis"/>
             /// 
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis, global::Steema.TeeChart.Styles.Axis> AddAxis {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Axis> AddAxis {
                 // Same flag as the per-instance AddAxis: 20 = Instance | Public.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Add", 20)]
                 set {
                     // A null instance applies the detour to every CustomAxes. The receiver arrives
                     // as the delegate's first parameter, so the value is only cast, not
                     // uncurrified.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis, global::Steema.TeeChart.Styles.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "Add", typeof(global::Steema.TeeChart.Styles.Axis), new global::System.Type[] {
-                                typeof(global::Steema.TeeChart.Styles.Axis)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "Add", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
+                                typeof(global::Steema.TeeChart.Axis)});
                 }
             }
 
@@ -398,13 +398,13 @@ namespace Steema.TeeChart.Fakes {
             /// Signature =  (<see cref="Axis"/>) : <see cref="int"/>
             /// 
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis, int> IndexOfAxis {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, int> IndexOfAxis {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IndexOf", 20)]
                 set {
                     // Applies to all instances. The delegate receives the collection, then the
                     // Axis to look up.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis, int>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "IndexOf", typeof(int), new global::System.Type[] {
-                                typeof(global::Steema.TeeChart.Styles.Axis)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, int>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "IndexOf", typeof(int), new global::System.Type[] {
+                                typeof(global::Steema.TeeChart.Axis)});
                 }
             }
 
@@ -417,12 +417,12 @@ namespace Steema.TeeChart.Fakes {
             /// Signature =  (<see cref="int"/>) : <see cref="Axis"/>
             /// 
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Styles.Axis> ItemGetInt32 {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis> ItemGetInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Item", 20)]
                 set {
                     // Applies to all instances. The delegate receives the collection, then the
                     // index.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Styles.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "get_Item", typeof(global::Steema.TeeChart.Styles.Axis), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "get_Item", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -436,14 +436,14 @@ namespace Steema.TeeChart.Fakes {
             /// Signature =  (<see cref="int"/>, <see cref="Axis"/>) : <see cref="void"/>
             /// 
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Styles.Axis> ItemSetInt32Axis {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis> ItemSetInt32Axis {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Item", 20)]
                 set {
                     // Applies to all instances. The delegate receives the collection, the index
                     // and the new Axis, in that order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Styles.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "set_Item", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "set_Item", typeof(void), new global::System.Type[] {
                                 typeof(int),
-                                typeof(global::Steema.TeeChart.Styles.Axis)});
+                                typeof(global::Steema.TeeChart.Axis)});
                 }
             }
 
@@ -456,12 +456,12 @@ namespace Steema.TeeChart.Fakes {
             /// Signature =  () : <see cref="Axis"/>
             /// 
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis> New {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis> New {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("New", 20)]
                 set {
                     // Applies to all instances. The delegate's only parameter is the receiving
                     // collection.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "New", typeof(global::Steema.TeeChart.Styles.Axis), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "New", typeof(global::Steema.TeeChart.Axis), new global::System.Type[0]);
                 }
             }
 
@@ -514,13 +514,13 @@ namespace Steema.TeeChart.Fakes {
             /// Signature =  (<see cref="Axis"/>) : <see cref="void"/>
             /// 
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis> RemoveAxis {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis> RemoveAxis {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Remove", 20)]
                 set {
                     // Applies to all instances. The delegate receives the collection, then the
                     // Axis to remove.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Styles.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "Remove", typeof(void), new global::System.Type[] {
-                                typeof(global::Steema.TeeChart.Styles.Axis)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "Remove", typeof(void), new global::System.Type[] {
+                                typeof(global::Steema.TeeChart.Axis)});
                 }
             }
 

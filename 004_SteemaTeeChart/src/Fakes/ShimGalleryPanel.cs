@@ -180,7 +180,7 @@ namespace Steema.TeeChart.Fakes
                 // The test's GalleryPanel parameter is the method's argument, not its receiver.
                 // Uncurrify puts the receiving panel in front, so the registered delegate takes
                 // two panels, receiver first.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, GalleryPanel> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, GalleryPanel> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, Steema.TeeChart.GalleryPanel>();
                 // Both AddSubCharts overloads share a name. The one-element Type array naming
                 // GalleryPanel selects this overload rather than the Series one.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "AddSubCharts", typeof(void), new Type[]{typeof(GalleryPanel)});
@@ -196,7 +196,7 @@ namespace Steema.TeeChart.Fakes
             set
             {
                 // Uncurrify adds the receiving panel ahead of the Series argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, global::Steema.TeeChart.Styles.Series> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, global::Steema.TeeChart.Styles.Series> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, Steema.TeeChart.Styles.Series>();
                 // Same method name as the previous member. The Series entry in the Type array
                 // selects the other overload, so each can be stubbed on its own.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "AddSubCharts", typeof(void), new Type[]{typeof(global::Steema.TeeChart.Styles.Series)});
@@ -213,7 +213,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ApplyPalette", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, int> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, int> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, int>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "ApplyPalette", typeof(void), new Type[]{typeof(int)});
             }
         }
@@ -241,7 +241,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcCount", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, string, bool, int> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, string, bool, int> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, string, bool, int>();
                 // The int return type and the string and bool parameters must all match, or the
                 // runtime finds no CalcCount to replace. The delegate's return value becomes the
                 // count the panel sees.
@@ -257,7 +257,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ChartEvent", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, object, System.EventArgs> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, object, System.EventArgs> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, object, System.EventArgs>();
                 // ChartEvent has the standard sender and EventArgs shape. Only this panel's
                 // handler is replaced; other panels keep the real one.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "ChartEvent", typeof(void), new Type[]{typeof(object), typeof(System.EventArgs)});
@@ -272,7 +272,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ChartOnDblClick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, object, System.EventArgs> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, object, System.EventArgs> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, object, System.EventArgs>();
                 // Replaces the double-click handler on this panel only. The sender and EventArgs
                 // reach the delegate unchanged.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "ChartOnDblClick", typeof(void), new Type[]{typeof(object), typeof(System.EventArgs)});
@@ -336,7 +336,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateChart", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, int, string, System.Type, GalleryPanel.GalleryChart> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, int, string, System.Type, GalleryPanel.GalleryChart> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, int, string, System.Type, Steema.TeeChart.GalleryPanel.GalleryChart>();
                 // Three CreateChart overloads share a name. This one is selected by the int,
                 // string and Type parameters, and it must return a GalleryChart.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "CreateChart", typeof(GalleryPanel.GalleryChart), new Type[]{typeof(int), typeof(string), typeof(System.Type)});
@@ -351,7 +351,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateChart", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, int, System.Type, GalleryPanel.GalleryChart> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, int, System.Type, GalleryPanel.GalleryChart> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, int, System.Type, Steema.TeeChart.GalleryPanel.GalleryChart>();
                 // The int and Type overload of CreateChart. It is selected by its two-element Type
                 // array.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "CreateChart", typeof(GalleryPanel.GalleryChart), new Type[]{typeof(int), typeof(System.Type)});
@@ -366,7 +366,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateChart", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, System.Type, GalleryPanel.GalleryChart> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, System.Type, GalleryPanel.GalleryChart> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.Type, Steema.TeeChart.GalleryPanel.GalleryChart>();
                 // The single-Type overload of CreateChart. Whatever chart the delegate returns is
                 // what the panel uses in place of a real one.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "CreateChart", typeof(GalleryPanel.GalleryChart), new Type[]{typeof(System.Type)});
@@ -381,7 +381,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateGalleryPage", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, string> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, string> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, string>();
                 // A public instance method, hence the public registration. The one-string Type
                 // array selects this overload over the one with a bool.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "CreateGalleryPage", typeof(void), new Type[]{typeof(string)});
@@ -396,7 +396,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateGalleryPage", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, string, bool> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, string, bool> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, string, bool>();
                 // The string and bool overload of CreateGalleryPage. Stubbing one overload leaves
                 // the other running real code.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "CreateGalleryPage", typeof(void), new Type[]{typeof(string), typeof(bool)});
@@ -411,7 +411,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateGallerySeries", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.Type> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.Type> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.Type>();
                 // Replaces CreateGallerySeries for this panel. The Type argument reaches the
                 // delegate as passed.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "CreateGallerySeries", typeof(void), new Type[]{typeof(System.Type)});
@@ -426,7 +426,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateSeries", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, GalleryPanel.GalleryChart, int> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, GalleryPanel.GalleryChart, int> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, Steema.TeeChart.GalleryPanel.GalleryChart, int>();
                 // The chart and int arrive in that order after the receiver. Series creation for
                 // other panels is untouched.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "CreateSeries", typeof(void), new Type[]{typeof(GalleryPanel.GalleryChart), typeof(int)});
@@ -441,7 +441,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateSubChart", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, string, Chart> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, string, Chart> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, string, Steema.TeeChart.Chart>();
                 // The delegate must return a Chart. That result stands in for the sub-chart the
                 // real method would build from the string.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "CreateSubChart", typeof(Chart), new Type[]{typeof(string)});
@@ -459,7 +459,7 @@ namespace Steema.TeeChart.Fakes
                 // The first GalleryPanel is the receiver added by Uncurrify. The second is the
                 // method's own argument, which can be a different panel from the one this shim
                 // wraps.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, GalleryPanel, System.Type> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, GalleryPanel, System.Type> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, Steema.TeeChart.GalleryPanel, System.Type>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "CreateSubGallery", typeof(void), new Type[]{typeof(GalleryPanel), typeof(System.Type)});
             }
         }
@@ -486,7 +486,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DisplaySub", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, bool> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, bool> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, bool>();
                 // Setter detour. A value assigned to DisplaySub on this panel reaches the
                 // delegate, and the real property keeps its old value unless the delegate stores
                 // it.
@@ -502,7 +502,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FindChartXY", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, int, int, GalleryPanel.GalleryChart> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, int, int, GalleryPanel.GalleryChart> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, int, int, Steema.TeeChart.GalleryPanel.GalleryChart>();
                 // The two ints are passed as given to the delegate. Its GalleryChart result
                 // replaces the real lookup for this panel.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "FindChartXY", typeof(GalleryPanel.GalleryChart), new Type[]{typeof(int), typeof(int)});
@@ -530,7 +530,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FunctionDescription", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, System.Type, string> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, System.Type, string> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.Type, string>();
                 // Maps a Type to a description string. The return type registered must stay string
                 // to match.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "FunctionDescription", typeof(string), new Type[]{typeof(System.Type)});
@@ -579,7 +579,7 @@ namespace Steema.TeeChart.Fakes
                 // Uncurrify puts the receiving panel in front. The registered delegate therefore
                 // takes the panel, then the chart, then the two out ints in the order the method
                 // declares them.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<GalleryPanel, GalleryPanel.GalleryChart, int, int> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<GalleryPanel, GalleryPanel.GalleryChart, int, int> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, Steema.TeeChart.GalleryPanel.GalleryChart, int, int>();
                 // The two int parameters are out parameters, so their types are registered as
                 // by-reference. A plain typeof(int) would not match the GetChartXY signature and
                 // the detour would not attach. The delegate must assign both outs before it
@@ -610,7 +610,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NumCols", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, int> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, int> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, int>();
                 // Setter detour for NumCols. The real column count stays unchanged unless the
                 // delegate writes it.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "set_NumCols", typeof(void), new Type[]{typeof(int)});
@@ -638,7 +638,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NumRows", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, int> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, int> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, int>();
                 // Setter detour for NumRows. Pair it with the getter if a test needs a written
                 // value to be read back.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "set_NumRows", typeof(void), new Type[]{typeof(int)});
@@ -653,7 +653,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_OnChangeChart", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.EventHandler>();
                 // Replaces the add accessor, so a handler subscribed to OnChangeChart on this
                 // panel reaches the delegate instead of the event. The handler is never raised
                 // unless the delegate keeps it somewhere.
@@ -669,7 +669,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_OnChangeChart", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.EventHandler>();
                 // Shim add and remove together so that subscribing and unsubscribing see the same
                 // store. Otherwise a test can add through the delegate and remove through the real
                 // accessor, or the reverse.
@@ -685,7 +685,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnKeyDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.Windows.Forms.KeyEventArgs> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.Windows.Forms.KeyEventArgs> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.Windows.Forms.KeyEventArgs>();
                 // OnKeyDown is non-public, hence the non-public registration. Only key handling on
                 // this panel is replaced.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "OnKeyDown", typeof(void), new Type[]{typeof(System.Windows.Forms.KeyEventArgs)});
@@ -700,7 +700,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnResize", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventArgs> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventArgs> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.EventArgs>();
                 // Replaces this panel's resize handling. Any layout the real handler would do does
                 // not happen while this is set.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "OnResize", typeof(void), new Type[]{typeof(System.EventArgs)});
@@ -715,7 +715,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_OnSelectedChart", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.EventHandler>();
                 // Handlers subscribed to OnSelectedChart on this panel reach the delegate instead
                 // of the event.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "add_OnSelectedChart", typeof(void), new Type[]{typeof(System.EventHandler)});
@@ -730,7 +730,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_OnSelectedChart", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.EventHandler>();
                 // Keep this in step with the add detour, so removal acts on the same handler store
                 // that subscription used.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "remove_OnSelectedChart", typeof(void), new Type[]{typeof(System.EventHandler)});
@@ -745,7 +745,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_OnSubSelected", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.EventHandler>();
                 // Handlers subscribed to OnSubSelected on this panel reach the delegate instead of
                 // the event.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "add_OnSubSelected", typeof(void), new Type[]{typeof(System.EventHandler)});
@@ -760,7 +760,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_OnSubSelected", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.EventHandler> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.EventHandler>();
                 // Pairs with the add detour for OnSubSelected, for the same reason as the other
                 // remove accessors.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "remove_OnSubSelected", typeof(void), new Type[]{typeof(System.EventHandler)});
@@ -775,7 +775,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ResizeChart", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, GalleryPanel.GalleryChart> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, GalleryPanel.GalleryChart> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, Steema.TeeChart.GalleryPanel.GalleryChart>();
                 // Resizes one given chart. The chart argument follows the receiver in the
                 // uncurried delegate.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "ResizeChart", typeof(void), new Type[]{typeof(GalleryPanel.GalleryChart)});
@@ -804,7 +804,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SelectChart", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, GalleryPanel.GalleryChart> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, GalleryPanel.GalleryChart> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, Steema.TeeChart.GalleryPanel.GalleryChart>();
                 // The chart to select reaches the delegate as passed. The real selection state is
                 // not updated unless the delegate does it.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "SelectChart", typeof(void), new Type[]{typeof(GalleryPanel.GalleryChart)});
@@ -833,7 +833,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSubSelected", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, global::Steema.TeeChart.Styles.Series, int> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, global::Steema.TeeChart.Styles.Series, int> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, Steema.TeeChart.Styles.Series, int>();
                 // Public, so it is registered as public instance. It is selected by the Series and
                 // int pair.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "SetSubSelected", typeof(void), new Type[]{typeof(global::Steema.TeeChart.Styles.Series), typeof(int)});
@@ -888,7 +888,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Smooth", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.Drawing.Drawing2D.SmoothingMode> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, System.Drawing.Drawing2D.SmoothingMode> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, System.Drawing.Drawing2D.SmoothingMode>();
                 // Setter detour for Smooth on this panel only. The new SmoothingMode reaches the
                 // delegate.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "set_Smooth", typeof(void), new Type[]{typeof(global::System.Drawing.Drawing2D.SmoothingMode)});
@@ -934,7 +934,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SubSelected", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, object, System.EventArgs> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, object, System.EventArgs> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, object, System.EventArgs>();
                 // Sender and EventArgs handler, replaced for this panel only.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "SubSelected", typeof(void), new Type[]{typeof(object), typeof(System.EventArgs)});
             }
@@ -948,7 +948,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidFunction", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, int, string, bool> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, int, string, bool> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, int, string, bool>();
                 // Returns a bool for the int and string pair. The delegate decides validity in
                 // place of the real check.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "ValidFunction", typeof(bool), new Type[]{typeof(int), typeof(string)});
@@ -963,7 +963,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ValidSeries", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, int, string, bool> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GalleryPanel, int, string, bool> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, int, string, bool>();
                 // Same shape as ValidFunction. It is a separate method, so each is stubbed on its
                 // own.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "ValidSeries", typeof(bool), new Type[]{typeof(int), typeof(string)});
@@ -991,7 +991,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_View3D", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, bool> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, bool> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, bool>();
                 // Setter detour for View3D. The bool reaches the delegate, and the panel's real
                 // value is left as it was unless the delegate stores it.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel), this.Instance, "set_View3D", typeof(void), new Type[]{typeof(bool)});
@@ -1006,7 +1006,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("tmpSub_KeyDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, object, System.Windows.Forms.KeyEventArgs> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel, object, System.Windows.Forms.KeyEventArgs> d = value.Uncurrify<Steema.TeeChart.GalleryPanel, object, System.Windows.Forms.KeyEventArgs>();
                 // Replaces this panel's handler named tmpSub_KeyDown. It receives the sender and
                 // the KeyEventArgs as passed.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel), this.Instance, "tmpSub_KeyDown", typeof(void), new Type[]{typeof(object), typeof(System.Windows.Forms.KeyEventArgs)});
@@ -1933,7 +1933,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoAfterDraw", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, object, global::Steema.TeeChart.Drawing.Graphics3D> d = value.Uncurrify();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, object, global::Steema.TeeChart.Drawing.Graphics3D> d = value.Uncurrify<Steema.TeeChart.GalleryPanel.GalleryChart, object, Steema.TeeChart.Drawing.Graphics3D>();
                     // Public, so public registration. The object and Graphics3D arguments reach
                     // the delegate after the chart.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(GalleryPanel.GalleryChart), this.Instance, "DoAfterDraw", typeof(void), new Type[]{typeof(object), typeof(global::Steema.TeeChart.Drawing.Graphics3D)});
@@ -1948,7 +1948,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoFocus", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, bool> d = value.Uncurrify();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, bool> d = value.Uncurrify<Steema.TeeChart.GalleryPanel.GalleryChart, bool>();
                     // DoFocus takes a bool. Only this chart's focus handling is replaced.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel.GalleryChart), this.Instance, "DoFocus", typeof(void), new Type[]{typeof(bool)});
                 }
@@ -1962,7 +1962,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawFrame3D", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, bool> d = value.Uncurrify();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, bool> d = value.Uncurrify<Steema.TeeChart.GalleryPanel.GalleryChart, bool>();
                     // The bool reaches the delegate. No 3D frame is drawn by the real method for
                     // this chart while this is set.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel.GalleryChart), this.Instance, "DrawFrame3D", typeof(void), new Type[]{typeof(bool)});
@@ -1977,7 +1977,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnKeyDown", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, System.Windows.Forms.KeyEventArgs> d = value.Uncurrify();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, System.Windows.Forms.KeyEventArgs> d = value.Uncurrify<Steema.TeeChart.GalleryPanel.GalleryChart, System.Windows.Forms.KeyEventArgs>();
                     // Key handling on this chart only. The panel's own OnKeyDown detour is
                     // separate.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel.GalleryChart), this.Instance, "OnKeyDown", typeof(void), new Type[]{typeof(System.Windows.Forms.KeyEventArgs)});
@@ -1992,7 +1992,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseEnter", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, System.EventArgs> d = value.Uncurrify();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, System.EventArgs> d = value.Uncurrify<Steema.TeeChart.GalleryPanel.GalleryChart, System.EventArgs>();
                     // Mouse-enter handling on this chart only.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel.GalleryChart), this.Instance, "OnMouseEnter", typeof(void), new Type[]{typeof(System.EventArgs)});
                 }
@@ -2006,7 +2006,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseLeave", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, System.EventArgs> d = value.Uncurrify();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, System.EventArgs> d = value.Uncurrify<Steema.TeeChart.GalleryPanel.GalleryChart, System.EventArgs>();
                     // Mouse-leave handling on this chart only. Shim it together with mouse-enter
                     // if the test relies on the pair.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel.GalleryChart), this.Instance, "OnMouseLeave", typeof(void), new Type[]{typeof(System.EventArgs)});
@@ -2034,7 +2034,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UnFocus", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, bool> d = value.Uncurrify();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<GalleryPanel.GalleryChart, bool> d = value.Uncurrify<Steema.TeeChart.GalleryPanel.GalleryChart, bool>();
                     // Counterpart of DoFocus, registered separately, so stubbing one leaves the
                     // other real.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(GalleryPanel.GalleryChart), this.Instance, "UnFocus", typeof(void), new Type[]{typeof(bool)});

@@ -1,7 +1,6 @@
 namespace Steema.TeeChart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;

@@ -28,7 +28,7 @@ namespace Steema.TeeChart.Fakes {
             [ShimMethodAttribute("ApplyMargins", 36)] set {
                 // Uncurrify turns a delegate without a Panel argument into one that takes the
                 // Panel first. That is the shape the runtime expects for an instance method.
-                FakesDelegates.RefAction<Panel, System.Drawing.Rectangle> d = value.Uncurrify();
+                FakesDelegates.RefAction<Panel, System.Drawing.Rectangle> d = value.Uncurrify<Steema.TeeChart.Panel, System.Drawing.Rectangle>();
                 Type t = typeof(Panel);
                 // Instance scopes the detour to the object this shim wraps. Other Panels keep
                 // running their own code.
@@ -71,7 +71,7 @@ namespace Steema.TeeChart.Fakes {
         /// </summary>
         public FakesDelegates.Action<bool> BackImageInsideSetBoolean {
             [ShimMethodAttribute("set_BackImageInside", 20)] set {
-                FakesDelegates.Action<Panel, bool> d = value.Uncurrify();
+                FakesDelegates.Action<Panel, bool> d = value.Uncurrify<Steema.TeeChart.Panel, bool>();
                 Type t = typeof(Panel);
                 Panel i = Instance;
                 string n = "set_BackImageInside";
@@ -152,7 +152,7 @@ namespace Steema.TeeChart.Fakes {
         
         public FakesDelegates.Action<Steema.TeeChart.Drawing.ChartPen> BorderPenSetChartPen {
             [ShimMethodAttribute("set_BorderPen", 20)] set {
-                FakesDelegates.Action<Panel, Steema.TeeChart.Drawing.ChartPen> d = value.Uncurrify();
+                FakesDelegates.Action<Panel, Steema.TeeChart.Drawing.ChartPen> d = value.Uncurrify<Steema.TeeChart.Panel, Steema.TeeChart.Drawing.ChartPen>();
                 Type t = typeof(Panel);
                 Panel i = Instance;
                 string n = "set_BorderPen";
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Fakes {
         /// </summary>
         public FakesDelegates.RefAction<Steema.TeeChart.Drawing.Graphics3D, System.Drawing.Rectangle> DrawGraphics3DRectangleRef {
             [ShimMethodAttribute("Draw", 20)] set {
-                FakesDelegates.RefAction<Panel, Steema.TeeChart.Drawing.Graphics3D, System.Drawing.Rectangle> d = value.Uncurrify();
+                FakesDelegates.RefAction<Panel, Steema.TeeChart.Drawing.Graphics3D, System.Drawing.Rectangle> d = value.Uncurrify<Steema.TeeChart.Panel, Steema.TeeChart.Drawing.Graphics3D, System.Drawing.Rectangle>();
                 Type t = typeof(Panel);
                 Panel i = Instance;
                 string n = "Draw";
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Fakes {
         
         public FakesDelegates.Action<double> MarginBottomSetDouble {
             [ShimMethodAttribute("set_MarginBottom", 20)] set {
-                FakesDelegates.Action<Panel, double> d = value.Uncurrify();
+                FakesDelegates.Action<Panel, double> d = value.Uncurrify<Steema.TeeChart.Panel, double>();
                 Type t = typeof(Panel);
                 Panel i = Instance;
                 string n = "set_MarginBottom";
@@ -244,7 +244,7 @@ namespace Steema.TeeChart.Fakes {
         
         public FakesDelegates.Action<double> MarginLeftSetDouble {
             [ShimMethodAttribute("set_MarginLeft", 20)] set {
-                FakesDelegates.Action<Panel, double> d = value.Uncurrify();
+                FakesDelegates.Action<Panel, double> d = value.Uncurrify<Steema.TeeChart.Panel, double>();
                 Type t = typeof(Panel);
                 Panel i = Instance;
                 string n = "set_MarginLeft";
@@ -263,7 +263,7 @@ namespace Steema.TeeChart.Fakes {
         
         public FakesDelegates.Action<double> MarginRightSetDouble {
             [ShimMethodAttribute("set_MarginRight", 20)] set {
-                FakesDelegates.Action<Panel, double> d = value.Uncurrify();
+                FakesDelegates.Action<Panel, double> d = value.Uncurrify<Steema.TeeChart.Panel, double>();
                 Type t = typeof(Panel);
                 Panel i = Instance;
                 string n = "set_MarginRight";
@@ -282,7 +282,7 @@ namespace Steema.TeeChart.Fakes {
         
         public FakesDelegates.Action<double> MarginTopSetDouble {
             [ShimMethodAttribute("set_MarginTop", 20)] set {
-                FakesDelegates.Action<Panel, double> d = value.Uncurrify();
+                FakesDelegates.Action<Panel, double> d = value.Uncurrify<Steema.TeeChart.Panel, double>();
                 Type t = typeof(Panel);
                 Panel i = Instance;
                 string n = "set_MarginTop";
@@ -308,7 +308,7 @@ namespace Steema.TeeChart.Fakes {
         /// </summary>
         public FakesDelegates.Action<PanelMarginUnits> MarginUnitsSetPanelMarginUnits {
             [ShimMethodAttribute("set_MarginUnits", 20)] set {
-                FakesDelegates.Action<Panel, PanelMarginUnits> d = value.Uncurrify();
+                FakesDelegates.Action<Panel, PanelMarginUnits> d = value.Uncurrify<Steema.TeeChart.Panel, Steema.TeeChart.PanelMarginUnits>();
                 Type t = typeof(Panel);
                 Panel i = Instance;
                 string n = "set_MarginUnits";
@@ -330,7 +330,7 @@ namespace Steema.TeeChart.Fakes {
         
         public FakesDelegates.Action<bool> VisibleSetBoolean {
             [ShimMethodAttribute("set_Visible", 20)] set {
-                FakesDelegates.Action<Panel, bool> d = value.Uncurrify();
+                FakesDelegates.Action<Panel, bool> d = value.Uncurrify<Steema.TeeChart.Panel, bool>();
                 Type t = typeof(Panel);
                 Panel i = Instance;
                 string n = "set_Visible";

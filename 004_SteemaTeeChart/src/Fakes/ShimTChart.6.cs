@@ -4,7 +4,6 @@ namespace Steema.TeeChart.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Steema.TeeChart;
     using Steema.TeeChart.Drawing;
-    using Steema.TeeChart.Printing;
     using Steema.TeeChart.Styles;
     using System;
     using System.ComponentModel;

@@ -23,7 +23,7 @@ namespace Steema.TeeChart.Fakes
     [ShimClass(typeof(TChart))]
     [DebuggerDisplay("TChart 的填充码")]
     [DebuggerNonUserCode]
-    public class ShimTChart : ShimBase<TChart>
+    public partial class ShimTChart : ShimBase<TChart>
     {
         /// <summary>
         /// 初始化要存根的 System.ComponentModel.Component 类的新实例。

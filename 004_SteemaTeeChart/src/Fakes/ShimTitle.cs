@@ -1,6 +1,5 @@
 namespace Steema.TeeChart.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes;
     using System.Drawing;
     using System;

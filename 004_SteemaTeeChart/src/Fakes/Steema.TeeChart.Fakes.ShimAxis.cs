@@ -2,7 +2,6 @@ namespace Steema.TeeChart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
 
     #region Shims
 

@@ -23,8 +23,6 @@ namespace Steema.TeeChart.Fakes
     
     
     /// <summary>Stub type of Steema.TeeChart.ChartListBox </summary>
-    [DebuggerNonUserCode]
-    [StubClass(typeof(global::Steema.TeeChart.ChartListBox))]
     [DebuggerDisplay("Stub of ChartListBox")]
     public partial class StubChartListBox : global::Steema.TeeChart.ChartListBox, IStub<global::Steema.TeeChart.ChartListBox>, IStubObservable, IPartialStub, IStub
     {

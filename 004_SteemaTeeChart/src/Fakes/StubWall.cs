@@ -15,90 +15,58 @@ namespace Steema.TeeChart.Fakes
 
         /// <summary>Sets the stub of Wall.AssignShape(Shape shape)</summary>
         /// <param name="shape">shape</param>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Shape> AssignShapeShape;
         /// <summary>Sets the stub of Component.CanRaiseEvents.get()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> CanRaiseEventsGet;
         /// <summary>Sets the stub of Component.Dispose(Boolean disposing)</summary>
         /// <param name="disposing">disposing</param>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean;
         /// <summary>Sets the stub of Component.GetService(Type service)</summary>
         /// <param name="service">service</param>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> GetServiceType;
         /// <summary>Sets the stub of Wall.Invalidate()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Invalidate01;
         /// <summary>Sets the stub of Wall.Paint(Graphics3D g, Rectangle r)</summary>
         /// <param name="g">g</param>
         /// <param name="r">r</param>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Rectangle> PaintGraphics3DRectangle;
         /// <summary>Sets the stub of Wall.SetChart(Chart c)</summary>
         /// <param name="c">c</param>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Chart> SetChartChart;
         /// <summary>Sets the stub of Wall.ShouldSerializeBottom()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeBottom01;
         /// <summary>Sets the stub of Wall.ShouldSerializeLeft()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeLeft01;
         /// <summary>Sets the stub of Wall.ShouldSerializeRight()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeRight01;
         /// <summary>Sets the stub of Wall.ShouldSerializeTop()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeTop01;
         /// <summary>Sets the stub of Wall.ShouldSerializeTransparent()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeTransparent01;
         /// <summary>Sets the stub of Wall.ShouldSerializeVisible()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeVisible01;
         /// <summary>Sets the stub of Component.Site.get()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> SiteGet;
 
         /// <summary>Sets the stub of Component.Site.set(ISite value)</summary>
         /// <param name="value">value</param>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> SiteSetISite;
         /// <summary>Sets the stub of Component.ToString()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
         /// <summary>
@@ -169,7 +137,6 @@ namespace Steema.TeeChart.Fakes
                 ___instanceBehavior = value;
             }
         }
-        [global::System.Diagnostics.Contracts.ContractVerificationAttribute(false)]
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
         /// <summary>
         /// Gets or sets the <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver"/> instance used to observer the current stub
@@ -187,7 +154,6 @@ namespace Steema.TeeChart.Fakes
                 ___instanceObserver = value;
             }
         }
-        [global::System.Diagnostics.Contracts.ContractVerificationAttribute(false)]
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
         /// <summary>Sets the stub of Component.CanRaiseEvents.get()</summary>
         protected override bool CanRaiseEvents

@@ -12,48 +12,32 @@ namespace Steema.TeeChart.Fakes
         #region Stub *Walls* behavior implementation
 
         /// <summary>Sets the stub of Component.CanRaiseEvents.get()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> CanRaiseEventsGet;
         /// <summary>Sets the stub of Component.Dispose(Boolean disposing)</summary>
         /// <param name="disposing">disposing</param>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean;
         /// <summary>Sets the stub of Component.GetService(Type service)</summary>
         /// <param name="service">service</param>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> GetServiceType;
         /// <summary>Sets the stub of Walls.Invalidate()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Invalidate01;
         /// <summary>Sets the stub of Walls.SetChart(Chart c)</summary>
         /// <param name="c">c</param>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Chart> SetChartChart;
         /// <summary>Sets the stub of Component.Site.get()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> SiteGet;
 
         /// <summary>Sets the stub of Component.Site.set(ISite value)</summary>
         /// <param name="value">value</param>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> SiteSetISite;
         /// <summary>Sets the stub of Component.ToString()</summary>
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
         /// <summary>
@@ -123,7 +107,6 @@ namespace Steema.TeeChart.Fakes
                 ___instanceBehavior = value;
             }
         }
-        [global::System.Diagnostics.Contracts.ContractVerificationAttribute(false)]
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
         /// <summary>
         /// Gets or sets the <see cref="Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver"/> instance used to observer the current stub
@@ -140,7 +123,6 @@ namespace Steema.TeeChart.Fakes
                 ___instanceObserver = value;
             }
         }
-        [global::System.Diagnostics.Contracts.ContractVerificationAttribute(false)]
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
         /// <summary>Sets the stub of Component.CanRaiseEvents.get()</summary>
         protected override bool CanRaiseEvents

@@ -9,12 +9,10 @@ namespace Steema.TeeChart.Fakes
 {
     /// <summary>Shim 类 for <see cref="T:Steema.TeeChart.TChart"/></summary>
     [global::System.Diagnostics.DebuggerDisplayAttribute("TChart 的填充码")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Steema.TeeChart.TChart))]
-    public class ShimTChart : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Steema.TeeChart.TChart>
+    public partial class ShimTChart : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Steema.TeeChart.TChart>
     {
         /// <summary>Shim 类 for instances of <see cref="T:Steema.TeeChart.TChart"/></summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
             /// <summary>Stub 方法 for TChart.remove_GetNextAxisLabel(GetNextAxisLabelEventHandler)</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetNextAxisLabelEventHandler> GetNextAxisLabelRemoveGetNextAxisLabelEventHandler

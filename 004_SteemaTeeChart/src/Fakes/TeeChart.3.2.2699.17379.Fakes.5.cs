@@ -1,6 +1,5 @@
 namespace Steema.TeeChart.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using System;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;

@@ -12,8 +12,6 @@ namespace Steema.TeeChart.Fakes {
     
     
     /// <summary>T:Steema.TeeChart.Chart 的填充码</summary>
-    [ShimClass(typeof(global::Steema.TeeChart.Chart))]
-    [DebuggerNonUserCode()]
     [DebuggerDisplay("Chart 的填充码")]
     public partial class ShimChart : ShimBase<global::Steema.TeeChart.Chart> {
         

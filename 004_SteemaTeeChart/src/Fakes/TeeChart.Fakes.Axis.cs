@@ -1,5 +1,6 @@
 namespace Steema.TeeChart.Fakes
 {
+    using Steema.TeeChart.Styles;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Steema.TeeChart;

@@ -35,13 +35,14 @@ namespace Steema.TeeChart.Data
     {
     }
 
-    public partial class SeriesDataAdapter : global::System.Data.Common.DbDataAdapter
+    public partial class SeriesDataAdapter : global::System.Data.Common.DbDataAdapter, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesDataAdapter() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesDataAdapter(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesDataAdapter(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AddColumns(global::System.Data.DataTable p0) { }
         public global::Steema.TeeChart.Chart Chart { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void RowChanged(object p0, global::System.Data.DataRowChangeEventArgs p1) { }
         public global::Steema.TeeChart.Styles.Series Series { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
@@ -87,7 +88,7 @@ namespace Steema.TeeChart.Data
         public string Name { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class TextFieldCollection
+    public partial class TextFieldCollection : global::System.Collections.CollectionBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected TextFieldCollection() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(global::Steema.TeeChart.Data.TextField p0) { return default; }

@@ -31,7 +31,7 @@ namespace Steema.TeeChart.Drawing
         public bool ZoomText { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Bevel
+    public partial class Bevel : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Bevel() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Bevel(global::Steema.TeeChart.Chart p0) { }
@@ -45,7 +45,7 @@ namespace Steema.TeeChart.Drawing
         public int Width { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class ChartBrush
+    public partial class ChartBrush : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartBrush(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartBrush(global::Steema.TeeChart.Chart p0, bool p1) { }
@@ -72,7 +72,7 @@ namespace Steema.TeeChart.Drawing
         public global::System.Drawing.Drawing2D.WrapMode WrapMode { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class ChartFont
+    public partial class ChartFont : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartFont() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartFont(global::Steema.TeeChart.Chart p0) { }
@@ -95,7 +95,7 @@ namespace Steema.TeeChart.Drawing
         public bool UsePrivateFont { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class ChartPen
+    public partial class ChartPen : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartPen(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartPen(global::Steema.TeeChart.Chart p0, bool p1) { }
@@ -161,7 +161,7 @@ namespace Steema.TeeChart.Drawing
         public int Width { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Gradient
+    public partial class Gradient : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Gradient() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Gradient(global::Steema.TeeChart.Chart p0) { }
@@ -203,7 +203,7 @@ namespace Steema.TeeChart.Drawing
         public global::System.Drawing.Drawing2D.WrapMode WrapMode { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class GradientStyle : global::System.ComponentModel.Component
+    public partial class GradientStyle : global::System.ComponentModel.Component, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GradientStyle() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GradientStyle(global::Steema.TeeChart.Chart p0) { }
@@ -688,9 +688,10 @@ namespace Steema.TeeChart.Drawing
         public int ObjectNumber { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class GraphicsFonts
+    public partial class GraphicsFonts : global::System.Collections.CollectionBase, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected GraphicsFonts() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int FindFont(global::Steema.TeeChart.Drawing.ChartFont p0) { return default; }
     }
 
@@ -707,10 +708,11 @@ namespace Steema.TeeChart.Drawing
         public int ObjectNumber { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class GraphicsImages
+    public partial class GraphicsImages : global::System.Collections.CollectionBase, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GraphicsImages() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(global::System.Drawing.Image p0) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int FindImage(global::System.Drawing.Image p0) { return default; }
         public global::Steema.TeeChart.Drawing.GraphicsImage this[int p0] { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
@@ -746,7 +748,7 @@ namespace Steema.TeeChart.Drawing
         double Shininess { get; set; }
     }
 
-    public partial class ImageBevel
+    public partial class ImageBevel : global::System.ComponentModel.Component, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ImageBevel(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Assign(global::Steema.TeeChart.Drawing.ImageBevel p0) { }
@@ -798,7 +800,7 @@ namespace Steema.TeeChart.Drawing
         public int Width { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Shadow : global::System.ComponentModel.Component
+    public partial class Shadow : global::System.ComponentModel.Component, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected Shadow() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Shadow(global::Steema.TeeChart.Chart p0) { }
@@ -825,7 +827,7 @@ namespace Steema.TeeChart.Drawing
         public int Width { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Shape
+    public partial class Shape : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public void Assign(global::Steema.TeeChart.Drawing.Shape p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void AssignShape(global::Steema.TeeChart.Drawing.Shape p0) { }
@@ -881,9 +883,10 @@ namespace Steema.TeeChart.Drawing
     {
     }
 
-    public partial class TextShape
+    public partial class TextShape : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public void Assign(global::Steema.TeeChart.Drawing.TextShape p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void DrawRectRotated(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Rectangle p1, int p2, int p3) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InternalDrawShape(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Rectangle p1, int p2, int p3, int p4) { }
         internal int LinesLength { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -895,11 +898,12 @@ namespace Steema.TeeChart.Drawing
         public global::Steema.TeeChart.Drawing.TextFormat TextFormat { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class TextShapePosition : global::System.ComponentModel.Component
+    public partial class TextShapePosition : global::System.ComponentModel.Component, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TextShapePosition() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public TextShapePosition(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AssignShape(global::Steema.TeeChart.Drawing.Shape p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public bool CustomPosition { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ShouldSerializeBottom() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ShouldSerializeLeft() { return default; }

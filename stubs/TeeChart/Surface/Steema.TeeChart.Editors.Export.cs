@@ -7,13 +7,12 @@ using System.Runtime.CompilerServices;
 
 namespace Steema.TeeChart.Editors.Export
 {
-    public partial class BMPOptions
+    public partial class BMPOptions : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BMPOptions() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void BMPOptions_Load(object p0, global::System.EventArgs p1) { }
         internal bool CBColorVisible { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int ColorReduction { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
@@ -31,28 +30,26 @@ namespace Steema.TeeChart.Editors.Export
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UpdateOptions(global::Steema.TeeChart.Export.ImageExportFormat p0) { }
     }
 
-    public partial class EPSOptions
+    public partial class EPSOptions : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public EPSOptions() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void BMPOptions_Load(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class EmfOptions
+    public partial class EmfOptions : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public EmfOptions() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         public int EMFType { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
-    public partial class ExportEditor
+    public partial class ExportEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ExportEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ExportEditor(global::Steema.TeeChart.Chart p0, global::System.Windows.Forms.Control p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.Export.DataExportFormat CreateDataFormat() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.Export.ImageExportFormat CreateFormat(int p0) { return default; }
         public global::Steema.TeeChart.Export.DataExportFormat DataFormat { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ExportEditor_Load(object p0, global::System.EventArgs p1) { }
         internal int FilterIndex { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Export.ImageExportFormat Format { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -100,11 +97,10 @@ namespace Steema.TeeChart.Editors.Export
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UpdateOptions(global::Steema.TeeChart.Export.ImageExportFormat p0) { }
     }
 
-    public partial class GIFOptions
+    public partial class GIFOptions : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GIFOptions() { }
         public int ColorReduction { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void GIFOptions_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void radioButton2_CheckedChanged(object p0, global::System.EventArgs p1) { }
@@ -132,10 +128,9 @@ namespace Steema.TeeChart.Editors.Export
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UpdateOptions(global::Steema.TeeChart.Export.ImageExportFormat p0) { }
     }
 
-    public partial class PCXOptions
+    public partial class PCXOptions : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PCXOptions() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
@@ -159,11 +154,10 @@ namespace Steema.TeeChart.Editors.Export
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UpdateOptions(global::Steema.TeeChart.Export.ImageExportFormat p0) { }
     }
 
-    public partial class PNGOptions
+    public partial class PNGOptions : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PNGOptions() { }
         public int Compression { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         public bool GrayScale { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
@@ -175,7 +169,7 @@ namespace Steema.TeeChart.Editors.Export
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UpdateOptions(global::Steema.TeeChart.Export.ImageExportFormat p0) { }
     }
 
-    public partial class SVGOptions
+    public partial class SVGOptions : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SVGOptions() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void BMPOptions_Load(object p0, global::System.EventArgs p1) { }
@@ -188,11 +182,10 @@ namespace Steema.TeeChart.Editors.Export
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UpdateOptions(global::Steema.TeeChart.Export.ImageExportFormat p0) { }
     }
 
-    public partial class TIFFOptions
+    public partial class TIFFOptions : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TIFFOptions() { }
         public bool CompressionLZW { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
@@ -203,7 +196,7 @@ namespace Steema.TeeChart.Editors.Export
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UpdateOptions(global::Steema.TeeChart.Export.ImageExportFormat p0) { }
     }
 
-    public partial class VMLOptions
+    public partial class VMLOptions : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public VMLOptions() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void BMPOptions_Load(object p0, global::System.EventArgs p1) { }

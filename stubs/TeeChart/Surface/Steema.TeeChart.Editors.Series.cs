@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace Steema.TeeChart.Editors.Series
 {
-    public partial class AreaSeries
+    public partial class AreaSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AreaSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AreaSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -16,7 +16,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBInvStairs_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBStairs_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBUseOrigin_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDOrigin_ValueChanged(object p0, global::System.EventArgs p1) { }
@@ -29,20 +28,19 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void radioButton3_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ArrowSeries
+    public partial class ArrowSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ArrowSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ArrowSeries(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BArrowColor_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BBrush_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBColorEach_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udHeight_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udWidth_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class BarSeries
+    public partial class BarSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BarSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public BarSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -54,7 +52,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBColorEach_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBDarkBar_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBMarksAutoPosition_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static global::Steema.TeeChart.Editors.Series.BarSeries InsertEditor(global::System.Windows.Forms.Control p0, global::Steema.TeeChart.Styles.Bar p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
@@ -64,35 +61,33 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBox1_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class BaseSeriesForm
+    public partial class BaseSeriesForm : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BaseSeriesForm() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
     }
 
-    public partial class BezierSeries
+    public partial class BezierSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BezierSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public BezierSeries(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
     }
 
-    public partial class BoxSeriesEditor
+    public partial class BoxSeriesEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BoxSeriesEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public BoxSeriesEditor(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BMedian_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BWhisker_Click(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ELength_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EPos_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
     }
 
-    public partial class CalendarSeries
+    public partial class CalendarSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CalendarSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CalendarSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -106,13 +101,12 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBTrailing_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBWeekDays_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBWeekUpper_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tabControl1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class CandleSeries
+    public partial class CandleSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CandleSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CandleSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -122,7 +116,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBDraw3D_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBShowClose_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBShowOpen_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableDisableButtons() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
@@ -156,7 +149,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDY_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class CircularGaugeSeries
+    public partial class CircularGaugeSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CircularGaugeSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CircularGaugeSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -166,7 +159,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBLabels_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBPalettes_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBRotateLabels_Click(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDDistance_ValueChanged(object p0, global::System.EventArgs p1) { }
@@ -197,11 +189,10 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void textBox1_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ClockSeries
+    public partial class ClockSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ClockSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ClockSeries(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void bHour_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void bMinute_Click(object p0, global::System.EventArgs p1) { }
@@ -210,18 +201,17 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbRoman_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ColorGridSeries
+    public partial class ColorGridSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorGridSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorGridSeries(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void bGrid_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbCentered_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ContourSeries
+    public partial class ContourSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ContourSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ContourSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -231,7 +221,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBColorEach_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBFilled_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBYPosLevel_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EValue_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
@@ -246,14 +235,13 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void comboBoxDrawing_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class CustomGaugeSeries
+    public partial class CustomGaugeSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomGaugeSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomGaugeSeries(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BFont_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBLabels_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBPalettes_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetGaugeColorPalette(int p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
@@ -280,7 +268,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void textBox1_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class CustomSeries
+    public partial class CustomSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -293,7 +281,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBInvStairs_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBStack_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBStairs_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EHeight_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
@@ -301,22 +288,20 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown1_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class DarvasEditor
+    public partial class DarvasEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DarvasEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public DarvasEditor(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void buttonColor1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBox1_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class DonutSeries
+    public partial class DonutSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DonutSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public DonutSeries(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDDonut_TextChanged(object p0, global::System.EventArgs p1) { }
@@ -341,12 +326,11 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void rbPixels_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class FastLineSeries
+    public partial class FastLineSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public FastLineSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public FastLineSeries(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBDrawAll_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbInvStairs_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbStairs_CheckedChanged(object p0, global::System.EventArgs p1) { }
@@ -354,7 +338,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void comboBoxTreatNulls_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class FunnelSeries
+    public partial class FunnelSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public FunnelSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public FunnelSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -362,23 +346,21 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BelowColor_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DifLimit_ValueChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void WithinColor_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class GanttSeries
+    public partial class GanttSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GanttSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GanttSeries(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BColor_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBColorEach_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDPointVertSize_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class GaugesSeries
+    public partial class GaugesSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GaugesSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GaugesSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -390,7 +372,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBInside_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBLabels_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBStyle_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDDistance_ValueChanged(object p0, global::System.EventArgs p1) { }
@@ -406,7 +387,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void textBox1_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class Grid3DSeries
+    public partial class Grid3DSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Grid3DSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Grid3DSeries(global::Steema.TeeChart.Styles.Custom3DPalette p0, global::System.Windows.Forms.Control p1) { }
@@ -416,7 +397,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BToColor_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBIrreg_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBPalStyle_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void RGColor_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void RGPalette_CheckedChanged(object p0, global::System.EventArgs p1) { }
@@ -440,7 +420,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
     }
 
-    public partial class HistogramSeries
+    public partial class HistogramSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public HistogramSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HistogramSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -448,35 +428,31 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BAreaLinesPen_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBColorEach_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDTransp_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ImageBarSeries
+    public partial class ImageBarSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ImageBarSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ImageBarSeries(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBox1_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class IsoSurfaceEditor
+    public partial class IsoSurfaceEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public IsoSurfaceEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public IsoSurfaceEditor(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
     }
 
-    public partial class LinearGaugeSeries
+    public partial class LinearGaugeSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public LinearGaugeSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LinearGaugeSeries(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void bMaxValueIndicator_Click(object p0, global::System.EventArgs p1) { }
@@ -484,7 +460,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbValueColorPalette_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class MapSeries
+    public partial class MapSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public MapSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MapSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -499,7 +475,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBVisible_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ChartListBox1_ChangeColor(object p0, global::Steema.TeeChart.NotifySeriesEventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ChartListBox1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EText_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EditZ_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableTabs() { }
@@ -518,11 +493,10 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tabControl1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class NumericGaugeSeries
+    public partial class NumericGaugeSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public NumericGaugeSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public NumericGaugeSeries(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetGaugeColorPalette(int p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
@@ -530,7 +504,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tabControl1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class PieSeries
+    public partial class PieSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PieSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PieSeries(global::Steema.TeeChart.Styles.Pie p0, global::System.Windows.Forms.Control p1, global::Steema.TeeChart.Editors.Series.CircledSeries p2) { }
@@ -541,7 +515,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBDark3d_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBOther_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBPatterns_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EOtherLabel_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EOtherValue_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
@@ -556,24 +529,22 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBox1_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class Point3DSeries
+    public partial class Point3DSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Point3DSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Point3DSeries(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BColor_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBColorEach_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDPointDepth_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class PointSeries
+    public partial class PointSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PointSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PointSeries(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PointSeries(global::Steema.TeeChart.Styles.Series p0, global::System.Windows.Forms.Control p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
@@ -581,7 +552,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void comboBoxTreatNulls_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class PolarSeries
+    public partial class PolarSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PolarSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PolarSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -595,7 +566,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBColorEach_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBInside_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBLabelsRot_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableLabels() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
@@ -608,7 +578,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udMargin_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class PyramidSeries
+    public partial class PyramidSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PyramidSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PyramidSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -616,16 +586,14 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BPen_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBColorEach_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDSize_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class RenkoEditor
+    public partial class RenkoEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public RenkoEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public RenkoEditor(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void buttonBrush_Click(object p0, global::System.EventArgs p1) { }
@@ -634,12 +602,11 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void textBoxBSize_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ShapeSeries
+    public partial class ShapeSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ShapeSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ShapeSeries(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ShapeSeries(global::Steema.TeeChart.Styles.Series p0, global::System.Windows.Forms.Control p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableRound() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
@@ -665,7 +632,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void textY1_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SmithSeries
+    public partial class SmithSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SmithSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SmithSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -674,18 +641,16 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBC_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBColorEach_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBR_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EImag_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
     }
 
-    public partial class StackBarSeries
+    public partial class StackBarSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public StackBarSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public StackBarSeries(global::Steema.TeeChart.Styles.CustomBar p0, global::System.Windows.Forms.Control p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBYOrigin_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EYOrigin_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
@@ -698,7 +663,7 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void radioButton6_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SurfaceSeries
+    public partial class SurfaceSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SurfaceSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SurfaceSeries(global::Steema.TeeChart.Styles.Series p0) { }
@@ -706,7 +671,6 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Button2_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Button3_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSmooth_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button4_Click(object p0, global::System.EventArgs p1) { }
@@ -717,11 +681,10 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udTransparency_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class TowerSeries
+    public partial class TowerSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TowerSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public TowerSeries(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
@@ -734,33 +697,30 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown3_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class TriSurfaceSeries
+    public partial class TriSurfaceSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TriSurfaceSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public TriSurfaceSeries(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Button2_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Button3_Click(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
     }
 
-    public partial class Vector3DSeries
+    public partial class Vector3DSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Vector3DSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Vector3DSeries(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDHeight_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDWidth_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class VolumePipeEditor
+    public partial class VolumePipeEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public VolumePipeEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public VolumePipeEditor(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetParent(global::System.Windows.Forms.TabPage p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void bPattern_Click(object p0, global::System.EventArgs p1) { }
@@ -770,23 +730,21 @@ namespace Steema.TeeChart.Editors.Series
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udSeparation_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class VolumeSeries
+    public partial class VolumeSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public VolumeSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public VolumeSeries(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBColorEach_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBUseOrigin_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBox1_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class WaterfallSeries
+    public partial class WaterfallSeries : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public WaterfallSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public WaterfallSeries(global::Steema.TeeChart.Styles.Series p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void bLines_Click(object p0, global::System.EventArgs p1) { }
     }

@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace Steema.TeeChart.Editors.Tools
 {
-    public partial class AnnotationEditor
+    public partial class AnnotationEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AnnotationEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AnnotationEditor(global::Steema.TeeChart.Tools.Tool p0) { }
@@ -17,7 +17,6 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBHead_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBPos_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBPositionUnits_Click(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EX_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EY_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EZ_ValueChanged(object p0, global::System.EventArgs p1) { }
@@ -36,11 +35,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tabControl1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class AxisArrowEditor
+    public partial class AxisArrowEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisArrowEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisArrowEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbInverted_CheckedChanged(object p0, global::System.EventArgs p1) { }
@@ -49,38 +47,34 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown1_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class AxisScrollEditor
+    public partial class AxisScrollEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisScrollEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisScrollEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
-    public partial class AxisToolEdit
+    public partial class AxisToolEdit : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisToolEdit() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBAxis_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetTool(global::Steema.TeeChart.Tools.ToolAxis p0) { }
     }
 
-    public partial class ClipSeriesEditor
+    public partial class ClipSeriesEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ClipSeriesEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ClipSeriesEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
-    public partial class ColorBandEditor
+    public partial class ColorBandEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorBandEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorBandEditor(global::Steema.TeeChart.Tools.Tool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBEnd_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBStart_Click(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button2_Click(object p0, global::System.EventArgs p1) { }
@@ -91,11 +85,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown1_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ColorLineEditor
+    public partial class ColorLineEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorLineEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorLineEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cb3D_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbBehind_CheckedChanged(object p0, global::System.EventArgs p1) { }
@@ -105,22 +98,20 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void eValue_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class CursorEditor
+    public partial class CursorEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CursorEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CursorEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbFollow_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbSnap_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbStyle_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class DataTableEditor
+    public partial class DataTableEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DataTableEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public DataTableEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBoxFontColor_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBoxInverted_CheckedChanged(object p0, global::System.EventArgs p1) { }
@@ -131,20 +122,18 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDownTop_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class DragMarksEditor
+    public partial class DragMarksEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DragMarksEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public DragMarksEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class DragPointEditor
+    public partial class DragPointEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DragPointEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public DragPointEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DragPointEditor_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbButton_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
@@ -154,11 +143,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void radioButton3_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class DrawLineEditor
+    public partial class DrawLineEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DrawLineEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public DrawLineEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbButton_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
@@ -166,20 +154,18 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBox1_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ExtraLegendEditor
+    public partial class ExtraLegendEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ExtraLegendEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ExtraLegendEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class FaderToolEditor
+    public partial class FaderToolEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public FaderToolEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public FaderToolEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void FaderToolEditor_FormClosed(object p0, global::System.Windows.Forms.FormClosedEventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetEnabled(bool p0) { }
@@ -194,11 +180,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udDelay_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class GanttToolEditor
+    public partial class GanttToolEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GanttToolEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GanttToolEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbAllowDrag_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbCursorDrag_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
@@ -207,56 +192,51 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ndMinPixels_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class GridBandEditor
+    public partial class GridBandEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GridBandEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GridBandEditor(global::Steema.TeeChart.Tools.Tool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BBand1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BBand2_Click(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void buttonColor1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void buttonColor2_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class GridTransposeEditor
+    public partial class GridTransposeEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GridTransposeEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GridTransposeEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void GridTransposeEditor_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbSeries_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class HotspotEditor
+    public partial class HotspotEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public HotspotEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HotspotEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbAction_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbHelperScript_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbStyle_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ImageEditor
+    public partial class ImageEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ImageEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ImageEditor(global::Steema.TeeChart.Tools.Tool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckImageButton() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void comboBox1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class LegendPaletteEditor
+    public partial class LegendPaletteEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendPaletteEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendPaletteEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cboxInverted_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cboxSmooth_CheckedChanged(object p0, global::System.EventArgs p1) { }
@@ -270,12 +250,11 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDownWidth_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class LightToolEditor
+    public partial class LightToolEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public LightToolEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LightToolEditor(global::Steema.TeeChart.Tools.Tool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBStyle_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBox1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void hSBFactor_Scroll(object p0, global::System.Windows.Forms.ScrollEventArgs p1) { }
@@ -283,11 +262,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void hSBTop_Scroll(object p0, global::System.Windows.Forms.ScrollEventArgs p1) { }
     }
 
-    public partial class MagnifyEditor
+    public partial class MagnifyEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public MagnifyEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MagnifyEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void bBorder_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbCircled_CheckedChanged(object p0, global::System.EventArgs p1) { }
@@ -299,11 +277,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tbFactor_Scroll(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class MarksTipEditor
+    public partial class MarksTipEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public MarksTipEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MarksTipEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbAction_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbStyle_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
@@ -311,11 +288,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ndHideDelay_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class NearestPointEditor
+    public partial class NearestPointEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public NearestPointEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public NearestPointEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbDrawLine_CheckedChanged(object p0, global::System.EventArgs p1) { }
@@ -323,11 +299,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ndSize_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class PieToolEditor
+    public partial class PieToolEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PieToolEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PieToolEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void PieToolEditor_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void comboBox1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
@@ -335,11 +310,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void radioButton2_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class RotateEditor
+    public partial class RotateEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public RotateEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public RotateEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBox1_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void comboBox1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
@@ -347,11 +321,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udSpeed_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ScrollBarEditor
+    public partial class ScrollBarEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ScrollBarEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ScrollBarEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static bool Edit(global::Steema.TeeChart.Tools.LegendScrollBar p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
@@ -365,7 +338,7 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown2_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ScrollToolEditor
+    public partial class ScrollToolEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ScrollToolEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ScrollToolEditor(global::Steema.TeeChart.Tools.Tool p0) { }
@@ -377,11 +350,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUDStartPos_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SelectorEditor
+    public partial class SelectorEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SelectorEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SelectorEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbAllowDrag_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbCursor_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
@@ -389,12 +361,11 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udSize_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SeriesAnimationEditor
+    public partial class SeriesAnimationEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesAnimationEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesAnimationEditor(global::Steema.TeeChart.Tools.Tool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSeries_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBox1_CheckedChanged(object p0, global::System.EventArgs p1) { }
@@ -403,11 +374,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void trackBar1_Scroll(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SeriesRegionToolEditor
+    public partial class SeriesRegionToolEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesRegionToolEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesRegionToolEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void buttonBrush_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void buttonGradient_Click(object p0, global::System.EventArgs p1) { }
@@ -420,22 +390,20 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void textBoxUB_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SeriesTransposeEditor
+    public partial class SeriesTransposeEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesTransposeEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesTransposeEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void btnTranspose_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SubChartEditor
+    public partial class SubChartEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SubChartEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SubChartEditor(global::Steema.TeeChart.Tools.Tool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Tools.SubChart CurrentChart() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string CurrentChartName() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableButtons() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SwapChart(int p0, int p1) { }
@@ -453,21 +421,19 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udWidth_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ToolSeriesEditor
+    public partial class ToolSeriesEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ToolSeriesEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSeries_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetTool(global::Steema.TeeChart.Tools.ToolSeries p0, global::System.Type p1) { }
     }
 
-    public partial class ToolsEditor
+    public partial class ToolsEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ToolsEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ToolsEditor(global::Steema.TeeChart.Tools.ToolsCollection p0, global::System.Windows.Forms.Control p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ToolsEditor(global::Steema.TeeChart.Tools.ToolsCollection p0, global::System.Windows.Forms.Control p1, global::System.Type p2) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableUpDown() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void FillTools() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
@@ -486,12 +452,11 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void listBox1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ToolsGallery
+    public partial class ToolsGallery : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ToolsGallery() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static global::Steema.TeeChart.Tools.Tool CreateNew(global::Steema.TeeChart.Chart p0, global::System.ComponentModel.IContainer p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CreateSplitControls() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void FillTools() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool FilterTool(global::Steema.TeeChart.Tools.Tool p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
@@ -505,7 +470,7 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tabControl1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ToolsGalleryDemos
+    public partial class ToolsGalleryDemos : global::System.Windows.Forms.Control
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ToolsGalleryDemos() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Windows.Forms.Button AddButton(string p0, global::System.EventHandler p1) { return default; }
@@ -530,11 +495,10 @@ namespace Steema.TeeChart.Editors.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public void chart_DoubleClick(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ZoomToolEditor
+    public partial class ZoomToolEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ZoomToolEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ZoomToolEditor(global::Steema.TeeChart.Tools.Tool p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void buttonColor1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numUDTransp_Leave(object p0, global::System.EventArgs p1) { }

@@ -7,35 +7,32 @@ using System.Runtime.CompilerServices;
 
 namespace Steema.TeeChart.Editors
 {
-    public partial class ADXFunctionEditor
+    public partial class ADXFunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ADXFunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ADXFunctionEditor(global::Steema.TeeChart.Functions.Function p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BDown_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BUp_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDPeriod_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class AboutBox
+    public partial class AboutBox : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AboutBox() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AboutBox_Load(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static void ShowModal() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void linkLabel1_LinkClicked(object p0, global::System.Windows.Forms.LinkLabelLinkClickedEventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void panel1_Paint(object p0, global::System.Windows.Forms.PaintEventArgs p1) { }
     }
 
-    public partial class AspectEditor
+    public partial class AspectEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AspectEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AspectEditor(global::Steema.TeeChart.Chart p0, global::System.Windows.Forms.Control p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBClipPoints_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableControls() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbQuality_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
@@ -51,7 +48,7 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void trackBar6_Scroll(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class AxesEditor
+    public partial class AxesEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxesEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AxesEditor(global::Steema.TeeChart.Axis p0, global::System.Windows.Forms.Control p1) { }
@@ -59,7 +56,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AddToContainer(global::Steema.TeeChart.Axis p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AxesEditor_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int AxisIndex(global::Steema.TeeChart.Axis p0) { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void FillAxes() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void RemoveFromContainer(global::Steema.TeeChart.Axis p0) { }
@@ -137,12 +133,11 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udTitleSize_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class AxisIncrement
+    public partial class AxisIncrement : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisIncrement() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AxisIncrement_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BitBtn1_Click(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoEnableControls(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static double Frac(double p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static string GetDateTimeStepText(global::Steema.TeeChart.DateTimeSteps p0) { return default; }
@@ -155,11 +150,10 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void radioButton1_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class AxisLabelsEditor
+    public partial class AxisLabelsEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisLabelsEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisLabelsEditor(global::System.Windows.Forms.Control p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void GetLabelStyle(int p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetAxis(global::Steema.TeeChart.Axis p0) { }
@@ -181,35 +175,32 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udSepar_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class AxisMaxMin
+    public partial class AxisMaxMin : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisMaxMin() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AxisMaxMin_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BitBtn1_Click(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
-    public partial class BaseSourceEditor
+    public partial class BaseSourceEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BaseSourceEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AddComponentDataSource(object p0, global::System.Windows.Forms.ComboBox p1, bool p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ApplyChanges() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BApply_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSourcesSelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool IsValid(object p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetCBSource() { }
     }
 
-    public partial class BevelEditor
+    public partial class BevelEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BevelEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public BevelEditor(global::Steema.TeeChart.Drawing.Bevel p0, global::System.Windows.Forms.Control p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBBevel_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void DisableControls() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void EnableControls() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Drawing.BevelStyles GetBevel(int p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
@@ -220,12 +211,11 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void comboBox1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class BevelImageEditor
+    public partial class BevelImageEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BevelImageEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public BevelImageEditor(global::Steema.TeeChart.Drawing.ImageBevel p0, global::System.Windows.Forms.Control p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void DisableControls() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void EnableControls() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static void ShowModal(global::Steema.TeeChart.Drawing.ImageBevel p0) { }
@@ -235,12 +225,11 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbVisible_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class BollingerFunctionEditor
+    public partial class BollingerFunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BollingerFunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public BollingerFunctionEditor(global::Steema.TeeChart.Functions.Function p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void buttonPen1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void buttonPen2_Click(object p0, global::System.EventArgs p1) { }
@@ -249,7 +238,7 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void textBox1_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class BrushEditor
+    public partial class BrushEditor : global::System.Windows.Forms.ContainerControl
     {
         static BrushEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public BrushEditor() { }
@@ -257,7 +246,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BrushEditor_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Color_Changed(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Color_Choosen(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static void Edit(global::Steema.TeeChart.Drawing.ChartBrush p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static bool Edit(global::Steema.TeeChart.Drawing.ChartBrush p0, bool p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
@@ -277,29 +265,27 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tabControl1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class CCIFunctionEditor
+    public partial class CCIFunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CCIFunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CCIFunctionEditor(global::Steema.TeeChart.Functions.Function p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EConst_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EPeriod_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
-    public partial class CLVFunctionEditor
+    public partial class CLVFunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CLVFunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CLVFunctionEditor(global::Steema.TeeChart.Styles.Series p0, global::System.Windows.Forms.ListBox p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBAccumulate_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBVolume_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
-    public partial class ChartEditor
+    public partial class ChartEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartEditor(global::Steema.TeeChart.Chart p0) { }
@@ -314,7 +300,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ChartEditor_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Styles.SeriesGroup CurrentGroup() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Wall CurrentWall() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableArrowButtons() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableButtons() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableGroupButtons() { }
@@ -366,7 +351,7 @@ namespace Steema.TeeChart.Editors
     {
     }
 
-    public partial class ChartGallery
+    public partial class ChartGallery : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartGallery() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartGallery(global::Steema.TeeChart.Chart p0) { }
@@ -377,7 +362,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ChartGallery_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckStandard(global::System.Windows.Forms.TabControl p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static global::Steema.TeeChart.Styles.Series CreateNew(global::Steema.TeeChart.Chart p0, global::Steema.TeeChart.Styles.Series p1) { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void FillAndShowGallery(global::System.Windows.Forms.TabControl p0, bool p1) { }
         public global::System.Type FunctionType { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.GalleryPanel Gallery { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -395,7 +379,7 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tabTypes_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ColorEditor
+    public partial class ColorEditor : global::System.Windows.Forms.ContainerControl
     {
         static ColorEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorEditor() { }
@@ -406,7 +390,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ColorChooser_Paint(object p0, global::System.Windows.Forms.PaintEventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string ColorToString(global::System.Drawing.Color p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CustomColor(global::System.Windows.Forms.PictureBox p0, global::System.Drawing.Color p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawFocus(global::System.Windows.Forms.PictureBox p0, global::System.Drawing.Color p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Fill(global::System.Drawing.Color p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
@@ -416,27 +399,25 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ndTransp_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class CompressOHLCFunctionEditor
+    public partial class CompressOHLCFunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CompressOHLCFunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CompressOHLCFunctionEditor(global::Steema.TeeChart.Functions.Function p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBPeriod_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ENum_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void radioButton1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void radioButton2_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class CrossTabSourceEditor
+    public partial class CrossTabSourceEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CrossTabSourceEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CrossTabSourceEditor(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ApplyChanges() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSourcesSelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DatabaseEditor_Load(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string GetComboText(global::System.Windows.Forms.ComboBox p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool IsValid(object p0) { return default; }
@@ -446,19 +427,18 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void chkCaseSensitive_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class CustomFunctionEditor
+    public partial class CustomFunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomFunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomFunctionEditor(global::Steema.TeeChart.Functions.Function p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown1_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tbStartX_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tbStep_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class CustomShapeEditor
+    public partial class CustomShapeEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomShapeEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomShapeEditor(global::Steema.TeeChart.Drawing.TextShape p0) { }
@@ -467,7 +447,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Button6_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBRound_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBTransparent_CheckedChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void PC1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static void Remove(global::System.Windows.Forms.TabControl p0, global::Steema.TeeChart.Editors.CustomShapeEditor p1) { }
@@ -475,7 +454,7 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown1_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class DatabaseEditor
+    public partial class DatabaseEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DatabaseEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public DatabaseEditor(global::Steema.TeeChart.Styles.Series p0) { }
@@ -484,7 +463,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ClearMembers() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CreateCombos() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DatabaseEditor_Load(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string GetComboText(global::System.Windows.Forms.ComboBox p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool IsValid(object p0) { return default; }
@@ -496,11 +474,10 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cbManda_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class DesignTimeOptions
+    public partial class DesignTimeOptions : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DesignTimeOptions() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DesignTimeOptions_Load(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoChangeLanguage() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static global::Steema.TeeChart.Editors.DesignTimeOptions GetInstance() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static void InitLanguage(bool p0) { }
@@ -511,15 +488,14 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class DialogEditor
+    public partial class DialogEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DialogEditor() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InsertForm(global::System.Windows.Forms.Form p0) { }
     }
 
-    public partial class Editor
+    public partial class Editor : global::System.Windows.Forms.Control
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Editor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Editor(global::Steema.TeeChart.TChart p0) { }
@@ -528,7 +504,6 @@ namespace Steema.TeeChart.Editors
         public global::Steema.TeeChart.TChart Chart { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public event global::System.EventHandler CloseEditor;
         public global::Steema.TeeChart.Editors.ChartEditorTabs DefaultTab { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         public string HelpFileName { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Editors.ChartEditorTabs[] HideTabs { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool HighLightTabs { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -562,7 +537,7 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] public static void Translate(global::System.Windows.Forms.Control p0, global::System.Collections.ArrayList p1) { }
     }
 
-    public partial class FunctionEditor
+    public partial class FunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public FunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public FunctionEditor(global::Steema.TeeChart.Styles.Series p0) { }
@@ -572,7 +547,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSingle_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBValues_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ClearMembers() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoApply() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void FillSeries(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void FillSources(bool p0) { }
@@ -588,12 +562,11 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tabControl1_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class GLEditor
+    public partial class GLEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GLEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GLEditor(global::Steema.TeeChart.Chart p0, global::System.Windows.Forms.Control p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BColor_Click(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void GLShowEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void GetSettings() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
@@ -615,10 +588,9 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void trackBarZ_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class GalleryByType
+    public partial class GalleryByType : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GalleryByType() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         public global::Steema.TeeChart.GalleryPanel Gallery { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void GalleryByType_Load(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void GalleryByType_SizeChanged(object p0, global::System.EventArgs p1) { }
@@ -633,18 +605,17 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void galleryPanel1_OnSelectedChart(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class GaugeSeriesPointer
+    public partial class GaugeSeriesPointer : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GaugeSeriesPointer() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GaugeSeriesPointer(global::Steema.TeeChart.Styles.GaugeSeriesPointer p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GaugeSeriesPointer(global::Steema.TeeChart.Styles.GaugeSeriesPointer p0, bool p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GaugeSeriesPointer(global::Steema.TeeChart.Styles.GaugeSeriesPointer p0, global::System.Windows.Forms.Control p1, bool p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBStyle_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
-    public partial class GeneralEditor
+    public partial class GeneralEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GeneralEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GeneralEditor(global::Steema.TeeChart.Chart p0, global::System.Windows.Forms.Control p1) { }
@@ -655,7 +626,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBDir_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBScrollMouse_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBZoomMouse_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDAniZoomSteps_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDMinPix_ValueChanged(object p0, global::System.EventArgs p1) { }
@@ -667,12 +637,11 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void radioButton4_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class GradientEditor
+    public partial class GradientEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GradientEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GradientEditor(global::Steema.TeeChart.Drawing.Gradient p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GradientEditor(global::Steema.TeeChart.Drawing.Gradient p0, global::System.Windows.Forms.Control p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static void Edit(global::Steema.TeeChart.Drawing.Gradient p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableSigma() { }
         public global::Steema.TeeChart.Drawing.Gradient Gradient { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -710,7 +679,7 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void textBox2_Enter(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class LegendEditor
+    public partial class LegendEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendEditor(global::Steema.TeeChart.Chart p0, global::Steema.TeeChart.Legend p1, global::System.Windows.Forms.Control p2) { }
@@ -726,7 +695,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBResizeChart_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBShow_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSymbolPos_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableCustomPosition() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableMarginControls() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableWidthControls() { }
@@ -750,54 +718,49 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void radioButton4_CheckedChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class MarkSymbolEditor
+    public partial class MarkSymbolEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public MarkSymbolEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MarkSymbolEditor(global::Steema.TeeChart.Styles.SeriesMarks.Symbols p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static global::Steema.TeeChart.Editors.MarkSymbolEditor Add(global::System.Windows.Forms.TabControl p0, global::Steema.TeeChart.Styles.SeriesMarks.Symbols p1) { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void cBVisible_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class MovingAverageFunctionEditor
+    public partial class MovingAverageFunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public MovingAverageFunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MovingAverageFunctionEditor(global::Steema.TeeChart.Functions.Function p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBStyle_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown1_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class OBVFunctionEditor
+    public partial class OBVFunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public OBVFunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public OBVFunctionEditor(global::Steema.TeeChart.Styles.Series p0, global::System.Windows.Forms.ListBox p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBVolume_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
-    public partial class PVOFunctionEditor
+    public partial class PVOFunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PVOFunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PVOFunctionEditor(global::Steema.TeeChart.Functions.Function p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBPercent_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDPeriod1_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDPeriod2_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class PageEditor
+    public partial class PageEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PageEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PageEditor(global::Steema.TeeChart.Page p0, global::System.Windows.Forms.Control p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Tools.Tool PageNumTool(bool p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetLabelPages() { }
@@ -812,7 +775,7 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown1_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class PanelEditor
+    public partial class PanelEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PanelEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PanelEditor(global::Steema.TeeChart.Panel p0, global::System.Windows.Forms.Control p1) { }
@@ -820,7 +783,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBBevels_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBImageTrans_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBImageTrans_Click(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void PanelPages_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetUpDownLimits(int p0, int p1) { }
@@ -858,7 +820,7 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown2_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class PeriodEditor
+    public partial class PeriodEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PeriodEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PeriodEditor(global::Steema.TeeChart.Functions.Function p0) { }
@@ -866,7 +828,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BChange_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBAll_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ENum_ValueChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void PeriodEditor_Load(object p0, global::System.EventArgs p1) { }
@@ -883,10 +844,9 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] public static string FileName(global::System.Windows.Forms.Control p0) { return default; }
     }
 
-    public partial class PreviewPanelEditor
+    public partial class PreviewPanelEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PreviewPanelEditor() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
     }
 
@@ -932,13 +892,12 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void upDTop_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SeriesEditor
+    public partial class SeriesEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesEditor(global::Steema.TeeChart.Styles.Series p0, global::System.Windows.Forms.Control p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckCBSamples() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CreateDataSourceForm() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void FillAxes(global::System.Collections.IList p0, bool p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int GetNumberFromString(string p0) { return default; }
         public static bool HideSourceTab { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -972,13 +931,12 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udDepth_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SeriesMarksEditor
+    public partial class SeriesMarksEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesMarksEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesMarksEditor(global::Steema.TeeChart.Styles.SeriesMarks p0, global::System.Windows.Forms.Control p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BCalloutPointer_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBHead_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableMultiLine() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UDArrowDist_ValueChanged(object p0, global::System.EventArgs p1) { }
@@ -994,7 +952,7 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udLength_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SeriesPointer
+    public partial class SeriesPointer : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesPointer() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesPointer(global::Steema.TeeChart.Styles.SeriesPointer p0) { }
@@ -1007,7 +965,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBInflate_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBPoDark_CheckedChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBStyle_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static global::Steema.TeeChart.Editors.SeriesPointer InsertPointer(global::System.Windows.Forms.Control p0, global::Steema.TeeChart.Styles.SeriesPointer p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public static global::Steema.TeeChart.Editors.SeriesPointer InsertPointer(global::System.Windows.Forms.Control p0, global::Steema.TeeChart.Styles.SeriesPointer p1, string p2) { return default; }
@@ -1017,12 +974,11 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void udTransp_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ShadowEditor
+    public partial class ShadowEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ShadowEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ShadowEditor(global::Steema.TeeChart.Drawing.Shadow p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ShadowEditor(global::Steema.TeeChart.Drawing.Shadow p0, global::System.Windows.Forms.Control p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void RefreshControls(global::Steema.TeeChart.Drawing.Shadow p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UpdateDialog(global::Steema.TeeChart.Drawing.Shadow p0) { }
@@ -1034,13 +990,12 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown2_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SingleSourceEditor
+    public partial class SingleSourceEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SingleSourceEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SingleSourceEditor(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ApplyChanges() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSourcesSelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string[] GetFields() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool IsValid(object p0) { return default; }
@@ -1049,18 +1004,17 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SingleSourceEditor_Load(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SmoothingFunctionEditor
+    public partial class SmoothingFunctionEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SmoothingFunctionEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SmoothingFunctionEditor(global::Steema.TeeChart.Functions.Function p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Changed() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void checkBox1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void numericUpDown1_ValueChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class SummaryEditor
+    public partial class SummaryEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SummaryEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SummaryEditor(global::Steema.TeeChart.Styles.Series p0) { }
@@ -1069,7 +1023,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSortType_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSort_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CBSourcesSelectedIndexChanged(object p0, global::System.EventArgs p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableCombos() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool IsValid(object p0) { return default; }
@@ -1077,11 +1030,10 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SummaryEditor_Load(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class TextEditor
+    public partial class TextEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TextEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public TextEditor(global::Steema.TeeChart.Drawing.ChartFont p0, global::System.Windows.Forms.Control p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void RefreshControls(global::Steema.TeeChart.Drawing.ChartFont p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetLabelColor() { }
@@ -1091,22 +1043,20 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void label1_Click(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class TextInput
+    public partial class TextInput : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TextInput() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static bool Query(string p0, string p1, ref string p2) { return default; }
     }
 
-    public partial class TextSource
+    public partial class TextSource : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TextSource() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public TextSource(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ApplyChanges() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void BBrowse_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CountFields() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EFile_TextChanged(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetOptions(global::Steema.TeeChart.Data.TextSource p0) { }
@@ -1116,7 +1066,7 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void textField_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class ThemeEditor
+    public partial class ThemeEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ThemeEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ThemeEditor(global::Steema.TeeChart.Chart p0, global::System.Windows.Forms.Control p1) { }
@@ -1124,7 +1074,6 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AddCustomThemes(ref object[] p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AddThemes(out object[] p0) { p0 = default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ApplyThemeAndPalette(object p0, int p1, global::Steema.TeeChart.Chart p2) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAChartToPanel(global::System.Windows.Forms.PaintEventArgs p0, global::Steema.TeeChart.Chart p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawChart(global::System.Windows.Forms.PaintEventArgs p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
@@ -1142,12 +1091,11 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void listBoxThemes_SelectedIndexChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class TitleEditor
+    public partial class TitleEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TitleEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public TitleEditor(global::Steema.TeeChart.Chart p0, global::System.Windows.Forms.Control p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public TitleEditor(global::Steema.TeeChart.Title p0, global::System.Windows.Forms.Control p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void EnableCustomPosition() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         public global::Steema.TeeChart.Title Title { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -1161,11 +1109,10 @@ namespace Steema.TeeChart.Editors
         [MethodImpl(MethodImplOptions.NoInlining)] internal void textTitle_TextChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class WallEditor
+    public partial class WallEditor : global::System.Windows.Forms.ContainerControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public WallEditor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public WallEditor(global::Steema.TeeChart.Wall p0, global::System.Windows.Forms.Control p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button1_Click(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void button3_Click(object p0, global::System.EventArgs p1) { }

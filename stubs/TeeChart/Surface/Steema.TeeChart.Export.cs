@@ -68,10 +68,11 @@ namespace Steema.TeeChart.Export
             public string EPSFontName { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
             [MethodImpl(MethodImplOptions.NoInlining)] internal string GetFontName(global::Steema.TeeChart.Drawing.ChartFont p0) { return default; }
         }
-        public partial class EPSFonts
+        public partial class EPSFonts : global::System.Collections.CollectionBase, global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public EPSFonts() { }
             [MethodImpl(MethodImplOptions.NoInlining)] public int Add(global::Steema.TeeChart.Drawing.ChartFont p0) { return default; }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
             public global::Steema.TeeChart.Export.EPSData.EPSFont this[int p0] { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         }
     }
@@ -239,10 +240,11 @@ namespace Steema.TeeChart.Export
             [MethodImpl(MethodImplOptions.NoInlining)] public string DictFontName() { return default; }
             [MethodImpl(MethodImplOptions.NoInlining)] internal string GetFontName(global::Steema.TeeChart.Drawing.ChartFont p0) { return default; }
         }
-        public partial class PDFFonts
+        public partial class PDFFonts : global::System.Collections.CollectionBase, global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public PDFFonts() { }
             [MethodImpl(MethodImplOptions.NoInlining)] public int Add(global::Steema.TeeChart.Drawing.ChartFont p0) { return default; }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
             public global::Steema.TeeChart.Export.PDFData.PDFFont this[int p0] { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         }
     }

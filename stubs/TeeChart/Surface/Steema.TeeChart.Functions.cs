@@ -283,7 +283,7 @@ namespace Steema.TeeChart.Functions
         public int NumBins { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Low
+    public partial class Low : global::System.ComponentModel.Component
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Low() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public double Calculate(global::Steema.TeeChart.Styles.Series p0, int p1, int p2) { return default; }
@@ -291,7 +291,7 @@ namespace Steema.TeeChart.Functions
         [MethodImpl(MethodImplOptions.NoInlining)] public string Description() { return default; }
     }
 
-    public partial class MACDFunction
+    public partial class MACDFunction : global::System.ComponentModel.Component
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public MACDFunction() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MACDFunction(global::Steema.TeeChart.Chart p0) { }
@@ -300,7 +300,6 @@ namespace Steema.TeeChart.Functions
         [MethodImpl(MethodImplOptions.NoInlining)] public void AddPoints(global::System.Array p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Clear() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public string Description() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void Dispose(bool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void HideSeries(global::Steema.TeeChart.Styles.Series p0) { }
         public global::Steema.TeeChart.Styles.Volume Histogram { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen HistogramPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }

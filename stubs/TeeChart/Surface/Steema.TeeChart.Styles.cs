@@ -7,13 +7,14 @@ using System.Runtime.CompilerServices;
 
 namespace Steema.TeeChart.Styles
 {
-    public partial class Area : global::Steema.TeeChart.Styles.Series
+    public partial class Area : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Area() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Area(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Drawing.ChartBrush AreaBrush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen AreaLines { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen AreaLinesPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int GetOriginPos(int p0) { return default; }
         public global::Steema.TeeChart.Drawing.Gradient Gradient { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -25,7 +26,7 @@ namespace Steema.TeeChart.Styles
         public bool UseOrigin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Arrow : global::Steema.TeeChart.Styles.Series
+    public partial class Arrow : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Arrow() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Arrow(global::Steema.TeeChart.Chart p0) { }
@@ -35,6 +36,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, double p3, string p4, global::System.Drawing.Color p5) { return default; }
         public int ArrowHeight { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int ArrowWidth { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.ValueList EndXValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Styles.ValueList EndYValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -50,21 +52,21 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class AxisLabelsItems
+    public partial class AxisLabelsItems : global::System.Collections.CollectionBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisLabelsItems(global::Steema.TeeChart.Axis p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.AxisLabelItem Add(double p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.AxisLabelItem Add(double p0, string p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Add(global::Steema.TeeChart.AxisLabelItem p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] public void Clear() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void CopyFrom(global::Steema.TeeChart.Styles.AxisLabelsItems p0) { }
     }
 
-    public partial class Bar : global::Steema.TeeChart.Styles.Series
+    public partial class Bar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Bar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Bar(global::Steema.TeeChart.Chart p0) { }
         public int BarWidthPercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public virtual void DrawBar(int p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawTickLine(int p0, global::Steema.TeeChart.Styles.Bar.BarStyles p1) { }
@@ -76,7 +78,7 @@ namespace Steema.TeeChart.Styles
         }
     }
 
-    public partial class Bar3D : global::Steema.TeeChart.Styles.Series
+    public partial class Bar3D : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Bar3D() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Bar3D(global::Steema.TeeChart.Chart p0) { }
@@ -84,16 +86,18 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, global::System.Drawing.Color p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3, global::System.Drawing.Color p4) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.ValueList OffsetValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] public double PointOrigin(int p0, bool p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool SubGalleryStack() { return default; }
     }
 
-    public partial class BarJoin : global::Steema.TeeChart.Styles.Series
+    public partial class BarJoin : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BarJoin() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public BarJoin(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void DrawBar(int p0, int p1, int p2) { }
         public global::Steema.TeeChart.Drawing.ChartPen JoinPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -103,27 +107,30 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class BaseLine
+    public partial class BaseLine : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] internal double CalcMinMaxValue(bool p0) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Styles.TreatNullsStyle TreatNulls { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Bezier : global::Steema.TeeChart.Styles.Series
+    public partial class Bezier : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Bezier() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Bezier(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class Box : global::Steema.TeeChart.Styles.Series
+    public partial class Box : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Box() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Box(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class Bubble : global::Steema.TeeChart.Styles.Series
+    public partial class Bubble : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Bubble() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Bubble(global::Steema.TeeChart.Chart p0) { }
@@ -132,12 +139,13 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3, global::System.Drawing.Color p4) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal double ApplyRadius(double p0, global::Steema.TeeChart.Styles.ValueList p1, bool p2) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.ValueList RadiusValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool Squared { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Calendar : global::Steema.TeeChart.Styles.Series
+    public partial class Calendar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Calendar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Calendar(global::Steema.TeeChart.Chart p0) { }
@@ -146,6 +154,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ChangeMonthMenu(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool CheckClick(int p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckMove(int p0, int p1) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public int Columns { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::System.DateTime Date { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Styles.Calendar.CalendarCell Days { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -180,15 +189,17 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Styles.Calendar.CalendarCellUpper WeekDays { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int XCell(double p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int YCell(double p0) { return default; }
-        public partial class CalendarCell
+        public partial class CalendarCell : global::System.ComponentModel.Component, global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public CalendarCell() { }
             [MethodImpl(MethodImplOptions.NoInlining)] public CalendarCell(global::Steema.TeeChart.Styles.Calendar p0) { }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         }
-        public partial class CalendarCellUpper
+        public partial class CalendarCellUpper : global::System.ComponentModel.Component, global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public CalendarCellUpper() { }
             [MethodImpl(MethodImplOptions.NoInlining)] public CalendarCellUpper(global::Steema.TeeChart.Styles.Calendar p0) { }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
             public string Format { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
             public bool UpperCase { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         }
@@ -200,7 +211,7 @@ namespace Steema.TeeChart.Styles
         public delegate void CalendarChangeEventHandler(object sender, global::Steema.TeeChart.Styles.Calendar.CalendarChangeEventArgs e);
     }
 
-    public partial class Callout
+    public partial class Callout : global::System.ComponentModel.Component
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Callout() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Callout(global::Steema.TeeChart.Styles.Series p0) { }
@@ -212,7 +223,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetChart(global::Steema.TeeChart.Chart p0) { }
     }
 
-    public partial class Candle : global::Steema.TeeChart.Styles.Series
+    public partial class Candle : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Candle() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Candle(global::Steema.TeeChart.Chart p0) { }
@@ -220,6 +231,7 @@ namespace Steema.TeeChart.Styles
         public int CandleWidth { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckHighLowPen(global::Steema.TeeChart.Drawing.Graphics3D p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public bool ClickedCandle(int p0, global::System.Drawing.Point p1) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::System.Drawing.Color DownCloseColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartPen HighLowPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -246,7 +258,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Styles.Series Series2 { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class Circular : global::Steema.TeeChart.Styles.Series
+    public partial class Circular : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Circular() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Circular(global::Steema.TeeChart.Chart p0) { }
@@ -266,6 +278,7 @@ namespace Steema.TeeChart.Styles
         public int CircleXCenter { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int CircleYCenter { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public bool Circled { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public int CustomXRadius { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int CustomYRadius { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] public double PointToAngle(int p0, int p1) { return default; }
@@ -280,7 +293,7 @@ namespace Steema.TeeChart.Styles
         public int YRadius { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class CircularGauge : global::Steema.TeeChart.Styles.Series
+    public partial class CircularGauge : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CircularGauge() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CircularGauge(global::Steema.TeeChart.Chart p0) { }
@@ -292,6 +305,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal float CalcSweepAngle() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal float CalcValue(float p0) { return default; }
         public global::Steema.TeeChart.Styles.GaugeSeriesPointer Center { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAxis(global::Steema.TeeChart.Drawing.Graphics3D p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAxisMinorTick(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Point p1, global::System.Drawing.Point p2) { }
@@ -334,12 +348,13 @@ namespace Steema.TeeChart.Styles
         public event global::Steema.TeeChart.Styles.GaugesChangeHandler ValueChanged;
     }
 
-    public partial class Clock : global::Steema.TeeChart.Styles.Series
+    public partial class Clock : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         static Clock() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Clock() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Clock(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcPos(double p0, double p1, out int p2, out int p3) { p2 = default; p3 = default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string GetCircleLabel(double p0, int p1) { return default; }
         public global::Steema.TeeChart.Drawing.ChartPen PenHours { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -354,7 +369,7 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class ColorGrid : global::Steema.TeeChart.Styles.Series
+    public partial class ColorGrid : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorGrid() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorGrid(global::Steema.TeeChart.Chart p0) { }
@@ -363,6 +378,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal double CalcMaxValue(double p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal double CalcMinValue(double p0) { return default; }
         public bool CenteredPoints { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawBitmap(global::System.Drawing.Bitmap p0, ref global::System.Drawing.Rectangle p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCellByCell(ref global::System.Drawing.Rectangle p0, ref global::System.Drawing.Rectangle p1) { }
@@ -374,7 +390,7 @@ namespace Steema.TeeChart.Styles
         public int ZStep { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class ColorList
+    public partial class ColorList : global::System.Collections.CollectionBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorList() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorList(int p0) { }
@@ -383,11 +399,12 @@ namespace Steema.TeeChart.Styles
         public global::System.Drawing.Color this[int p0] { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Contour : global::Steema.TeeChart.Styles.Series
+    public partial class Contour : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Contour() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Contour(global::Steema.TeeChart.Chart p0) { }
         public bool AutomaticLevels { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Styles.ContourSeriesMarks ContourMarks { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void CreateAutoLevels() { }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -404,7 +421,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetNumLevels(int p0) { }
         public double YPosition { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool YPositionLevel { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public partial class ContourDraw
+        public partial class ContourDraw : global::System.ComponentModel.Component
         {
             static ContourDraw() { }
             [MethodImpl(MethodImplOptions.NoInlining)] public ContourDraw(global::Steema.TeeChart.Styles.Contour p0) { }
@@ -468,7 +485,7 @@ namespace Steema.TeeChart.Styles
         public double UpToValue { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class ContourSeriesMarks
+    public partial class ContourSeriesMarks : global::System.ComponentModel.Component
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ContourSeriesMarks(global::Steema.TeeChart.Styles.Contour p0) { }
         public bool AntiOverlap { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -479,7 +496,7 @@ namespace Steema.TeeChart.Styles
         public bool Visible { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Custom
+    public partial class Custom : global::System.ICloneable
     {
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcYPosLeftRight(double p0, int p1, int p2) { return default; }
@@ -503,13 +520,14 @@ namespace Steema.TeeChart.Styles
         public int Transparency { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Custom2DPolar : global::Steema.TeeChart.Styles.Series
+    public partial class Custom2DPolar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Custom2DPolar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Custom2DPolar(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
     }
 
-    public partial class Custom3D : global::Steema.TeeChart.Styles.Series
+    public partial class Custom3D : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected Custom3D() { }
         [MethodImpl(MethodImplOptions.NoInlining)] protected Custom3D(global::Steema.TeeChart.Chart p0) { }
@@ -521,17 +539,19 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(global::System.DateTime p0, double p1, double p2, string p3, global::System.Drawing.Color p4) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool BackFaced() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int CalcZPos(int p0) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Styles.SeriesXYZPoint this[int p0] { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int TimesZOrder { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Styles.ValueList ZValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class Custom3DGrid : global::Steema.TeeChart.Styles.Series
+    public partial class Custom3DGrid : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Custom3DGrid() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Custom3DGrid(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool CanCreateValues() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ClearGridIndex() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void CreateValues(int p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoGetYValue(int p0, int p1, ref double p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ExistFourGridIndex(int p0, int p1) { return default; }
@@ -565,7 +585,7 @@ namespace Steema.TeeChart.Styles
         public delegate void GetYValueEventHandler(object sender, global::Steema.TeeChart.Styles.Custom3DGrid.GetYValueEventArgs e);
     }
 
-    public partial class Custom3DPalette : global::Steema.TeeChart.Styles.Series
+    public partial class Custom3DPalette : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Custom3DPalette() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Custom3DPalette(global::Steema.TeeChart.Chart p0) { }
@@ -575,6 +595,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcColorRange() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckPaletteEmpty() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void ClearPalette() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CreateDefaultPalette(int p0) { }
         public global::System.Drawing.Color EndColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int GetComponentValue(int p0) { return default; }
@@ -611,7 +632,7 @@ namespace Steema.TeeChart.Styles
         public delegate void GetColorEventHandler(object sender, global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs e);
     }
 
-    public partial class CustomBar : global::Steema.TeeChart.Styles.Series
+    public partial class CustomBar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomBar(global::Steema.TeeChart.Chart p0) { }
@@ -626,6 +647,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcMarkLength(int p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcRelativeGradient() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public int CustomBarWidth { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool Dark3D { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int DepthPercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -671,7 +693,7 @@ namespace Steema.TeeChart.Styles
         public delegate void GetBarStyleEventHandler(object sender, global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs e);
     }
 
-    public partial class CustomBox : global::Steema.TeeChart.Styles.Points
+    public partial class CustomBox : global::Steema.TeeChart.Styles.Points, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomBox() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomBox(global::Steema.TeeChart.Chart p0) { }
@@ -700,7 +722,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartPen WhiskerPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class CustomError : global::Steema.TeeChart.Styles.Bar
+    public partial class CustomError : global::Steema.TeeChart.Styles.Bar, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomError() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomError(global::Steema.TeeChart.Chart p0) { }
@@ -718,12 +740,13 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void PrepareErrorPen(global::Steema.TeeChart.Drawing.Graphics3D p0, int p1) { }
     }
 
-    public partial class CustomGauge : global::Steema.TeeChart.Styles.Series
+    public partial class CustomGauge : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         static CustomGauge() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomGauge() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomGauge(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Axis Axis { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void DrawAxis(global::Steema.TeeChart.Drawing.Graphics3D p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void DrawAxisMinorTick(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Point p1, global::System.Drawing.Point p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void DrawAxisTick(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Point p1, global::System.Drawing.Point p2, global::System.Drawing.Point p3, global::System.Drawing.Point p4, global::System.Drawing.Point p5, global::System.Drawing.Point p6) { }
@@ -767,7 +790,7 @@ namespace Steema.TeeChart.Styles
         public bool Transparent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class CustomPoint
+    public partial class CustomPoint : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] internal int AxisPosition() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcStackedPos(int p0, double p1) { return default; }
@@ -786,7 +809,7 @@ namespace Steema.TeeChart.Styles
         public delegate void GetPointerStyleEventHandler(object sender, global::Steema.TeeChart.Styles.GetPointerStyleEventArgs e);
     }
 
-    public partial class CustomPolar : global::Steema.TeeChart.Styles.Series
+    public partial class CustomPolar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomPolar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public CustomPolar(global::Steema.TeeChart.Chart p0) { }
@@ -802,6 +825,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartPen CirclePen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ClickedSegment(global::System.Drawing.Point p0, global::System.Drawing.Point p1, global::System.Drawing.Point p2, global::System.Drawing.Point p3) { return default; }
         public bool ClockWiseLabels { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public bool CloseCircle { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoDraw(int p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAngleLabel(double p0, int p1) { }
@@ -838,17 +862,19 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class Darvas : global::Steema.TeeChart.Styles.Series
+    public partial class Darvas : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Darvas() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Darvas(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalculateBoxes() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class DepthAxis
+    public partial class DepthAxis : global::System.ComponentModel.Component, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DepthAxis(bool p0, bool p1, global::Steema.TeeChart.Chart p2) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Styles.AxisLabelStyle InternalCalcLabelStyle() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetInverted(bool p0) { }
         public bool Visible { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -858,25 +884,28 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class Donut : global::Steema.TeeChart.Styles.Series
+    public partial class Donut : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Donut() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Donut(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int DonutPercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Error : global::Steema.TeeChart.Styles.Series
+    public partial class Error : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Error() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Error(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class ErrorBar : global::Steema.TeeChart.Styles.Series
+    public partial class ErrorBar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ErrorBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ErrorBar(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
@@ -888,12 +917,13 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class FastLine : global::Steema.TeeChart.Styles.Series
+    public partial class FastLine : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public FastLine() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public FastLine(global::Steema.TeeChart.Chart p0) { }
         public bool AutoRepaint { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcPosition(int p0, ref int p1, ref int p2) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoMove(int p0, int p1) { }
         public bool DrawAllPoints { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -907,7 +937,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void linePenColorChanged(object p0, global::System.EventArgs p1) { }
     }
 
-    public partial class Funnel : global::Steema.TeeChart.Styles.Series
+    public partial class Funnel : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Funnel() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Funnel(global::Steema.TeeChart.Chart p0) { }
@@ -915,6 +945,7 @@ namespace Steema.TeeChart.Styles
         public bool AutoUpdate { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::System.Drawing.Color BelowColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Color DefineFunnelRegion(int p0) { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public double DifferenceLimit { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -927,7 +958,7 @@ namespace Steema.TeeChart.Styles
         public global::System.Drawing.Color WithinColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Gantt : global::Steema.TeeChart.Styles.Series
+    public partial class Gantt : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Gantt() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Gantt(global::Steema.TeeChart.Chart p0) { }
@@ -939,6 +970,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(global::System.DateTime p0, global::System.DateTime p1, double p2, string p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(global::System.DateTime p0, global::System.DateTime p1, double p2, string p3, global::System.Drawing.Color p4) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public bool ClickedPointer(int p0, int p1, int p2, int p3, int p4) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Drawing.ChartPen ConnectingPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.ValueList EndValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -958,7 +990,7 @@ namespace Steema.TeeChart.Styles
         public static bool operator !=(global::Steema.TeeChart.Styles.GaugePointerStyles p0, global::Steema.TeeChart.Styles.GaugePointerStyles p1) { return default; }
     }
 
-    public partial class GaugeSeriesPointer
+    public partial class GaugeSeriesPointer : global::System.ComponentModel.Component
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GaugeSeriesPointer(global::Steema.TeeChart.Chart p0, global::Steema.TeeChart.Styles.Series p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Draw(global::Steema.TeeChart.Drawing.Graphics3D p0, bool p1, int p2, int p3, int p4, int p5, global::System.Drawing.Color p6, global::Steema.TeeChart.Styles.GaugePointerStyles p7) { }
@@ -971,7 +1003,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Styles.GaugePointerStyles Style { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Gauges : global::Steema.TeeChart.Styles.Series
+    public partial class Gauges : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Gauges() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Gauges(global::Steema.TeeChart.Chart p0) { }
@@ -979,6 +1011,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcLinePoints(out global::System.Drawing.Point p0, out global::System.Drawing.Point p1) { p0 = default; p1 = default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Point CalcPoint(double p0, global::System.Drawing.Point p1, double p2, double p3) { return default; }
         public global::Steema.TeeChart.Styles.SeriesPointer Center { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAxis() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawValueLine() { }
@@ -1024,7 +1057,7 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class HighLow : global::Steema.TeeChart.Styles.Series
+    public partial class HighLow : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public HighLow() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HighLow(global::Steema.TeeChart.Chart p0) { }
@@ -1032,6 +1065,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, global::System.Drawing.Color p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3, global::System.Drawing.Color p4) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawLine(global::Steema.TeeChart.Drawing.ChartPen p0, int p1, int p2, int p3) { }
         public global::Steema.TeeChart.Drawing.ChartBrush HighBrush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -1043,12 +1077,13 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class Histogram : global::Steema.TeeChart.Styles.Series
+    public partial class Histogram : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Histogram() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Histogram(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual global::System.Drawing.RectangleF CalcRectangle(int p0) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void HorizLine(int p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void HorizLineF(float p0, float p1, float p2) { }
@@ -1061,18 +1096,20 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal int VisiblePoints() { return default; }
     }
 
-    public partial class HorizArea : global::Steema.TeeChart.Styles.Series
+    public partial class HorizArea : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizArea() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizArea(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class HorizBar : global::Steema.TeeChart.Styles.Series
+    public partial class HorizBar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizBar(global::Steema.TeeChart.Chart p0) { }
         public int BarHeightPercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawBar(int p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawTickLine(int p0, global::Steema.TeeChart.Styles.BarStyles p1) { }
@@ -1083,25 +1120,28 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool OtherClicked(global::System.Drawing.Point p0, int p1, int p2, int p3) { return default; }
     }
 
-    public partial class HorizBox : global::Steema.TeeChart.Styles.Series
+    public partial class HorizBox : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizBox() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizBox(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class HorizHistogram : global::Steema.TeeChart.Styles.Series
+    public partial class HorizHistogram : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizHistogram() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizHistogram(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.RectangleF CalcRectangle(int p0) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class HorizLine : global::Steema.TeeChart.Styles.Series
+    public partial class HorizLine : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizLine() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizLine(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
@@ -1109,10 +1149,11 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class ImageBar : global::Steema.TeeChart.Styles.Series
+    public partial class ImageBar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ImageBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ImageBar(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void DrawBar(int p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawTiledImage(global::System.Drawing.Image p0, global::System.Drawing.Rectangle p1, bool p2) { }
@@ -1120,13 +1161,13 @@ namespace Steema.TeeChart.Styles
         public bool ImageTiled { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class ImagePoint : global::Steema.TeeChart.Styles.Points
+    public partial class ImagePoint : global::Steema.TeeChart.Styles.Points, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ImagePoint() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ImagePoint(global::Steema.TeeChart.Chart p0) { }
     }
 
-    public partial class IsoSurface : global::Steema.TeeChart.Styles.Series
+    public partial class IsoSurface : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public IsoSurface() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public IsoSurface(global::Steema.TeeChart.Chart p0) { }
@@ -1136,6 +1177,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcOposite(int p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Drawing.Point3D CalcPoint(int p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcXZ(int p0, int p1, ref global::Steema.TeeChart.Drawing.Point3D p2) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCell(int p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawLine(global::System.Drawing.Point[] p0, int p1, int p2) { }
@@ -1154,7 +1196,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Styles.SurfaceSides Sides { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Kagi : global::Steema.TeeChart.Styles.Series
+    public partial class Kagi : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Kagi() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Kagi(global::Steema.TeeChart.Chart p0) { }
@@ -1162,6 +1204,7 @@ namespace Steema.TeeChart.Styles
         public double BasePrice { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.SeriesPointer BuySymbol { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcSegments(bool p0) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Styles.ValueList CloseValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen DownSwing { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -1182,20 +1225,21 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public LevelSegment() { }
     }
 
-    public partial class Line
+    public partial class Line : global::System.ICloneable
     {
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.Gradient Gradient { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class LinePoint : global::Steema.TeeChart.Styles.Series
+    public partial class LinePoint : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public LinePoint() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LinePoint(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class LinearGauge : global::Steema.TeeChart.Styles.CustomGauge
+    public partial class LinearGauge : global::Steema.TeeChart.Styles.CustomGauge, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public LinearGauge() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LinearGauge(global::Steema.TeeChart.Chart p0) { }
@@ -1211,11 +1255,12 @@ namespace Steema.TeeChart.Styles
         public global::System.Drawing.Color[] ValueColorPalette { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Map : global::Steema.TeeChart.Styles.Series
+    public partial class Map : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Map() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Map(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void AddShape(int[] p0, int[] p1, string p2) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CompareOrder(int p0, int p1) { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAllSorted() { }
@@ -1252,18 +1297,18 @@ namespace Steema.TeeChart.Styles
         public int Length { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class MarksItem : global::System.ComponentModel.Component
+    public partial class MarksItem : global::System.ComponentModel.Component, global::System.ICloneable
     {
         static MarksItem() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MarksItem() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MarksItem(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
     }
 
-    public partial class MarksItems
+    public partial class MarksItems : global::System.Collections.CollectionBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected MarksItems() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MarksItems(global::Steema.TeeChart.Styles.SeriesMarks p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] public void Clear() { }
         public global::Steema.TeeChart.Styles.MarksItem this[int p0] { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
@@ -1283,13 +1328,14 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class NumericGauge : global::Steema.TeeChart.Styles.Series
+    public partial class NumericGauge : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         static NumericGauge() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public NumericGauge() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public NumericGauge(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcNewRectangle() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcOrigRectangle() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.DigitalFont DigitalFontType { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawFace(global::Steema.TeeChart.Drawing.Graphics3D p0) { }
@@ -1299,7 +1345,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetValues() { }
     }
 
-    public partial class OHLC : global::Steema.TeeChart.Styles.Series
+    public partial class OHLC : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public OHLC() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public OHLC(global::Steema.TeeChart.Chart p0) { }
@@ -1307,6 +1353,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, double p3, double p4) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(global::System.DateTime p0, double p1, double p2, double p3, double p4) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(int p0, double p1, double p2, double p3, double p4) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Styles.ValueList CloseValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Styles.ValueList DateValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static void GetRandomOHLC(global::Steema.TeeChart.Styles.Series.SeriesRandom p0, double p1, out double p2, out double p3, out double p4, double p5) { p2 = default; p3 = default; p4 = default; }
@@ -1320,7 +1367,7 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class Pie : global::Steema.TeeChart.Styles.Series
+    public partial class Pie : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Pie() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Pie(global::Steema.TeeChart.Chart p0) { }
@@ -1334,6 +1381,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcExplodeBiggest() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcExplodedOffset(int p0, out int p1, out int p2) { p1 = default; p2 = default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcExplodedRadius(int p0, out int p1, out int p2) { p1 = default; p2 = default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CompareSlice(int p0, int p1) { return default; }
         public bool Dark3D { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool DarkPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -1360,7 +1408,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void guessRectangle() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int pieCount() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int pieIndex() { return default; }
-        public partial class ExplodedSliceList
+        public partial class ExplodedSliceList : global::System.Collections.CollectionBase
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public ExplodedSliceList(int p0) { }
             [MethodImpl(MethodImplOptions.NoInlining)] internal void Exchange(int p0, int p1) { }
@@ -1369,13 +1417,13 @@ namespace Steema.TeeChart.Styles
         public partial class PieAngle
         {
         }
-        public partial class PieMarks
+        public partial class PieMarks : global::System.ComponentModel.Component
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public PieMarks(global::Steema.TeeChart.Chart p0, global::Steema.TeeChart.Styles.Series p1) { }
             public int LegSize { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
             public bool VertCenter { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         }
-        public partial class PieOtherSlice
+        public partial class PieOtherSlice : global::System.ComponentModel.Component
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public PieOtherSlice(global::Steema.TeeChart.Chart p0, global::Steema.TeeChart.Styles.Series p1) { }
             public global::System.Drawing.Color Color { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -1386,11 +1434,12 @@ namespace Steema.TeeChart.Styles
             public string Text { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
             public double Value { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         }
-        public partial class PieShadow
+        public partial class PieShadow : global::System.ComponentModel.Component, global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public PieShadow(global::Steema.TeeChart.Chart p0) { }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         }
-        public partial class SliceValueList
+        public partial class SliceValueList : global::System.Collections.CollectionBase
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public SliceValueList() { }
             [MethodImpl(MethodImplOptions.NoInlining)] internal void Exchange(int p0, int p1) { }
@@ -1402,7 +1451,7 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class PointFigure : global::Steema.TeeChart.Styles.Series
+    public partial class PointFigure : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PointFigure() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PointFigure(global::Steema.TeeChart.Chart p0) { }
@@ -1410,6 +1459,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public PointFigure(global::Steema.TeeChart.Styles.Series p0, global::System.Windows.Forms.Control p1) { }
         public double BoxSize { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcMaxColumns(bool p0) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.SeriesPointer DownSymbol { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawColumn(global::Steema.TeeChart.Styles.SeriesPointer p0, double p1, double p2, int p3) { }
@@ -1455,12 +1505,13 @@ namespace Steema.TeeChart.Styles
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class Points3D : global::Steema.TeeChart.Styles.Series
+    public partial class Points3D : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Points3D() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Points3D(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Drawing.ChartPen BaseLine { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcZPositions(int p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public double DepthSize { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public event global::Steema.TeeChart.Styles.Points3D.GetPointerStyleEventHandler GetPointerStyle;
@@ -1469,17 +1520,19 @@ namespace Steema.TeeChart.Styles
         public delegate void GetPointerStyleEventHandler(object sender, global::Steema.TeeChart.Styles.GetPointerStyleEventArgs e);
     }
 
-    public partial class Polar : global::Steema.TeeChart.Styles.Series
+    public partial class Polar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Polar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Polar(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class PolarBar : global::Steema.TeeChart.Styles.Series
+    public partial class PolarBar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PolarBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PolarBar(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InternalDrawValue(int p0, int p1, int p2) { }
     }
@@ -1525,10 +1578,11 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public void RemoveRange(int p0, int p1) { }
     }
 
-    public partial class PolygonSeries : global::Steema.TeeChart.Styles.Series
+    public partial class PolygonSeries : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PolygonSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PolygonSeries(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.Styles.Polygon Polygon() { return default; }
     }
@@ -1537,32 +1591,35 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class Pyramid : global::Steema.TeeChart.Styles.Series
+    public partial class Pyramid : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Pyramid() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Pyramid(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal double AcumUpTo(int p0) { return default; }
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int SizePercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Radar : global::Steema.TeeChart.Styles.Series
+    public partial class Radar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Radar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Radar(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string GetCircleLabel(double p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal double GetXValue(int p0) { return default; }
     }
 
-    public partial class Renko : global::Steema.TeeChart.Styles.Series
+    public partial class Renko : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Renko() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Renko(global::Steema.TeeChart.Chart p0) { }
         public double BoxSize { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcBricks(bool p0) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Styles.ValueList CloseValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CompareMinMax(double p0) { }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -1573,7 +1630,7 @@ namespace Steema.TeeChart.Styles
         public global::System.Drawing.Color UpSwingColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Series
+    public partial class Series : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Series(global::System.ComponentModel.IContainer p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add() { return default; }
@@ -1837,7 +1894,7 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class SeriesGroup
+    public partial class SeriesGroup : global::System.ComponentModel.Component
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesGroup() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesGroup(global::Steema.TeeChart.Chart p0) { }
@@ -1852,7 +1909,7 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class SeriesGroups
+    public partial class SeriesGroups : global::System.Collections.CollectionBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesGroups(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.Styles.SeriesGroup Add(string p0) { return default; }
@@ -1862,7 +1919,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool StringsEqual(string p0, string p1, bool p2) { return default; }
     }
 
-    public partial class SeriesMarks
+    public partial class SeriesMarks : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesMarks() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesMarks(global::Steema.TeeChart.Chart p0) { }
@@ -1879,6 +1936,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public virtual int Clicked(global::System.Drawing.Point p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public virtual int Clicked(int p0, int p1) { return default; }
         public bool Clip { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ConvertTo2D(global::Steema.TeeChart.Styles.SeriesMarks.Position p0, ref global::System.Drawing.Point p1) { }
         public int DrawEvery { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawText(global::System.Drawing.Rectangle p0, string p1) { }
@@ -1900,7 +1958,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Rectangle TotalBounds(int p0, global::Steema.TeeChart.Styles.SeriesMarks.Position p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UsePosition(int p0, global::Steema.TeeChart.Styles.SeriesMarks.Position p1) { }
         public int ZPosition { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public partial class MarkPositions
+        public partial class MarkPositions : global::System.Collections.CollectionBase
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public MarkPositions() { }
             [MethodImpl(MethodImplOptions.NoInlining)] public bool ExistCustom() { return default; }
@@ -1913,9 +1971,10 @@ namespace Steema.TeeChart.Styles
             [MethodImpl(MethodImplOptions.NoInlining)] public void Assign(global::Steema.TeeChart.Styles.SeriesMarks.Position p0) { }
             public global::System.Drawing.Rectangle Bounds { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         }
-        public partial class Symbols
+        public partial class Symbols : global::System.ComponentModel.Component, global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public Symbols(global::Steema.TeeChart.Chart p0) { }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
             [MethodImpl(MethodImplOptions.NoInlining)] internal bool ShouldDraw() { return default; }
         }
     }
@@ -1990,13 +2049,14 @@ namespace Steema.TeeChart.Styles
         public double Z { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Shape : global::Steema.TeeChart.Styles.Series
+    public partial class Shape : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Shape() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Shape(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void AddPoints() { }
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool CanDrawValue() { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoGradient(global::Steema.TeeChart.Drawing.Graphics3D p0, bool p1, global::System.Drawing.Rectangle p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCross2D(global::System.Drawing.Rectangle p0) { }
@@ -2040,7 +2100,7 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class Smith : global::Steema.TeeChart.Styles.Series
+    public partial class Smith : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         static Smith() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Smith() { }
@@ -2050,6 +2110,7 @@ namespace Steema.TeeChart.Styles
         public bool CLabels { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartFont CLabelsFont { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen CirclePen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAxis() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCircle() { }
@@ -2071,7 +2132,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ZToPos(double p0, double p1, out int p2, out int p3) { p2 = default; p3 = default; }
     }
 
-    public partial class StringList
+    public partial class StringList : global::System.Collections.CollectionBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public StringList() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public StringList(int p0) { }
@@ -2131,7 +2192,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class TFrame
+    public partial class TFrame : global::System.ComponentModel.Component
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TFrame() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public TFrame(global::Steema.TeeChart.Chart p0, global::System.Drawing.Color[] p1) { }
@@ -2148,11 +2209,12 @@ namespace Steema.TeeChart.Styles
         public int Width { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Tower : global::Steema.TeeChart.Styles.Series
+    public partial class Tower : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Tower() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Tower(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Rectangle CalcCell(int p0, out int p1, out int p2, out int p3, out int p4) { p1 = default; p2 = default; p3 = default; p4 = default; return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public bool Dark3D { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCell(int p0, int p1) { }
@@ -2173,7 +2235,7 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class TriSurface : global::Steema.TeeChart.Styles.Series
+    public partial class TriSurface : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TriSurface() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public TriSurface(global::Steema.TeeChart.Chart p0) { }
@@ -2183,6 +2245,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcPoint(ref global::Steema.TeeChart.Drawing.Point3D p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcTriangle(int p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckColinear() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CreateTriangles() { }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool FindClosestPair() { return default; }
@@ -2235,7 +2298,7 @@ namespace Steema.TeeChart.Styles
     {
     }
 
-    public partial class Vector3D : global::Steema.TeeChart.Styles.Series
+    public partial class Vector3D : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Vector3D() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Vector3D(global::Steema.TeeChart.Chart p0) { }
@@ -2243,6 +2306,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, double p3, double p4, double p5, string p6, global::System.Drawing.Color p7) { return default; }
         public int ArrowHeight { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int ArrowWidth { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawArrow(global::Steema.TeeChart.Drawing.ChartPen p0, global::System.Drawing.Point p1, int p2) { }
         public global::Steema.TeeChart.Drawing.ChartPen EndArrow { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -2252,10 +2316,11 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartPen StartArrow { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class Volume : global::Steema.TeeChart.Styles.Series
+    public partial class Volume : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Volume() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Volume(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public double Origin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void PrepareCanvas(bool p0, global::System.Drawing.Color p1) { }
@@ -2263,12 +2328,13 @@ namespace Steema.TeeChart.Styles
         public bool UseOrigin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class VolumePipe : global::Steema.TeeChart.Styles.Series
+    public partial class VolumePipe : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public VolumePipe() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public VolumePipe(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcSegment(int p0, double p1) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public int ConePercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void GetBoundingRectangle() { }
@@ -2279,17 +2345,19 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void setBrush(global::System.Drawing.Color p0, ref global::Steema.TeeChart.Drawing.ChartBrush p1) { }
     }
 
-    public partial class Waterfall : global::Steema.TeeChart.Styles.Series
+    public partial class Waterfall : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Waterfall() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Waterfall(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class WindRose : global::Steema.TeeChart.Styles.Series
+    public partial class WindRose : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public WindRose() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public WindRose(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string GetCircleLabel(double p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal double GetXValue(int p0) { return default; }

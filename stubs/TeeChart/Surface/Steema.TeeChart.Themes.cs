@@ -31,7 +31,7 @@ namespace Steema.TeeChart.Themes
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetDefaultValues() { }
     }
 
-    public partial class ColorPalettes
+    public partial class ColorPalettes : global::System.Collections.CollectionBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorPalettes() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public static void ApplyPalette(global::Steema.TeeChart.Chart p0, global::System.Drawing.Color[] p1) { }

@@ -25,7 +25,7 @@ namespace Steema.TeeChart.Tools
 
     public delegate void AnimationStepEventHandler(object sender, global::Steema.TeeChart.Tools.AnimationStepEventArgs e);
 
-    public partial class Annotation
+    public partial class Annotation : global::System.ICloneable
     {
         public bool AllowEdit { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool AutoSize { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -37,6 +37,7 @@ namespace Steema.TeeChart.Tools
         public event global::System.Windows.Forms.MouseEventHandler Click;
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool Clicked(int p0, int p1) { return default; }
         public bool ClipText { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CreateAndShowEdit() { }
         public global::System.Windows.Forms.Cursor Cursor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -80,7 +81,7 @@ namespace Steema.TeeChart.Tools
     {
     }
 
-    public partial class AxisArrow : global::Steema.TeeChart.Tools.Tool
+    public partial class AxisArrow : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisArrow() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisArrow(global::Steema.TeeChart.Axis p0) { }
@@ -89,6 +90,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal int Check(int p0, int p1) { return default; }
         public event global::System.Windows.Forms.MouseEventHandler Click;
         [MethodImpl(MethodImplOptions.NoInlining)] internal int ClickedArrow(int p0, int p1) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoClick(object p0, global::System.Windows.Forms.MouseEventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoScroll(double p0) { }
@@ -104,20 +106,21 @@ namespace Steema.TeeChart.Tools
     {
     }
 
-    public partial class AxisScroll : global::Steema.TeeChart.Tools.Tool
+    public partial class AxisScroll : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisScroll() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisScroll(global::Steema.TeeChart.Axis p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisScroll(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Axis AxisClicked(int p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckOtherAxes() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoAxisScroll(global::Steema.TeeChart.Axis p0) { }
         public bool ScrollInverted { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class BannerTool : global::Steema.TeeChart.Tools.Tool
+    public partial class BannerTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public BannerTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public BannerTool(global::Steema.TeeChart.Chart p0) { }
@@ -125,6 +128,7 @@ namespace Steema.TeeChart.Tools
         public int BlinkDelayOff { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int BlinkDelayOn { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcTextXY(ref int p0, ref int p1) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoBlink(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoScroll(object p0, global::System.EventArgs p1) { }
@@ -148,42 +152,43 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public BeforeDrawSeriesEventArgs() { }
     }
 
-    public partial class ChartCollection
+    public partial class ChartCollection : global::System.Collections.CollectionBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartCollection(global::Steema.TeeChart.Tools.Tool p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.Tools.SubChart Add(global::Steema.TeeChart.Tools.SubChart p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.TChart AddChart(string p0) { return default; }
         public global::Steema.TeeChart.Tools.SubChart this[int p0] { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void OnInsertComplete(int p0, object p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void OnRemoveComplete(int p0, object p1) { }
         public global::Steema.TeeChart.Tools.Tool Owner { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class ChartImage : global::Steema.TeeChart.Tools.Tool
+    public partial class ChartImage : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartImage() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartImage(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::System.Drawing.Image Image { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ImageMode ImageMode { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class ClipSeries : global::Steema.TeeChart.Tools.Tool
+    public partial class ClipSeries : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ClipSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ClipSeries(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class ColorBand : global::Steema.TeeChart.Tools.Tool
+    public partial class ColorBand : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorBand() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorBand(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public event global::System.Windows.Forms.MouseEventHandler Click;
         [MethodImpl(MethodImplOptions.NoInlining)] public bool Clicked(int p0, int p1) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::System.Drawing.Color Color { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DragLine(object p0, global::System.EventArgs p1) { }
@@ -207,12 +212,13 @@ namespace Steema.TeeChart.Tools
         public int Transparency { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class ColorLine : global::Steema.TeeChart.Tools.Tool
+    public partial class ColorLine : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorLine() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ColorLine(global::Steema.TeeChart.Chart p0) { }
         public bool AllowDrag { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool Clicked(int p0, int p1) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void DoDragLine() { }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void DoEndDragLine() { }
@@ -253,7 +259,7 @@ namespace Steema.TeeChart.Tools
 
     public delegate void CursorGetAxisRectEventHandler(object sender, global::Steema.TeeChart.Tools.CursorGetAxisRectEventArgs e);
 
-    public partial class CursorTool
+    public partial class CursorTool : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcScreenPositions() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcValuePositions(int p0, int p1) { }
@@ -279,7 +285,7 @@ namespace Steema.TeeChart.Tools
         public bool UseChartRect { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class DataTableTool : global::Steema.TeeChart.Tools.Tool
+    public partial class DataTableTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DataTableTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public DataTableTool(global::Steema.TeeChart.Chart p0) { }
@@ -289,6 +295,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcMaxSeriesCount() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcPositions(global::Steema.TeeChart.Axis p0, bool p1, out int p2, out int p3) { p2 = default; p3 = default; }
         public bool ClipText { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ColDivider(global::Steema.TeeChart.Axis p0, int p1, bool p2, int p3, int p4, int p5) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int ColRowPos(global::Steema.TeeChart.Axis p0, int p1, bool p2, int p3, int p4) { return default; }
         public global::Steema.TeeChart.Drawing.ChartPen ColumnPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -328,13 +335,14 @@ namespace Steema.TeeChart.Tools
         public int Y { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class DragMarks : global::Steema.TeeChart.Tools.Tool
+    public partial class DragMarks : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DragMarks() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public DragMarks(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckCursor(ref global::System.Windows.Forms.Cursor p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool CheckCursorSeries(global::Steema.TeeChart.Styles.Series p0, int p1, int p2) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CheckSeries(global::Steema.TeeChart.Styles.Series p0, int p1, int p2) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public event global::Steema.TeeChart.Tools.DragMarkDraggedEventHandler Dragged;
         public event global::Steema.TeeChart.Tools.DragMarkDraggingEventHandler Dragging;
@@ -345,7 +353,7 @@ namespace Steema.TeeChart.Tools
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class DragPoint
+    public partial class DragPoint : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DragPoint(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Styles.Series ClickedSeries(int p0, int p1) { return default; }
@@ -357,7 +365,7 @@ namespace Steema.TeeChart.Tools
 
     public delegate void DragPointEventHandler(object sender, global::System.EventArgs e);
 
-    public partial class DrawLine : global::Steema.TeeChart.Tools.Tool
+    public partial class DrawLine : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public DrawLine() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public DrawLine(global::Steema.TeeChart.Chart p0) { }
@@ -367,6 +375,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.Tools.DrawLineItem Clicked(int p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ClickedLine(global::Steema.TeeChart.Tools.DrawLineItem p0, global::Steema.TeeChart.Tools.DrawLineHandle p1, global::System.Drawing.Point p2) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ClipDrawingRegion() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void DeleteSelected() { }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoDrawLine(global::System.Drawing.Point p0, global::System.Drawing.Point p1, global::Steema.TeeChart.Tools.DrawLineStyle p2) { }
@@ -423,10 +432,11 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public void Remove(global::Steema.TeeChart.Tools.DrawLineItem p0) { }
     }
 
-    public partial class ExtraLegend : global::Steema.TeeChart.Tools.Tool
+    public partial class ExtraLegend : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ExtraLegend() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ExtraLegend(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawExtraLegend() { }
         public global::Steema.TeeChart.Legend Legend { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -446,13 +456,14 @@ namespace Steema.TeeChart.Tools
     {
     }
 
-    public partial class FibonacciTool : global::Steema.TeeChart.Tools.Tool
+    public partial class FibonacciTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public FibonacciTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public FibonacciTool(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Arc(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Point p1, int p2, bool p3) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::System.Drawing.Point AxisPoint(double p0, double p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ClipDrawingRegion() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void CreateDefaultLevels() { }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawLevel(global::Steema.TeeChart.Tools.FibonacciTool.FibonacciItem p0) { }
@@ -475,11 +486,10 @@ namespace Steema.TeeChart.Tools
             public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
             public double Value { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         }
-        public partial class FibonacciLevels
+        public partial class FibonacciLevels : global::System.Collections.CollectionBase
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public FibonacciLevels() { }
             [MethodImpl(MethodImplOptions.NoInlining)] public int Add(global::Steema.TeeChart.Tools.FibonacciTool.FibonacciItem p0) { return default; }
-            [MethodImpl(MethodImplOptions.NoInlining)] public void Clear() { }
             [MethodImpl(MethodImplOptions.NoInlining)] public int IndexOf(global::Steema.TeeChart.Tools.FibonacciTool.FibonacciItem p0) { return default; }
             public global::Steema.TeeChart.Tools.FibonacciTool.FibonacciItem this[int p0] { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
             [MethodImpl(MethodImplOptions.NoInlining)] public void Remove(global::Steema.TeeChart.Tools.FibonacciTool.FibonacciItem p0) { }
@@ -510,22 +520,24 @@ namespace Steema.TeeChart.Tools
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class GridBand : global::Steema.TeeChart.Tools.Tool
+    public partial class GridBand : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GridBand() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GridBand(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Drawing.ChartBrush Band1 { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartBrush Band2 { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawBand(int p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawGrids() { }
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class GridTranspose : global::Steema.TeeChart.Tools.Tool
+    public partial class GridTranspose : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public GridTranspose() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GridTranspose(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.Custom3DGrid Series { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -543,12 +555,13 @@ namespace Steema.TeeChart.Tools
         string MapElements { get; set; }
     }
 
-    public partial class LegendPalette : global::Steema.TeeChart.Tools.Tool
+    public partial class LegendPalette : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendPalette() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendPalette(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Tools.LegendPaletteAxis Axis { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartPen Border { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int Height { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool Inverted { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -568,7 +581,7 @@ namespace Steema.TeeChart.Tools
     {
     }
 
-    public partial class LegendScrollBar : global::Steema.TeeChart.Tools.ScrollBar
+    public partial class LegendScrollBar : global::Steema.TeeChart.Tools.ScrollBar, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendScrollBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendScrollBar(global::Steema.TeeChart.Chart p0) { }
@@ -580,11 +593,12 @@ namespace Steema.TeeChart.Tools
     {
     }
 
-    public partial class LightTool : global::Steema.TeeChart.Tools.Tool
+    public partial class LightTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public LightTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LightTool(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckBuffer() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public double Factor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool FollowMouse { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -596,11 +610,12 @@ namespace Steema.TeeChart.Tools
         public int Top { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Magnify : global::Steema.TeeChart.Tools.Tool
+    public partial class Magnify : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Magnify() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Magnify(global::Steema.TeeChart.Chart p0) { }
         public bool Circled { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoMouseWheel(global::System.Windows.Forms.MouseEventArgs p0, ref global::System.Windows.Forms.Cursor p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawLoupe() { }
@@ -611,7 +626,7 @@ namespace Steema.TeeChart.Tools
         public int WheelZoom { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Marker : global::Steema.TeeChart.Tools.Annotation
+    public partial class Marker : global::Steema.TeeChart.Tools.Annotation, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Marker() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Marker(global::Steema.TeeChart.Chart p0, string p1, int p2, global::Steema.TeeChart.Tools.AnnotationPositions p3, global::System.Drawing.StringAlignment p4, global::System.Drawing.Color p5, global::System.Drawing.Color p6) { }
@@ -624,10 +639,11 @@ namespace Steema.TeeChart.Tools
         public bool UsePalette { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class MarksTip : global::Steema.TeeChart.Tools.Tool
+    public partial class MarksTip : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public MarksTip() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MarksTip(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoGetText(ref string p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Styles.Series FindClickedSeries(int p0, int p1, ref int p2) { return default; }
@@ -651,13 +667,14 @@ namespace Steema.TeeChart.Tools
     {
     }
 
-    public partial class NearestPoint : global::Steema.TeeChart.Tools.Tool
+    public partial class NearestPoint : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public NearestPoint() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public NearestPoint(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public NearestPoint(global::Steema.TeeChart.Styles.Series p0) { }
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public event global::System.EventHandler Change;
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public bool DrawLine { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool FullRepaint { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -673,7 +690,7 @@ namespace Steema.TeeChart.Tools
     {
     }
 
-    public partial class PageNumber : global::Steema.TeeChart.Tools.Annotation
+    public partial class PageNumber : global::Steema.TeeChart.Tools.Annotation, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PageNumber() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PageNumber(global::Steema.TeeChart.Chart p0) { }
@@ -681,10 +698,11 @@ namespace Steema.TeeChart.Tools
         public string Format { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class PieTool : global::Steema.TeeChart.Tools.Tool
+    public partial class PieTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PieTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PieTool(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void FocusSlice(int p0, bool p1) { }
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -697,7 +715,7 @@ namespace Steema.TeeChart.Tools
     {
     }
 
-    public partial class RectangleTool : global::Steema.TeeChart.Tools.Annotation
+    public partial class RectangleTool : global::Steema.TeeChart.Tools.Annotation, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public RectangleTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public RectangleTool(global::Steema.TeeChart.Chart p0) { }
@@ -735,12 +753,13 @@ namespace Steema.TeeChart.Tools
 
     public delegate void RectangleToolResizingEventHandler(object sender, global::System.EventArgs e);
 
-    public partial class Rotate : global::Steema.TeeChart.Tools.Tool
+    public partial class Rotate : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Rotate() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Rotate(global::Steema.TeeChart.Chart p0) { }
         public global::System.Windows.Forms.MouseButtons Button { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Point CalcPoint(global::Steema.TeeChart.Drawing.Graphics3D p0, int p1, int p2, int p3) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal double CorrectAngle(double p0) { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoRotation(double p0, double p1) { }
@@ -771,7 +790,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public ScrollAttributes() { }
     }
 
-    public partial class ScrollBar : global::Steema.TeeChart.Tools.Tool
+    public partial class ScrollBar : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ScrollBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ScrollBar(global::Steema.TeeChart.Chart p0) { }
@@ -786,6 +805,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ClickedDec(global::System.Drawing.Point p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ClickedInc(global::System.Drawing.Point p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ClickedThumb(global::System.Drawing.Point p0) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual int CurrentCount() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Rectangle DecRectangle() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual int DeltaMain() { return default; }
@@ -841,11 +861,12 @@ namespace Steema.TeeChart.Tools
     {
     }
 
-    public partial class ScrollTool : global::Steema.TeeChart.Tools.Tool
+    public partial class ScrollTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ScrollTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ScrollTool(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Tools.ScrollAttributes Attributes { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public string GenerateImageList(ref global::System.IO.MemoryStream p0, ref int p1, global::Steema.TeeChart.Export.ImageExportFormat p2, string p3) { return default; }
         public global::Steema.TeeChart.Tools.ScrollMouseAction MouseAction { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -868,7 +889,7 @@ namespace Steema.TeeChart.Tools
 
     public delegate void SelectEventHandler(object sender, global::System.EventArgs e);
 
-    public partial class Selector : global::Steema.TeeChart.Tools.Tool
+    public partial class Selector : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Selector() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Selector(global::Steema.TeeChart.Chart p0) { }
@@ -878,6 +899,7 @@ namespace Steema.TeeChart.Tools
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Tools.Annotation CalcClickedAnnotion(global::System.Windows.Forms.MouseEventArgs p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ClickedCorner(global::System.Windows.Forms.MouseEventArgs p0) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::System.Windows.Forms.Cursor Cursor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoDragShape(global::System.Windows.Forms.MouseEventArgs p0) { }
@@ -922,11 +944,12 @@ namespace Steema.TeeChart.Tools
 
     public delegate void SelectorSelectedEventHandler(object sender, global::System.EventArgs e);
 
-    public partial class SeriesAnimation : global::Steema.TeeChart.Tools.Tool
+    public partial class SeriesAnimation : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesAnimation() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesAnimation(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesAnimation(global::Steema.TeeChart.Styles.Series p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoAnimation() { }
         public int DrawEvery { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -939,10 +962,11 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UpdateChart() { }
     }
 
-    public partial class SeriesHotspot : global::Steema.TeeChart.Tools.Tool
+    public partial class SeriesHotspot : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesHotspot() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesHotspot(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoGetHTMLMap(global::Steema.TeeChart.Styles.Series p0, global::Steema.TeeChart.Styles.PointPolygon p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public string GenerateMap() { return default; }
@@ -968,12 +992,13 @@ namespace Steema.TeeChart.Tools
 
     public delegate void SeriesHotspotEventHandler(object sender, global::Steema.TeeChart.Tools.SeriesHotspotEventArgs e);
 
-    public partial class SeriesRegionTool : global::Steema.TeeChart.Tools.Tool
+    public partial class SeriesRegionTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesRegionTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesRegionTool(global::Steema.TeeChart.Chart p0) { }
         public bool AutoBound { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::System.Drawing.Color Color { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public bool DrawBehindSeries { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -989,23 +1014,25 @@ namespace Steema.TeeChart.Tools
         public bool UseOrigin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class SeriesStats : global::Steema.TeeChart.Tools.Tool
+    public partial class SeriesStats : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesStats() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesStats(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string AddFunction(global::System.Type p0, string p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string AtPosition(double p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string CalcStats() { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Functions.Function StatFunction(global::System.Type p0) { return default; }
         public string Statistics { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class SeriesTranspose : global::Steema.TeeChart.Tools.Tool
+    public partial class SeriesTranspose : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesTranspose() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesTranspose(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Transpose() { }
@@ -1027,21 +1054,23 @@ namespace Steema.TeeChart.Tools
         public int Width { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class SubChartTool : global::Steema.TeeChart.Tools.Tool
+    public partial class SubChartTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SubChartTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SubChartTool(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Tools.ChartCollection Charts { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class SurfaceNearestTool : global::Steema.TeeChart.Tools.Tool
+    public partial class SurfaceNearestTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public SurfaceNearestTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SurfaceNearestTool(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SurfaceNearestTool(global::Steema.TeeChart.Styles.Series p0) { }
         public global::System.Drawing.Color CellColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::System.Drawing.Color ColumnColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void GetRowCol(out double p0, out double p1) { p0 = default; p1 = default; }
@@ -1050,11 +1079,12 @@ namespace Steema.TeeChart.Tools
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class TableLegend : global::System.ComponentModel.Component
+    public partial class TableLegend : global::System.ComponentModel.Component, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TableLegend() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public TableLegend(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcSymbolHeight() { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Drawing.ChartFont Font { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool FontSeriesColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool OtherSide { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -1062,7 +1092,7 @@ namespace Steema.TeeChart.Tools
         public global::Steema.TeeChart.LegendSymbol Symbol { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class Tool
+    public partial class Tool : global::System.ICloneable
     {
         static Tool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Tool(global::System.ComponentModel.IContainer p0) { }
@@ -1083,19 +1113,21 @@ namespace Steema.TeeChart.Tools
         public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
-    public partial class ToolAxis : global::Steema.TeeChart.Tools.Tool
+    public partial class ToolAxis : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ToolAxis() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ToolAxis(global::Steema.TeeChart.Axis p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ToolAxis(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Axis Axis { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void SetAxis(global::Steema.TeeChart.Axis p0) { }
     }
 
-    public partial class ToolSeries
+    public partial class ToolSeries : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected ToolSeries(global::Steema.TeeChart.Styles.Series p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void SetSeries(global::Steema.TeeChart.Styles.Series p0) { }
     }
 
@@ -1123,12 +1155,13 @@ namespace Steema.TeeChart.Tools
         public bool Smooth { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class ZoomTool : global::Steema.TeeChart.Tools.Tool
+    public partial class ZoomTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ZoomTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ZoomTool(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Tools.ZoomAttributes Attributes { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckExistingZoom(global::System.Collections.ArrayList p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public string CustomVariables { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Collections.ArrayList DoZoom(global::System.Collections.ArrayList p0) { return default; }

@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace Steema.TeeChart.Web
 {
-    public partial class TeeChartImgGen
+    public partial class TeeChartImgGen : global::System.ComponentModel.Component
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public TeeChartImgGen() { }
         public bool IsReusable { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -18,7 +18,7 @@ namespace Steema.TeeChart.Web
     {
     }
 
-    public partial class WebChart : global::Steema.TeeChart.IChart
+    public partial class WebChart : global::System.ComponentModel.Component, global::Steema.TeeChart.IChart
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public WebChart() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public WebChart(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) { }
@@ -44,7 +44,6 @@ namespace Steema.TeeChart.Web
         [MethodImpl(MethodImplOptions.NoInlining)] internal string CreateDesignPictureFile() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void CreatePictureFile(global::System.Web.UI.HtmlTextWriter p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CreatePictureStream(global::System.Web.UI.HtmlTextWriter p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] public void Dispose() { }
         [MethodImpl(MethodImplOptions.NoInlining)] void Steema.TeeChart.IChart.DoAfterDraw() { }
         [MethodImpl(MethodImplOptions.NoInlining)] bool Steema.TeeChart.IChart.DoAllowScroll(global::Steema.TeeChart.Axis p0, double p1, ref double p2, ref double p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] void Steema.TeeChart.IChart.DoBeforeDraw() { }

@@ -13,7 +13,7 @@ namespace Steema.TeeChart
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual bool ShouldSerializeCustom() { return default; }
     }
 
-    public partial class Axis
+    public partial class Axis : global::System.ICloneable
     {
         static Axis() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Axis() { }
@@ -122,23 +122,26 @@ namespace Steema.TeeChart
         [MethodImpl(MethodImplOptions.NoInlining)] public string TitleOrName() { return default; }
         public int TitleSize { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool hasScrollTool() { return default; }
-        public partial class AxisLinePen
+        public partial class AxisLinePen : global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public AxisLinePen(global::Steema.TeeChart.Chart p0) { }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         }
-        public partial class GridPen
+        public partial class GridPen : global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public GridPen(global::Steema.TeeChart.Chart p0) { }
             public bool Centered { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
             public int DrawEvery { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
             public double ZPosition { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         }
-        public partial class TicksPen
+        public partial class TicksPen : global::System.ComponentModel.Component, global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public TicksPen() { }
             [MethodImpl(MethodImplOptions.NoInlining)] public TicksPen(global::Steema.TeeChart.Chart p0) { }
             [MethodImpl(MethodImplOptions.NoInlining)] public TicksPen(global::Steema.TeeChart.Drawing.ChartPen p0, global::Steema.TeeChart.Chart p1) { }
             [MethodImpl(MethodImplOptions.NoInlining)] internal void AssignPen(global::Steema.TeeChart.Drawing.ChartPen p0) { }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
             public int Length { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
             [MethodImpl(MethodImplOptions.NoInlining)] internal bool ShouldSerializeLength() { return default; }
         }
@@ -148,21 +151,23 @@ namespace Steema.TeeChart
     {
     }
 
-    public partial class AxisLabelItem : global::System.ComponentModel.Component
+    public partial class AxisLabelItem : global::System.ComponentModel.Component, global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected AxisLabelItem() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisLabelItem(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Repaint() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetValue(double p0) { }
         public double Value { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
-    public partial class AxisLabels
+    public partial class AxisLabels : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected AxisLabels() { }
         public global::Steema.TeeChart.AxisLabelAlign Align { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool Alternate { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Clicked(int p0, int p1) { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public int CustomSize { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public string DateTimeFormat { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool ExactDateTime { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -188,7 +193,7 @@ namespace Steema.TeeChart
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisLabelsItems(global::Steema.TeeChart.Axis p0) { }
     }
 
-    public partial class AxisTitle
+    public partial class AxisTitle : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public AxisTitle(global::Steema.TeeChart.Chart p0) { }
         public int Angle { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -198,22 +203,18 @@ namespace Steema.TeeChart
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ShouldSerializeAngle() { return default; }
     }
 
-    public partial class ButtonColor
+    public partial class ButtonColor : global::System.Windows.Forms.Control
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ButtonColor() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ButtonColor(global::System.Drawing.Color p0) { }
         public global::System.Drawing.Color Color { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::System.Windows.Forms.FlatStyle FlatStyle { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void OnClick(global::System.EventArgs p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void OnPaint(global::System.Windows.Forms.PaintEventArgs p0) { }
     }
 
-    public partial class ButtonPen
+    public partial class ButtonPen : global::System.Windows.Forms.Control
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public ButtonPen() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ButtonPen(global::Steema.TeeChart.Drawing.ChartPen p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void OnClick(global::System.EventArgs p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void OnPaint(global::System.Windows.Forms.PaintEventArgs p0) { }
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
@@ -229,7 +230,7 @@ namespace Steema.TeeChart
 
     public delegate void ChangeOrderEventHandler(object sender, global::Steema.TeeChart.Styles.ChangeOrderEventArgs e);
 
-    public partial class Chart
+    public partial class Chart : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Chart(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.Styles.Series ActiveSeriesLegend(int p0) { return default; }
@@ -475,13 +476,13 @@ namespace Steema.TeeChart
 
     public delegate void EditSeriesEventHandler(object sender, global::System.EventArgs e);
 
-    public partial class Footer
+    public partial class Footer : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Footer() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Footer(global::Steema.TeeChart.Chart p0, bool p1) { }
     }
 
-    public partial class GalleryPanel
+    public partial class GalleryPanel : global::System.Windows.Forms.Control
     {
         static GalleryPanel() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GalleryPanel() { }
@@ -512,8 +513,6 @@ namespace Steema.TeeChart
         public int NumCols { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int NumRows { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public event global::System.EventHandler OnChangeChart;
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void OnKeyDown(global::System.Windows.Forms.KeyEventArgs p0) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal void OnResize(global::System.EventArgs p0) { }
         public event global::System.EventHandler OnSelectedChart;
         public event global::System.EventHandler OnSubSelected;
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ResizeChart(global::Steema.TeeChart.GalleryPanel.GalleryChart p0) { }
@@ -530,7 +529,7 @@ namespace Steema.TeeChart
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ValidSeries(int p0, string p1) { return default; }
         public bool View3D { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void tmpSub_KeyDown(object p0, global::System.Windows.Forms.KeyEventArgs p1) { }
-        public partial class GalleryChart
+        public partial class GalleryChart : global::System.Windows.Forms.Control
         {
             static GalleryChart() { }
             [MethodImpl(MethodImplOptions.NoInlining)] public GalleryChart(global::System.Drawing.Drawing2D.SmoothingMode p0) { }
@@ -538,16 +537,12 @@ namespace Steema.TeeChart
             [MethodImpl(MethodImplOptions.NoInlining)] public void DoAfterDraw(object p0, global::Steema.TeeChart.Drawing.Graphics3D p1) { }
             [MethodImpl(MethodImplOptions.NoInlining)] internal void DoFocus(bool p0) { }
             [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawFrame3D(bool p0) { }
-            [MethodImpl(MethodImplOptions.NoInlining)] internal void OnKeyDown(global::System.Windows.Forms.KeyEventArgs p0) { }
-            [MethodImpl(MethodImplOptions.NoInlining)] internal void OnMouseEnter(global::System.EventArgs p0) { }
-            [MethodImpl(MethodImplOptions.NoInlining)] internal void OnMouseLeave(global::System.EventArgs p0) { }
             [MethodImpl(MethodImplOptions.NoInlining)] internal void SetMargins() { }
             [MethodImpl(MethodImplOptions.NoInlining)] internal void UnFocus(bool p0) { }
         }
-        public partial class GalleryChartCollection
+        public partial class GalleryChartCollection : global::System.Collections.CollectionBase
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public GalleryChartCollection() { }
-            [MethodImpl(MethodImplOptions.NoInlining)] public void Clear() { }
         }
     }
 
@@ -618,7 +613,7 @@ namespace Steema.TeeChart
 
     public delegate void GetNextAxisLabelEventHandler(object sender, global::Steema.TeeChart.GetNextAxisLabelEventArgs e);
 
-    public partial class Header
+    public partial class Header : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public Header(global::Steema.TeeChart.Chart p0, bool p1) { }
     }
@@ -666,7 +661,7 @@ namespace Steema.TeeChart
         void TeeEvent(global::Steema.TeeChart.TeeEvent p0);
     }
 
-    public partial class Legend
+    public partial class Legend : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void AssignShape(global::Steema.TeeChart.Drawing.Shape p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcColumnsWidth(int p0) { return default; }
@@ -753,7 +748,7 @@ namespace Steema.TeeChart
     {
     }
 
-    public partial class LegendTitle
+    public partial class LegendTitle : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendTitle(global::Steema.TeeChart.Chart p0, bool p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcHeight() { }
@@ -804,12 +799,13 @@ namespace Steema.TeeChart
 
     public delegate void PaintChartEventHandler(object sender, global::System.EventArgs e);
 
-    public partial class Panel
+    public partial class Panel : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ApplyMargins(ref global::System.Drawing.Rectangle p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public void BackImageClear() { }
         public bool BackImageInside { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartPen BorderPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Draw(global::Steema.TeeChart.Drawing.Graphics3D p0, ref global::System.Drawing.Rectangle p1) { }
         public global::Steema.TeeChart.PanelMarginUnits MarginUnits { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
@@ -1024,7 +1020,7 @@ namespace Steema.TeeChart
         [MethodImpl(MethodImplOptions.NoInlining)] protected Texts() { }
     }
 
-    public partial class Title
+    public partial class Title : global::System.ICloneable
     {
         public bool AdjustFrame { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::System.Drawing.StringAlignment Alignment { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -1039,11 +1035,12 @@ namespace Steema.TeeChart
     {
     }
 
-    public partial class Wall
+    public partial class Wall : global::System.ICloneable
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected Wall() { }
         public bool ApplyDark { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool AutoHide { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void PrepareGraphics(global::Steema.TeeChart.Drawing.Graphics3D p0) { }
         internal bool ShouldDark { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         internal bool ShouldDraw { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -1060,20 +1057,22 @@ namespace Steema.TeeChart
         public int Size { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool View3D { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool Visible { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public partial class BackWall
+        public partial class BackWall : global::System.ICloneable
         {
         }
-        public partial class BottomWall
+        public partial class BottomWall : global::System.ComponentModel.Component, global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public BottomWall(global::Steema.TeeChart.Chart p0, global::Steema.TeeChart.Walls p1) { }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
             [MethodImpl(MethodImplOptions.NoInlining)] public void Paint(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Rectangle p1) { }
         }
-        public partial class LeftWall
+        public partial class LeftWall : global::System.ICloneable
         {
         }
-        public partial class RightWall
+        public partial class RightWall : global::System.ComponentModel.Component, global::System.ICloneable
         {
             [MethodImpl(MethodImplOptions.NoInlining)] public RightWall(global::Steema.TeeChart.Chart p0, global::Steema.TeeChart.Walls p1) { }
+            [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
             [MethodImpl(MethodImplOptions.NoInlining)] public void Paint(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Rectangle p1) { }
             public bool Visible { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         }

@@ -74,7 +74,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // receiver as its first argument, which is the form the runtime calls. The
                 // receiver is dropped before the test's delegate runs, so a per-instance shim
                 // never sees it.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Data.TextFieldCollection, int, string, int> swiftGeneratedLocal_0 = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Data.TextFieldCollection, int, string, int> swiftGeneratedLocal_0 = value.Uncurrify<Steema.TeeChart.Data.TextFieldCollection, int, string, int>();
                 global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[] {
                         null,
                         null};
@@ -96,7 +96,7 @@ namespace Steema.TeeChart.Data.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddRange", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Data.TextFieldCollection, global::Steema.TeeChart.Data.TextField[]> swiftGeneratedLocal_0 = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Data.TextFieldCollection, global::Steema.TeeChart.Data.TextField[]> swiftGeneratedLocal_0 = value.Uncurrify<Steema.TeeChart.Data.TextFieldCollection, Steema.TeeChart.Data.TextField[]>();
                 global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[1];
                 // AddRange takes an array, so the lookup type must be TextField[].
                 // typeof(TextField) alone would match no AddRange.
@@ -113,7 +113,7 @@ namespace Steema.TeeChart.Data.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Data.TextFieldCollection, global::Steema.TeeChart.Data.TextField, int> swiftGeneratedLocal_0 = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Data.TextFieldCollection, global::Steema.TeeChart.Data.TextField, int> swiftGeneratedLocal_0 = value.Uncurrify<Steema.TeeChart.Data.TextFieldCollection, Steema.TeeChart.Data.TextField, int>();
                 global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[1];
                 swiftGeneratedLocal_1[0] = typeof(global::Steema.TeeChart.Data.TextField);
                 // This has the same name and return type as AddInt32String, so only the single
@@ -130,7 +130,7 @@ namespace Steema.TeeChart.Data.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Insert", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Data.TextFieldCollection, int, global::Steema.TeeChart.Data.TextField> swiftGeneratedLocal_0 = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Data.TextFieldCollection, int, global::Steema.TeeChart.Data.TextField> swiftGeneratedLocal_0 = value.Uncurrify<Steema.TeeChart.Data.TextFieldCollection, int, Steema.TeeChart.Data.TextField>();
                 global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[2];
                 // The order must follow Insert(int, TextField), with the index first and the field
                 // second.
@@ -148,7 +148,7 @@ namespace Steema.TeeChart.Data.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Data.TextFieldCollection, int, global::Steema.TeeChart.Data.TextField> swiftGeneratedLocal_0 = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Data.TextFieldCollection, int, global::Steema.TeeChart.Data.TextField> swiftGeneratedLocal_0 = value.Uncurrify<Steema.TeeChart.Data.TextFieldCollection, int, Steema.TeeChart.Data.TextField>();
                 global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[1];
                 swiftGeneratedLocal_1[0] = typeof(int);
                 // "get_Item" is the getter behind the int indexer, and its TextField return type
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Data.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Data.TextFieldCollection, global::Steema.TeeChart.Data.TextField> swiftGeneratedLocal_0 = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Data.TextFieldCollection, global::Steema.TeeChart.Data.TextField> swiftGeneratedLocal_0 = value.Uncurrify<Steema.TeeChart.Data.TextFieldCollection, Steema.TeeChart.Data.TextField>();
                 global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[1];
                 swiftGeneratedLocal_1[0] = typeof(global::Steema.TeeChart.Data.TextField);
                 // Remove returns nothing, so void is the return type used in the lookup.

@@ -75,7 +75,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // The name string identifies the member to the behavior and must match the
                 // accessor name.
                 var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-                return instanceBehavior.Result<StubSeriesSource, bool>((object) this, "get_CanRaiseEvents");
+                return instanceBehavior.Result<StubSeriesSource, bool>(this, "get_CanRaiseEvents");
             }
         }
 
@@ -104,7 +104,7 @@ namespace Steema.TeeChart.Data.Fakes
             }
 
             var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-            instanceBehavior.VoidResult<StubSeriesSource>((object) this, "Dispose");
+            instanceBehavior.VoidResult<StubSeriesSource>(this, "Dispose");
         }
 
         /// <summary>Gets the service value.</summary>
@@ -121,7 +121,7 @@ namespace Steema.TeeChart.Data.Fakes
             if (CallBase)
                 return base.GetService(service);
             var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-            return instanceBehavior.Result<StubSeriesSource, object>((object) this, "GetService");
+            return instanceBehavior.Result<StubSeriesSource, object>(this, "GetService");
         }
 
         /// <summary>Initializes the stub.</summary>
@@ -186,7 +186,7 @@ namespace Steema.TeeChart.Data.Fakes
                 return;
             }
             var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-            instanceBehavior.VoidResult<StubSeriesSource>((object) this, "RefreshData");
+            instanceBehavior.VoidResult<StubSeriesSource>(this, "RefreshData");
         }
 
         public override global::System.ComponentModel.ISite Site
@@ -205,7 +205,7 @@ namespace Steema.TeeChart.Data.Fakes
                 if (CallBase)
                     return base.Site;
                 var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-                return instanceBehavior.Result<StubSeriesSource, global::System.ComponentModel.ISite>((object) this, "get_Site");
+                return instanceBehavior.Result<StubSeriesSource, global::System.ComponentModel.ISite>(this, "get_Site");
             }
 
             set
@@ -230,7 +230,7 @@ namespace Steema.TeeChart.Data.Fakes
                 }
 
                 var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-                instanceBehavior.VoidResult<StubSeriesSource>((object) this, "set_Site");
+                instanceBehavior.VoidResult<StubSeriesSource>(this, "set_Site");
             }
         }
 
@@ -247,7 +247,7 @@ namespace Steema.TeeChart.Data.Fakes
             if (CallBase)
                 return base.ToString();
             var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-            return instanceBehavior.Result<StubSeriesSource, string>((object) this, "ToString");
+            return instanceBehavior.Result<StubSeriesSource, string>(this, "ToString");
         }
     }
 }

@@ -88,7 +88,7 @@ namespace Steema.TeeChart.Data.Fakes
                 if (CallBase)
                     return base.CanRaiseEvents;
                 var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-                return instanceBehavior.Result<StubSingleRecordSource, bool>((object) this, "get_CanRaiseEvents");
+                return instanceBehavior.Result<StubSingleRecordSource, bool>(this, "get_CanRaiseEvents");
             }
         }
 
@@ -117,7 +117,7 @@ namespace Steema.TeeChart.Data.Fakes
             }
 
             var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-            instanceBehavior.VoidResult<StubSingleRecordSource>((object) this, "Dispose");
+            instanceBehavior.VoidResult<StubSingleRecordSource>(this, "Dispose");
         }
 
         /// <summary>Gets the service value.</summary>
@@ -136,7 +136,7 @@ namespace Steema.TeeChart.Data.Fakes
             // The behavior looks the member up by this name string, so it has to stay the method
             // or accessor name.
             var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-            return instanceBehavior.Result<StubSingleRecordSource, object>((object) this, "GetService");
+            return instanceBehavior.Result<StubSingleRecordSource, object>(this, "GetService");
         }
 
         /// <summary>Initializes the stub.</summary>
@@ -195,7 +195,7 @@ namespace Steema.TeeChart.Data.Fakes
                 if (CallBase)
                     return base.Site;
                 var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-                return instanceBehavior.Result<StubSingleRecordSource, global::System.ComponentModel.ISite>((object) this, "get_Site");
+                return instanceBehavior.Result<StubSingleRecordSource, global::System.ComponentModel.ISite>(this, "get_Site");
             }
 
             set
@@ -220,7 +220,7 @@ namespace Steema.TeeChart.Data.Fakes
                 }
 
                 var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-                instanceBehavior.VoidResult<StubSingleRecordSource>((object) this, "set_Site");
+                instanceBehavior.VoidResult<StubSingleRecordSource>(this, "set_Site");
             }
         }
 
@@ -237,7 +237,7 @@ namespace Steema.TeeChart.Data.Fakes
             if (CallBase)
                 return base.ToString();
             var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub) this).InstanceBehavior;
-            return instanceBehavior.Result<StubSingleRecordSource, string>((object) this, "ToString");
+            return instanceBehavior.Result<StubSingleRecordSource, string>(this, "ToString");
         }
     }
 }

@@ -2,7 +2,6 @@ namespace Steema.TeeChart.Data.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

@@ -3,7 +3,6 @@ namespace Steema.TeeChart.Drawing.Fakes
     using Steema.TeeChart.Drawing;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Delegates;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Drawing;

@@ -7,7 +7,6 @@ namespace Steema.TeeChart.Drawing.Fakes
     using Steema.TeeChart.Drawing;
     using Steema.TeeChart.Styles;
     using Steema.TeeChart.Tools;
-    using Steema.TeeChart.RunTime;
     
     
     /// <summary>Shim 类用于类 Steema.TeeChart.Drawing.Graphics3D。</summary>
@@ -437,15 +436,15 @@ namespace Steema.TeeChart.Drawing.Fakes
             }
         }
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.ChartFont, string, float> TextHeightChartFontString
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartFont, string, float> TextHeightChartFontString
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TextHeight", 20)]
             set
             {
                 // The return type is float; the type array lists ChartFont before string, in the
                 // same order as the delegate's arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.ChartFont, string, float>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "TextHeight", typeof(float), new System.Type[] {
-                            typeof(global::Steema.TeeChart.ChartFont),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Drawing.ChartFont, string, float>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "TextHeight", typeof(float), new System.Type[] {
+                            typeof(global::Steema.TeeChart.Drawing.ChartFont),
                             typeof(string)});
             }
         }

@@ -1,5 +1,6 @@
 namespace Steema.TeeChart.Drawing.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Steema.TeeChart;
     using System;
     using System.ComponentModel;

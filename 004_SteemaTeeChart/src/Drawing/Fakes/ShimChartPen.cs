@@ -33,7 +33,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
                 // shim with the receiver as its first argument. Uncurrify turns it into that
                 // two-argument form, so it lines up with Assign(ChartPen) once the receiver is
                 // counted.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, global::Steema.TeeChart.Drawing.ChartPen> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, global::Steema.TeeChart.Drawing.ChartPen> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, Steema.TeeChart.Drawing.ChartPen>();
                 // Passing this.Instance confines the detour to the one pen this shim wraps, and
                 // other pens keep running the real Assign. The Type array must list the parameters
                 // in declaration order, because it alone separates this overload from
@@ -49,7 +49,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
             set {
                 // Same adaptation as the one-argument Assign above, giving a three-argument
                 // delegate: the receiver first, then the source pen, then the colour.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color>();
                 // This overload shares the name "Assign" with the one above. Only the two-entry
                 // Type array selects it, so dropping or reordering an entry would aim this shim at
                 // a different method or at none.
@@ -66,7 +66,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
             // ShimRuntime method chosen must agree with the target's visibility.
             [ShimMethod("AssignPen", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, global::Steema.TeeChart.Drawing.ChartPen> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, global::Steema.TeeChart.Drawing.ChartPen> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, Steema.TeeChart.Drawing.ChartPen>();
                 // The lookup key is the name, the void return and one ChartPen parameter. A change
                 // to any of these in the shimmed class leaves this registration pointing at
                 // nothing.
@@ -158,7 +158,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
             set {
                 // Changed takes no arguments, so the parameterless Action becomes an Action that
                 // takes only the receiver.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen>();
                 // Changed is non-public, and the empty Type array matches its parameterless
                 // signature.
                 ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "Changed", typeof(void), new System.Type[0]);
@@ -172,7 +172,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
                 // Clone's delegate returns object, not ChartPen, because that is the declared
                 // return type being replaced. A test that needs a ChartPen has to cast the result
                 // itself.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, object> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, object> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, object>();
                 // typeof(object) must match Clone's declared return type for the lookup to find
                 // the method. Registering ChartPen as the return type would describe a different
                 // signature.
@@ -187,7 +187,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
             // independently.
             [ShimMethod("get_Color", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "get_Color", typeof(System.Drawing.Color), new System.Type[0]);
             }
         }
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
             // value its delegate never stored.
             [ShimMethod("set_Color", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "set_Color", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Color)});
             }
@@ -321,7 +321,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Drawing2D.DashCap> DashCapGet {
             [ShimMethod("get_DashCap", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashCap> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashCap> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashCap>();
                 // The empty Type array plus the DashCap return type identify the getter. Its
                 // setter is registered separately under "set_DashCap".
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "get_DashCap", typeof(System.Drawing.Drawing2D.DashCap), new System.Type[0]);
@@ -332,7 +332,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Drawing2D.DashCap> DashCapSetDashCap {
             [ShimMethod("set_DashCap", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashCap> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashCap> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashCap>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "set_DashCap", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Drawing2D.DashCap)});
             }
@@ -344,7 +344,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
             // path copies or checks it, so null or an empty array reaches the caller unchanged.
             [ShimMethod("get_DashPattern", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, float[]> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, float[]> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, float[]>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "get_DashPattern", typeof(float[]), new System.Type[0]);
             }
         }
@@ -353,7 +353,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float[]> DashPatternSetSingleArray {
             [ShimMethod("set_DashPattern", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, float[]> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, float[]> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, float[]>();
                 // The array passed to the setter reaches the delegate unchanged, including null or
                 // empty arrays.
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "set_DashPattern", typeof(void), new System.Type[] {
@@ -365,7 +365,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Pen> DrawingPenGet {
             [ShimMethod("get_DrawingPen", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Pen> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Pen> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Pen>();
                 // With this shim active, callers of DrawingPen get whatever System.Drawing.Pen the
                 // delegate returns in place of the one ChartPen would supply.
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "get_DrawingPen", typeof(System.Drawing.Pen), new System.Type[0]);
@@ -376,7 +376,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Drawing2D.LineCap> EndCapGet {
             [ShimMethod("get_EndCap", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.LineCap> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.LineCap> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.LineCap>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "get_EndCap", typeof(System.Drawing.Drawing2D.LineCap), new System.Type[0]);
             }
         }
@@ -385,7 +385,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Drawing2D.LineCap> EndCapSetLineCap {
             [ShimMethod("set_EndCap", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.LineCap> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.LineCap> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.LineCap>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "set_EndCap", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Drawing2D.LineCap)});
             }
@@ -397,7 +397,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
             // shimmed by ColorGet. Replacing one does not replace the other.
             [ShimMethod("GetColor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Color>();
                 ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "GetColor", typeof(System.Drawing.Color), new System.Type[0]);
             }
         }
@@ -406,7 +406,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Invalidate {
             [ShimMethod("Invalidate", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen>();
                 // Invalidate is public and parameterless, so the receiver is the delegate's only
                 // argument after Uncurrify.
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "Invalidate", typeof(void), new System.Type[0]);
@@ -429,7 +429,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action SetDrawingPen {
             [ShimMethod("SetDrawingPen", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen>();
                 // SetDrawingPen is non-public and takes no arguments, so it goes through the
                 // non-public entry point with an empty Type array.
                 ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "SetDrawingPen", typeof(void), new System.Type[0]);
@@ -440,7 +440,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeColor {
             [ShimMethod("ShouldSerializeColor", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, bool>();
                 // ShouldSerializeColor follows the ShouldSerialize naming pattern that Windows
                 // Forms designers and serializers find by reflection. Its return value decides
                 // whether Color is persisted, so a shim here changes what gets written out.
@@ -452,7 +452,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeDashPattern {
             [ShimMethod("ShouldSerializeDashPattern", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, bool>();
                 // The same ShouldSerialize pattern, applied to DashPattern.
                 ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "ShouldSerializeDashPattern", typeof(bool), new System.Type[0]);
             }
@@ -462,7 +462,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeEndCap {
             [ShimMethod("ShouldSerializeEndCap", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, bool>();
                 // The same ShouldSerialize pattern, applied to EndCap.
                 ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "ShouldSerializeEndCap", typeof(bool), new System.Type[0]);
             }
@@ -472,7 +472,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeStyle {
             [ShimMethod("ShouldSerializeStyle", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, bool>();
                 // The same ShouldSerialize pattern, applied to Style.
                 ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "ShouldSerializeStyle", typeof(bool), new System.Type[0]);
             }
@@ -482,7 +482,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShouldSerializeVisible {
             [ShimMethod("ShouldSerializeVisible", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, bool>();
                 // The same ShouldSerialize pattern, applied to Visible.
                 ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "ShouldSerializeVisible", typeof(bool), new System.Type[0]);
             }
@@ -492,7 +492,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Drawing2D.DashStyle> StyleGet {
             [ShimMethod("get_Style", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashStyle> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashStyle> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashStyle>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "get_Style", typeof(System.Drawing.Drawing2D.DashStyle), new System.Type[0]);
             }
         }
@@ -501,7 +501,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Drawing2D.DashStyle> StyleSetDashStyle {
             [ShimMethod("set_Style", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashStyle> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashStyle> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Drawing2D.DashStyle>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "set_Style", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Drawing2D.DashStyle)});
             }
@@ -511,7 +511,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> TransparencyGet {
             [ShimMethod("get_Transparency", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, int> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, int> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, int>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "get_Transparency", typeof(int), new System.Type[0]);
             }
         }
@@ -520,7 +520,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> TransparencySetInt32 {
             [ShimMethod("set_Transparency", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, int> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, int> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, int>();
                 // The int given to the Transparency setter reaches the delegate with no range
                 // check on the way. A test can pass any value, including negative ones.
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "set_Transparency", typeof(void), new System.Type[] {
@@ -532,7 +532,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> VisibleGet {
             [ShimMethod("get_Visible", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, bool>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "get_Visible", typeof(bool), new System.Type[0]);
             }
         }
@@ -541,7 +541,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> VisibleSetBoolean {
             [ShimMethod("set_Visible", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, bool> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, bool>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "set_Visible", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
@@ -551,7 +551,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> WidthGet {
             [ShimMethod("get_Width", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, int> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, int> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, int>();
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "get_Width", typeof(int), new System.Type[0]);
             }
         }
@@ -560,7 +560,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> WidthSetInt32 {
             [ShimMethod("set_Width", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, int> shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, int> shim = value.Uncurrify<Steema.TeeChart.Drawing.ChartPen, int>();
                 // Like Transparency, the Width setter's int reaches the delegate unchecked, so
                 // zero and negative widths pass straight through.
                 ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Drawing.ChartPen), this.Instance, "set_Width", typeof(void), new System.Type[] {

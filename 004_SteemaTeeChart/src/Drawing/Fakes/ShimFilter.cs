@@ -2,7 +2,6 @@
 
 namespace Steema.TeeChart.Drawing.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes;

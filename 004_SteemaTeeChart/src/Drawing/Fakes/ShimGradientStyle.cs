@@ -233,7 +233,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary>
         /// 获取或设置产生副本作为方向属性。
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Drawing2D.PathGradientMode> DirectionGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.PathGradientMode> DirectionGet
         {
             [ShimMethod("get_Direction", 20)]
             set
@@ -247,7 +247,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary>
         /// 获取或设置产生副本作为方向属性。
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Drawing2D.PathGradientMode> DirectionSetPathGradientMode
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.PathGradientMode> DirectionSetPathGradientMode
         {
             [ShimMethod("set_Direction", 20)]
             set
@@ -374,7 +374,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             /// <summary>
             /// 获取或设置产生副本作为方向属性。
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.GradientStyle, System.Drawing.Drawing2D.PathGradientMode> DirectionGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.GradientStyle, Steema.TeeChart.Drawing.PathGradientMode> DirectionGet
             {
                 [ShimMethod("get_Direction", 20)]
                 set
@@ -386,7 +386,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             /// <summary>
             /// 获取或设置产生副本作为方向属性。
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.GradientStyle, System.Drawing.Drawing2D.PathGradientMode> DirectionSetPathGradientMode
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.GradientStyle, Steema.TeeChart.Drawing.PathGradientMode> DirectionSetPathGradientMode
             {
                 [ShimMethod("set_Direction", 20)]
                 set

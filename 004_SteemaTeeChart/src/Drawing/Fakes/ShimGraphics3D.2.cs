@@ -386,17 +386,17 @@ namespace Steema.TeeChart.Drawing.Fakes
         }
 
         /// <summary>Stub / Shim method Steema.TeeChart.Drawing.Graphics3D.InitWindow(Graphics, Aspect, Rectangle, Int32)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::Steema.TeeChart.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
         {
             [ShimMethod("InitWindow", 36)]
             set
             {
                 // Aspect sits in the Steema.TeeChart namespace, not in Steema.TeeChart.Drawing.
                 // The Type entry must name that exact type for InitWindow to be found.
-                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, Graphics, global::Steema.TeeChart.Aspect, Rectangle, int>(value), typeof (global::Steema.TeeChart.Drawing.Graphics3D), Instance, "InitWindow", typeof (void), new Type[4]
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, Graphics, global::Steema.TeeChart.Drawing.Aspect, Rectangle, int>(value), typeof (global::Steema.TeeChart.Drawing.Graphics3D), Instance, "InitWindow", typeof (void), new Type[4]
                 {
                     typeof (global::System.Drawing.Graphics),
-                    typeof (global::Steema.TeeChart.Aspect),
+                    typeof (global::Steema.TeeChart.Drawing.Aspect),
                     typeof (global::System.Drawing.Rectangle),
                     typeof (int)
                 });

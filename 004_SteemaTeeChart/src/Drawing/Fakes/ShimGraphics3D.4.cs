@@ -55,7 +55,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         }
         
         /// <summary>设置 Graphics3D.PointInPolygon(Point, Triangle2D) 的填充实现。</summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::Steema.TeeChart.Triangle2D, bool> PointInPolygonPointTriangle2D
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::Steema.TeeChart.Drawing.Triangle2D, bool> PointInPolygonPointTriangle2D
         {
             // This overload shares the name PointInPolygon with the Point[] one above. Only the
             // parameter types in the list below tell the two apart.
@@ -64,7 +64,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // typeof(Triangle2D) in this list is what selects this overload instead of the
                 // Point[] one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Drawing.Graphics3D), "PointInPolygon", typeof(bool), typeof(global::System.Drawing.Point), typeof(global::Steema.TeeChart.Triangle2D));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Drawing.Graphics3D), "PointInPolygon", typeof(bool), typeof(global::System.Drawing.Point), typeof(global::Steema.TeeChart.Drawing.Triangle2D));
             }
         }
         
@@ -146,14 +146,14 @@ namespace Steema.TeeChart.Drawing.Fakes
         }
         
         /// <summary>设置 Graphics3D.Polygon(Point3D[]) 的填充实现。</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Point3D[]> PolygonPoint3DArray
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Point3D[]> PolygonPoint3DArray
         {
             // This Polygon overload takes Point3D[], so it is bound separately from the (int,
             // Point[]) one.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Polygon", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Point3D[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "Polygon", typeof(void), typeof(global::Steema.TeeChart.Point3D[]));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Drawing.Point3D[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "Polygon", typeof(void), typeof(global::Steema.TeeChart.Drawing.Point3D[]));
             }
         }
         

@@ -47,7 +47,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // Uncurrify turns the instance-less test delegate into one that takes the
                 // Graphics3DEPS first, which is the shape the runtime calls. Detours only take
                 // effect inside an open ShimsContext and are dropped when it is disposed.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, int, int, int, int> ArcInt32Int32Int32Int32Int32Int32Int32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, int, int, int, int> ArcInt32Int32Int32Int32Int32Int32Int32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, int, int, int, int>();
                 // Passing base.Instance limits the detour to this one object. The eight
                 // typeof(int) entries pick this Arc out of its two overloads and must stay in the
                 // same order as the delegate's parameters.
@@ -71,7 +71,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The last two arguments are floats here, so this Arc needs its own delegate.
                 // Shimming the all-int Arc does not cover calls that pass float angles.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, float, float> ArcInt32Int32Int32Int32SingleSingleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, float, float> ArcInt32Int32Int32Int32SingleSingleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, float, float>();
                 // The float entries in the type array are what separate this overload from Arc
                 // with eight ints. Changing either list to match the other would bind the wrong
                 // method.
@@ -153,18 +153,18 @@ namespace Steema.TeeChart.Drawing.Fakes
         }
         
         /// <summary>BrushProperties(ChartBrush) 的伪实现</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.ChartBrush, string> BrushPropertiesChartBrush
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartBrush, string> BrushPropertiesChartBrush
         {
             [ShimMethod("BrushProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // BrushProperties returns a string, so the test delegate must return one. Its
                 // result is used in place of the real text for the given ChartBrush.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, string> BrushPropertiesChartBrushShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, string> BrushPropertiesChartBrushShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, Steema.TeeChart.Drawing.ChartBrush, string>();
                 // The method is non-public, which is why SetShimNonPublicInstance is used.
                 // Registering it through the public call would find no matching method.
                 ShimRuntime.SetShimNonPublicInstance(BrushPropertiesChartBrushShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "BrushProperties", typeof(string), new Type[] {
-                            typeof(global::Steema.TeeChart.ChartBrush)});
+                            typeof(global::Steema.TeeChart.Drawing.ChartBrush)});
             }
         }
         
@@ -176,7 +176,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The parameter is typed object, so the detour receives whatever the caller
                 // passes. It has to check the runtime type itself if it cares.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, object> ChangedObjectShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, object> ChangedObjectShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, object>();
                 ShimRuntime.SetShimPublicInstance(ChangedObjectShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Changed", typeof(void), new Type[] {
                             typeof(object)});
             }
@@ -202,7 +202,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Rectangle is a struct, so the detour gets its own copy, and changes to it do not
                 // reach the caller.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle> ClipEllipseRectangleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle> ClipEllipseRectangleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Rectangle>();
                 ShimRuntime.SetShimPublicInstance(ClipEllipseRectangleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "ClipEllipse", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
@@ -216,7 +216,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Point[] is a reference type, so the detour receives the caller's own array.
                 // Writing into it changes the caller's points, and a null array arrives as null.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Point[]> ClipPolygonPointArrayShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Point[]> ClipPolygonPointArrayShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Point[]>();
                 ShimRuntime.SetShimPublicInstance(ClipPolygonPointArrayShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "ClipPolygon", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Point[])});
             }
@@ -231,7 +231,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // This covers only the Rectangle overload of ClipRectangle. The clipping detours
                 // are independent, so ClipEllipse and ClipPolygon still run their own code or the
                 // type's behavior.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle> ClipRectangleRectangleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle> ClipRectangleRectangleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Rectangle>();
                 ShimRuntime.SetShimPublicInstance(ClipRectangleRectangleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "ClipRectangle", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
@@ -259,21 +259,21 @@ namespace Steema.TeeChart.Drawing.Fakes
         }
         
         /// <summary>DoDrawString(Int32,Int32,String,ChartBrush) 的伪实现</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, string, global::Steema.TeeChart.ChartBrush> DoDrawStringInt32Int32StringChartBrush
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, string, global::Steema.TeeChart.Drawing.ChartBrush> DoDrawStringInt32Int32StringChartBrush
         {
             [ShimMethod("DoDrawString", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // DoDrawString is non-public and takes the position, the text and a ChartBrush.
                 // The detour gets the string exactly as passed, including null or empty.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string, global::Steema.TeeChart.ChartBrush> DoDrawStringInt32Int32StringChartBrushShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string, global::Steema.TeeChart.Drawing.ChartBrush> DoDrawStringInt32Int32StringChartBrushShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string, Steema.TeeChart.Drawing.ChartBrush>();
                 // The order int, int, string, ChartBrush must match the delegate. Swapping entries
                 // would look for a method that is not there.
                 ShimRuntime.SetShimNonPublicInstance(DoDrawStringInt32Int32StringChartBrushShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "DoDrawString", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(string),
-                            typeof(global::Steema.TeeChart.ChartBrush)});
+                            typeof(global::Steema.TeeChart.Drawing.ChartBrush)});
             }
         }
         
@@ -285,7 +285,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // DoText takes float coordinates. A detour on DoDrawString does not intercept it,
                 // since the two are separate methods.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, float, float, string> DoTextSingleSingleStringShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, float, float, string> DoTextSingleSingleStringShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, float, float, string>();
                 // This uses the non-public registration call to match the NonPublic flag on the
                 // attribute above.
                 ShimRuntime.SetShimNonPublicInstance(DoTextSingleSingleStringShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "DoText", typeof(void), new Type[] {
@@ -303,7 +303,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This public DrawArc returns void and takes a System.Drawing Pen, not a ChartPen.
                 // Its detour is separate from the non-public string-returning DrawArc.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Pen, global::System.Drawing.Rectangle, float, float> DrawArcPenRectangleSingleSingleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Pen, global::System.Drawing.Rectangle, float, float> DrawArcPenRectangleSingleSingleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Pen, System.Drawing.Rectangle, float, float>();
                 // Pen, Rectangle, float, float is the only DrawArc signature that is public. The
                 // type list and the Public flag together select it.
                 ShimRuntime.SetShimPublicInstance(DrawArcPenRectangleSingleSingleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "DrawArc", typeof(void), new Type[] {
@@ -322,7 +322,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The string the delegate returns replaces the string the real method would have
                 // built. Callers that assemble output from it receive exactly that value.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, float, float, float, float, float, float, bool, string> DrawArcSingleSingleSingleSingleSingleSingleBooleanShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, float, float, float, float, float, float, bool, string> DrawArcSingleSingleSingleSingleSingleSingleBooleanShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, float, float, float, float, float, float, bool, string>();
                 // This DrawArc overload is non-public and returns a string, unlike the public void
                 // DrawArc. Both the NonPublic registration call and typeof(string) must match, or
                 // the detour finds no method.
@@ -345,7 +345,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Point[] is passed by reference, so the detour sees the caller's array of control
                 // points as given.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Point[]> DrawBeziersPointArrayShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Point[]> DrawBeziersPointArrayShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Point[]>();
                 ShimRuntime.SetShimPublicInstance(DrawBeziersPointArrayShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "DrawBeziers", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Point[])});
             }
@@ -359,7 +359,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // DrawBrushImage is non-public. A test can still shim it per instance here without
                 // reflection in the test itself.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle> DrawBrushImageRectangleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle> DrawBrushImageRectangleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Rectangle>();
                 ShimRuntime.SetShimNonPublicInstance(DrawBrushImageRectangleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "DrawBrushImage", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
@@ -373,7 +373,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This is the Draw overload with integer coordinates and an Image. The
                 // Rectangle-based Draw has its own detour below.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, global::System.Drawing.Image> DrawInt32Int32ImageShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, global::System.Drawing.Image> DrawInt32Int32ImageShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, System.Drawing.Image>();
                 // int, int, Image separates this Draw from Draw(Rectangle, Image, Boolean). Both
                 // share the name, so the types alone decide which one is replaced.
                 ShimRuntime.SetShimPublicInstance(DrawInt32Int32ImageShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Draw", typeof(void), new Type[] {
@@ -390,7 +390,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // PointF is a struct, so both end points reach the detour as copies.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Pen, global::System.Drawing.PointF, global::System.Drawing.PointF> DrawLinePenPointFPointFShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Pen, global::System.Drawing.PointF, global::System.Drawing.PointF> DrawLinePenPointFPointFShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Pen, System.Drawing.PointF, System.Drawing.PointF>();
                 ShimRuntime.SetShimPublicInstance(DrawLinePenPointFPointFShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "DrawLine", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Pen),
                             typeof(global::System.Drawing.PointF),
@@ -406,7 +406,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The GraphicsPath is passed by reference. A detour that modifies it changes the
                 // object the caller still holds.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Pen, global::System.Drawing.Drawing2D.GraphicsPath> DrawPathPenGraphicsPathShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Pen, global::System.Drawing.Drawing2D.GraphicsPath> DrawPathPenGraphicsPathShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Pen, System.Drawing.Drawing2D.GraphicsPath>();
                 ShimRuntime.SetShimPublicInstance(DrawPathPenGraphicsPathShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "DrawPath", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Pen),
                             typeof(global::System.Drawing.Drawing2D.GraphicsPath)});
@@ -421,7 +421,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This takes a Pen and a PointF array. It is distinct from the Polygon overloads,
                 // which take a Brush or no brush at all.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Pen, global::System.Drawing.PointF[]> DrawPolygonPenPointFArrayShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Pen, global::System.Drawing.PointF[]> DrawPolygonPenPointFArrayShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Pen, System.Drawing.PointF[]>();
                 ShimRuntime.SetShimPublicInstance(DrawPolygonPenPointFArrayShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "DrawPolygon", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Pen),
                             typeof(global::System.Drawing.PointF[])});
@@ -436,7 +436,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This Draw takes a Rectangle, an Image and a Boolean. Replacing it leaves
                 // Draw(Int32, Int32, Image) untouched.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle, global::System.Drawing.Image, bool> DrawRectangleImageBooleanShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle, global::System.Drawing.Image, bool> DrawRectangleImageBooleanShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Rectangle, System.Drawing.Image, bool>();
                 // The Boolean entry is part of the signature, so dropping it would target a
                 // two-argument Draw that does not exist.
                 ShimRuntime.SetShimPublicInstance(DrawRectangleImageBooleanShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Draw", typeof(void), new Type[] {
@@ -454,7 +454,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The four ints arrive in the order the caller passed them. The detour sees raw
                 // values with no normalisation applied.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int> EllipseInt32Int32Int32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int> EllipseInt32Int32Int32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int>();
                 ShimRuntime.SetShimPublicInstance(EllipseInt32Int32Int32Int32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Ellipse", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
@@ -471,7 +471,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // EraseBackground has the same four-int shape as Ellipse but a different name.
                 // Each needs its own assignment.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int> EraseBackgroundInt32Int32Int32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int> EraseBackgroundInt32Int32Int32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int>();
                 ShimRuntime.SetShimPublicInstance(EraseBackgroundInt32Int32Int32Int32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "EraseBackground", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
@@ -488,7 +488,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Brush and Region are reference types, so the detour receives the caller's
                 // objects, not copies.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Brush, global::System.Drawing.Region> FillRegionBrushRegionShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Brush, global::System.Drawing.Region> FillRegionBrushRegionShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Brush, System.Drawing.Region>();
                 ShimRuntime.SetShimPublicInstance(FillRegionBrushRegionShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "FillRegion", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Brush),
                             typeof(global::System.Drawing.Region)});
@@ -503,7 +503,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Both Color arguments and the LinearGradientMode reach the detour unchanged, so a
                 // test can assert on the requested gradient without any drawing taking place.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, global::System.Drawing.Color, global::System.Drawing.Color, global::System.Drawing.Drawing2D.LinearGradientMode> GradientFillInt32Int32Int32Int32ColorColorLinearGradientModeShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, global::System.Drawing.Color, global::System.Drawing.Color, global::System.Drawing.Drawing2D.LinearGradientMode> GradientFillInt32Int32Int32Int32ColorColorLinearGradientModeShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, System.Drawing.Color, System.Drawing.Color, System.Drawing.Drawing2D.LinearGradientMode>();
                 // The seven entries must list the two Colors before the mode, exactly as in the
                 // delegate.
                 ShimRuntime.SetShimPublicInstance(GradientFillInt32Int32Int32Int32ColorColorLinearGradientModeShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "GradientFill", typeof(void), new Type[] {
@@ -525,7 +525,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // HorizontalLine and VerticalLine both take three ints. Shimming one does not
                 // redirect the other.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int> HorizontalLineInt32Int32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int> HorizontalLineInt32Int32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int>();
                 ShimRuntime.SetShimPublicInstance(HorizontalLineInt32Int32Int32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "HorizontalLine", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
@@ -534,38 +534,38 @@ namespace Steema.TeeChart.Drawing.Fakes
         }
         
         /// <summary>InitWindow(Graphics,Aspect,Rectangle,Int32) 的伪实现</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::Steema.TeeChart.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
         {
             [ShimMethod("InitWindow", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // InitWindow is non-public and receives a Graphics, an Aspect, a Rectangle and an
                 // int. Replacing it means none of the real initialisation for this object runs.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Graphics, global::Steema.TeeChart.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Graphics, Steema.TeeChart.Drawing.Aspect, System.Drawing.Rectangle, int>();
                 // The Rectangle in this list is System.Drawing.Rectangle, not the Rectangle
                 // drawing method of this class.
                 ShimRuntime.SetShimNonPublicInstance(InitWindowGraphicsAspectRectangleInt32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "InitWindow", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Graphics),
-                            typeof(global::Steema.TeeChart.Aspect),
+                            typeof(global::Steema.TeeChart.Drawing.Aspect),
                             typeof(global::System.Drawing.Rectangle),
                             typeof(int)});
             }
         }
         
         /// <summary>InternalArc(ChartBrush,ChartPen,Rectangle,Single,Single,Boolean) 的伪实现</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.ChartBrush, global::Steema.TeeChart.ChartPen, global::System.Drawing.Rectangle, float, float, bool> InternalArcChartBrushChartPenRectangleSingleSingleBoolean
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartBrush, global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Rectangle, float, float, bool> InternalArcChartBrushChartPenRectangleSingleSingleBoolean
         {
             [ShimMethod("InternalArc", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // InternalArc is non-public. The test delegate receives the ChartBrush and
                 // ChartPen the caller chose, so a detour can record them without drawing.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, global::Steema.TeeChart.ChartPen, global::System.Drawing.Rectangle, float, float, bool> InternalArcChartBrushChartPenRectangleSingleSingleBooleanShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Rectangle, float, float, bool> InternalArcChartBrushChartPenRectangleSingleSingleBooleanShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, Steema.TeeChart.Drawing.ChartBrush, Steema.TeeChart.Drawing.ChartPen, System.Drawing.Rectangle, float, float, bool>();
                 // The six types must match in order, including the trailing Boolean, or the lookup
                 // fails.
                 ShimRuntime.SetShimNonPublicInstance(InternalArcChartBrushChartPenRectangleSingleSingleBooleanShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "InternalArc", typeof(void), new Type[] {
-                            typeof(global::Steema.TeeChart.ChartBrush),
-                            typeof(global::Steema.TeeChart.ChartPen),
+                            typeof(global::Steema.TeeChart.Drawing.ChartBrush),
+                            typeof(global::Steema.TeeChart.Drawing.ChartPen),
                             typeof(global::System.Drawing.Rectangle),
                             typeof(float),
                             typeof(float),
@@ -574,51 +574,51 @@ namespace Steema.TeeChart.Drawing.Fakes
         }
         
         /// <summary>InternalPolygon(ChartBrush,ChartPen,Boolean,Point[]) 的伪实现</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.ChartBrush, global::Steema.TeeChart.ChartPen, bool, global::System.Drawing.Point[]> InternalPolygonChartBrushChartPenBooleanPointArray
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartBrush, global::Steema.TeeChart.Drawing.ChartPen, bool, global::System.Drawing.Point[]> InternalPolygonChartBrushChartPenBooleanPointArray
         {
             [ShimMethod("InternalPolygon", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // The Point array comes last in this signature, after the Boolean. This ordering
                 // differs from the public Polygon overloads.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, global::Steema.TeeChart.ChartPen, bool, global::System.Drawing.Point[]> InternalPolygonChartBrushChartPenBooleanPointArrayShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, global::Steema.TeeChart.Drawing.ChartPen, bool, global::System.Drawing.Point[]> InternalPolygonChartBrushChartPenBooleanPointArrayShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, Steema.TeeChart.Drawing.ChartBrush, Steema.TeeChart.Drawing.ChartPen, bool, System.Drawing.Point[]>();
                 ShimRuntime.SetShimNonPublicInstance(InternalPolygonChartBrushChartPenBooleanPointArrayShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "InternalPolygon", typeof(void), new Type[] {
-                            typeof(global::Steema.TeeChart.ChartBrush),
-                            typeof(global::Steema.TeeChart.ChartPen),
+                            typeof(global::Steema.TeeChart.Drawing.ChartBrush),
+                            typeof(global::Steema.TeeChart.Drawing.ChartPen),
                             typeof(bool),
                             typeof(global::System.Drawing.Point[])});
             }
         }
         
         /// <summary>InternalRect(ChartBrush,Rectangle,Boolean) 的伪实现</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.ChartBrush, global::System.Drawing.Rectangle, bool> InternalRectChartBrushRectangleBoolean
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartBrush, global::System.Drawing.Rectangle, bool> InternalRectChartBrushRectangleBoolean
         {
             [ShimMethod("InternalRect", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // InternalRect takes a ChartBrush rather than a System.Drawing Brush. Its detour
                 // is separate from the public Rectangle overloads.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, global::System.Drawing.Rectangle, bool> InternalRectChartBrushRectangleBooleanShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, global::System.Drawing.Rectangle, bool> InternalRectChartBrushRectangleBooleanShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, Steema.TeeChart.Drawing.ChartBrush, System.Drawing.Rectangle, bool>();
                 ShimRuntime.SetShimNonPublicInstance(InternalRectChartBrushRectangleBooleanShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "InternalRect", typeof(void), new Type[] {
-                            typeof(global::Steema.TeeChart.ChartBrush),
+                            typeof(global::Steema.TeeChart.Drawing.ChartBrush),
                             typeof(global::System.Drawing.Rectangle),
                             typeof(bool)});
             }
         }
         
         /// <summary>Line(ChartPen,Point,Point) 的伪实现</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point> LineChartPenPointPoint
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point> LineChartPenPointPoint
         {
             [ShimMethod("Line", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // This Line is the non-public overload taking a ChartPen and two Points. Calls to
                 // the public four-int Line are not caught by it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point> LineChartPenPointPointShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point> LineChartPenPointPointShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, Steema.TeeChart.Drawing.ChartPen, System.Drawing.Point, System.Drawing.Point>();
                 // The NonPublic registration here and the Public one for the int overload must not
                 // be swapped, because each name-and-type pair exists with one visibility only.
                 ShimRuntime.SetShimNonPublicInstance(LineChartPenPointPointShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Line", typeof(void), new Type[] {
-                            typeof(global::Steema.TeeChart.ChartPen),
+                            typeof(global::Steema.TeeChart.Drawing.ChartPen),
                             typeof(global::System.Drawing.Point),
                             typeof(global::System.Drawing.Point)});
             }
@@ -632,7 +632,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This is the public Line with four ints. A test that only sets this detour still
                 // lets the ChartPen overload run its real code.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int> LineInt32Int32Int32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int> LineInt32Int32Int32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int>();
                 ShimRuntime.SetShimPublicInstance(LineInt32Int32Int32Int32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Line", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
@@ -649,7 +649,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // LineTo and MoveTo share the (int, int) shape but are different methods. Each
                 // must be shimmed if a test wants to observe both.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int> LineToInt32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int> LineToInt32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int>();
                 ShimRuntime.SetShimPublicInstance(LineToInt32Int32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "LineTo", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int)});
@@ -657,18 +657,18 @@ namespace Steema.TeeChart.Drawing.Fakes
         }
         
         /// <summary>MeasureString(ChartFont,String) 的伪实现</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.ChartFont, string, System.Drawing.SizeF> MeasureStringChartFontString
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartFont, string, System.Drawing.SizeF> MeasureStringChartFontString
         {
             [ShimMethod("MeasureString", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The SizeF the delegate returns is what callers get as the text size. Returning
                 // default gives 0 by 0, which code that lays out labels will then use.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartFont, string, System.Drawing.SizeF> MeasureStringChartFontStringShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartFont, string, System.Drawing.SizeF> MeasureStringChartFontStringShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, Steema.TeeChart.Drawing.ChartFont, string, System.Drawing.SizeF>();
                 // typeof(SizeF) must match the real return type, or the registration does not find
                 // MeasureString.
                 ShimRuntime.SetShimPublicInstance(MeasureStringChartFontStringShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "MeasureString", typeof(System.Drawing.SizeF), new Type[] {
-                            typeof(global::Steema.TeeChart.ChartFont),
+                            typeof(global::Steema.TeeChart.Drawing.ChartFont),
                             typeof(string)});
             }
         }
@@ -681,7 +681,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // MoveTo has no return value, so a detour can only record the coordinates or
                 // change shared state.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int> MoveToInt32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int> MoveToInt32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int>();
                 ShimRuntime.SetShimPublicInstance(MoveToInt32Int32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "MoveTo", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int)});
@@ -696,23 +696,23 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // PSColor is non-public and returns a string for a Color. The delegate's string
                 // replaces the real one in everything built from it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Color, string> PSColorColorShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Color, string> PSColorColorShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Color, string>();
                 ShimRuntime.SetShimNonPublicInstance(PSColorColorShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "PSColor", typeof(string), new Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
         
         /// <summary>PenProperties(ChartPen) 的伪实现</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.ChartPen, string> PenPropertiesChartPen
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen, string> PenPropertiesChartPen
         {
             [ShimMethod("PenProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
                 // PenProperties returns a string for a ChartPen. The ChartPen reaches the detour
                 // as the caller's own object, which may be null.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartPen, string> PenPropertiesChartPenShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartPen, string> PenPropertiesChartPenShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, Steema.TeeChart.Drawing.ChartPen, string>();
                 ShimRuntime.SetShimNonPublicInstance(PenPropertiesChartPenShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "PenProperties", typeof(string), new Type[] {
-                            typeof(global::Steema.TeeChart.ChartPen)});
+                            typeof(global::Steema.TeeChart.Drawing.ChartPen)});
             }
         }
         
@@ -724,7 +724,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // PenStyle maps a DashStyle to a string. The detour receives the enum value as
                 // passed, including values outside the named members.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Drawing2D.DashStyle, string> PenStyleDashStyleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Drawing2D.DashStyle, string> PenStyleDashStyleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Drawing2D.DashStyle, string>();
                 ShimRuntime.SetShimNonPublicInstance(PenStyleDashStyleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "PenStyle", typeof(string), new Type[] {
                             typeof(global::System.Drawing.Drawing2D.DashStyle)});
             }
@@ -738,7 +738,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The last two parameters are double here. This Pie is matched by double, and an
                 // entry of float would not match it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, double, double> PieInt32Int32Int32Int32DoubleDoubleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, double, double> PieInt32Int32Int32Int32DoubleDoubleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int, double, double>();
                 ShimRuntime.SetShimPublicInstance(PieInt32Int32Int32Int32DoubleDoubleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Pie", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
@@ -757,7 +757,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Pixel takes three ints and a Color. The Color struct reaches the detour as a
                 // copy.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, global::System.Drawing.Color> PixelInt32Int32Int32ColorShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, global::System.Drawing.Color> PixelInt32Int32Int32ColorShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, System.Drawing.Color>();
                 ShimRuntime.SetShimPublicInstance(PixelInt32Int32Int32ColorShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Pixel", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
@@ -774,7 +774,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This is the int overload of PointToStr. The float overload below is separate,
                 // and each needs its own delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string> PointToStrInt32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string> PointToStrInt32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string>();
                 ShimRuntime.SetShimNonPublicInstance(PointToStrInt32Int32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "PointToStr", typeof(string), new Type[] {
                             typeof(int),
                             typeof(int)});
@@ -789,7 +789,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // With float coordinates this overload is chosen. Setting only the int detour
                 // leaves float calls on the real method or on the type's behavior.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, float, float, string> PointToStrSingleSingleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, float, float, string> PointToStrSingleSingleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, float, float, string>();
                 ShimRuntime.SetShimNonPublicInstance(PointToStrSingleSingleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "PointToStr", typeof(string), new Type[] {
                             typeof(float),
                             typeof(float)});
@@ -804,7 +804,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This Polygon takes a Brush and a Point array. Two other Polygon overloads differ
                 // only in their parameter types.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Brush, global::System.Drawing.Point[]> PolygonBrushPointArrayShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Brush, global::System.Drawing.Point[]> PolygonBrushPointArrayShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Brush, System.Drawing.Point[]>();
                 ShimRuntime.SetShimPublicInstance(PolygonBrushPointArrayShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Polygon", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Brush),
                             typeof(global::System.Drawing.Point[])});
@@ -819,7 +819,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This is the PointF variant of Polygon with a Brush. Point[] and PointF[] are
                 // distinct types, so this registration does not catch integer polygons.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Brush, global::System.Drawing.PointF[]> PolygonBrushPointFArrayShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Brush, global::System.Drawing.PointF[]> PolygonBrushPointFArrayShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Brush, System.Drawing.PointF[]>();
                 ShimRuntime.SetShimPublicInstance(PolygonBrushPointFArrayShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Polygon", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Brush),
                             typeof(global::System.Drawing.PointF[])});
@@ -834,7 +834,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This Polygon takes only a Point array, with no Brush. Its detour is independent
                 // of the two Brush overloads above.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Point[]> PolygonPointArrayShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Point[]> PolygonPointArrayShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Point[]>();
                 ShimRuntime.SetShimPublicInstance(PolygonPointArrayShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Polygon", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Point[])});
             }
@@ -848,7 +848,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Polyline receives the caller's array itself, so an empty or null array reaches
                 // the detour exactly as passed.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Point[]> PolylinePointArrayShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Point[]> PolylinePointArrayShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Point[]>();
                 ShimRuntime.SetShimPublicInstance(PolylinePointArrayShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Polyline", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Point[])});
             }
@@ -874,7 +874,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This Rectangle takes a Brush and a System.Drawing.Rectangle. The overload
                 // without a Brush is set separately.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Brush, global::System.Drawing.Rectangle> RectangleBrushRectangleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Brush, global::System.Drawing.Rectangle> RectangleBrushRectangleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Brush, System.Drawing.Rectangle>();
                 ShimRuntime.SetShimPublicInstance(RectangleBrushRectangleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Rectangle", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Brush),
                             typeof(global::System.Drawing.Rectangle)});
@@ -889,7 +889,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This single-argument overload is matched by its one Rectangle entry. Adding a
                 // Brush to the list would target the other overload.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle> RectangleRectangleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle> RectangleRectangleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Rectangle>();
                 ShimRuntime.SetShimPublicInstance(RectangleRectangleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "Rectangle", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
@@ -903,7 +903,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // RotateLabel receives the angle as a double. The detour gets the text and angle
                 // as passed, so a test can check rotation without rendering.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string, double> RotateLabelInt32Int32StringDoubleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string, double> RotateLabelInt32Int32StringDoubleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string, double>();
                 ShimRuntime.SetShimPublicInstance(RotateLabelInt32Int32StringDoubleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "RotateLabel", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
@@ -920,7 +920,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This RoundRectangle takes a GraphicsPath and a Rectangle. The path is the
                 // caller's object, so a detour that adds to it changes what the caller sees.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Drawing2D.GraphicsPath, global::System.Drawing.Rectangle> RoundRectangleGraphicsPathRectangleShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Drawing2D.GraphicsPath, global::System.Drawing.Rectangle> RoundRectangleGraphicsPathRectangleShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Drawing2D.GraphicsPath, System.Drawing.Rectangle>();
                 ShimRuntime.SetShimPublicInstance(RoundRectangleGraphicsPathRectangleShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "RoundRectangle", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Drawing2D.GraphicsPath),
                             typeof(global::System.Drawing.Rectangle)});
@@ -935,7 +935,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This overload takes a Rectangle and two ints and is distinct from the
                 // GraphicsPath overload above.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle, int, int> RoundRectangleRectangleInt32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Rectangle, int, int> RoundRectangleRectangleInt32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Rectangle, int, int>();
                 ShimRuntime.SetShimPublicInstance(RoundRectangleRectangleInt32Int32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "RoundRectangle", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Rectangle),
                             typeof(int),
@@ -951,7 +951,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The Region is passed by reference, so the detour and the caller share the same
                 // object.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Region> SetClipRegionRegionShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Region> SetClipRegionRegionShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Region>();
                 ShimRuntime.SetShimPublicInstance(SetClipRegionRegionShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "SetClipRegion", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Region)});
             }
@@ -965,7 +965,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // ShowImage is non-public and takes a Graphics. Replacing it means nothing reaches
                 // that Graphics from this method.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Graphics> ShowImageGraphicsShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Graphics> ShowImageGraphicsShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, System.Drawing.Graphics>();
                 ShimRuntime.SetShimNonPublicInstance(ShowImageGraphicsShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "ShowImage", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Graphics)});
             }
@@ -979,7 +979,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // TextToPSText maps one string to another. The detour decides the result for null
                 // or empty input as well, since the real method no longer runs.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, string, string> TextToPSTextStringShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, string, string> TextToPSTextStringShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, string, string>();
                 ShimRuntime.SetShimNonPublicInstance(TextToPSTextStringShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "TextToPSText", typeof(string), new Type[] {
                             typeof(string)});
             }
@@ -1005,7 +1005,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // TrVertCoord takes its argument by reference, so the detour is a RefAction.
                 // Whatever the delegate writes to that parameter is what the caller sees
                 // afterwards. Leaving it untouched keeps the caller's value as it was.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::Steema.TeeChart.Drawing.Graphics3DEPS, int> TrVertCoordInt32RefShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::Steema.TeeChart.Drawing.Graphics3DEPS, int> TrVertCoordInt32RefShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int>();
                 // MakeByRefType is needed because the target parameter is int&, not int. Without
                 // it the lookup asks for a by-value TrVertCoord(Int32), and that overload does not
                 // exist.
@@ -1023,7 +1023,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // This is the Single counterpart of the by-ref overload. It has its own detour
                 // slot, so shimming the Int32 form leaves calls with a float argument on the real
                 // code or on the type's behavior.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::Steema.TeeChart.Drawing.Graphics3DEPS, float> TrVertCoordSingleRefShim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::Steema.TeeChart.Drawing.Graphics3DEPS, float> TrVertCoordSingleRefShim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, float>();
                 // float& and int& are distinct signatures. This array must name the by-ref float,
                 // or the detour binds to nothing.
                 ShimRuntime.SetShimNonPublicInstance(TrVertCoordSingleRefShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "TrVertCoord", typeof(void), new Type[] {
@@ -1039,7 +1039,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // TransparentEllipse is non-public. It is separate from the public Ellipse even
                 // though both take four ints.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int> TransparentEllipseInt32Int32Int32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int> TransparentEllipseInt32Int32Int32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int, int>();
                 ShimRuntime.SetShimNonPublicInstance(TransparentEllipseInt32Int32Int32Int32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "TransparentEllipse", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
@@ -1068,7 +1068,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // VerticalLine has the same (int, int, int) shape as HorizontalLine, and the name
                 // alone tells the runtime which one to replace.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int> VerticalLineInt32Int32Int32Shim = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int> VerticalLineInt32Int32Int32Shim = value.Uncurrify<Steema.TeeChart.Drawing.Graphics3DEPS, int, int, int>();
                 ShimRuntime.SetShimPublicInstance(VerticalLineInt32Int32Int32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), base.Instance, "VerticalLine", typeof(void), new Type[] {
                             typeof(int),
                             typeof(int),
@@ -1123,18 +1123,18 @@ namespace Steema.TeeChart.Drawing.Fakes
             }
             
             /// <summary>BrushProperties(ChartBrush) 的所有实例的伪实现</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, string> BrushPropertiesChartBrush
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, string> BrushPropertiesChartBrush
             {
                 [ShimMethod("BrushProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // The delegate gets the receiving object first, so a test can tell which
                     // Graphics3DEPS produced the brush text.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, string> BrushPropertiesChartBrushShim = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, string> BrushPropertiesChartBrushShim = value;
                     // Non-public registration with a null instance reaches BrushProperties on
                     // every object.
                     ShimRuntime.SetShimNonPublicInstance(BrushPropertiesChartBrushShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), null, "BrushProperties", typeof(string), new Type[] {
-                                typeof(global::Steema.TeeChart.ChartBrush)});
+                                typeof(global::Steema.TeeChart.Drawing.ChartBrush)});
                 }
             }
             
@@ -1206,19 +1206,19 @@ namespace Steema.TeeChart.Drawing.Fakes
             }
             
             /// <summary>DoDrawString(Int32,Int32,String,ChartBrush) 的所有实例的伪实现</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string, global::Steema.TeeChart.ChartBrush> DoDrawStringInt32Int32StringChartBrush
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string, global::Steema.TeeChart.Drawing.ChartBrush> DoDrawStringInt32Int32StringChartBrush
             {
                 [ShimMethod("DoDrawString", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Non-public DoDrawString is detoured for every instance. The first parameter
                     // says which one is drawing.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string, global::Steema.TeeChart.ChartBrush> DoDrawStringInt32Int32StringChartBrushShim = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, int, int, string, global::Steema.TeeChart.Drawing.ChartBrush> DoDrawStringInt32Int32StringChartBrushShim = value;
                     ShimRuntime.SetShimNonPublicInstance(DoDrawStringInt32Int32StringChartBrushShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), null, "DoDrawString", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(int),
                                 typeof(string),
-                                typeof(global::Steema.TeeChart.ChartBrush)});
+                                typeof(global::Steema.TeeChart.Drawing.ChartBrush)});
                 }
             }
             
@@ -1464,34 +1464,34 @@ namespace Steema.TeeChart.Drawing.Fakes
             }
             
             /// <summary>InitWindow(Graphics,Aspect,Rectangle,Int32) 的所有实例的伪实现</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Graphics, global::Steema.TeeChart.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
             {
                 [ShimMethod("InitWindow", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Non-public InitWindow is replaced on every object, so none of them runs the
                     // real initialisation while this is set.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Graphics, global::Steema.TeeChart.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32Shim = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32Shim = value;
                     ShimRuntime.SetShimNonPublicInstance(InitWindowGraphicsAspectRectangleInt32Shim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), null, "InitWindow", typeof(void), new Type[] {
                                 typeof(global::System.Drawing.Graphics),
-                                typeof(global::Steema.TeeChart.Aspect),
+                                typeof(global::Steema.TeeChart.Drawing.Aspect),
                                 typeof(global::System.Drawing.Rectangle),
                                 typeof(int)});
                 }
             }
             
             /// <summary>InternalArc(ChartBrush,ChartPen,Rectangle,Single,Single,Boolean) 的所有实例的伪实现</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, global::Steema.TeeChart.ChartPen, global::System.Drawing.Rectangle, float, float, bool> InternalArcChartBrushChartPenRectangleSingleSingleBoolean
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Rectangle, float, float, bool> InternalArcChartBrushChartPenRectangleSingleSingleBoolean
             {
                 [ShimMethod("InternalArc", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Non-public InternalArc is detoured on all instances, receiving the caller's
                     // ChartBrush and ChartPen.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, global::Steema.TeeChart.ChartPen, global::System.Drawing.Rectangle, float, float, bool> InternalArcChartBrushChartPenRectangleSingleSingleBooleanShim = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Rectangle, float, float, bool> InternalArcChartBrushChartPenRectangleSingleSingleBooleanShim = value;
                     ShimRuntime.SetShimNonPublicInstance(InternalArcChartBrushChartPenRectangleSingleSingleBooleanShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), null, "InternalArc", typeof(void), new Type[] {
-                                typeof(global::Steema.TeeChart.ChartBrush),
-                                typeof(global::Steema.TeeChart.ChartPen),
+                                typeof(global::Steema.TeeChart.Drawing.ChartBrush),
+                                typeof(global::Steema.TeeChart.Drawing.ChartPen),
                                 typeof(global::System.Drawing.Rectangle),
                                 typeof(float),
                                 typeof(float),
@@ -1500,48 +1500,48 @@ namespace Steema.TeeChart.Drawing.Fakes
             }
             
             /// <summary>InternalPolygon(ChartBrush,ChartPen,Boolean,Point[]) 的所有实例的伪实现</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, global::Steema.TeeChart.ChartPen, bool, global::System.Drawing.Point[]> InternalPolygonChartBrushChartPenBooleanPointArray
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, global::Steema.TeeChart.Drawing.ChartPen, bool, global::System.Drawing.Point[]> InternalPolygonChartBrushChartPenBooleanPointArray
             {
                 [ShimMethod("InternalPolygon", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // The Point array is last in this signature. It follows the Boolean.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, global::Steema.TeeChart.ChartPen, bool, global::System.Drawing.Point[]> InternalPolygonChartBrushChartPenBooleanPointArrayShim = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, global::Steema.TeeChart.Drawing.ChartPen, bool, global::System.Drawing.Point[]> InternalPolygonChartBrushChartPenBooleanPointArrayShim = value;
                     ShimRuntime.SetShimNonPublicInstance(InternalPolygonChartBrushChartPenBooleanPointArrayShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), null, "InternalPolygon", typeof(void), new Type[] {
-                                typeof(global::Steema.TeeChart.ChartBrush),
-                                typeof(global::Steema.TeeChart.ChartPen),
+                                typeof(global::Steema.TeeChart.Drawing.ChartBrush),
+                                typeof(global::Steema.TeeChart.Drawing.ChartPen),
                                 typeof(bool),
                                 typeof(global::System.Drawing.Point[])});
                 }
             }
             
             /// <summary>InternalRect(ChartBrush,Rectangle,Boolean) 的所有实例的伪实现</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, global::System.Drawing.Rectangle, bool> InternalRectChartBrushRectangleBoolean
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, global::System.Drawing.Rectangle, bool> InternalRectChartBrushRectangleBoolean
             {
                 [ShimMethod("InternalRect", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // InternalRect takes a ChartBrush, and the public Rectangle overloads remain
                     // separate.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartBrush, global::System.Drawing.Rectangle, bool> InternalRectChartBrushRectangleBooleanShim = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartBrush, global::System.Drawing.Rectangle, bool> InternalRectChartBrushRectangleBooleanShim = value;
                     ShimRuntime.SetShimNonPublicInstance(InternalRectChartBrushRectangleBooleanShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), null, "InternalRect", typeof(void), new Type[] {
-                                typeof(global::Steema.TeeChart.ChartBrush),
+                                typeof(global::Steema.TeeChart.Drawing.ChartBrush),
                                 typeof(global::System.Drawing.Rectangle),
                                 typeof(bool)});
                 }
             }
             
             /// <summary>Line(ChartPen,Point,Point) 的所有实例的伪实现</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point> LineChartPenPointPoint
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point> LineChartPenPointPoint
             {
                 [ShimMethod("Line", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // This covers the non-public Line with a ChartPen and two Points. The public
                     // int overload is set separately.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point> LineChartPenPointPointShim = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point> LineChartPenPointPointShim = value;
                     ShimRuntime.SetShimNonPublicInstance(LineChartPenPointPointShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), null, "Line", typeof(void), new Type[] {
-                                typeof(global::Steema.TeeChart.ChartPen),
+                                typeof(global::Steema.TeeChart.Drawing.ChartPen),
                                 typeof(global::System.Drawing.Point),
                                 typeof(global::System.Drawing.Point)});
                 }
@@ -1578,16 +1578,16 @@ namespace Steema.TeeChart.Drawing.Fakes
             }
             
             /// <summary>MeasureString(ChartFont,String) 的所有实例的伪实现</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartFont, string, System.Drawing.SizeF> MeasureStringChartFontString
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartFont, string, System.Drawing.SizeF> MeasureStringChartFontString
             {
                 [ShimMethod("MeasureString", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
                     // The returned SizeF is the text size every instance reports, and returning
                     // default gives 0 by 0.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartFont, string, System.Drawing.SizeF> MeasureStringChartFontStringShim = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartFont, string, System.Drawing.SizeF> MeasureStringChartFontStringShim = value;
                     ShimRuntime.SetShimPublicInstance(MeasureStringChartFontStringShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), null, "MeasureString", typeof(System.Drawing.SizeF), new Type[] {
-                                typeof(global::Steema.TeeChart.ChartFont),
+                                typeof(global::Steema.TeeChart.Drawing.ChartFont),
                                 typeof(string)});
                 }
             }
@@ -1621,15 +1621,15 @@ namespace Steema.TeeChart.Drawing.Fakes
             }
             
             /// <summary>PenProperties(ChartPen) 的所有实例的伪实现</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartPen, string> PenPropertiesChartPen
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartPen, string> PenPropertiesChartPen
             {
                 [ShimMethod("PenProperties", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
                     // Non-public PenProperties on every object. The ChartPen may arrive null.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.ChartPen, string> PenPropertiesChartPenShim = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3DEPS, global::Steema.TeeChart.Drawing.ChartPen, string> PenPropertiesChartPenShim = value;
                     ShimRuntime.SetShimNonPublicInstance(PenPropertiesChartPenShim, typeof(global::Steema.TeeChart.Drawing.Graphics3DEPS), null, "PenProperties", typeof(string), new Type[] {
-                                typeof(global::Steema.TeeChart.ChartPen)});
+                                typeof(global::Steema.TeeChart.Drawing.ChartPen)});
                 }
             }
             

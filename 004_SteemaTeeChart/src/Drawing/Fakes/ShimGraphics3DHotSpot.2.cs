@@ -313,14 +313,14 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary>
         /// InitWindow(Graphics, Aspect, Rectangle, Int32) 的填充码
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, global::Steema.TeeChart.Aspect, System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("InitWindow", 36)]
             set
             {
                 // InitWindow is non-public (mask 36). Its Graphics, Aspect, Rectangle and int
                 // parameters must be listed in exactly this order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, global::System.Drawing.Graphics, global::Steema.TeeChart.Aspect, global::System.Drawing.Rectangle, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), base.Instance, "InitWindow", typeof(void), typeof(global::System.Drawing.Graphics), typeof(global::Steema.TeeChart.Aspect), typeof(global::System.Drawing.Rectangle), typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), base.Instance, "InitWindow", typeof(void), typeof(global::System.Drawing.Graphics), typeof(global::Steema.TeeChart.Drawing.Aspect), typeof(global::System.Drawing.Rectangle), typeof(int));
             }
         }
 

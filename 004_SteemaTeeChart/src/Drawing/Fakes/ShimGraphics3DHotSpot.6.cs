@@ -1,6 +1,5 @@
 namespace Steema.TeeChart.Drawing.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Steema.TeeChart;
     using Steema.TeeChart.Drawing;

@@ -53,7 +53,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary>
         /// 设置要填充的方法的委托实例。
         /// </summary>
-        public static FakesDelegates.Action<global::Steema.TeeChart.Drawing.GraphicsFont, global::Steema.TeeChart.Drawing.GraphicsFonts, global::Steema.TeeChart.ChartFont> ConstructorGraphicsFontsChartFont
+        public static FakesDelegates.Action<global::Steema.TeeChart.Drawing.GraphicsFont, global::Steema.TeeChart.Drawing.GraphicsFonts, global::Steema.TeeChart.Drawing.ChartFont> ConstructorGraphicsFontsChartFont
         {
             // This is static because a constructor shim applies to every GraphicsFont created
             // while it is set.
@@ -62,7 +62,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The object under construction arrives as the delegate's first argument. Only the
                 // (GraphicsFonts, ChartFont) constructor is matched.
-                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.GraphicsFont), null, ".ctor", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.GraphicsFonts), typeof(global::Steema.TeeChart.ChartFont) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.GraphicsFont), null, ".ctor", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.GraphicsFonts), typeof(global::Steema.TeeChart.Drawing.ChartFont) });
             }
         }
 
@@ -83,14 +83,14 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary>
         /// 设置要填充的方法的委托实例。
         /// </summary>
-        public FakesDelegates.Func<global::Steema.TeeChart.ChartFont, global::System.Boolean> EqualsChartFont
+        public FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartFont, global::System.Boolean> EqualsChartFont
         {
             // Only the Equals overload taking a ChartFont is redirected; Equals(object) keeps its
             // real behaviour.
             [ShimMethod("Equals", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Drawing.GraphicsFont), this.Instance, "Equals", typeof(bool), new Type[] { typeof(global::Steema.TeeChart.ChartFont) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Drawing.GraphicsFont), this.Instance, "Equals", typeof(bool), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartFont) });
             }
         }
 
@@ -198,14 +198,14 @@ namespace Steema.TeeChart.Drawing.Fakes
             /// <summary>
             /// 设置要填充的方法的委托实例。
             /// </summary>
-            public static FakesDelegates.Func<global::Steema.TeeChart.Drawing.GraphicsFont, global::Steema.TeeChart.ChartFont, global::System.Boolean> EqualsChartFont
+            public static FakesDelegates.Func<global::Steema.TeeChart.Drawing.GraphicsFont, global::Steema.TeeChart.Drawing.ChartFont, global::System.Boolean> EqualsChartFont
             {
                 [ShimMethod("Equals", 20)]
                 set
                 {
                     // This targets the same ChartFont overload as the per-instance shim, but for
                     // all objects.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.GraphicsFont), null, "Equals", typeof(bool), new Type[] { typeof(global::Steema.TeeChart.ChartFont) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.GraphicsFont), null, "Equals", typeof(bool), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartFont) });
                 }
             }
 

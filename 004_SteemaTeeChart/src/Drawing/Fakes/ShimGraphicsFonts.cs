@@ -115,14 +115,14 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary>
         /// 设置要填充的方法的委托实例。
         /// </summary>
-        public FakesDelegates.Func<global::Steema.TeeChart.ChartFont, global::System.Int32> FindFontChartFont
+        public FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartFont, global::System.Int32> FindFontChartFont
         {
             [ShimMethod("FindFont", 20)]
             set
             {
                 // Only this object's FindFont is redirected, and the delegate's int is returned to
                 // the caller.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Drawing.GraphicsFonts), this.Instance, "FindFont", typeof(int), new Type[] { typeof(global::Steema.TeeChart.ChartFont) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Drawing.GraphicsFonts), this.Instance, "FindFont", typeof(int), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartFont) });
             }
         }
 
@@ -135,14 +135,14 @@ namespace Steema.TeeChart.Drawing.Fakes
             /// <summary>
             /// 设置要填充的方法的委托实例。
             /// </summary>
-            public static FakesDelegates.Func<global::Steema.TeeChart.Drawing.GraphicsFonts, global::Steema.TeeChart.ChartFont, global::System.Int32> FindFontChartFont
+            public static FakesDelegates.Func<global::Steema.TeeChart.Drawing.GraphicsFonts, global::Steema.TeeChart.Drawing.ChartFont, global::System.Int32> FindFontChartFont
             {
                 [ShimMethod("FindFont", 20)]
                 set
                 {
                     // A null instance makes this apply to every GraphicsFonts, with the collection
                     // passed as the first argument.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.GraphicsFonts), null, "FindFont", typeof(int), new Type[] { typeof(global::Steema.TeeChart.ChartFont) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.GraphicsFonts), null, "FindFont", typeof(int), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartFont) });
                 }
             }
         }

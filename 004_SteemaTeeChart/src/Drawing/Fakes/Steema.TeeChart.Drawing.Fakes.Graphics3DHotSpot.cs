@@ -12,10 +12,8 @@ namespace Steema.TeeChart.Drawing.Fakes
     /// detour only takes effect inside a ShimsContext, so tests must create one before assigning
     /// these properties and dispose it afterwards.
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot))]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Graphics3DHotSpot 的填充码")]
-    public class ShimGraphics3DHotSpot : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Steema.TeeChart.Drawing.Graphics3DHotSpot>
+    public partial class ShimGraphics3DHotSpot : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Steema.TeeChart.Drawing.Graphics3DHotSpot>
     {
         
         
@@ -25,7 +23,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// on, so a detour can still tell which chart surface it is serving. The properties have
         /// setters only, so a test cannot read back a delegate it assigned.
         /// </summary>
-        public static class AllInstances
+        public static partial class AllInstances
         {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, global::System.Drawing.Region> SetClipRegionRegion
             {

@@ -3,7 +3,7 @@ namespace Steema.TeeChart.Drawing.Fakes {
     using global::System.ComponentModel;
     using global::Microsoft.QualityTools.Testing.Fakes;
     using global::Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using global::Microsoft.QualityTools.Testing.Fakes.Delegates.TeeChartDelegates;
+    using static global::Microsoft.QualityTools.Testing.Fakes.Delegates.TeeChartDelegates;
     using global::Steema.TeeChart.Drawing;
     using global::System.Drawing;
     using global::System.Drawing.Drawing2D;

@@ -24,7 +24,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, global::System.Drawing.Point, global::System.Drawing.Point, int, int, int> ArrowBooleanPointPointInt32Int32Int32;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.Delegates.TeeChartDelegates.Ref0Action4<global::Steema.TeeChart.PointDouble, double, double, double> Calc3DPosPointDoubleRefDoubleDoubleDouble;
+        public global::Microsoft.QualityTools.Testing.Fakes.Delegates.TeeChartDelegates.Ref0Action4<global::Steema.TeeChart.Drawing.PointDouble, double, double, double> Calc3DPosPointDoubleRefDoubleDoubleDouble;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.Delegates.TeeChartDelegates.Ref0Action4<global::System.Drawing.Point, int, int, int> Calc3DPosPointRefInt32Int32Int32;
         /// <summary />
@@ -48,7 +48,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, string, global::Steema.TeeChart.ChartBrush> DoDrawStringInt32Int32StringChartBrush;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, string, global::Steema.TeeChart.Drawing.ChartBrush> DoDrawStringInt32Int32StringChartBrush;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Pen, global::System.Drawing.Rectangle, float, float> DrawArcPenRectangleSingleSingle;
         /// <summary />
@@ -98,13 +98,13 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int> HorizontalLineInt32Int32Int32Int32;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::Steema.TeeChart.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, global::System.Drawing.Rectangle, int, int, bool, int> InternalCylinderBooleanRectangleInt32Int32BooleanInt32;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Invalidate01;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point> LineChartPenPointPoint;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point> LineChartPenPointPoint;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int> LineInt32Int32Int32Int32;
         /// <summary />
@@ -114,15 +114,15 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int> LineToInt32Int32Int32;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Point3D> LineToPoint3D;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Point3D> LineToPoint3D;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.ChartFont, string, global::System.Drawing.SizeF> MeasureStringChartFontString;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartFont, string, global::System.Drawing.SizeF> MeasureStringChartFontString;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> MoveToInt32Int32;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int> MoveToInt32Int32Int32;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Point3D> MoveToPoint3D;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Point3D> MoveToPoint3D;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Point, int> MoveToPointInt32;
         /// <summary />
@@ -148,7 +148,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Drawing.Point[]> PolygonInt32PointArray;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Point3D[]> PolygonPoint3DArray;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Point3D[]> PolygonPoint3DArray;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Point[]> PolygonPointArray;
         /// <summary />
@@ -210,13 +210,13 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> SupportsFullRotationGet;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.SurfaceStyle, bool, int, int, global::Steema.TeeChart.Styles.Surface> Surface3DSurfaceStyleBooleanInt32Int32Surface;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.SurfaceStyle, bool, int, int, global::Steema.TeeChart.Styles.Surface> Surface3DSurfaceStyleBooleanInt32Int32Surface;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point[], bool> TeeCullPointArray;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, bool> TeeCullPointPointPoint;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.ChartFont, string, float> TextHeightChartFontString;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartFont, string, float> TextHeightChartFontString;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, float> TextHeightString;
         /// <summary />
@@ -224,7 +224,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, string> TextOutInt32Int32String;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.ChartFont, string, float> TextWidthChartFontString;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartFont, string, float> TextWidthChartFontString;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, float> TextWidthString;
         /// <summary />
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, int> TrianglePointPointPointInt32;
         /// <summary />
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Triangle3D> TriangleTriangle3D;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Triangle3D> TriangleTriangle3D;
         /// <summary />
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action UnClip01;
         /// <summary />

@@ -148,7 +148,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int> HorizontalLineInt32Int32Int32Int32;
         
         /// <summary>Sets the stub of Graphics3D.InitWindowGraphics(Graphics grx, Aspect aspc, Rectangle rect, int max_elev)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, Steema.TeeChart.Aspect, System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, Steema.TeeChart.Drawing.Aspect, System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32;
         
         /// <summary>Sets the stub of MarshalByRefObject.InitializeLifetimeService()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> InitializeLifetimeService01;
@@ -160,7 +160,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Invalidate01;
         
         /// <summary>Sets the stub of Graphics3D.Line(ChartPen pen, Point point1, Point point2)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.ChartPen, System.Drawing.Point, System.Drawing.Point> LineChartPenPointPoint;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.ChartPen, System.Drawing.Point, System.Drawing.Point> LineChartPenPointPoint;
         
         /// <summary>Sets the stub of Graphics3D.Line(int x, int y, int x1, int y1)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int> LineInt32Int32Int32Int32;
@@ -178,7 +178,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.Point3D> LineToPoint3D;
         
         /// <summary>Sets the stub of Graphics3D.MeasureString(ChartFont fon, string txt)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.ChartFont, string, System.Drawing.SizeF> MeasureStringChartFontString;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.ChartFont, string, System.Drawing.SizeF> MeasureStringChartFontString;
         
         /// <summary>Sets the stub of Graphics3D.MoveTo(int x, int y)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> MoveToInt32Int32;
@@ -328,7 +328,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Drawing.Point, System.Drawing.Point, bool> TeeCullPointPointPoint;
         
         /// <summary>Sets the stub of Graphics3D.TextHeight(ChartFont fon, string text)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.ChartFont, string, float> TextHeightChartFontString;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.ChartFont, string, float> TextHeightChartFontString;
         
         /// <summary>Sets the stub of Graphics3D.TextHeight(string text)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, float> TextHeightString;
@@ -340,7 +340,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, string> TextOutInt32Int32String;
         
         /// <summary>Sets the stub of Graphics3D.TextWidth(ChartFont fon, string text)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.ChartFont, string, float> TextWidthChartFontString;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.ChartFont, string, float> TextWidthChartFontString;
         
         /// <summary>Sets the stub of Graphics3D.TextWidth(string text)</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, float> TextWidthString;

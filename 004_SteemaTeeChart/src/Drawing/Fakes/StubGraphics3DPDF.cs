@@ -9,7 +9,7 @@ namespace Steema.TeeChart.Drawing.Fakes
     using System.ComponentModel;
     using Steema.TeeChart.Export;
     using Microsoft.QualityTools.Testing.Fakes.Delegates;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     
     
     /// <summary>Stub type of Steema.TeeChart.Drawing.Graphics3DPDF </summary>

@@ -4,7 +4,6 @@ namespace Steema.TeeChart.Drawing.Fakes
     using Microsoft.QualityTools.Testing.Fakes;
     using Steema.TeeChart;
     using Steema.TeeChart.Drawing;
-    using Steema.TeeChart.Events;
     using Steema.TeeChart.Styles;
     using System.Drawing.Imaging;
     using System.Windows.Forms;

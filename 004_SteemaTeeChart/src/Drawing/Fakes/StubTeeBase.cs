@@ -6,10 +6,10 @@ namespace Steema.TeeChart.Drawing.Fakes
     
     
     /// <summary>Stub type of Steema.TeeChart.Drawing.TeeBase</summary>
-    [StubClass(typeof(global::Steema.TeeChart.Drawing.TeeBase))]
+    [StubClass(typeof(global::Steema.TeeChart.TeeBase))]
     [global::System.Diagnostics.DebuggerDisplay("Stub of TeeBase")]
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class StubTeeBase : global::Steema.TeeChart.Drawing.TeeBase, IStub<global::Steema.TeeChart.Drawing.TeeBase>, IStubObservable, IPartialStub, IStub
+    public class StubTeeBase : global::Steema.TeeChart.TeeBase, IStub<global::Steema.TeeChart.TeeBase>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>
         /// Every override reads this directly. It matters only when the matching delegate is null.
@@ -213,7 +213,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The observer is told TeeBase declares Invalidate, not Component.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = this.Invalidate;
-                ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Steema.TeeChart.Drawing.TeeBase), func);
+                ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Steema.TeeChart.TeeBase), func);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func2 = this.Invalidate01;
             if ((func2 != null))
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // SetChart is reported under TeeBase. The chart passed in reaches the observer and
                 // the delegate, but not the behavior fallback.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Chart> func = this.SetChart;
-                ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Steema.TeeChart.Drawing.TeeBase), func, value);
+                ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Steema.TeeChart.TeeBase), func, value);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Chart> func2 = this.SetChartChart;
             if ((func2 != null))

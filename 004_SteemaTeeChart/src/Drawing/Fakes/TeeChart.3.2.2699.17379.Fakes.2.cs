@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.Graphics3D, Steema.TeeChart.ChartFont, string, float> TextHeightChartFontString
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.Graphics3D, Steema.TeeChart.Drawing.ChartFont, string, float> TextHeightChartFontString
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TextHeight", 20)]
                 set
@@ -177,7 +177,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // The TextHeight overloads differ only by the leading ChartFont parameter.
                     // Both return float, so the typeof(float) return type does not disambiguate
                     // them.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextHeight", typeof(float), (typeof(Steema.TeeChart.ChartFont)), (typeof(string)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextHeight", typeof(float), (typeof(Steema.TeeChart.Drawing.ChartFont)), (typeof(string)));
                 }
             }
             
@@ -192,7 +192,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.Graphics3D, Steema.TeeChart.ChartFont, int, int, string> TextOutChartFontInt32Int32String
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.Graphics3D, Steema.TeeChart.Drawing.ChartFont, int, int, string> TextOutChartFontInt32Int32String
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TextOut", 20)]
                 set
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // TextOut has three overloads, told apart only by the parameter types listed
                     // here: (ChartFont, int, int, string), (int, int, int, string) and (int, int,
                     // string).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextOut", typeof(void), (typeof(Steema.TeeChart.ChartFont)), (typeof(int)), (typeof(int)), (typeof(string)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextOut", typeof(void), (typeof(Steema.TeeChart.Drawing.ChartFont)), (typeof(int)), (typeof(int)), (typeof(string)));
                 }
             }
             
@@ -244,14 +244,14 @@ namespace Steema.TeeChart.Drawing.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.Graphics3D, Steema.TeeChart.ChartFont, string, float> TextWidthChartFontString
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.Graphics3D, Steema.TeeChart.Drawing.ChartFont, string, float> TextWidthChartFontString
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TextWidth", 20)]
                 set
                 {
                     // The TextWidth overloads follow the same pattern as TextHeight: only the
                     // ChartFont parameter separates this one from the string-only version.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextWidth", typeof(float), (typeof(Steema.TeeChart.ChartFont)), (typeof(string)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextWidth", typeof(float), (typeof(Steema.TeeChart.Drawing.ChartFont)), (typeof(string)));
                 }
             }
             

@@ -536,7 +536,7 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// <summary>
         /// 获取或设置方法“InitWindow”的 shim 行为。
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::Steema.TeeChart.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
         {
             // The Graphics passed here is the caller's object. The shim does not own it and should
             // not dispose it.
@@ -545,9 +545,9 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // InitWindow is non-public. Its delegate receives a System.Drawing.Graphics, an
                 // Aspect, a Rectangle and an int after the instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Graphics, global::Steema.TeeChart.Aspect, global::System.Drawing.Rectangle, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "InitWindow", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "InitWindow", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Graphics),
-                        typeof(global::Steema.TeeChart.Aspect),
+                        typeof(global::Steema.TeeChart.Drawing.Aspect),
                         typeof(global::System.Drawing.Rectangle),
                         typeof(int)});
             }
@@ -1497,7 +1497,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             /// <summary>
             /// 获取或设置方法“InitWindow”的 shim 行为。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Graphics, global::Steema.TeeChart.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int> InitWindowGraphicsAspectRectangleInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitWindow", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic)]
                 set
@@ -1505,7 +1505,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // This registers the non-public InitWindow for all instances.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "InitWindow", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Graphics),
-                            typeof(global::Steema.TeeChart.Aspect),
+                            typeof(global::Steema.TeeChart.Drawing.Aspect),
                             typeof(global::System.Drawing.Rectangle),
                             typeof(int)});
                 }

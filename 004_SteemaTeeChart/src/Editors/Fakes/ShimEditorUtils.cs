@@ -1,5 +1,6 @@
 namespace Steema.TeeChart.Editors.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Collections;

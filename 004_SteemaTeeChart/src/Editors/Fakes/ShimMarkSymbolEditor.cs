@@ -1,6 +1,6 @@
 namespace Steema.TeeChart.Editors.Fakes
 {
-    using Steema.TeeChart.Styles.SeriesMarks;
+    using static Steema.TeeChart.Styles.SeriesMarks;
     using System;
     using System.Windows.Forms;
     using Microsoft.QualityTools.Testing.Fakes;

@@ -2,7 +2,6 @@ namespace Steema.TeeChart.Editors.Fakes
 {
     using System;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System.ComponentModel;
     using System.Windows.Forms;

@@ -1,10 +1,60 @@
 namespace Steema.TeeChart.Editors.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;
     using System.Windows.Forms;
 
     public partial class StubPenEditor : Steema.TeeChart.Editors.PenEditor, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<Steema.TeeChart.Editors.PenEditor>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
+        public FakesDelegates.Action<object, System.EventArgs> Button1_ClickObjectEventArgs;
+
+        public FakesDelegates.Action<object, System.EventArgs> CheckBox1_CheckedChangedObjectEventArgs;
+
+        public FakesDelegates.Action UpdateDefaultButton01;
+
+        public FakesDelegates.Func<bool> ValidateChildren01;
+
+        public FakesDelegates.Func<System.Windows.Forms.ValidationConstraints, bool> ValidateChildrenValidationConstraints;
+
+        public FakesDelegates.RefAction<System.Windows.Forms.Message> WndProcMessageRef;
+
+        private bool ___callBase;
+
+        private IStubBehavior ___instanceBehavior;
+
+        private IStubObserver ___instanceObserver;
+
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior {
+            get {
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                this.___instanceBehavior = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver {
+            get {
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+
         /// <summary>
         /// Sets the stub of Form.UpdateDefaultButton()
         /// </summary>

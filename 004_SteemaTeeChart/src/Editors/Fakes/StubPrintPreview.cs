@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 using System;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System.Windows.Forms;
@@ -6,6 +7,50 @@ namespace Steema.TeeChart.Editors.Fakes
     /// <summary>Stub type of Steema.Teechart.Editors.PrintPreview</summary>
     public partial class StubPrintPreview : global::Steema.TeeChart.Editors.PrintPreview, IStub<global::Steema.TeeChart.Editors.PrintPreview>, IStubObservable, IPartialStub, IStub
     {
+        public FakesDelegates.Action UpdateDefaultButton01;
+
+        public FakesDelegates.Func<bool> ValidateChildren01;
+
+        public FakesDelegates.Func<System.Windows.Forms.ValidationConstraints, bool> ValidateChildrenValidationConstraints;
+
+        public FakesDelegates.RefAction<System.Windows.Forms.Message> WndProcMessageRef;
+
+        private bool ___callBase;
+
+        private IStubBehavior ___instanceBehavior;
+
+        private IStubObserver ___instanceObserver;
+
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior {
+            get {
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                this.___instanceBehavior = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver {
+            get {
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+
         /// <summary>Sets the stub of Form.WndProc(ref Message m)</summary>
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {

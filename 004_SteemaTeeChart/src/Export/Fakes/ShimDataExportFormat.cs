@@ -2,6 +2,7 @@
 
 namespace Steema.TeeChart.Export.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     /// <summary>
     /// DataExportFormat 的填充码
     /// </summary>

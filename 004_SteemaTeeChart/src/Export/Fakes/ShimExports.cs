@@ -2,7 +2,6 @@ namespace Steema.TeeChart.Export.Fakes
 {
     using System;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
 

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -5,7 +6,6 @@ using Steema.TeeChart;
 using Steema.TeeChart.Styles;
 using Steema.TeeChart.Tools;
 using System.Drawing.Imaging;
-using Steema.TeeChart.Printing;
 namespace Steema.TeeChart.Export.Fakes
 {
     /// <summary>Shim class for Steema.TeeChart.Export.PNGFormat</summary>

@@ -1,10 +1,10 @@
+using Microsoft.QualityTools.Testing.Fakes;
 using System;
 using System.Windows.Forms;
 using Steema.TeeChart;
 using Steema.TeeChart.Styles;
 using Steema.TeeChart.Tools;
 using System.Xml.Serialization;
-using Steema.TeeChart.Printing;
 namespace Steema.TeeChart.Export.Fakes
 {
     /// <summary>Shim class for Steema.TeeChart.Export.SerializeBinder</summary>

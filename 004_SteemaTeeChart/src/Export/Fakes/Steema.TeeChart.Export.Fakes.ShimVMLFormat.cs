@@ -8,6 +8,7 @@
 
 namespace Steema.TeeChart.Export.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     /// <summary>Shim type for <see cref="Steema.TeeChart.Export.VMLFormat" /></summary>
     [System.Diagnostics.DebuggerDisplayAttribute(@"VMLFormat 的填充码")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]

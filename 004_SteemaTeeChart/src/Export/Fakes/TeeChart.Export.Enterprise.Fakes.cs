@@ -1,5 +1,6 @@
 namespace Steema.TeeChart.Export.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Runtime.CompilerServices;

@@ -45,7 +45,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // before the test delegate runs. The argument type list must match
                 // AddPoints(Array) exactly, or no method is shimmed.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                             instance: this.Instance,
                             methodName: "AddPoints",
@@ -127,7 +127,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // affected. Both constructors share the name ".ctor", so only the empty type array
                 // selects the parameterless overload.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: value,
+                            value,
                             instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                             instance: null,
                             methodName: ".ctor",
@@ -144,7 +144,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // This differs from Constructor only by the Chart entry in the argument types,
                 // which selects the overload taking a Chart.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: value,
+                            value,
                             instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                             instance: null,
                             methodName: ".ctor",
@@ -161,7 +161,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // For example, () => "x" is called as (obj) => "x" after Uncurrify, so only the
                 // wrapped instance reports "x" while others keep their own description.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            func: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                             instance: this.Instance,
                             methodName: "Description",
@@ -179,7 +179,7 @@ namespace Steema.TeeChart.Functions.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                            func: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                             instance: this.Instance,
                             methodName: "IsValidSource",
@@ -197,7 +197,7 @@ namespace Steema.TeeChart.Functions.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            func: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                             instance: this.Instance,
                             methodName: "get_Volume",
@@ -212,7 +212,7 @@ namespace Steema.TeeChart.Functions.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                             instance: this.Instance,
                             methodName: "set_Volume",
@@ -234,7 +234,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                action: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                                 instance: null,
                                 methodName: "AddPoints",
@@ -249,7 +249,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                func: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                                 instance: null,
                                 methodName: "Description",
@@ -266,7 +266,7 @@ namespace Steema.TeeChart.Functions.Fakes
                     // This must stay a non-public registration to match IsValidSource's access, as
                     // in the per-instance shim.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                                func: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                                 instance: null,
                                 methodName: "IsValidSource",
@@ -281,7 +281,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                func: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                                 instance: null,
                                 methodName: "get_Volume",
@@ -298,7 +298,7 @@ namespace Steema.TeeChart.Functions.Fakes
                     // The delegate receives both the object and the Series being assigned, in that
                     // order.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                action: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.OBVFunction),
                                 instance: null,
                                 methodName: "set_Volume",

@@ -42,7 +42,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // method, whose object arrives as a hidden first argument. The object is dropped
                 // before the test delegate is called.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                             instance: this.Instance,
                             methodName: "AddPoints",
@@ -119,7 +119,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // The empty argument type list is what separates this from the .ctor(Chart) shim,
                 // since both share the name ".ctor".
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: value,
+                            value,
                             instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                             instance: null,
                             methodName: ".ctor",
@@ -136,7 +136,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // typeof(Chart) selects the constructor taking a Chart. Every PVOFunction built
                 // through that constructor is affected.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: value,
+                            value,
                             instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                             instance: null,
                             methodName: ".ctor",
@@ -153,7 +153,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // For example, after Uncurrify, () => "y" is called as (obj) => "y", so the
                 // wrapped instance reports "y" while others keep their own description.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            func: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                             instance: this.Instance,
                             methodName: "Description",
@@ -170,7 +170,7 @@ namespace Steema.TeeChart.Functions.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            func: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                             instance: this.Instance,
                             methodName: "get_Percentage",
@@ -187,7 +187,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // The argument type must stay typeof(bool) to match set_Percentage(Boolean). Any
                 // other type names a method that does not exist, and nothing is shimmed.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                             instance: this.Instance,
                             methodName: "set_Percentage",
@@ -204,7 +204,7 @@ namespace Steema.TeeChart.Functions.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            func: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                             instance: this.Instance,
                             methodName: "get_Period2",
@@ -221,7 +221,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // typeof(int) matches the Int32 parameter of set_Period2. The delegate receives
                 // the value being assigned as it is.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                             instance: this.Instance,
                             methodName: "set_Period2",
@@ -243,7 +243,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                action: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                                 instance: null,
                                 methodName: "AddPoints",
@@ -258,7 +258,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                func: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                                 instance: null,
                                 methodName: "Description",
@@ -275,7 +275,7 @@ namespace Steema.TeeChart.Functions.Fakes
                     // The delegate receives the PVOFunction being read, so it can return different
                     // values per object even though it is registered once for all.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                func: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                                 instance: null,
                                 methodName: "get_Percentage",
@@ -290,7 +290,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                action: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                                 instance: null,
                                 methodName: "set_Percentage",
@@ -305,7 +305,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                func: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                                 instance: null,
                                 methodName: "get_Period2",
@@ -321,7 +321,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 {
                     // The delegate gets both the object and the int being assigned, in that order.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                action: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.PVOFunction),
                                 instance: null,
                                 methodName: "set_Period2",

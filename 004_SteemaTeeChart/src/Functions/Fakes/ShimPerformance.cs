@@ -98,7 +98,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // int, int, double> and drops the object before the test delegate runs. The
                 // argument types must keep the order Series, Int32, Int32 to match Calculate.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            func: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.Performance),
                             instance: this.Instance,
                             methodName: "Calculate",
@@ -115,7 +115,7 @@ namespace Steema.TeeChart.Functions.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: value,
+                            value,
                             instanceType: typeof(global::Steema.TeeChart.Functions.Performance),
                             instance: null,
                             methodName: ".ctor",
@@ -132,7 +132,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // The Chart entry in the argument types is the only thing that separates this from
                 // the parameterless constructor shim.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            action: value,
+                            value,
                             instanceType: typeof(global::Steema.TeeChart.Functions.Performance),
                             instance: null,
                             methodName: ".ctor",
@@ -147,7 +147,7 @@ namespace Steema.TeeChart.Functions.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                            func: global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                            global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
                             instanceType: typeof(global::Steema.TeeChart.Functions.Performance),
                             instance: this.Instance,
                             methodName: "Description",
@@ -168,7 +168,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                func: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.Performance),
                                 instance: null,
                                 methodName: "Calculate",
@@ -185,7 +185,7 @@ namespace Steema.TeeChart.Functions.Fakes
                     // Every instance returns the same description unless the delegate inspects the
                     // object it receives.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                                func: value,
+                                value,
                                 instanceType: typeof(global::Steema.TeeChart.Functions.Performance),
                                 instance: null,
                                 methodName: "Description",

@@ -198,7 +198,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_AccelerationFactor", 20)]
             set
             {
-                FakesDelegates.Action<SARFunction, double> setter = value.Uncurrify();
+                FakesDelegates.Action<SARFunction, double> setter = value.Uncurrify<Steema.TeeChart.Functions.SARFunction, double>();
                 Type toBeInvokedType = typeof(SARFunction);
                 // The instance is read when the delegate is assigned, so the detour is tied to
                 // whichever object the shim held at that moment.
@@ -219,7 +219,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddPoints", 20)]
             set
             {
-                FakesDelegates.Action<SARFunction, System.Array> setter = value.Uncurrify();
+                FakesDelegates.Action<SARFunction, System.Array> setter = value.Uncurrify<Steema.TeeChart.Functions.SARFunction, System.Array>();
                 Type toBeInvokedType = typeof(SARFunction);
                 SARFunction instance = this.Instance;
                 string toBeInvokedMethodName = "AddPoints";
@@ -340,7 +340,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IsValidSource", 36)]
             set
             {
-                FakesDelegates.Func<SARFunction, Steema.TeeChart.Styles.Series, bool> setter = value.Uncurrify();
+                FakesDelegates.Func<SARFunction, Steema.TeeChart.Styles.Series, bool> setter = value.Uncurrify<Steema.TeeChart.Functions.SARFunction, Steema.TeeChart.Styles.Series, bool>();
                 Type toBeInvokedType = typeof(SARFunction);
                 SARFunction instance = this.Instance;
                 string toBeInvokedMethodName = "IsValidSource";
@@ -359,7 +359,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // Uncurrify adds the SARFunction parameter in front, so the three doubles keep
                 // their order after it.
-                FakesDelegates.Func<SARFunction, double, double, double, double> setter = value.Uncurrify();
+                FakesDelegates.Func<SARFunction, double, double, double, double> setter = value.Uncurrify<Steema.TeeChart.Functions.SARFunction, double, double, double, double>();
                 Type toBeInvokedType = typeof(SARFunction);
                 SARFunction instance = this.Instance;
                 string toBeInvokedMethodName = "Max";
@@ -388,7 +388,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_MaxStep", 20)]
             set
             {
-                FakesDelegates.Action<SARFunction, double> setter = value.Uncurrify();
+                FakesDelegates.Action<SARFunction, double> setter = value.Uncurrify<Steema.TeeChart.Functions.SARFunction, double>();
                 Type toBeInvokedType = typeof(SARFunction);
                 SARFunction instance = this.Instance;
                 string toBeInvokedMethodName = "set_MaxStep";
@@ -405,7 +405,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Min", 36)]
             set
             {
-                FakesDelegates.Func<SARFunction, double, double, double, double> setter = value.Uncurrify();
+                FakesDelegates.Func<SARFunction, double, double, double, double> setter = value.Uncurrify<Steema.TeeChart.Functions.SARFunction, double, double, double, double>();
                 Type toBeInvokedType = typeof(SARFunction);
                 SARFunction instance = this.Instance;
                 string toBeInvokedMethodName = "Min";

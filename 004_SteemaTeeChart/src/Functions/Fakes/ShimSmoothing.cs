@@ -126,7 +126,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("AddPoints", 20)]
             set
             {
-                FakesDelegates.Action<Smoothing, System.Array> setter = value.Uncurrify();
+                FakesDelegates.Action<Smoothing, System.Array> setter = value.Uncurrify<Steema.TeeChart.Functions.Smoothing, System.Array>();
                 Type toBeInvokedType = typeof(Smoothing);
                 Smoothing instance = this.Instance;
                 string toBeInvokedMethodName = "AddPoints";
@@ -248,7 +248,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // Uncurrify turns the one-int delegate into one that also takes the Smoothing
                 // object, keeping the int as the second parameter.
-                FakesDelegates.Action<Smoothing, int> setter = value.Uncurrify();
+                FakesDelegates.Action<Smoothing, int> setter = value.Uncurrify<Steema.TeeChart.Functions.Smoothing, int>();
                 Type toBeInvokedType = typeof(Smoothing);
                 Smoothing instance = this.Instance;
                 string toBeInvokedMethodName = "set_Factor";
@@ -275,7 +275,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Interpolate", 20)]
             set
             {
-                FakesDelegates.Action<Smoothing, bool> setter = value.Uncurrify();
+                FakesDelegates.Action<Smoothing, bool> setter = value.Uncurrify<Steema.TeeChart.Functions.Smoothing, bool>();
                 Type toBeInvokedType = typeof(Smoothing);
                 Smoothing instance = this.Instance;
                 string toBeInvokedMethodName = "set_Interpolate";

@@ -2,7 +2,6 @@ namespace Steema.TeeChart.Functions.Fakes {
     using System;
     using System.Diagnostics;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     

@@ -1,7 +1,6 @@
 namespace Steema.TeeChart.Functions.Fakes {
     using System;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Utils;
     using Steema.TeeChart;
     
     

@@ -19,7 +19,6 @@ namespace Steema.TeeChart.Functions.Fakes
     using global::Steema.TeeChart.Functions.Fakes;
     using global::Steema.TeeChart.Styles;
     using global::Steema.TeeChart.Styles.Fakes;
-    using global::System.Windows.Forms.Fakes;
     
     
     /// <summary>

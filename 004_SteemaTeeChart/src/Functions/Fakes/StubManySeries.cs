@@ -1,7 +1,6 @@
 namespace Steema.TeeChart.Functions.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Steema.TeeChart;
     using Steema.TeeChart.Functions;

@@ -238,7 +238,7 @@ namespace Steema.TeeChart.Functions.Fakes
             // SiteSetISite, which the hook branch below then serves.
             get
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub)this).AttachBackingFieldToSite();
+                this.AttachBackingFieldToSite();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
@@ -264,7 +264,7 @@ namespace Steema.TeeChart.Functions.Fakes
             // holder and returned by later reads.
             set
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub)this).AttachBackingFieldToSite();
+                this.AttachBackingFieldToSite();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {

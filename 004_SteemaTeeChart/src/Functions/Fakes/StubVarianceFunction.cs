@@ -237,7 +237,7 @@ namespace Steema.TeeChart.Functions.Fakes
             // SiteSetISite, which then answer this read.
             get
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub)this).AttachBackingFieldToSite();
+                this.AttachBackingFieldToSite();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
@@ -263,7 +263,7 @@ namespace Steema.TeeChart.Functions.Fakes
             // returned afterwards.
             set
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub)this).AttachBackingFieldToSite();
+                this.AttachBackingFieldToSite();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {

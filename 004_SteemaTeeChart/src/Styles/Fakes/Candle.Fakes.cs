@@ -1,7 +1,6 @@
 namespace Steema.TeeChart.Styles.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.ComponentModel;

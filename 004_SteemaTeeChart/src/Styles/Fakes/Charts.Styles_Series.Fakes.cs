@@ -16,7 +16,7 @@ namespace Steema.TeeChart.Styles.Fakes
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Steema.TeeChart.Styles.Series))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Series 的填充码")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public class ShimSeries : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Steema.TeeChart.Styles.Series>
+    public partial class ShimSeries : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Steema.TeeChart.Styles.Series>
     {
         
         /// <summary>初始化 ShimSeries 类的新实例</summary>

@@ -424,7 +424,7 @@ namespace Steema.TeeChart.Styles.Fakes
         /// <summary>
         /// Sets the stub of Clock.ValueList(Axis axis)
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.ValueList> ValueListOfAxisAxis;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.ValueList> ValueListOfAxisAxis;
 
         private bool ___callBase;
 

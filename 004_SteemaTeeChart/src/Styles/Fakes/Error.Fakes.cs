@@ -65,7 +65,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<int> DrawValueInt32;
         public FakesDelegates.Func<bool> DrawValuesForward01;
         public FakesDelegates.Action<bool> GalleryChanged3DBoolean;
-        public FakesDelegates.RefFunc<int, Steema.TeeChart.Drawing.PolygonStyle, int[]> GetBoundsInt32PolygonStyleRef;
+        public FakesDelegates.RefFunc<int, Steema.TeeChart.Styles.PolygonStyle, int[]> GetBoundsInt32PolygonStyleRef;
         public FakesDelegates.Func<object> GetDataSource01;
         public FakesDelegates.Func<int, string> GetMarkTextInt32;
         public FakesDelegates.Func<int, double> GetOriginValueInt32;

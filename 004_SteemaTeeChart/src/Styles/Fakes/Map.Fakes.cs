@@ -44,16 +44,16 @@ namespace Steema.TeeChart.Styles.Fakes
         }
 
         /// <summary>Fake 的设置行动 Steema.TeeChart.Styles.Map.Labels 的逻辑。</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.StringList> LabelsSetStringList
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.StringList> LabelsSetStringList
         {
             // The Labels getter and setter are separate members with separate shims. Installing
             // this one leaves get_Labels running whatever it ran before.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Labels", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.StringList> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.StringList>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.StringList> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.StringList>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "set_Labels", typeof(void), new global::System.Type[] {
-                            typeof(global::Steema.TeeChart.StringList)});
+                            typeof(global::Steema.TeeChart.Styles.StringList)});
             }
         }
 
@@ -132,12 +132,12 @@ namespace Steema.TeeChart.Styles.Fakes
         }
 
         /// <summary>Fake 的逻辑集或函数 Steema.TeeChart.Styles.Map.Labels。</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.StringList> LabelsGet
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.StringList> LabelsGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Labels", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.StringList>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Labels", typeof(global::Steema.TeeChart.StringList), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.StringList>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Labels", typeof(global::Steema.TeeChart.Styles.StringList), new global::System.Type[] {
                             });
             }
         }
@@ -693,7 +693,7 @@ namespace Steema.TeeChart.Styles.Fakes
             }
 
             /// <summary>Fake 的设置行动 Steema.TeeChart.Styles.Map.Labels 的逻辑。</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.StringList> LabelsSetStringList
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.StringList> LabelsSetStringList
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Labels", 20)]
                 set
@@ -701,7 +701,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // Type-wide setter detour for Labels. The getter is registered separately
                     // under "get_Labels".
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "set_Labels", typeof(void), new global::System.Type[] {
-                                typeof(global::Steema.TeeChart.StringList)});
+                                typeof(global::Steema.TeeChart.Styles.StringList)});
                 }
             }
 
@@ -772,12 +772,12 @@ namespace Steema.TeeChart.Styles.Fakes
             }
 
             /// <summary>Fake 的逻辑集或函数 Steema.TeeChart.Styles.Map.Labels。</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.StringList> LabelsGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.StringList> LabelsGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Labels", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_Labels", typeof(global::Steema.TeeChart.StringList), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_Labels", typeof(global::Steema.TeeChart.Styles.StringList), new global::System.Type[] {
                                 });
                 }
             }

@@ -744,11 +744,11 @@ namespace Steema.TeeChart.Styles.Fakes
 		/// <summary>
 		/// This is the PieValues getter; it returns the ValueList type from the TeeChart namespace.
 		/// </summary>
-		public  global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.ValueList> PieValuesGet
+		public  global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.ValueList> PieValuesGet
 		{
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PieValues", 20)]
 			set{
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance( global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Pie, global::Steema.TeeChart.ValueList>( value ), typeof (global::Steema.TeeChart.Styles.Pie), base.Instance, "get_PieValues", typeof(global::Steema.TeeChart.ValueList), new global::System.Type[]{} );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance( global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Pie, global::Steema.TeeChart.Styles.ValueList>( value ), typeof (global::Steema.TeeChart.Styles.Pie), base.Instance, "get_PieValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[]{} );
 			}		
 		}
 
@@ -1370,11 +1370,11 @@ namespace Steema.TeeChart.Styles.Fakes
 			    }		
 		    }
 
-		    public static  global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Pie, global::Steema.TeeChart.ValueList> PieValuesGet
+		    public static  global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Pie, global::Steema.TeeChart.Styles.ValueList> PieValuesGet
 		    {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PieValues", 20)]
 			    set{
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance( value, typeof (global::Steema.TeeChart.Styles.Pie), null, "get_PieValues", typeof(global::Steema.TeeChart.ValueList), new global::System.Type[]{} );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance( value, typeof (global::Steema.TeeChart.Styles.Pie), null, "get_PieValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[]{} );
 			    }		
 		    }
 

@@ -1,7 +1,7 @@
 namespace Steema.TeeChart.Styles.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using System.ComponentModel;
     using System.Diagnostics;
     

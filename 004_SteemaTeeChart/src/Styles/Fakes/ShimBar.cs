@@ -1,5 +1,6 @@
 namespace Steema.TeeChart.Styles.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
 
     using System;

@@ -1,9 +1,7 @@
 namespace Steema.TeeChart.Styles.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes.Shims;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances.Contexts;
     using System;
     using System.Data;
     using System.Drawing;

@@ -7,7 +7,6 @@ namespace Steema.TeeChart.Styles.Fakes
     using System.Drawing;
     using System.Xml.Serialization;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     

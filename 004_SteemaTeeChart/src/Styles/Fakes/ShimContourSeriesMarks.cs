@@ -1,7 +1,6 @@
 namespace Steema.TeeChart.Styles.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Steema.TeeChart.Styles;
     using System;

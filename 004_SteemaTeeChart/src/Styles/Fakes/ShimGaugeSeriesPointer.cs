@@ -94,14 +94,14 @@ namespace Steema.TeeChart.Styles.Fakes
             }
         }
 
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.Graphics3D, bool, int, int, int, int, System.Drawing.Color, Steema.TeeChart.GaugePointerStyles> DrawGraphics3DBooleanInt32Int32Int32Int32ColorGaugePointerStyles
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.Graphics3D, bool, int, int, int, int, System.Drawing.Color, Steema.TeeChart.Styles.GaugePointerStyles> DrawGraphics3DBooleanInt32Int32Int32Int32ColorGaugePointerStyles
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Draw", 20)]
             set
             {
                 // The type list is the return type followed by each parameter type. It must match
                 // the real Draw overload exactly, or a different overload, or none, is replaced.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Drawing.Graphics3D, bool, int, int, int, int, System.Drawing.Color, Steema.TeeChart.GaugePointerStyles>(), typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), Instance, "Draw", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.GaugePointerStyles));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Drawing.Graphics3D, bool, int, int, int, int, System.Drawing.Color, Steema.TeeChart.Styles.GaugePointerStyles>(), typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), Instance, "Draw", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.Styles.GaugePointerStyles));
             }
         }
 
@@ -119,12 +119,12 @@ namespace Steema.TeeChart.Styles.Fakes
             }
         }
 
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.Graphics3D, float, int, int, int, int, Steema.TeeChart.GaugePointerStyles> DrawShadowGraphics3DSingleInt32Int32Int32Int32GaugePointerStyles
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.Graphics3D, float, int, int, int, int, Steema.TeeChart.Styles.GaugePointerStyles> DrawShadowGraphics3DSingleInt32Int32Int32Int32GaugePointerStyles
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawShadow", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Drawing.Graphics3D, float, int, int, int, int, Steema.TeeChart.GaugePointerStyles>(), typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), Instance, "DrawShadow", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(Steema.TeeChart.GaugePointerStyles));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Drawing.Graphics3D, float, int, int, int, int, Steema.TeeChart.Styles.GaugePointerStyles>(), typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), Instance, "DrawShadow", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(Steema.TeeChart.Styles.GaugePointerStyles));
             }
         }
 
@@ -177,25 +177,25 @@ namespace Steema.TeeChart.Styles.Fakes
             }
         }
 
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.GaugePointerStyles> StyleGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.GaugePointerStyles> StyleGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Style", 20)]
             set
             {
                 // A detour here changes what every reader of Style on this object gets, including
                 // the real drawing code, which may then take a different path.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.GaugePointerStyles>(), typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), Instance, "get_Style", typeof(Steema.TeeChart.GaugePointerStyles));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Styles.GaugePointerStyles>(), typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), Instance, "get_Style", typeof(Steema.TeeChart.Styles.GaugePointerStyles));
             }
         }
 
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.GaugePointerStyles> StyleSetGaugePointerStyles
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.GaugePointerStyles> StyleSetGaugePointerStyles
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Style", 20)]
             set
             {
                 // Replacing set_Style means assignments no longer reach the real property unless
                 // the delegate forwards them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.GaugePointerStyles>(), typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), Instance, "set_Style", typeof(void), typeof(Steema.TeeChart.GaugePointerStyles));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Styles.GaugePointerStyles>(), typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), Instance, "set_Style", typeof(void), typeof(Steema.TeeChart.Styles.GaugePointerStyles));
             }
         }
 
@@ -218,12 +218,12 @@ namespace Steema.TeeChart.Styles.Fakes
                 }
             }
 
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Drawing.Graphics3D, bool, int, int, int, int, System.Drawing.Color, Steema.TeeChart.GaugePointerStyles> DrawGraphics3DBooleanInt32Int32Int32Int32ColorGaugePointerStyles
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Drawing.Graphics3D, bool, int, int, int, int, System.Drawing.Color, Steema.TeeChart.Styles.GaugePointerStyles> DrawGraphics3DBooleanInt32Int32Int32Int32ColorGaugePointerStyles
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Draw", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), null, "Draw", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.GaugePointerStyles));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), null, "Draw", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.Styles.GaugePointerStyles));
                 }
             }
 
@@ -238,12 +238,12 @@ namespace Steema.TeeChart.Styles.Fakes
                 }
             }
 
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Drawing.Graphics3D, float, int, int, int, int, Steema.TeeChart.GaugePointerStyles> DrawShadowGraphics3DSingleInt32Int32Int32Int32GaugePointerStyles
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Drawing.Graphics3D, float, int, int, int, int, Steema.TeeChart.Styles.GaugePointerStyles> DrawShadowGraphics3DSingleInt32Int32Int32Int32GaugePointerStyles
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawShadow", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), null, "DrawShadow", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(Steema.TeeChart.GaugePointerStyles));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), null, "DrawShadow", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(Steema.TeeChart.Styles.GaugePointerStyles));
                 }
             }
 
@@ -287,21 +287,21 @@ namespace Steema.TeeChart.Styles.Fakes
                 }
             }
 
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.GaugePointerStyles> StyleGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Styles.GaugePointerStyles> StyleGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Style", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), null, "get_Style", typeof(Steema.TeeChart.GaugePointerStyles));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), null, "get_Style", typeof(Steema.TeeChart.Styles.GaugePointerStyles));
                 }
             }
 
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.GaugePointerStyles> StyleSetGaugePointerStyles
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.GaugeSeriesPointer, Steema.TeeChart.Styles.GaugePointerStyles> StyleSetGaugePointerStyles
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Style", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), null, "set_Style", typeof(void), typeof(Steema.TeeChart.GaugePointerStyles));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Styles.GaugeSeriesPointer), null, "set_Style", typeof(void), typeof(Steema.TeeChart.Styles.GaugePointerStyles));
                 }
             }
 

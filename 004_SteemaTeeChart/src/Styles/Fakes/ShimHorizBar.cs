@@ -219,7 +219,7 @@ namespace Steema.TeeChart.Styles.Fakes
             /// <summary>
             /// Stub replacement for <see cref="Steema.TeeChart.Styles.HorizBar.GetBounds(Int32, Steema.TeeChart.Drawing.PolygonStyle@)"/>.
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<Steema.TeeChart.Styles.HorizBar, int, Steema.TeeChart.Drawing.PolygonStyle, int[]> GetBoundsInt32PolygonStyleRef
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<Steema.TeeChart.Styles.HorizBar, int, Steema.TeeChart.Styles.PolygonStyle, int[]> GetBoundsInt32PolygonStyleRef
             {
                 [ShimMethod("GetBounds", 36)]
                 set
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // PolygonStyle is passed by ref and the int[] comes straight from the
                     // delegate, so callers of GetBounds get whatever array and style the
                     // replacement produces.
-                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Styles.HorizBar), default(object), "GetBounds", typeof(int[]), typeof(int), typeof(Steema.TeeChart.Drawing.PolygonStyle).MakeByRefType());
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Styles.HorizBar), default(object), "GetBounds", typeof(int[]), typeof(int), typeof(Steema.TeeChart.Styles.PolygonStyle).MakeByRefType());
                 }
             }
 
@@ -644,14 +644,14 @@ namespace Steema.TeeChart.Styles.Fakes
         /// <summary>
         /// Stub replacement for <see cref="Steema.TeeChart.Styles.HorizBar.GetBounds(Int32, Steema.TeeChart.Drawing.PolygonStyle@)"/>.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<int, Steema.TeeChart.Drawing.PolygonStyle, int[]> GetBoundsInt32PolygonStyleRef
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<int, Steema.TeeChart.Styles.PolygonStyle, int[]> GetBoundsInt32PolygonStyleRef
         {
             [ShimMethod("GetBounds", 36)]
             set
             {
                 // Same by-ref PolygonStyle rule as the all-instances GetBounds, but it only
                 // applies to calls made on Instance.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.HorizBar, int, Steema.TeeChart.Drawing.PolygonStyle, int[]>(), typeof(Steema.TeeChart.Styles.HorizBar), Instance, "GetBounds", typeof(int[]), typeof(int), typeof(Steema.TeeChart.Drawing.PolygonStyle).MakeByRefType());
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.HorizBar, int, Steema.TeeChart.Styles.PolygonStyle, int[]>(), typeof(Steema.TeeChart.Styles.HorizBar), Instance, "GetBounds", typeof(int[]), typeof(int), typeof(Steema.TeeChart.Styles.PolygonStyle).MakeByRefType());
             }
         }
 

@@ -1,6 +1,5 @@
 namespace Steema.TeeChart.Styles.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Steema.TeeChart;
     using System;

@@ -2,13 +2,7 @@ namespace Steema.TeeChart.Styles.Fakes {
     using Steema.TeeChart.Drawing;
     using Steema.TeeChart.Drawing.Fakes;
     using Steema.TeeChart.Fakes;
-    using System.ComponentModel.Fakes;
-    using System.Data.Fakes;
     using System.Drawing;
-    using System.Drawing.Fakes;
-    using System.Runtime.InteropServices.Fakes;
-    using System.Text.RegularExpressions.Fakes;
-    using System.Xml.Fakes;
     using Microsoft.QualityTools.Testing.Fakes;
     using System;
     

@@ -235,12 +235,12 @@ namespace Steema.TeeChart.Styles.Fakes
         /// <summary>
         /// 设置 <c>DrawMark(System.Int32,System.String,Steema.TeeChart.SeriesMarks.Position)</c> 的填充实现。
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, string, global::Steema.TeeChart.SeriesMarks.Position> DrawMarkInt32StringSeriesMarksPosition {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, string, global::Steema.TeeChart.Styles.SeriesMarks.Position> DrawMarkInt32StringSeriesMarksPosition {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawMark", 36)]
             set {
                 // DrawMark is non-public. Its parameters are listed in declared order: int,
                 // string, SeriesMarks.Position.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify <global::Steema.TeeChart.Styles.Points3D, int, string, global::Steema.TeeChart.SeriesMarks.Position>(),typeof(global::Steema.TeeChart.Styles.Points3D),this.Instance,"DrawMark",typeof(void),typeof(int),typeof(string),typeof(global::Steema.TeeChart.SeriesMarks.Position));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify <global::Steema.TeeChart.Styles.Points3D, int, string, global::Steema.TeeChart.Styles.SeriesMarks.Position>(),typeof(global::Steema.TeeChart.Styles.Points3D),this.Instance,"DrawMark",typeof(void),typeof(int),typeof(string),typeof(global::Steema.TeeChart.Styles.SeriesMarks.Position));
             }
         }
         
@@ -525,10 +525,10 @@ namespace Steema.TeeChart.Styles.Fakes
             /// <summary>
             /// 设置 <c>DrawMark(System.Int32,System.String,Steema.TeeChart.SeriesMarks.Position)</c> 的填充实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Points3D, int, string, global::Steema.TeeChart.SeriesMarks.Position> DrawMarkInt32StringSeriesMarksPosition {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Points3D, int, string, global::Steema.TeeChart.Styles.SeriesMarks.Position> DrawMarkInt32StringSeriesMarksPosition {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawMark", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,typeof(global::Steema.TeeChart.Styles.Points3D),null,"DrawMark",typeof(void),typeof(int),typeof(string),typeof(global::Steema.TeeChart.SeriesMarks.Position));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,typeof(global::Steema.TeeChart.Styles.Points3D),null,"DrawMark",typeof(void),typeof(int),typeof(string),typeof(global::Steema.TeeChart.Styles.SeriesMarks.Position));
                 }
             }
             /// <summary>

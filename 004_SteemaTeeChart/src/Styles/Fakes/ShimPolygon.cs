@@ -8,7 +8,6 @@ namespace Steema.TeeChart.Styles.Fakes {
     using System.Drawing;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

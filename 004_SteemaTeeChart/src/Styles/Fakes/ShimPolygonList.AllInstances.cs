@@ -131,13 +131,13 @@ namespace Steema.TeeChart.Styles.Fakes
 		    /// <summary>
 		    /// 设置 get_Owner() 的填充码。
 		    /// </summary>
-		    public static FakesDelegates.Func<PolygonList, Steema.TeeChart.Map> OwnerGet
+		    public static FakesDelegates.Func<PolygonList, Steema.TeeChart.Styles.Map> OwnerGet
 		    {
 		        [ShimMethod("get_Owner", BindingFlags.Instance | BindingFlags.Public)]
 		        set
 		        {
 		            // The empty type array names the parameterless getter.
-		            ShimRuntime.SetShimPublicInstance(value, typeof (PolygonList), null, "get_Owner", typeof (Steema.TeeChart.Map), new System.Type[] {
+		            ShimRuntime.SetShimPublicInstance(value, typeof (PolygonList), null, "get_Owner", typeof (Steema.TeeChart.Styles.Map), new System.Type[] {
 		                        });
 		        }
 		    }
@@ -145,13 +145,13 @@ namespace Steema.TeeChart.Styles.Fakes
 		    /// <summary>
 		    /// 设置 set_Owner(Map) 的填充码。
 		    /// </summary>
-		    public static FakesDelegates.Action<PolygonList, Steema.TeeChart.Map> OwnerSetMap
+		    public static FakesDelegates.Action<PolygonList, Steema.TeeChart.Styles.Map> OwnerSetMap
 		    {
 		        [ShimMethod("set_Owner", BindingFlags.Instance | BindingFlags.Public)]
 		        set
 		        {
 		            ShimRuntime.SetShimPublicInstance(value, typeof (PolygonList), null, "set_Owner", typeof (void), new System.Type[] {
-		                        typeof (Steema.TeeChart.Map)});
+		                        typeof (Steema.TeeChart.Styles.Map)});
 		        }
 		    }
 		    

@@ -160,7 +160,7 @@ namespace Steema.TeeChart.Styles.Fakes
         /// <summary>
         /// 设置 .ctor(Map) 的填充码。
         /// </summary>
-        public static FakesDelegates.Action<Steema.TeeChart.Styles.PolygonList, Steema.TeeChart.Map> ConstructorMap
+        public static FakesDelegates.Action<Steema.TeeChart.Styles.PolygonList, Steema.TeeChart.Styles.Map> ConstructorMap
         {
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // The delegate already takes the list being constructed as its first parameter, so
                 // no Uncurrify is used.
                 ShimRuntime.SetShimPublicInstance(value, typeof (PolygonList), null, ".ctor", typeof (void), new System.Type[] {
-                            typeof (Steema.TeeChart.Map)});
+                            typeof (Steema.TeeChart.Styles.Map)});
             }
         }
         
@@ -248,13 +248,13 @@ namespace Steema.TeeChart.Styles.Fakes
         /// <summary>
         /// 设置 get_Owner() 的填充码。
         /// </summary>
-        public FakesDelegates.Func<Steema.TeeChart.Map> OwnerGet
+        public FakesDelegates.Func<Steema.TeeChart.Styles.Map> OwnerGet
         {
             [ShimMethod("get_Owner", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
                 // The empty type array names the parameterless getter.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<PolygonList, Steema.TeeChart.Map>(value), typeof (PolygonList), this.Instance, "get_Owner", typeof (Steema.TeeChart.Map), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<PolygonList, Steema.TeeChart.Styles.Map>(value), typeof (PolygonList), this.Instance, "get_Owner", typeof (Steema.TeeChart.Styles.Map), new System.Type[] {
                             });
             }
         }
@@ -262,13 +262,13 @@ namespace Steema.TeeChart.Styles.Fakes
         /// <summary>
         /// 设置 set_Owner(Map) 的填充码。
         /// </summary>
-        public FakesDelegates.Action<Steema.TeeChart.Map> OwnerSetMap
+        public FakesDelegates.Action<Steema.TeeChart.Styles.Map> OwnerSetMap
         {
             [ShimMethod("set_Owner", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<PolygonList, Steema.TeeChart.Map>(value), typeof (PolygonList), this.Instance, "set_Owner", typeof (void), new System.Type[] {
-                            typeof (Steema.TeeChart.Map)});
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<PolygonList, Steema.TeeChart.Styles.Map>(value), typeof (PolygonList), this.Instance, "set_Owner", typeof (void), new System.Type[] {
+                            typeof (Steema.TeeChart.Styles.Map)});
             }
         }
 

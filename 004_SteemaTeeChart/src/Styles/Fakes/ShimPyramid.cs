@@ -113,14 +113,14 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // while DrawValue below uses the public call.
                 [ShimMethod("DrawMark", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Pyramid, int, string, Steema.TeeChart.SeriesMarks.Position> b = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Pyramid, int, string, Steema.TeeChart.Styles.SeriesMarks.Position> b = value;
                     System.Type c = typeof(Pyramid);
                     string d = "DrawMark";
                     System.Type e = typeof(void);
                     System.Type[] a = new System.Type[3] {
                             typeof(int),
                             typeof(string),
-                            typeof(Steema.TeeChart.SeriesMarks.Position)};
+                            typeof(Steema.TeeChart.Styles.SeriesMarks.Position)};
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
                 }
             }
@@ -379,7 +379,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<Int32, String, SeriesMarks.Position> DrawMarkInt32StringSeriesMarksPosition {
             [ShimMethod("DrawMark", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Pyramid, int, string, Steema.TeeChart.SeriesMarks.Position> b = value.Uncurrify<Pyramid, int, string, Steema.TeeChart.SeriesMarks.Position>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Pyramid, int, string, Steema.TeeChart.Styles.SeriesMarks.Position> b = value.Uncurrify<Pyramid, int, string, Steema.TeeChart.Styles.SeriesMarks.Position>();
                 System.Type c = typeof(Pyramid);
                 Steema.TeeChart.Styles.Pyramid d = base.Instance;
                 string e = "DrawMark";
@@ -387,7 +387,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 System.Type[] a = new System.Type[3] {
                         typeof(int),
                         typeof(string),
-                        typeof(Steema.TeeChart.SeriesMarks.Position)};
+                        typeof(Steema.TeeChart.Styles.SeriesMarks.Position)};
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
             }
         }

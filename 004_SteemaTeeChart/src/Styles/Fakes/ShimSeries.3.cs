@@ -15,8 +15,6 @@ namespace Steema.TeeChart.Styles.Fakes
     
     /// <summary>Series 的填充码。</summary>
     [DebuggerDisplay("Series 的填充码")]
-    [DebuggerNonUserCode()]
-    [ShimClass(typeof(global::Steema.TeeChart.Styles.Series))]
     public partial class ShimSeries : ShimBase<global::Steema.TeeChart.Styles.Series>
     {
         /// <summary>MaxYValue() 方法的阴影。</summary>

@@ -1,6 +1,5 @@
 namespace Steema.TeeChart.Styles.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;

@@ -1,6 +1,5 @@
 namespace Steema.TeeChart.Styles.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Steema.TeeChart.Styles.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
@@ -128,7 +127,7 @@ using Steema.TeeChart.Styles.Fakes;
                 // The explicit type shows the result of Uncurrify: the SeriesGroup first, then the
                 // SeriesGroupActive being assigned.
                 FakesDelegates.Action<SeriesGroup, SeriesGroupActive> d
-                     = value.Uncurrify();
+                     = value.Uncurrify<Steema.TeeChart.Styles.SeriesGroup, Steema.TeeChart.Styles.SeriesGroupActive>();
                 // The name, return type and parameter types together describe set_Active's
                 // signature and are what select the method to replace.
                 ShimRuntime.SetShimPublicInstance(d
@@ -178,7 +177,7 @@ using Steema.TeeChart.Styles.Fakes;
                 // Same currying as ActiveSetSeriesGroupActive: the delegate gains a leading
                 // SeriesGroup parameter.
                 FakesDelegates.Action<SeriesGroup, string> d
-                     = value.Uncurrify();
+                     = value.Uncurrify<Steema.TeeChart.Styles.SeriesGroup, string>();
                 ShimRuntime.SetShimPublicInstance(d
                     , typeof(SeriesGroup)
                     , this.Instance
@@ -208,7 +207,7 @@ using Steema.TeeChart.Styles.Fakes;
             [ShimMethod("set_Series", 20)]
             set {
                 FakesDelegates.Action<SeriesGroup, SeriesCollection> d
-                     = value.Uncurrify();
+                     = value.Uncurrify<Steema.TeeChart.Styles.SeriesGroup, Steema.TeeChart.Styles.SeriesCollection>();
                 // The Type array names SeriesCollection so this setter is matched, not the getter
                 // registered above.
                 ShimRuntime.SetShimPublicInstance(d

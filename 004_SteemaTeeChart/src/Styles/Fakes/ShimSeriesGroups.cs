@@ -1,6 +1,5 @@
 namespace Steema.TeeChart.Styles.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Steema.TeeChart.Styles.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
@@ -104,7 +103,7 @@ using Steema.TeeChart.Styles.Fakes;
                 // After Uncurrify the delegate takes the SeriesGroups first. The SeriesGroup it
                 // returns, null included, is what Add gives back.
                 FakesDelegates.Func<SeriesGroups, string , SeriesGroup> d
-                     = value.Uncurrify();
+                     = value.Uncurrify<Steema.TeeChart.Styles.SeriesGroups, string, Steema.TeeChart.Styles.SeriesGroup>();
                 ShimRuntime.SetShimPublicInstance(d
                     , typeof(SeriesGroups)
                     , this.Instance
@@ -122,7 +121,7 @@ using Steema.TeeChart.Styles.Fakes;
                 // The stub must return an int, matching the return type named in the registration
                 // below.
                 FakesDelegates.Func<SeriesGroups, Series , int> d
-                     = value.Uncurrify();
+                     = value.Uncurrify<Steema.TeeChart.Styles.SeriesGroups, Steema.TeeChart.Styles.Series, int>();
                 ShimRuntime.SetShimPublicInstance(d
                     , typeof(SeriesGroups)
                     , this.Instance
@@ -140,7 +139,7 @@ using Steema.TeeChart.Styles.Fakes;
                 // Two parameters, string then bool. Their order in the Type array must follow the
                 // real signature.
                 FakesDelegates.Func<SeriesGroups, string , bool , SeriesGroup> d
-                     = value.Uncurrify();
+                     = value.Uncurrify<Steema.TeeChart.Styles.SeriesGroups, string, bool, Steema.TeeChart.Styles.SeriesGroup>();
                 ShimRuntime.SetShimPublicInstance(d
                     , typeof(SeriesGroups)
                     , this.Instance
@@ -158,7 +157,7 @@ using Steema.TeeChart.Styles.Fakes;
             set {
                 // The stub receives the index as passed. No range check is made before it.
                 FakesDelegates.Func<SeriesGroups, int, SeriesGroup> d
-                     = value.Uncurrify();
+                     = value.Uncurrify<Steema.TeeChart.Styles.SeriesGroups, int, Steema.TeeChart.Styles.SeriesGroup>();
                 ShimRuntime.SetShimPublicInstance(d
                     , typeof(SeriesGroups)
                     , this.Instance
@@ -174,7 +173,7 @@ using Steema.TeeChart.Styles.Fakes;
             [ShimMethod("set_Item", 20)]
             set {
                 FakesDelegates.Action<SeriesGroups, int, SeriesGroup> d
-                     = value.Uncurrify();
+                     = value.Uncurrify<Steema.TeeChart.Styles.SeriesGroups, int, Steema.TeeChart.Styles.SeriesGroup>();
                 // The order int then SeriesGroup matches set_Item(index, value).
                 ShimRuntime.SetShimPublicInstance(d
                     , typeof(SeriesGroups)

@@ -1,5 +1,6 @@
 namespace Steema.TeeChart.Styles.Fakes
 {
+    using Shape = Steema.TeeChart.Drawing.Shape;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Steema.TeeChart;
     using Steema.TeeChart.Drawing;

@@ -1,7 +1,6 @@
 namespace Steema.TeeChart.Styles.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Steema.TeeChart;
     using Steema.TeeChart.Drawing;
@@ -310,7 +309,7 @@ namespace Steema.TeeChart.Styles.Fakes
         }
     }
     
-    public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.Graphics3D, bool, int, int, int, int, System.Drawing.Color, Steema.TeeChart.PointerStyles> DrawGraphics3DBooleanInt32Int32Int32Int32ColorPointerStyles
+    public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.Graphics3D, bool, int, int, int, int, System.Drawing.Color, Steema.TeeChart.Styles.PointerStyles> DrawGraphics3DBooleanInt32Int32Int32Int32ColorPointerStyles
     {
         [ShimMethod("Draw", BindingFlags.Instance | BindingFlags.Public)]
         set
@@ -318,7 +317,7 @@ namespace Steema.TeeChart.Styles.Fakes
             // Draw has three public overloads, and each is shimmed separately. The parameter type
             // list, in order, is the only thing that tells them apart, so it must match its target
             // overload exactly. Shimming one Draw leaves the other two running their own code.
-            ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SeriesPointer), base.Instance, "Draw", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.PointerStyles));
+            ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SeriesPointer), base.Instance, "Draw", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.Styles.PointerStyles));
         }
     }
     
@@ -346,14 +345,14 @@ namespace Steema.TeeChart.Styles.Fakes
         }
     }
     
-    public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, System.Drawing.Color, Steema.TeeChart.PointerStyles> DrawInt32Int32ColorPointerStyles
+    public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, System.Drawing.Color, Steema.TeeChart.Styles.PointerStyles> DrawInt32Int32ColorPointerStyles
     {
         [ShimMethod("Draw", BindingFlags.Instance | BindingFlags.Public)]
         set
         {
             // This is the two-int, Color, PointerStyles overload of Draw. It must not be confused
             // with the two-int, Color one above.
-            ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SeriesPointer), base.Instance, "Draw", typeof(void), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.PointerStyles));
+            ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SeriesPointer), base.Instance, "Draw", typeof(void), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.Styles.PointerStyles));
         }
     }
     
@@ -564,24 +563,24 @@ namespace Steema.TeeChart.Styles.Fakes
     /// <summary>
     /// This replaces get_Style. The delegate's PointerStyles is returned unchanged.
     /// </summary>
-    public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.PointerStyles> StyleGet
+    public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.PointerStyles> StyleGet
     {
         [ShimMethod("get_Style", BindingFlags.Instance | BindingFlags.Public)]
         set
         {
-            ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SeriesPointer), base.Instance, "get_Style", typeof(Steema.TeeChart.PointerStyles));
+            ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SeriesPointer), base.Instance, "get_Style", typeof(Steema.TeeChart.Styles.PointerStyles));
         }
     }
     
     /// <summary>
     /// This replaces set_Style alone.
     /// </summary>
-    public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.PointerStyles> StyleSetPointerStyles
+    public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.PointerStyles> StyleSetPointerStyles
     {
         [ShimMethod("set_Style", BindingFlags.Instance | BindingFlags.Public)]
         set
         {
-            ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SeriesPointer), base.Instance, "set_Style", typeof(void), typeof(Steema.TeeChart.PointerStyles));
+            ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SeriesPointer), base.Instance, "set_Style", typeof(void), typeof(Steema.TeeChart.Styles.PointerStyles));
         }
     }
     
@@ -819,14 +818,14 @@ namespace Steema.TeeChart.Styles.Fakes
             }
         }
         
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.SeriesPointer, Steema.TeeChart.Drawing.Graphics3D, bool, int, int, int, int, System.Drawing.Color, Steema.TeeChart.PointerStyles> DrawGraphics3DBooleanInt32Int32Int32Int32ColorPointerStyles
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.SeriesPointer, Steema.TeeChart.Drawing.Graphics3D, bool, int, int, int, int, System.Drawing.Color, Steema.TeeChart.Styles.PointerStyles> DrawGraphics3DBooleanInt32Int32Int32Int32ColorPointerStyles
         {
             // The AllInstances Draw overloads are told apart by the same type lists as the
             // instance ones. The receiver comes first in the delegate but is not part of the list.
             [ShimMethod("Draw", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value, typeof(SeriesPointer), null, "Draw", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.PointerStyles));
+                ShimRuntime.SetShimPublicInstance(value, typeof(SeriesPointer), null, "Draw", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.Styles.PointerStyles));
             }
         }
         
@@ -849,13 +848,13 @@ namespace Steema.TeeChart.Styles.Fakes
             }
         }
         
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.SeriesPointer, int, int, System.Drawing.Color, Steema.TeeChart.PointerStyles> DrawInt32Int32ColorPointerStyles
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.SeriesPointer, int, int, System.Drawing.Color, Steema.TeeChart.Styles.PointerStyles> DrawInt32Int32ColorPointerStyles
         {
             // This is the two-int, Color, PointerStyles Draw overload for every instance.
             [ShimMethod("Draw", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value, typeof(SeriesPointer), null, "Draw", typeof(void), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.PointerStyles));
+                ShimRuntime.SetShimPublicInstance(value, typeof(SeriesPointer), null, "Draw", typeof(void), typeof(int), typeof(int), typeof(System.Drawing.Color), typeof(Steema.TeeChart.Styles.PointerStyles));
             }
         }
         
@@ -1024,21 +1023,21 @@ namespace Steema.TeeChart.Styles.Fakes
             }
         }
         
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.SeriesPointer, Steema.TeeChart.PointerStyles> StyleGet
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.SeriesPointer, Steema.TeeChart.Styles.PointerStyles> StyleGet
         {
             [ShimMethod("get_Style", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value, typeof(SeriesPointer), null, "get_Style", typeof(Steema.TeeChart.PointerStyles));
+                ShimRuntime.SetShimPublicInstance(value, typeof(SeriesPointer), null, "get_Style", typeof(Steema.TeeChart.Styles.PointerStyles));
             }
         }
         
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.SeriesPointer, Steema.TeeChart.PointerStyles> StyleSetPointerStyles
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.SeriesPointer, Steema.TeeChart.Styles.PointerStyles> StyleSetPointerStyles
         {
             [ShimMethod("set_Style", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value, typeof(SeriesPointer), null, "set_Style", typeof(void), typeof(Steema.TeeChart.PointerStyles));
+                ShimRuntime.SetShimPublicInstance(value, typeof(SeriesPointer), null, "set_Style", typeof(void), typeof(Steema.TeeChart.Styles.PointerStyles));
             }
         }
         

@@ -1,5 +1,6 @@
 namespace Steema.TeeChart.Styles.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Steema.TeeChart;
     using Steema.TeeChart.Drawing;
@@ -44,7 +45,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // that takes the receiving series first. That is the shape the runtime calls with;
                 // a delegate without that leading Volume parameter would not match the detoured
                 // instance method.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Int32> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Int32> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, int>();
                 // The member is found by name, visibility, return type and parameter types
                 // together. If any of these no longer matches AddSampleValues(int) on Volume, the
                 // shim cannot attach. Passing Instance limits the detour to the wrapped series.
@@ -177,7 +178,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // Graphics3D, int and Rectangle must appear in this order. The runtime matches the
                 // parameter list exactly when it looks up DrawLegendShape.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, Graphics3D, System.Int32, Rectangle> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, Graphics3D, System.Int32, Rectangle> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, Steema.TeeChart.Drawing.Graphics3D, int, System.Drawing.Rectangle>();
                 ShimRuntime.SetShimNonPublicInstance(___delegate, typeof(Volume), Instance, "DrawLegendShape", typeof(void), typeof(Graphics3D), typeof(System.Int32), typeof(Rectangle));
             }
         }
@@ -188,7 +189,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawValue", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Int32> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Int32> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, int>();
                 // DrawValue is registered as a public member, unlike the non-public
                 // AddSampleValues. Changing the call to the other visibility would look in the
                 // wrong set of members.
@@ -202,7 +203,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("GetBounds", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<Volume, System.Int32, PolygonStyle, System.Int32[]> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<Volume, System.Int32, PolygonStyle, System.Int32[]> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, int, Steema.TeeChart.Styles.PolygonStyle, int[]>();
                 // PolygonStyle is a ref parameter, so its type is passed as the by-ref type. The
                 // plain type would describe a different signature and the lookup would not find
                 // GetBounds. RefFunc lets the shim delegate write back through that parameter.
@@ -240,7 +241,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_Origin", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Double> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Double> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, double>();
                 ShimRuntime.SetShimPublicInstance(___delegate, typeof(Volume), Instance, "set_Origin", typeof(void), typeof(System.Double));
             }
         }
@@ -251,7 +252,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("PrepareCanvas", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Boolean, Color> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Boolean, Color> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, bool, System.Drawing.Color>();
                 // This overload and the Graphics3D one share the name PrepareCanvas and differ
                 // only in their parameter list. The typeof list is the only thing that decides
                 // which overload is detoured.
@@ -265,7 +266,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("PrepareCanvas", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, Graphics3D, System.Boolean, Color> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, Graphics3D, System.Boolean, Color> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, Steema.TeeChart.Drawing.Graphics3D, bool, System.Drawing.Color>();
                 // The leading Graphics3D parameter is what makes this registration target the
                 // three-argument PrepareCanvas rather than the two-argument one.
                 ShimRuntime.SetShimNonPublicInstance(___delegate, typeof(Volume), Instance, "PrepareCanvas", typeof(void), typeof(Graphics3D), typeof(System.Boolean), typeof(Color));
@@ -278,7 +279,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("PrepareForGallery", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Boolean> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Boolean> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, bool>();
                 ShimRuntime.SetShimNonPublicInstance(___delegate, typeof(Volume), Instance, "PrepareForGallery", typeof(void), typeof(System.Boolean));
             }
         }
@@ -289,7 +290,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("SetSeriesColor", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, Color> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, Color> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, System.Drawing.Color>();
                 ShimRuntime.SetShimNonPublicInstance(___delegate, typeof(Volume), Instance, "SetSeriesColor", typeof(void), typeof(Color));
             }
         }
@@ -300,7 +301,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("SetSubGallery", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Int32> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Int32> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, int>();
                 ShimRuntime.SetShimNonPublicInstance(___delegate, typeof(Volume), Instance, "SetSubGallery", typeof(void), typeof(System.Int32));
             }
         }
@@ -321,7 +322,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_UseOrigin", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Boolean> ___delegate = value.Uncurrify();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Volume, System.Boolean> ___delegate = value.Uncurrify<Steema.TeeChart.Styles.Volume, bool>();
                 ShimRuntime.SetShimPublicInstance(___delegate, typeof(Volume), Instance, "set_UseOrigin", typeof(void), typeof(System.Boolean));
             }
         }

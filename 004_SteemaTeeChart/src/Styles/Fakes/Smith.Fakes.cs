@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
-using Steema.TeeChart.Axis;
+using static Steema.TeeChart.Axis;
 using Steema.TeeChart.Drawing;
 
 namespace Steema.TeeChart.Styles.Fakes
@@ -36,7 +36,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Uncurrify wraps the test's instance-free delegate in one that takes the Smith as
                 // its first argument, which is the shape the runtime calls. The test delegate
                 // never sees that Smith.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, int>(value);
                 // Passing this.Instance limits the detour to the one Smith this shim wraps. The
                 // name string and the type list identify the target method: the return type comes
                 // first, then each parameter type, so all of them must match AddSampleValues
@@ -126,7 +126,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Brush", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartBrush> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartBrush> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartBrush>(value);
                 // "get_Brush" is the compiler-generated name of the Brush property's getter. Only
                 // reads are detoured by this registration.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_Brush", typeof(Steema.TeeChart.Drawing.ChartBrush));
@@ -141,7 +141,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CCirclePen", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, GridPen> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, GridPen> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, Steema.TeeChart.Axis.GridPen>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_CCirclePen", typeof(GridPen));
             }
         }
@@ -154,7 +154,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CLabelsFont", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartFont> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartFont> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartFont>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_CLabelsFont", typeof(Steema.TeeChart.Drawing.ChartFont));
             }
         }
@@ -167,7 +167,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CLabels", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, bool>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_CLabels", typeof(bool));
             }
         }
@@ -180,7 +180,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CLabels", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, bool>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "set_CLabels", typeof(void), typeof(bool));
             }
         }
@@ -193,7 +193,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcXPos", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, int, int>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "CalcXPos", typeof(int), typeof(int));
             }
         }
@@ -202,7 +202,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcYPos", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, int, int>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "CalcYPos", typeof(int), typeof(int));
             }
         }
@@ -211,7 +211,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CirclePen", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartPen> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartPen> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartPen>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_CirclePen", typeof(Steema.TeeChart.Drawing.ChartPen));
             }
         }
@@ -224,7 +224,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clicked", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, int, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, int, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, int, int, int>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "Clicked", typeof(int), typeof(int), typeof(int));
             }
         }
@@ -262,7 +262,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, string> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, string> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, string>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_Description", typeof(string));
             }
         }
@@ -275,7 +275,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoBeforeDrawValues", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DoBeforeDrawValues", typeof(void));
             }
         }
@@ -288,7 +288,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Draw", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "Draw", typeof(void));
             }
         }
@@ -300,7 +300,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawAxis", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DrawAxis", typeof(void));
             }
         }
@@ -313,7 +313,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawCircle", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DrawCircle", typeof(void));
             }
         }
@@ -326,7 +326,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawLegendShape", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.Graphics3D, int, global::System.Drawing.Rectangle> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.Graphics3D, int, global::System.Drawing.Rectangle> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.Graphics3D, int, System.Drawing.Rectangle>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DrawLegendShape", typeof(void), typeof(Steema.TeeChart.Drawing.Graphics3D), typeof(int), typeof(global::System.Drawing.Rectangle));
             }
         }
@@ -339,7 +339,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawRCircle", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, double, int, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, double, int, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, double, int, bool>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DrawRCircle", typeof(void), typeof(double), typeof(int), typeof(bool));
             }
         }
@@ -352,7 +352,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawRCircleGrid", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DrawRCircleGrid", typeof(void));
             }
         }
@@ -364,7 +364,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawRCircleLabel", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, double, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, double, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, double, int, int>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DrawRCircleLabel", typeof(void), typeof(double), typeof(int), typeof(int));
             }
         }
@@ -377,7 +377,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, int>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DrawValue", typeof(void), typeof(int));
             }
         }
@@ -390,7 +390,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawXCircle", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, double, int, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, double, int, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, double, int, bool>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DrawXCircle", typeof(void), typeof(double), typeof(int), typeof(bool));
             }
         }
@@ -403,7 +403,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawXCircleGrid", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DrawXCircleGrid", typeof(void));
             }
         }
@@ -416,7 +416,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawXCircleLabel", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, double, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, double, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, double, int, int>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "DrawXCircleLabel", typeof(void), typeof(double), typeof(int), typeof(int));
             }
         }
@@ -429,7 +429,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetXCircleLabel", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, double, string> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, double, string> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, double, string>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "GetXCircleLabel", typeof(string), typeof(double));
             }
         }
@@ -442,7 +442,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ImagSymbol", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, string> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, string> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, string>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_ImagSymbol", typeof(string));
             }
         }
@@ -455,7 +455,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ImagSymbol", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, string> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, string> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, string>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "set_ImagSymbol", typeof(void), typeof(string));
             }
         }
@@ -468,7 +468,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LinePrepareCanvas", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, int>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "LinePrepareCanvas", typeof(void), typeof(int));
             }
         }
@@ -481,7 +481,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pen", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartPen> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartPen> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartPen>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_Pen", typeof(Steema.TeeChart.Drawing.ChartPen));
             }
         }
@@ -494,7 +494,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pointer", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, SeriesPointer> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, SeriesPointer> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, Steema.TeeChart.Styles.SeriesPointer>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_Pointer", typeof(SeriesPointer));
             }
         }
@@ -507,7 +507,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PosToZ", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<global::Steema.TeeChart.Styles.Smith, int, int, double, double> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<global::Steema.TeeChart.Styles.Smith, int, int, double, double> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, int, int, double, double>(value);
                 // PosToZ returns its results through two out parameters, so the last two types go
                 // through MakeByRefType. Plain typeof(double) would name a signature PosToZ does
                 // not have.
@@ -523,7 +523,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareForGallery", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, bool>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "PrepareForGallery", typeof(void), typeof(bool));
             }
         }
@@ -536,7 +536,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RCirclePen", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, GridPen> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, GridPen> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, Steema.TeeChart.Axis.GridPen>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_RCirclePen", typeof(GridPen));
             }
         }
@@ -549,7 +549,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RLabelsFont", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartFont> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartFont> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, Steema.TeeChart.Drawing.ChartFont>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_RLabelsFont", typeof(Steema.TeeChart.Drawing.ChartFont));
             }
         }
@@ -562,7 +562,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RLabels", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Smith, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, bool>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "get_RLabels", typeof(bool));
             }
         }
@@ -575,7 +575,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_RLabels", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, bool> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, bool>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "set_RLabels", typeof(void), typeof(bool));
             }
         }
@@ -588,7 +588,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetChart", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Chart> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, Steema.TeeChart.Chart> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, Steema.TeeChart.Chart>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "SetChart", typeof(void), typeof(Steema.TeeChart.Chart));
             }
         }
@@ -601,7 +601,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSeriesColor", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, global::System.Drawing.Color> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Smith, global::System.Drawing.Color> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, System.Drawing.Color>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(z, typeof(global::Steema.TeeChart.Styles.Smith), this.Instance, "SetSeriesColor", typeof(void), typeof(global::System.Drawing.Color));
             }
         }
@@ -630,7 +630,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ZToPos", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<global::Steema.TeeChart.Styles.Smith, double, double, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<global::Steema.TeeChart.Styles.Smith, double, double, int, int> z = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Styles.Smith, double, double, int, int>(value);
                 // ZToPos returns its two ints through out parameters, so those types are made
                 // by-ref here. The two doubles before them are plain inputs and must stay
                 // unwrapped.

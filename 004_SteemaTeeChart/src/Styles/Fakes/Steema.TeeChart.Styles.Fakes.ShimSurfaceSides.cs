@@ -1,5 +1,4 @@
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System;
 using System.Diagnostics;
@@ -73,7 +72,7 @@ namespace Steema.TeeChart.Styles.Fakes
         /// <summary>
         /// 将填充码设置为在调用 (.ctor) 时代替当前实现
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.SurfaceSides, global::Steema.TeeChart.Surface> ConstructorSurface
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.SurfaceSides, global::Steema.TeeChart.Styles.Surface> ConstructorSurface
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set
@@ -84,7 +83,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // constructor that takes one Surface.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, ".ctor", typeof(void), new  Type[]
                 {
-                    typeof(global::Steema.TeeChart.Surface)});
+                    typeof(global::Steema.TeeChart.Styles.Surface)});
             }
         }
 

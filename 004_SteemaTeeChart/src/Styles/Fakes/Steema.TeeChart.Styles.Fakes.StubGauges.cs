@@ -602,7 +602,7 @@ namespace Steema.TeeChart.Styles.Fakes
 
         /// <summary>Sets the stub of GalleryBase.ValueListOfAxis(Axis axis)</summary>
         /// <param name="axis">Corresponds to parameter 'axis' of Steema.TeeChart.Styles.GalleryBase.ValueListOfAxis(Axis axis)</param>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.ValueList> ValueListOfAxisAxis;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.ValueList> ValueListOfAxisAxis;
 
         /// <summary>Sets the stub of Series.Add(DataTable data)</summary>
         /// <param name="data">Corresponds to parameter 'data' of Steema.TeeChart.Styles.Series.Add(DataTable data)</param>

@@ -10,8 +10,6 @@ using Steema.TeeChart;
 using Steema.TeeChart.Drawing;
 using Steema.TeeChart.Export;
 using Steema.TeeChart.Functions;
-using Steema.TeeChart.Gauges;
-using Steema.TeeChart.Layers;
 using Steema.TeeChart.Styles;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
@@ -71,7 +69,6 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> SiteGet;
 
         /// <summary>Sets the stub of Component.GetService(Type service)</summary>
-        [ExcludeFromCodeCoverage]
         [SuppressMessage("Microsoft.StyleCop.CSharp.SpacingRules", "SA1011:ClosingSquareBracketsMustBeSpacedCorrectly", Justification = "For Fakes")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, System.Object> GetServiceType;
 
@@ -79,7 +76,6 @@ namespace Steema.TeeChart.Styles.Fakes
         protected Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Series.SubGalleryEventHandler> CreateSubGallerySeriesSubGalleryEventHandler;
 
         /// <summary>Sets the stub of Series.IsValidSourceOfSeries(Series s)</summary>
-        [ExcludeFromCodeCoverage]
         [SuppressMessage("Microsoft.StyleCop.CSharp.NamingRules", "SA1313:ParameterNamesMustBeginWithLowerCaseLetter", Justification="Reviewed. Suppression is OK here.")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Series, System.Boolean> IsValidSourceOfSeries;
 
@@ -90,7 +86,6 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> CanDoExtra01;
 
         /// <summary>Sets the stub of Component.get_CanRaiseEvents()</summary>
-        [ExcludeFromCodeCoverage]
         [SuppressMessage("Microsoft.StyleCop.CSharp.SpacingRules", "SA1011:ClosingSquareBracketsMustBeSpacedCorrectly", Justification = "For Fakes")]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> CanRaiseEventsGet;
 
@@ -294,7 +289,6 @@ namespace Steema.TeeChart.Styles.Fakes
             this.InitializeStub();
         }
 
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         [ExcludeFromCodeCoverage]
         private void InitializeStub()
         {
@@ -302,7 +296,6 @@ namespace Steema.TeeChart.Styles.Fakes
 
         /// <summary>Implementation of Component.get_CanRaiseEvents()</summary>
         [ExcludeFromCodeCoverage]
-        [DebuggerStepThrough]
         [SuppressMessage("Microsoft.StyleCop.CSharp.SpacingRules", "SA1011:ClosingSquareBracketsMustBeSpacedCorrectly", Justification = "For Fakes")]
         protected override bool CanRaiseEvents 
         { 
@@ -342,7 +335,6 @@ namespace Steema.TeeChart.Styles.Fakes
 
         /// <summary>Implementation of Gantt.get_Description()</summary>
         [ExcludeFromCodeCoverage]
-        [DebuggerStepThrough]
         public override string Description
         {
             get
@@ -440,7 +432,6 @@ namespace Steema.TeeChart.Styles.Fakes
 
         /// <summary>Implementation of Series.get_NumGallerySeries()</summary>
         [ExcludeFromCodeCoverage]
-        [DebuggerStepThrough]
         [SuppressMessage("Microsoft.StyleCop.CSharp.SpacingRules", "SA1011:ClosingSquareBracketsMustBeSpacedCorrectly", Justification = "For Fakes")]
         public override int NumGallerySeries
         {
@@ -497,7 +488,6 @@ namespace Steema.TeeChart.Styles.Fakes
 
         /// <summary>Implementation of Component.Site</summary>
         [ExcludeFromCodeCoverage]
-        [DebuggerStepThrough]
         [SuppressMessage("Microsoft.StyleCop.CSharp.SpacingRules", "SA1011:ClosingSquareBracketsMustBeSpacedCorrectly", Justification = "For Fakes")]
         public override global::System.ComponentModel.ISite Site
         {

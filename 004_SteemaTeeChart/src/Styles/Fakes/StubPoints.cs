@@ -1,7 +1,7 @@
 using System;
 
 namespace Steema.TeeChart.Styles.Fakes {
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Steema.TeeChart;
     using Steema.TeeChart.Drawing;

@@ -240,7 +240,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public FakesDelegates.Func<int, global::System.Drawing.Color> ValueColorInt32;
 
         /// <summary>Sets the stub of ValueList(Axis a)</summary>
-        public FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.ValueList> ValueListOfAxisAxis;
+        public FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.ValueList> ValueListOfAxisAxis;
 
         /// <summary>
         /// Defaults to false, so a member with no delegate assigned goes to the instance behavior

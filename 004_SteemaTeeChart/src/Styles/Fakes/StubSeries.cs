@@ -1656,17 +1656,17 @@ namespace Steema.TeeChart.Styles.Fakes
         }
         
         /// <summary>Sets the stub of Series.ValueListOfAxis(Axis a)</summary>
-        protected override global::Steema.TeeChart.ValueList ValueListOfAxis(global::Steema.TeeChart.Axis a)
+        protected override global::Steema.TeeChart.Styles.ValueList ValueListOfAxis(global::Steema.TeeChart.Axis a)
         {
             // The axis is forwarded by reference, including null.
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.ValueList> valueListOfAxis;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.ValueList> valueListOfAxis;
             if ((observer != null))
             {
-                valueListOfAxis = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.ValueList>(this.ValueListOfAxis);
+                valueListOfAxis = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.ValueList>(this.ValueListOfAxis);
                 observer.Enter(typeof(global::Steema.TeeChart.Styles.Series), ((System.Delegate)(valueListOfAxis)), a);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.ValueList> valueListOfAxisAxis = this.ValueListOfAxisAxis;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.ValueList> valueListOfAxisAxis = this.ValueListOfAxisAxis;
             if ((valueListOfAxisAxis != null))
             {
                 return valueListOfAxisAxis(a);
@@ -1677,7 +1677,7 @@ namespace Steema.TeeChart.Styles.Fakes
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The value list may be null if the behavior supplies null.
-            return behavior.Result<StubSeries, global::Steema.TeeChart.ValueList>(this, "ValueListOfAxis");
+            return behavior.Result<StubSeries, global::Steema.TeeChart.Styles.ValueList>(this, "ValueListOfAxis");
         }
         
         /// <summary>Sets the stub of Series.Added()</summary>
@@ -2061,7 +2061,7 @@ namespace Steema.TeeChart.Styles.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Drawing.Color> ValueColorInt32;
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.ValueList> ValueListOfAxisAxis;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.ValueList> ValueListOfAxisAxis;
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Added01;
         

@@ -1,7 +1,6 @@
 namespace Steema.TeeChart.Styles.Fakes
 {
     using Steema.TeeChart;
-    using Steema.TeeChart.Animations;
     using Steema.TeeChart.Drawing;
     using Steema.TeeChart.Export;
     using System.Diagnostics;

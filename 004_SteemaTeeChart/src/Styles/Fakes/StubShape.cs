@@ -1,5 +1,6 @@
 namespace Steema.TeeChart.Styles.Fakes
 {
+    using Shape = Steema.TeeChart.Styles.Shape;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Steema.TeeChart;

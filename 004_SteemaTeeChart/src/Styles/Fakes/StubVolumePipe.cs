@@ -19,7 +19,6 @@ namespace Steema.TeeChart.Styles.Fakes
     using Steema.TeeChart.Drawing;
     using Steema.TeeChart.Editors;
     using Steema.TeeChart.Functions;
-    using Steema.TeeChart.Interfaces;
     using Steema.TeeChart.Tools;
     
     

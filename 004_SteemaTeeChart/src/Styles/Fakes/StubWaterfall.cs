@@ -43,7 +43,7 @@ namespace Steema.TeeChart.Styles.Fakes
         /// <summary>Sets the stub of Series.IsValidSourceOf(Series series)</summary>
         public FakesDelegates.Func<global::Steema.TeeChart.Styles.Series, bool> IsValidSourceOfSeries;
         /// <summary>Sets the stub of Series.ValueListOfAxis(Axis axis)</summary>
-        public FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.ValueList> ValueListOfAxisAxis;
+        public FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.ValueList> ValueListOfAxisAxis;
         /// <summary>Sets the stub of Series.OnDisposing()</summary>
         public FakesDelegates.Action OnDisposing01;
         /// <summary>Sets the stub of Series.DrawMark(Int32 valueIndex, String text, Position position)</summary>

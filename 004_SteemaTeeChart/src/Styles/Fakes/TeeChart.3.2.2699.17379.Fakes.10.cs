@@ -230,7 +230,7 @@ namespace Steema.TeeChart.Styles.Fakes
         #endregion
         #region DrawMark(Int32, String, Position)
         /// <summary>Sets the stub of Series.DrawMark(Int32 valueIndex, String st, SeriesMarksPosition aPosition)</summary>
-        public FakesDelegates.Action<int, string, global::Steema.TeeChart.SeriesMarks.Position> DrawMarkInt32StringSeriesMarksPosition;
+        public FakesDelegates.Action<int, string, global::Steema.TeeChart.Styles.SeriesMarks.Position> DrawMarkInt32StringSeriesMarksPosition;
         #endregion
         #region DrawMarks()
         /// <summary>Sets the stub of Series.DrawMarks()</summary>

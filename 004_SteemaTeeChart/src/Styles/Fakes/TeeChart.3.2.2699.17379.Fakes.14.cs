@@ -157,7 +157,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         /// <summary>ValueColor(Int32)</summary>
         public FakesDelegates.Func<Int32, Color> ValueColorInt32;
         /// <summary>ValueList(Axis)</summary>
-        public FakesDelegates.Func<Steema.TeeChart.Axis, Steema.TeeChart.ValueList> ValueListOfAxisAxis;
+        public FakesDelegates.Func<Steema.TeeChart.Axis, Steema.TeeChart.Styles.ValueList> ValueListOfAxisAxis;
         /// <summary>
         /// This defaults to false, so with no delegate set, calls go to the behavior and not to the
         /// real Vector3D code.

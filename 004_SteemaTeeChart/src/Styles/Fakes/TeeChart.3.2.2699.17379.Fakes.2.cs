@@ -433,10 +433,10 @@ namespace Steema.TeeChart.Styles.Fakes {
         /// <summary>
         /// Only reads through get_OpportunityValues see the ValueList the delegate returns.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.ValueList> OpportunityValuesGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.ValueList> OpportunityValuesGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OpportunityValues", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.ValueList>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_OpportunityValues", typeof(Steema.TeeChart.ValueList), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Styles.ValueList>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_OpportunityValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
             }
         }
         
@@ -454,10 +454,10 @@ namespace Steema.TeeChart.Styles.Fakes {
         /// The ValueList returned here is independent of OpportunityValuesGet. Each list getter has
         /// to be shimmed on its own.
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.ValueList> QuoteValuesGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.ValueList> QuoteValuesGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_QuoteValues", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.ValueList>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_QuoteValues", typeof(Steema.TeeChart.ValueList), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Styles.ValueList>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_QuoteValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
             }
         }
         
@@ -773,10 +773,10 @@ namespace Steema.TeeChart.Styles.Fakes {
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.ValueList> OpportunityValuesGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Styles.ValueList> OpportunityValuesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OpportunityValues", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_OpportunityValues", typeof(Steema.TeeChart.ValueList), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_OpportunityValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
                 }
             }
             
@@ -787,10 +787,10 @@ namespace Steema.TeeChart.Styles.Fakes {
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.ValueList> QuoteValuesGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Styles.ValueList> QuoteValuesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_QuoteValues", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_QuoteValues", typeof(Steema.TeeChart.ValueList), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_QuoteValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
                 }
             }
             

@@ -5,27 +5,7 @@ namespace Steema.TeeChart.Styles.Fakes
 {
     /// <summary>Series 的填充码。</summary>
     [System.Diagnostics.DebuggerDisplay("Series 的填充码")]
-    [System.Diagnostics.DebuggerNonUserCode()]
-    [ShimClassAttribute(typeof(global::Steema.TeeChart.Styles.Series))]
-    public class ShimSeries : ShimBase<global::Steema.TeeChart.Styles.Series> {
-        /// <summary>AssignSeries 的 Stub 设置</summary>
-        public FakesDelegates.Action<Steema.TeeChart.Styles.Series> AssignSeries
-        {
-            // The number on each attribute matches the SetShim call in its setter: 20 goes with
-            // SetShimPublicInstance, 36 with SetShimNonPublicInstance, and 24 with
-            // SetShimPublicStatic. When one changes, the other must change with it.
-            [ShimMethodAttribute("AssignSeries", 20)]
-            set
-            {
-                // The Uncurrify type list starts with Series as the receiver, then the parameter
-                // types, then the return type if there is one. The delegate the test supplies
-                // leaves the receiver out. Passing this.Instance limits the detour to the instance
-                // this shim wraps.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Styles.Series, Steema.TeeChart.Styles.Series>(), typeof(Steema.TeeChart.Styles.Series), 
-                    this.Instance, "AssignSeries", typeof(void), typeof(Steema.TeeChart.Styles.Series));
-            }
-        }
-        
+    public partial class ShimSeries : ShimBase<global::Steema.TeeChart.Styles.Series> {
         /// <summary>AssignSeriesFormat 的 Stub 设置</summary>
         public FakesDelegates.Action<Steema.TeeChart.Styles.Series> AssignSeriesFormatSeries
         {

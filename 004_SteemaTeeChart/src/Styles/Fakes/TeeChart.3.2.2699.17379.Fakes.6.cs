@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                     // argument rather than the one with none.
                     System.Type[] parameters =
                         {
-                            typeof(global::Steema.TeeChart.ValueListOrder)
+                            typeof(global::Steema.TeeChart.Styles.ValueListOrder)
                         };
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
                 }
@@ -466,7 +466,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, ValueList> XValuesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_XValues", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_XValues",  typeof(global::Steema.TeeChart.ValueList),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_XValues",  typeof(global::Steema.TeeChart.Styles.ValueList),  new System.Type[0]);
                 }
             }
             
@@ -493,7 +493,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, ValueList> YValuesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_YValues", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_YValues",  typeof(global::Steema.TeeChart.ValueList),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_YValues",  typeof(global::Steema.TeeChart.Styles.ValueList),  new System.Type[0]);
                 }
             }
             

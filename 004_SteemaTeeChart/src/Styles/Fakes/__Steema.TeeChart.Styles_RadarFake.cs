@@ -394,6 +394,6 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> SiteSetISite;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> ToString01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Drawing.Color> ValueColorInt32;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Axis, Steema.TeeChart.ValueList> ValueListOfAxisAxis;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Axis, Steema.TeeChart.Styles.ValueList> ValueListOfAxisAxis;
     }
 }

@@ -1,5 +1,6 @@
 namespace Steema.TeeChart.Themes.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Steema.TeeChart.Drawing;
     using System;

@@ -6,8 +6,6 @@ namespace Steema.TeeChart.Themes.Fakes {
     using System;
     using System.Windows.Forms;
     using Steema.TeeChart;
-    using Steema.TeeChart.Extras;
-    using Steema.TeeChart.Printing;
     using Steema.TeeChart.Styles;
     using Steema.TeeChart.Themes;
     

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.Security;
 using System.Windows.Forms;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Steema.TeeChart;
 

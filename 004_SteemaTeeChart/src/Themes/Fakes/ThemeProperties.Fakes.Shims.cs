@@ -1,9 +1,6 @@
 namespace Steema.TeeChart.Themes.Fakes {
     using fakes = global::Microsoft.QualityTools.Testing.Fakes;
     using global::Microsoft.QualityTools.Testing.Fakes;
-    using global::Microsoft.QualityTools.Testing.Fakes.Instances;
-    using global::Microsoft.QualityTools.Testing.Fakes.Instances.Wrappers;
-    using global::Microsoft.QualityTools.Testing.Fakes.Sdk;
     using global::Microsoft.QualityTools.Testing.Fakes.Shims;
     using global::Microsoft.QualityTools.Testing.Fakes.Stubs;
     

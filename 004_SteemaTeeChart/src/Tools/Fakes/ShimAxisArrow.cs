@@ -14,7 +14,7 @@ namespace Steema.TeeChart.Tools.Fakes {
         /// real behaviour unless AllInstances or Behavior changes them.
         /// </summary>
         public ShimAxisArrow(global::Steema.TeeChart.Tools.AxisArrow instance) : base(instance) {}
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tool> AssignTool {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.Tool> AssignTool {
             // Assign is not public, so SetShimNonPublicInstance is used. The same applies to
             // ChartEvent, Check, ClickedArrow, DoClick, DoScroll, DrawArrow and MouseEvent. The
             // name, return type and parameter types together must match the real member exactly.
@@ -23,8 +23,8 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // Uncurrify wraps the delegate so that it takes the AxisArrow as an extra first
                 // argument and ignores it. Every detour is called that way. Registering against
                 // base.Instance confines this detour to the one object this shim wraps.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tool>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "Assign", typeof(void), new global::System.Type[] {
-                            typeof(global::Steema.TeeChart.Tool)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tools.Tool>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "Assign", typeof(void), new global::System.Type[] {
+                            typeof(global::Steema.TeeChart.Tools.Tool)});
             }
         }
         public static void BehaveAsCurrent() {
@@ -331,7 +331,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             /// Delegates under AllInstances take the target AxisArrow as their first parameter,
             /// unlike the per-instance delegates above. This lets one delegate serve every object.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tool> AssignTool {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tools.Tool> AssignTool {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Assign", 36)]
                 set {
                     // The delegate already takes the AxisArrow as its first parameter, so it is
@@ -339,7 +339,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                     // AxisArrow, so the delegate must use that first argument to tell objects
                     // apart.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "Assign", typeof(void), new global::System.Type[] {
-                                typeof(global::Steema.TeeChart.Tool)});
+                                typeof(global::Steema.TeeChart.Tools.Tool)});
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Drawing.ChartBrush> BrushGet {

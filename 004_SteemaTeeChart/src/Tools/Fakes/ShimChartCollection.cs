@@ -232,7 +232,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ChartCollection, SubChart, SubChart> AddSubChart {
                 [ShimMethodAttribute("Add", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(ChartCollection), null, "Add", typeof(SubChart), typeof(Steema.TeeChart.Styles.SubChart));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ChartCollection), null, "Add", typeof(SubChart), typeof(Steema.TeeChart.Tools.SubChart));
                 }
             }
             
@@ -258,7 +258,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 set {
                     // The signature must match set_Item(Int32, SubChart) in the same order as the
                     // instance version.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(ChartCollection), null, "set_Item", typeof(void), typeof(Int32), typeof(Steema.TeeChart.Styles.SubChart));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ChartCollection), null, "set_Item", typeof(void), typeof(Int32), typeof(Steema.TeeChart.Tools.SubChart));
                 }
             }
             

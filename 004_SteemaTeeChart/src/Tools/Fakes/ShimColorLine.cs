@@ -1,4 +1,5 @@
 namespace Steema.TeeChart.Tools.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Steema.TeeChart;
     using Steema.TeeChart.Tools;

@@ -1,6 +1,5 @@
 namespace Steema.TeeChart.Tools.Fakes
 {
-	using Microsoft.QualityTools.Testing.Fakes.Instances;
 	using Microsoft.QualityTools.Testing.Fakes.Shims;
 	using Microsoft.QualityTools.Testing.Fakes;
 	using System.Drawing;

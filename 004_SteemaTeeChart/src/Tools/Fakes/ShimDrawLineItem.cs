@@ -122,7 +122,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // The local pins the two-argument delegate type, item first and ChartPen second,
                 // before it is handed over as a plain Delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLineItem, global::Steema.TeeChart.Drawing.ChartPen> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLineItem, global::Steema.TeeChart.Drawing.ChartPen> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLineItem, Steema.TeeChart.Drawing.ChartPen>(value);
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), base.Instance, "set_Pen", typeof(void), typeof(global::Steema.TeeChart.Drawing.ChartPen));
             }
         }
@@ -135,7 +135,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             // value 20 used elsewhere would not find it.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RectangleFromPoint", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLineItem, global::System.Drawing.Point, global::System.Drawing.Rectangle> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLineItem, global::System.Drawing.Point, global::System.Drawing.Rectangle> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLineItem, System.Drawing.Point, System.Drawing.Rectangle>(value);
                 // The non-public registration is needed for the same reason. The Point parameter
                 // and the Rectangle return type select this exact method.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), base.Instance, "RectangleFromPoint", typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Point));

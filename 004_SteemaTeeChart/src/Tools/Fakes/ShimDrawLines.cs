@@ -32,7 +32,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             // method.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLines, Steema.TeeChart.Tools.DrawLineItem, int>(value);
                 // The int and DrawLineItem types identify Add by signature. The stub's int result
                 // is what the caller receives in place of the real return value.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "Add", typeof(int), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
@@ -152,7 +152,7 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLineItem, int> IndexOfDrawLineItem {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLines, Steema.TeeChart.Tools.DrawLineItem, int>(value);
                 // The real IndexOf does not run, so whatever int the stub returns reaches the
                 // caller unchanged.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "IndexOf", typeof(int), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Steema.TeeChart.Tools.DrawLineItem> ItemGetInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, int, global::Steema.TeeChart.Tools.DrawLineItem> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, int, global::Steema.TeeChart.Tools.DrawLineItem> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLines, int, Steema.TeeChart.Tools.DrawLineItem>(value);
                 // The stub receives the index exactly as passed, so any range check has to be done
                 // by the stub itself.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Tools.DrawLineItem), typeof(int));
@@ -178,7 +178,7 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLineItem> RemoveDrawLineItem {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLines, Steema.TeeChart.Tools.DrawLineItem>(value);
                 // With this stub in place the real Remove does not run, and the item is removed
                 // only if the stub does it.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "Remove", typeof(void), typeof(global::Steema.TeeChart.Tools.DrawLineItem));

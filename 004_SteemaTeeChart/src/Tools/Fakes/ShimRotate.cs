@@ -1,7 +1,6 @@
 namespace Steema.TeeChart.Tools.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;
     using System.ComponentModel;

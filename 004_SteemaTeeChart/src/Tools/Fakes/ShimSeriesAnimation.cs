@@ -26,7 +26,7 @@ namespace Steema.TeeChart.Tools.Fakes
         {
         }
 
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tool> AssignTool
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.Tool> AssignTool
         {
             // The number 36 appears only on members registered through SetShimNonPublicInstance,
             // and 20 only on members registered through SetShimPublicInstance. Keep each attribute
@@ -38,8 +38,8 @@ namespace Steema.TeeChart.Tools.Fakes
                 // SeriesAnimation first. Passing base.Instance then limits the detour to this one
                 // object. Assign is not public, so the non-public registration is required here;
                 // the public one would not find it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.SeriesAnimation, global::Steema.TeeChart.Tool>(value), typeof(global::Steema.TeeChart.Tools.SeriesAnimation), base.Instance, "Assign", typeof(void), new global::System.Type[] {
-					typeof(global::Steema.TeeChart.Tool)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.SeriesAnimation, global::Steema.TeeChart.Tools.Tool>(value), typeof(global::Steema.TeeChart.Tools.SeriesAnimation), base.Instance, "Assign", typeof(void), new global::System.Type[] {
+					typeof(global::Steema.TeeChart.Tools.Tool)});
             }
         }
 
@@ -321,7 +321,7 @@ namespace Steema.TeeChart.Tools.Fakes
         /// </summary>
         public static class AllInstances
         {
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.SeriesAnimation, global::Steema.TeeChart.Tool> AssignTool
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.SeriesAnimation, global::Steema.TeeChart.Tools.Tool> AssignTool
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Assign", 36)]
                 set
@@ -329,7 +329,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     // The delegate receives the SeriesAnimation and the Tool being assigned. No
                     // Uncurrify is needed, because the instance is already the first parameter.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.SeriesAnimation), null, "Assign", typeof(void), new global::System.Type[] {
-					typeof(global::Steema.TeeChart.Tool)});
+					typeof(global::Steema.TeeChart.Tools.Tool)});
                 }
             }
 

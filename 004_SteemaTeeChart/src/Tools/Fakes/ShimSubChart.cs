@@ -107,7 +107,7 @@ namespace Steema.TeeChart.Tools.Fakes
         }
         
         /// <summary>Sets the indirect implementation for <see cref="M:Steema.TeeChart.Tools.SubChart.#ctor(Steema.TeeChart.ChartCollection)" />.</summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.SubChart, global::Steema.TeeChart.ChartCollection> ConstructorChartCollection
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.SubChart, global::Steema.TeeChart.Tools.ChartCollection> ConstructorChartCollection
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
@@ -115,7 +115,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // Both constructors register under ".ctor", and only the trailing parameter types
                 // tell them apart. ChartCollection must stay in this list for this overload to be
                 // the one detoured.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.SubChart), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.ChartCollection));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.SubChart), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Tools.ChartCollection));
             }
         }
         

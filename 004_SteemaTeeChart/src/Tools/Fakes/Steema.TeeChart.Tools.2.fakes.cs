@@ -30,7 +30,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // Uncurrify turns the test's delegate, which has no instance parameter, into one
                 // that takes the AxisScroll first, the form the runtime expects. The bound
                 // instance passed next makes the replacement apply to that one object only.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.AxisScroll, Steema.TeeChart.Tools.Tool> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.AxisScroll, Steema.TeeChart.Tools.Tool> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AxisScroll, Steema.TeeChart.Tools.Tool>(value);
                 // After the method name, the first type is the return type and the rest are the
                 // parameter types in order. They must match the real method exactly, since that is
                 // what picks the overload.
@@ -43,7 +43,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AxisClicked", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Tools.AxisScroll, int, int, Steema.TeeChart.Axis> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Tools.AxisScroll, int, int, Steema.TeeChart.Axis> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AxisScroll, int, int, Steema.TeeChart.Axis>(value);
                 // Here the return type comes first, so (Axis, int, int) means two int parameters
                 // returning Axis, not three parameters.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(Steema.TeeChart.Tools.AxisScroll), this.Instance, "AxisClicked", typeof(Steema.TeeChart.Axis), typeof(int), typeof(int));
@@ -130,7 +130,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CheckOtherAxes", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.AxisScroll> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.AxisScroll> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AxisScroll>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(Steema.TeeChart.Tools.AxisScroll), this.Instance, "CheckOtherAxes", typeof(void));
             }
         }
@@ -176,7 +176,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Tools.AxisScroll, string> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Tools.AxisScroll, string> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AxisScroll, string>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(Steema.TeeChart.Tools.AxisScroll), this.Instance, "get_Description", typeof(string));
             }
         }
@@ -186,7 +186,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoAxisScroll", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.AxisScroll, Steema.TeeChart.Axis> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.AxisScroll, Steema.TeeChart.Axis> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AxisScroll, Steema.TeeChart.Axis>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimDelegate, typeof(Steema.TeeChart.Tools.AxisScroll), this.Instance, "DoAxisScroll", typeof(void), typeof(Steema.TeeChart.Axis));
             }
         }
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MouseEvent", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<Steema.TeeChart.Tools.AxisScroll, Steema.TeeChart.MouseEventKinds, System.Windows.Forms.MouseEventArgs, System.Windows.Forms.Cursor> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<Steema.TeeChart.Tools.AxisScroll, Steema.TeeChart.MouseEventKinds, System.Windows.Forms.MouseEventArgs, System.Windows.Forms.Cursor> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AxisScroll, Steema.TeeChart.MouseEventKinds, System.Windows.Forms.MouseEventArgs, System.Windows.Forms.Cursor>(value);
                 // The ref Cursor parameter must be given as a by-ref type, or the lookup will not
                 // match the real MouseEvent signature. RefAction lets the replacement assign a new
                 // cursor that the caller then sees.
@@ -213,7 +213,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ScrollInverted", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Tools.AxisScroll, bool> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Tools.AxisScroll, bool> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AxisScroll, bool>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(Steema.TeeChart.Tools.AxisScroll), this.Instance, "get_ScrollInverted", typeof(bool));
             }
         }
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollInverted", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.AxisScroll, bool> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.AxisScroll, bool> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AxisScroll, bool>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(Steema.TeeChart.Tools.AxisScroll), this.Instance, "set_ScrollInverted", typeof(void), typeof(bool));
             }
         }
@@ -237,7 +237,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Summary", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Tools.AxisScroll, string> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Tools.AxisScroll, string> ShimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AxisScroll, string>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(Steema.TeeChart.Tools.AxisScroll), this.Instance, "get_Summary", typeof(string));
             }
         }

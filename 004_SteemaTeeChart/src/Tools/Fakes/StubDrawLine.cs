@@ -282,11 +282,9 @@ namespace Steema.TeeChart.Tools.Fakes
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         private bool ___callBase;
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         private IStubBehavior ___instanceBehavior;
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         private IStubObserver ___instanceObserver;
         public override string ToString() {

@@ -47,7 +47,7 @@ namespace Steema.TeeChart.Tools.Fakes {
 					// The true flag selects the getter; the Site setter passes false for the same
 					// property.
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> target = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
-					observer.Enter<bool>(typeof(global::System.ComponentModel.Component), target);
+					observer.Enter(typeof(global::System.ComponentModel.Component), target);
 				}
 				// A non-null delegate always takes precedence, so CallBase changes nothing for a
 				// member whose delegate is set.
@@ -74,7 +74,7 @@ namespace Steema.TeeChart.Tools.Fakes {
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (observer != null) {
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> target = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
-					observer.Enter<global::System.ComponentModel.ISite>(typeof(global::System.ComponentModel.Component), target);
+					observer.Enter(typeof(global::System.ComponentModel.Component), target);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> func = this.SiteGet;
 				if (func != null) {
@@ -93,7 +93,7 @@ namespace Steema.TeeChart.Tools.Fakes {
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (observer != null) {
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> target = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
-					observer.Enter<global::System.ComponentModel.ISite>(typeof(global::System.ComponentModel.Component), target, value);
+					observer.Enter(typeof(global::System.ComponentModel.Component), target, value);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> action = this.SiteSetISite;
 				if (action != null) {
@@ -156,7 +156,7 @@ namespace Steema.TeeChart.Tools.Fakes {
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (observer != null) {
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> target = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Steema.TeeChart.Tools.GridBand), "Description", true, typeof(string));
-					observer.Enter<string>(typeof(global::Steema.TeeChart.Tools.GridBand), target);
+					observer.Enter(typeof(global::Steema.TeeChart.Tools.GridBand), target);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.DescriptionGet;
 				if (func != null) {
@@ -240,7 +240,7 @@ namespace Steema.TeeChart.Tools.Fakes {
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
 				if (observer != null) {
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> target = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Steema.TeeChart.Tools.GridBand), "Summary", true, typeof(string));
-					observer.Enter<string>(typeof(global::Steema.TeeChart.Tools.GridBand), target);
+					observer.Enter(typeof(global::Steema.TeeChart.Tools.GridBand), target);
 				}
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.SummaryGet;
 				if (func != null) {

@@ -2,7 +2,6 @@ namespace Steema.TeeChart.Tools.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Steema.TeeChart;
-    using Steema.TeeChart.Painting;
     using Steema.TeeChart.Tools;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;

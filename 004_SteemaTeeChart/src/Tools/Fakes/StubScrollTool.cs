@@ -148,7 +148,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
                 // Dispose is recorded under Tool, and the disposing flag is passed so an observer
                 // can tell explicit disposal from finalization.
-                observer.Enter(typeof(Steema.TeeChart.Tool), handler, disposing);
+                observer.Enter(typeof(Steema.TeeChart.Tools.Tool), handler, disposing);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> func = this.DisposeBoolean;
             if ((func != null))
@@ -319,7 +319,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 // ToString is recorded under Tool, the type whose override this replaces.
-                observer.Enter(typeof(Steema.TeeChart.Tool), handler);
+                observer.Enter(typeof(Steema.TeeChart.Tools.Tool), handler);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.ToString01;
             if ((func != null))
@@ -336,7 +336,7 @@ namespace Steema.TeeChart.Tools.Fakes
         }
         
         /// <summary>Sets the stub of Chart.AssignTool(Tool newTool)</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tool> AssignTool;
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.Tool> AssignTool;
         
         /// <summary>Sets the stub of Component.CanRaiseEvents.get()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> CanRaiseEventsGet;

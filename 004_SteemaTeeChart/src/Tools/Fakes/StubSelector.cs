@@ -3,7 +3,6 @@ namespace Steema.TeeChart.Tools.Fakes
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Steema.TeeChart;
-    using Steema.TeeChart.Events;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

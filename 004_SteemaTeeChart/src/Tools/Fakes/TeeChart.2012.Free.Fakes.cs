@@ -5,7 +5,6 @@ namespace Steema.TeeChart.Tools.Fakes
     using System.Diagnostics;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     
     
     /// <summary>DragMarks 的 Shim 类型</summary>

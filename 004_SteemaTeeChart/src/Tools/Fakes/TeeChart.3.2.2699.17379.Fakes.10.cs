@@ -87,7 +87,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     // The observer records the call against Component, the type that declares
                     // CanRaiseEvents, not against StubToolSeries. A test matching observed calls
                     // must use that declaring type.
-                    resultDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true /* read */, typeof(global::System.Boolean), new object[] {
+                    resultDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true /* read */, typeof(global::System.Boolean), new global::System.Type[] {
                     }));
                     observer.Enter(typeof(global::System.ComponentModel.Component), resultDelegate);
                 }
@@ -119,7 +119,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     // The observer entry names Tool, the declaring type of Description. Properties
                     // use accessor names such as "get_Description" as behavior keys, while methods
                     // use their plain names.
-                    resultDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, typeof(global::Steema.TeeChart.Tools.Tool), "Description", true /* read */, typeof(global::System.String), new object[] {
+                    resultDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, typeof(global::Steema.TeeChart.Tools.Tool), "Description", true /* read */, typeof(global::System.String), new global::System.Type[] {
                     }));
                     observer.Enter(typeof(global::Steema.TeeChart.Tools.Tool), resultDelegate);
                 }
@@ -315,7 +315,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> resultDelegate;
                 if (observer != null)
                 {
-                    resultDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true /* read */, typeof(global::System.ComponentModel.ISite), new object[] {
+                    resultDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true /* read */, typeof(global::System.ComponentModel.ISite), new global::System.Type[] {
                     }));
                     observer.Enter(typeof(global::System.ComponentModel.Component), resultDelegate);
                 }
@@ -338,7 +338,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> resultDelegate;
                 if (observer != null)
                 {
-                    resultDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false /* write */, typeof(global::System.ComponentModel.ISite), new object[] {
+                    resultDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false /* write */, typeof(global::System.ComponentModel.ISite), new global::System.Type[] {
                     }));
                     observer.Enter(typeof(global::System.ComponentModel.Component), resultDelegate, value);
                 }
@@ -371,7 +371,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> resultDelegate;
                 if (observer != null)
                 {
-                    resultDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, typeof(global::Steema.TeeChart.Tools.Tool), "Summary", true /* read */, typeof(global::System.String), new object[] {
+                    resultDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, typeof(global::Steema.TeeChart.Tools.Tool), "Summary", true /* read */, typeof(global::System.String), new global::System.Type[] {
                     }));
                     observer.Enter(typeof(global::Steema.TeeChart.Tools.Tool), resultDelegate);
                 }

@@ -2,6 +2,7 @@
 
 namespace Steema.TeeChart.Tools.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     /// <summary>填充码 Magnify</summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.Diagnostics.DebuggerDisplayAttribute("Magnify 的填充码")]

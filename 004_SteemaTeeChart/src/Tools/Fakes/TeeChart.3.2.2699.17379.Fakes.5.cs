@@ -4,8 +4,8 @@ namespace Steema.TeeChart.Tools.Fakes {
     using System.Windows.Forms;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Delegates;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
-    using Microsoft.QualityTools.Testing.Fakes.Delegates.TeeChartDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.Delegates.TeeChartDelegates;
     
     
     /// <summary>Stub type of Steema.TeeChart.Tools.Annotation</summary>

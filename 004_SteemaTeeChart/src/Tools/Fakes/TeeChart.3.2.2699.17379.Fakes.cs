@@ -9,7 +9,6 @@ namespace Steema.TeeChart.Tools.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     
     
     /// <summary>Steema.TeeChart.Tools.GridBand 的填充码</summary>

@@ -28,12 +28,12 @@ namespace Steema.TeeChart.Tools.Fakes {
         /// <summary>
         /// 将 AssignTool 设置为调用此委托的管理实现。
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tool> AssignTool {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.Tool> AssignTool {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Assign", 36)] set {
                 // Uncurrify turns the test's Action<Tool>, which has no receiver parameter, into
                 // Action<DrawLine, Tool>, the shape the runtime invokes with the receiver first.
                 // The test's delegate receives only the Tool.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLine, global::Steema.TeeChart.Tool> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.DrawLine, global::Steema.TeeChart.Tool>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLine, global::Steema.TeeChart.Tools.Tool> b = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.DrawLine, global::Steema.TeeChart.Tools.Tool>(value);
                 System.Type c = typeof(global::Steema.TeeChart.Tools.DrawLine);
                 // this.Instance limits the redirect to the single DrawLine this shim wraps.
                 // AllInstances.AssignTool registers the same method with null here, so it reaches
@@ -45,7 +45,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // The name e, the return type f and these types together pick the method, so each
                 // must match the real signature exactly.
                 System.Type[] a = new System.Type[1];
-                a[0] = typeof(global::Steema.TeeChart.Tool);
+                a[0] = typeof(global::Steema.TeeChart.Tools.Tool);
                 // Assign is registered through SetShimNonPublicInstance, and its attribute carries
                 // 36. In this class every non-public entry pairs 36 with that setter, and every
                 // public entry pairs 20 with SetShimPublicInstance. If a target's visibility
@@ -789,17 +789,17 @@ namespace Steema.TeeChart.Tools.Fakes {
             /// <summary>
             /// 将 AssignTool 设置为调用此委托的管理实现。
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DrawLine, global::Steema.TeeChart.Tool> AssignTool {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DrawLine, global::Steema.TeeChart.Tools.Tool> AssignTool {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Assign", 36)] set {
                     // The value goes straight into b with no Uncurrify call. The AllInstances
                     // delegate already takes the DrawLine as its first parameter, which lets the
                     // test see which instance was called.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLine, global::Steema.TeeChart.Tool> b = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLine, global::Steema.TeeChart.Tools.Tool> b = value;
                     System.Type c = typeof(global::Steema.TeeChart.Tools.DrawLine);
                     string d = "Assign";
                     System.Type e = typeof(void);
                     System.Type[] a = new System.Type[1];
-                    a[0] = typeof(global::Steema.TeeChart.Tool);
+                    a[0] = typeof(global::Steema.TeeChart.Tools.Tool);
                     // Passing null instead of an instance makes the redirect of the non-public
                     // Assign cover every DrawLine, not one chosen object.
                     ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);

@@ -4,7 +4,6 @@ namespace Steema.TeeChart.Tools.Fakes
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

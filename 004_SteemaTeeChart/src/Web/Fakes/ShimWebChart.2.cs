@@ -78,7 +78,7 @@ namespace Steema.TeeChart.Web.Fakes
                 // Its remaining type arguments must list the same types, in the same order, as the
                 // Type array passed below.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::System.Web.UI.HtmlTextWriter, int> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, System.Web.UI.HtmlTextWriter, int>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -97,7 +97,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::System.Web.UI.HtmlTextWriter> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, System.Web.UI.HtmlTextWriter>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::Steema.TeeChart.GetAxisLabelEventHandler> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, Steema.TeeChart.GetAxisLabelEventHandler>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -188,7 +188,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::Steema.TeeChart.GetAxisLabelEventHandler> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, Steema.TeeChart.GetAxisLabelEventHandler>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -224,7 +224,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, string> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, string>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -260,7 +260,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::Steema.TeeChart.GetLegendPosEventHandler> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, Steema.TeeChart.GetLegendPosEventHandler>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -275,7 +275,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::Steema.TeeChart.GetLegendPosEventHandler> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, Steema.TeeChart.GetLegendPosEventHandler>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -290,7 +290,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::Steema.TeeChart.GetLegendRectEventHandler> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, Steema.TeeChart.GetLegendRectEventHandler>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -305,7 +305,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::Steema.TeeChart.GetLegendRectEventHandler> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, Steema.TeeChart.GetLegendRectEventHandler>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -320,7 +320,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::Steema.TeeChart.GetLegendTextEventHandler> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, Steema.TeeChart.GetLegendTextEventHandler>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -335,7 +335,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::Steema.TeeChart.GetLegendTextEventHandler> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, Steema.TeeChart.GetLegendTextEventHandler>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -354,7 +354,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Web.WebChart, int, string> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, int, string>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -373,7 +373,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::Steema.TeeChart.GetNextAxisLabelEventHandler> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, Steema.TeeChart.GetNextAxisLabelEventHandler>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -388,7 +388,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::Steema.TeeChart.GetNextAxisLabelEventHandler> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, Steema.TeeChart.GetNextAxisLabelEventHandler>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -408,7 +408,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, System.Runtime.Serialization.SerializationInfo, System.Runtime.Serialization.StreamingContext>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -444,7 +444,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Web.WebChart, global::System.Web.UI.WebControls.Unit, string> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, System.Web.UI.WebControls.Unit, string>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -476,7 +476,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Web.WebChart, bool, int, int, string, string, string> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, bool, int, int, string, string, string>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -513,7 +513,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::System.Web.UI.WebControls.Unit> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, System.Web.UI.WebControls.Unit>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -533,7 +533,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Web.WebChart, string, global::System.Collections.Specialized.NameValueCollection, bool> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, string, System.Collections.Specialized.NameValueCollection, bool>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -570,7 +570,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::System.EventArgs> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, System.EventArgs>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance
@@ -589,7 +589,7 @@ namespace Steema.TeeChart.Web.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Web.WebChart, global::System.EventArgs> @delegate =
-                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Web.WebChart, System.EventArgs>(value);
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate
                     , typeof(global::Steema.TeeChart.Web.WebChart)
                     , Instance

@@ -14,7 +14,7 @@ namespace Steema.TeeChart.Web.Fakes
     [DebuggerDisplay("WebChart 的填充码")]
     [DebuggerNonUserCode]
     [ShimClass(typeof(Steema.TeeChart.Web.WebChart))]
-    public class ShimWebChart : ShimBase<Steema.TeeChart.Web.WebChart>
+    public partial class ShimWebChart : ShimBase<Steema.TeeChart.Web.WebChart>
     {
         /// <summary>将 ShimWebChart 的当前填充码实例初始化为 WebChart 的一个自动填充码实例</summary>
         public ShimWebChart()

@@ -1,5 +1,6 @@
 namespace Steema.TeeChart.Editors.Export.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     #region ShimTIFFOptions
 
     /// 已隔离类型 <see cref="Steema.TeeChart.Editors.Export.TIFFOptions" /> 的外壳。

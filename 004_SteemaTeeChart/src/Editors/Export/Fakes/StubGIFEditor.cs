@@ -1,9 +1,7 @@
 namespace Steema.TeeChart.Editors.Export.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Wrappers;
     using System;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;

@@ -7,6 +7,66 @@ namespace Steema.TeeChart.Editors.Export.Fakes
 
     public partial class StubJPEGOptions : JPEGOptions, IStub<JPEGOptions>, IStubObservable, IPartialStub, IStub
     {
+        public FakesDelegates.Func<string> TextGet;
+
+        public FakesDelegates.Action<string> TextSetString;
+
+        public FakesDelegates.Func<string> ToString01;
+
+        public FakesDelegates.Action UpdateDefaultButton01;
+
+        public FakesDelegates.Func<bool> ValidateChildren01;
+
+        public FakesDelegates.Func<System.Windows.Forms.ValidationConstraints, bool> ValidateChildrenValidationConstraints;
+
+        public FakesDelegates.RefAction<System.Windows.Forms.Message> WndProcMessageRef;
+
+        /// <summary>Attaches a backing field to the <see cref="Text" /> property.</summary>
+        public void AttachBackingFieldToText() {
+            string valueTextGet;
+            if (this.TextGet == null && this.TextSetString == null && !this.___callBase && InstanceBehavior.TryGetValue<string>(this, out valueTextGet)) {
+                StubValueHolder<string> backingField = new StubValueHolder<string>(valueTextGet);
+                this.TextGet = backingField.GetGetter();
+                this.TextSetString = backingField.GetSetter();
+            }
+        }
+
+        private bool ___callBase;
+
+        private IStubBehavior ___instanceBehavior;
+
+        private IStubObserver ___instanceObserver;
+
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior {
+            get {
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                this.___instanceBehavior = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver {
+            get {
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+
         /// <summary>
         /// Sets the stub of Form.Text
         /// </summary>

@@ -1,6 +1,5 @@
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 namespace Steema.TeeChart.Editors.Export.Fakes
 {
     /// <summary>Stub type of Steema.TeeChart.Editors.Export.PDFEditor </summary>

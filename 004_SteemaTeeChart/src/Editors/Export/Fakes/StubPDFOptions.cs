@@ -8,6 +8,52 @@ namespace Steema.TeeChart.Editors.Export.Fakes
 
     public partial class StubPDFOptions : PDFOptions, IStub<PDFOptions>, IStubObservable, IPartialStub, IStub
     {
+        public FakesDelegates.Func<string> ToString01;
+
+        public FakesDelegates.Action UpdateDefaultButton01;
+
+        public FakesDelegates.Func<bool> ValidateChildren01;
+
+        public FakesDelegates.Func<System.Windows.Forms.ValidationConstraints, bool> ValidateChildrenValidationConstraints;
+
+        public FakesDelegates.RefAction<System.Windows.Forms.Message> WndProcMessageRef;
+
+        private bool ___callBase;
+
+        private IStubBehavior ___instanceBehavior;
+
+        private IStubObserver ___instanceObserver;
+
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior {
+            get {
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                this.___instanceBehavior = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver {
+            get {
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+
         public override string ToString()
         {
             FakesDelegates.Func<string> func;

@@ -6,7 +6,6 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Steema.TeeChart;
 using Steema.TeeChart.Drawing;
 using Steema.TeeChart.Export;
-using Steema.TeeChart.Printing;
 using Steema.TeeChart.Styles;
 using Steema.TeeChart.Tools;
 

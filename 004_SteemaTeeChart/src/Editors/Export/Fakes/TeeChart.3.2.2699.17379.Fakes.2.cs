@@ -8,10 +8,7 @@ using Steema.TeeChart.Styles;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Steema.TeeChart.Tools;
-using Steema.TeeChart.Shapes;
 using Steema.TeeChart.Functions;
-using Steema.TeeChart.Introspection;
-using Steema.TeeChart.Editors.Page;
 using Steema.TeeChart.Export;
 namespace Steema.TeeChart.Editors.Export.Fakes {
     /// <summary>Stub type for Steema.TeeChart.Editors.Export.MetafileEditor</summary>

@@ -537,7 +537,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				// first, here Action<TabPage> into Action<PolarSeries, TabPage>. The runtime can
 				// then call it like the instance method, and the supplied delegate never sees the
 				// receiver.
-				FakesDelegates.Action<PolarSeries, TabPage> value1 = value.Uncurrify();
+				FakesDelegates.Action<PolarSeries, TabPage> value1 = value.Uncurrify<Steema.TeeChart.Editors.Series.PolarSeries, System.Windows.Forms.TabPage>();
 				ShimRuntime.SetShimPublicInstance(value1, typeof(PolarSeries), Instance, "SetParent", typeof(void), new Type[] {typeof(TabPage)});
 			}
 		}

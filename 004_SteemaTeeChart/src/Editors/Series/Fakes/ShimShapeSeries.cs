@@ -4,8 +4,6 @@ namespace Steema.TeeChart.Editors.Series.Fakes
     using global::System.ComponentModel;
     using global::System.Windows.Forms;
     using global::Microsoft.QualityTools.Testing.Fakes;
-    using global::Microsoft.QualityTools.Testing.Fakes.Instrumentation;
-    using global::Microsoft.QualityTools.Testing.Fakes.Library;
     using global::Microsoft.QualityTools.Testing.Fakes.Shims;
     using global::System.CodeDom.Compiler;
     using global::System.Collections.Generic;

@@ -2,6 +2,7 @@
 
 namespace Steema.TeeChart.Editors.Tools.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     /// <summary>Shim for Steema.TeeChart.Editors.Tools.ToolsEditor.</summary>
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Steema.TeeChart.Editors.Tools.ToolsEditor))]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
