@@ -20,11 +20,13 @@ namespace SelbeVo.DIDO
         public int[] flag_datas = new int[0];
         public string[] function_str = new string[0];
         public string[] funcname_str = new string[0];
-        /// <summary>Tree node indices of the assigned functions, shared by the set dialogs.</summary>
+        /// <summary>Tree node indices of the functions assigned to the input whose set dialog is
+        /// open: open() points it at that input's own list.</summary>
         public List<ushort> var_fun_index = new List<ushort>();
         public int group_fun = 0;
         public ushort exchanged_add = 0;
         private Dictionary<string, Form> dialogs = new Dictionary<string, Form>();
+        private Dictionary<string, List<ushort>> assigned = new Dictionary<string, List<ushort>>();
 
         public DidoDlg()
         {
@@ -45,6 +47,7 @@ namespace SelbeVo.DIDO
                 boxes[i].Size = new Size(250, 21);
                 Controls.Add(boxes[i]);
                 AddButton("DI" + n + "setDlg", "Set", 330, 14 + i * 31);
+                assigned["DI" + n + "setDlg"] = new List<ushort>();
                 if (n >= 3 && n != 8)
                 {
                     AddButton("DI" + n + "delayDlg", "Delay", 410, 14 + i * 31);
@@ -55,6 +58,13 @@ namespace SelbeVo.DIDO
             for (int n = 0; n <= 6; n++)
             {
                 AddButton("DO" + n + "delayDlg", "DO" + n + " delay", 15 + (n % 4) * 120, 300 + (n / 4) * 31);
+            }
+            foreach (Control control in Controls)
+            {
+                if (control.Tag is string)
+                {
+                    dialogs[(string)control.Tag] = (Form)Activator.CreateInstance(Type.GetType("SelbeVo.DIDO." + control.Tag));
+                }
             }
             ClientSize = new Size(500, 370);
             FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -100,16 +110,31 @@ namespace SelbeVo.DIDO
         }
 
         /// <summary>
-        /// Opens the named DI/DO dialog; each is made once and keeps its state while hidden.
+        /// The text box of a delay dialog that comm_page[36][index] binds: DIn delays at 2n and
+        /// 2n + 1, DOn delays at 0x17 + 2n and 0x18 + 2n (textBox1 on, textBox2 off); null where
+        /// no dialog shows that delay.
+        /// </summary>
+        public Control delay_box(int index)
+        {
+            Form dialog;
+            string name = index < 22 ? "DI" + index / 2 + "delayDlg" : "DO" + (index - 23) / 2 + "delayDlg";
+            if (index == 22 || !dialogs.TryGetValue(name, out dialog))
+            {
+                return null;
+            }
+            return (Control)dialog.GetType().GetField(index % 2 == (index < 22 ? 0 : 1) ? "textBox1" : "textBox2").GetValue(dialog);
+        }
+
+        /// <summary>
+        /// Shows the named DI/DO dialog; each is made once and keeps its state while hidden.
         /// </summary>
         public Form open(string name)
         {
             function_list();
-            Form dialog;
-            if (!dialogs.TryGetValue(name, out dialog))
+            Form dialog = dialogs[name];
+            if (assigned.ContainsKey(name))
             {
-                dialog = (Form)Activator.CreateInstance(Type.GetType("SelbeVo.DIDO." + name));
-                dialogs[name] = dialog;
+                var_fun_index = assigned[name];
             }
             System.Reflection.MethodInfo create = dialog.GetType().GetMethod("treeViewEx1_Create");
             if (create != null)

@@ -244,6 +244,11 @@ namespace SelbeVo.action
 
                 // Drops only the rows that were consumed; the remainder starts the next row.
                 Form2.getInstance().leftdata.RemoveRange(0, Form2.getInstance().page_trace.chaneldlg.chanel_set.Count * totalcount);
+                // The threshold trigger (triggerConfig) scans copies of the samples and channels
+                // from its own timer thread.
+                Form2.getInstance().chanel_set = Form2.getInstance().page_trace.chaneldlg.chanel_set.ToArray();
+                Form2.getInstance().chanel_name = Form2.getInstance().page_trace.chaneldlg.chanel_name.ToArray();
+                Form2.getInstance().snapshot = Form2.getInstance().page_trace.chaneldlg.chanel_value.ToArray();
                 Form2.getInstance().page_trace.traceshowdlg.trackBar5.Maximum = (int)Form2.getInstance().page_trace.traceshowdlg.tChart11.Axes.Bottom.Maximum;
                 // trackBar5.Value is set only when the minimum is positive, which keeps it inside
                 // the track bar's range.

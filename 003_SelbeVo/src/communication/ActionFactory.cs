@@ -80,6 +80,9 @@ namespace SelbeVo.communication
         private static IAction actionTypeE4_ecam = new Action_E4_ecam();
         private static IAction actionTypeE5_ecam = new Action_E5_ecam();
         private static IAction actionTypeE6_ecam = new Action_E6_ecam();
+        private static IAction actionTypeTextBox_DI = new Action_TextBox_DI();
+        private static IAction actionTypeTextBox_DO = new Action_TextBox_DO();
+        private static IAction actionTypeC3_DI = new Action_C3_DI();
         /**返回动作**/
         public static IAction createAction(ActionType action_type)
         {
@@ -323,6 +326,18 @@ namespace SelbeVo.communication
             if (action_type == ActionType.TypeE6_ecam)
             {
                 returnData = actionTypeE6_ecam;
+            }
+            if (action_type == ActionType.Type_TextBox_DI)
+            {
+                returnData = actionTypeTextBox_DI;
+            }
+            if (action_type == ActionType.Type_TextBox_DO)
+            {
+                returnData = actionTypeTextBox_DO;
+            }
+            if (action_type == ActionType.TypeC3_DI)
+            {
+                returnData = actionTypeC3_DI;
             }
             // The same instance comes back for a given type on every call, so callers must not
             // keep per-call data on it.

@@ -524,6 +524,16 @@ namespace SelbeVo.form {
         
         
         });
+            // Page 36 (0x24) is the DI/DO list of the DIDO dialogs, all in group 0x25 at the address
+            // equal to the index: DIn delays at 2n and 2n+1, the function assignment at 22 (its
+            // address is set per write from DidoDlg.group_fun/exchanged_add), DOn delays at 0x17+2n
+            // and 0x18+2n. Delays without a dialog get no control.
+            List<communication.EntityModbus> dido = new List<communication.EntityModbus>();
+            for (byte k = 0; k <= 0x24; k++)
+            {
+                dido.Add(new communication.EntityModbus(DidoDlg.delay_box(k), 0x55cc, (byte)(k == 22 ? 0xfc : 0xfb), 0x25, k, 0x01, (ushort)3, communication.ActionFactory.createAction(k == 22 ? util.ActionType.TypeC3_DI : k < 22 ? util.ActionType.Type_TextBox_DI : util.ActionType.Type_TextBox_DO), 2));
+            }
+            comm_page.Add(36, dido);
         }
         #endregion
     }

@@ -407,9 +407,9 @@ namespace SelbeVo.form
             var_fun_code.Clear();
             group_start_index.Clear();
             project_name = open_path;//文件名包括路径
-            // The title is the text between the last backslash and the last ".bnproj". For
+            // The title is the text between the last folder separator and the last ".bnproj". For
             // example, "C:\p\a.bnproj" gives "a".
-            int start = project_name.LastIndexOf("\\");
+            int start = project_name.LastIndexOf(Path.DirectorySeparatorChar);
             int end = project_name.LastIndexOf(".bnproj");
             project_title = project_name.Substring(start + 1, end - start - 1);
             // searchLabel must parse the file before the loaders read its Info lists.
@@ -457,7 +457,7 @@ namespace SelbeVo.form
                 }
                 parafiledlg = new ParafileDlg();
                 // The dialog is named after the file, without its folder or ".xml" extension.
-                int start = dlg.FileName.LastIndexOf("\\");
+                int start = dlg.FileName.LastIndexOf(Path.DirectorySeparatorChar);
                 int end = dlg.FileName.LastIndexOf(".xml");
                 string str = dlg.FileName.Substring(start + 1, end - start - 1);
                 parafiledlg.CreateForm(str);

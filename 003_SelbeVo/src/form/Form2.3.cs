@@ -578,10 +578,9 @@ namespace SelbeVo.form
                 for (int j = 0; j < traceshow_num; j++)
                 {
                     xs[j] = j * trace_time;
-                    // The newest n × channels values hold one block of n samples per channel, in
-                    // channel order. For example, with 3 channels, n = 4 and 100 values, channel 0
-                    // reads 88..91, channel 1 reads 92..95 and channel 2 reads 96..99.
-                    ys[k][j] = page_trace2.chanel2dlg.chanel_value[page_trace2.chanel2dlg.chanel_value.Count - traceshow_num* (page_trace2.chanel2dlg.chanel_set.Count - k) + j];
+                    // The newest n × channels values hold n rows of one value per channel. For
+                    // example, with 3 channels, n = 4 and 100 values, channel 0 reads 88, 91, 94, 97.
+                    ys[k][j] = page_trace2.chanel2dlg.chanel_value[page_trace2.chanel2dlg.chanel_value.Count - traceshow_num * page_trace2.chanel2dlg.chanel_set.Count + j * page_trace2.chanel2dlg.chanel_set.Count + k];
                 }
             page_trace2.chanel2dlg.linen[k].Clear();
             page_trace2.chanel2dlg.linen[k].Add(xs,ys[k]);

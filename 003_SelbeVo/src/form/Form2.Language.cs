@@ -475,7 +475,7 @@ namespace SelbeVo.form
 
         private void ProjectClear_Click(object sender, EventArgs e)
         {
-            string strPath = System.AppDomain.CurrentDomain.BaseDirectory + "project\\";
+            string strPath = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "project\\");
             // Throws DirectoryNotFoundException when the project folder is missing. Every .bnproj
             // file in it is deleted without confirmation.
             string[] files = Directory.GetFiles(strPath, "*.bnproj");
@@ -486,7 +486,7 @@ namespace SelbeVo.form
                 fi.Delete();
             }
 
-            string path1 = System.AppDomain.CurrentDomain.BaseDirectory + "project\\Version.txt";
+            string path1 = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "project\\Version.txt");
             // OpenOrCreate together with SetLength(0) leaves Version.txt empty, creating it if it
             // is absent.
             FileStream fs1 = File.Open(path1, FileMode.OpenOrCreate, FileAccess.Write);

@@ -12,10 +12,12 @@ namespace SelbeVo.form
     /// Jog view: takes local control for jogging and opens the speed and position jog dialogs.
     /// While it is open, the jog loop of CCommControl reads the control state (comm_jog[0][0]),
     /// writes the control word setnum (comm_jog[0][1]) and reads the jog settings (comm_jog[4]).
+    /// The jog mode and direction (comm_jog[0][2..3]) are read on show and written when chosen;
+    /// Clear fault sends the word once with bit 7 (fault reset) and reads the state again.
     /// </summary>
     public class JogSettings : Form
     {
-        public Button button1, button2, button3;
+        public Button button1, button2, button3, button4;
         public ComboBox comboBox1, comboBox2;
         public TextBox textBox3, textBox4, textBox5;
         /// <summary>Control word of the jog loop: bit 15 asks for local control, bit 13 runs,
@@ -53,12 +55,19 @@ namespace SelbeVo.form
             button3.Size = new Size(110, 27);
             button3.Click += new EventHandler(button3_Click);
             Controls.Add(button3);
+            button4 = new Button();
+            button4.Name = "button4";
+            button4.Text = "Clear fault";
+            button4.Location = new Point(15, 212);
+            button4.Size = new Size(170, 27);
+            button4.Click += new EventHandler(button4_Click);
+            Controls.Add(button4);
             comboBox1 = NewCombo("comboBox1", "Jog mode", 0);
             comboBox2 = NewCombo("comboBox2", "Jog direction", 1);
-            textBox3 = NewText("textBox3", "Speed", 2);
-            textBox4 = NewText("textBox4", "Start", 3);
-            textBox5 = NewText("textBox5", "Stop", 4);
-            ClientSize = new Size(440, 215);
+            textBox3 = NewText("textBox3", "Position feedback", 2);
+            textBox4 = NewText("textBox4", "Jog starts", 3);
+            textBox5 = NewText("textBox5", "Jog stops", 4);
+            ClientSize = new Size(440, 250);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             StartPosition = FormStartPosition.CenterScreen;
@@ -81,7 +90,7 @@ namespace SelbeVo.form
             ComboBox box = new ComboBox();
             box.Name = name;
             box.DropDownStyle = ComboBoxStyle.DropDownList;
-            box.Items.AddRange(new object[] { "0", "1", "2", "3" });
+            box.SelectionChangeCommitted += new EventHandler(comboBox_SelectionChangeCommitted);
             box.Location = new Point(200, 55 + row * 31);
             box.Size = new Size(220, 21);
             Controls.Add(box);
@@ -118,6 +127,32 @@ namespace SelbeVo.form
                 control_bit = 0;
                 stop_click_flag = true;
                 Form2.getInstance().softflag = true;
+            }
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            EntityModbus command = Form2.getInstance().comm_jog[(int)JogIndex.SpeedJog_Run][1];
+            setnum |= 0x0080;
+            command.action.doWrite(command);
+            setnum &= 0xFF7F;
+            EntityModbus state = Form2.getInstance().comm_jog[(int)JogIndex.PositionJog_ClearFault][0];
+            state.action.doRead(state);
+        }
+
+        private void comboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            write_entry(JogIndex.SpeedJog_Run, (Control)sender);
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+            {
+                setup2.GuidePage.fill(comboBox1, "48.22");
+                setup2.GuidePage.fill(comboBox2, "53.1");
+                read_entries(JogIndex.SpeedJog_Run);
             }
         }
 
@@ -172,13 +207,19 @@ namespace SelbeVo.form
         }
 
         /// <summary>
-        /// Reads every entry of a jog list once (the settings a jog dialog shows).
+        /// Reads the settings a jog dialog shows: each entry of the list with a control not read by
+        /// an earlier entry (a later one is its writer).
         /// </summary>
         public void read_entries(JogIndex list)
         {
+            List<Control> read = new List<Control>();
             foreach (EntityModbus entity in Form2.getInstance().comm_jog[(int)list])
             {
-                entity.action.doRead(entity);
+                if ((entity.component != null && !read.Contains(entity.component)) || entity.components != null)
+                {
+                    read.Add(entity.component);
+                    entity.action.doRead(entity);
+                }
             }
         }
 

@@ -31,8 +31,6 @@ namespace SelbeVo.form
             Controls.Add(label);
             comboBox1 = new ComboBox();
             comboBox1.Name = "comboBox1";
-            comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
-            comboBox1.Items.AddRange(new object[] { "0", "1", "2", "3" });
             comboBox1.Location = new Point(200, 15 + 3 * 31);
             comboBox1.Size = new Size(200, 21);
             comboBox1.SelectionChangeCommitted += new EventHandler(comboBox1_SelectionChangeCommitted);
@@ -73,6 +71,7 @@ namespace SelbeVo.form
             base.OnVisibleChanged(e);
             if (Visible)
             {
+                setup2.GuidePage.fill(comboBox1, "51.0");
                 Form2.getInstance().jogsettings.read_entries(JogIndex.SpeedJog_ClearFault);
             }
         }
@@ -85,9 +84,17 @@ namespace SelbeVo.form
             }
         }
 
+        /// <summary>
+        /// An interconnect item opens the picker, which writes comm_jog[1][1] (interconnect_flag
+        /// 12); any other item is written as it is.
+        /// </summary>
         private void comboBox1_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            Form2.getInstance().jogsettings.write_entry(JogIndex.SpeedJog_ClearFault, comboBox1);
+            comboBox1.Text = (string)comboBox1.SelectedItem;
+            if (!setup2.GuidePage.picker(comboBox1, 12, 1))
+            {
+                Form2.getInstance().jogsettings.write_entry(JogIndex.SpeedJog_ClearFault, comboBox1);
+            }
         }
 
         private void button1_Click(object sender, EventArgs e)

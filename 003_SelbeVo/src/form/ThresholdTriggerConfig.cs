@@ -33,6 +33,7 @@ namespace SelbeVo.form
         public enum ComparisonOperator
         {
             GreaterThanOrEqual, // ≥
+            GreaterThan,          // >
             Equal,                // =
             LessThanOrEqual      // ≤
         }
@@ -77,7 +78,7 @@ namespace SelbeVo.form
             // 创建显示文本与枚举值的映射字典
             var operatorOptions = new Dictionary<string, ComparisonOperator>
     {
-        {">", ComparisonOperator.Equal},
+        {">", ComparisonOperator.GreaterThan},
         {">=", ComparisonOperator.GreaterThanOrEqual}
     };
 
@@ -216,6 +217,8 @@ namespace SelbeVo.form
                     return value == threshold;
                 case ComparisonOperator.GreaterThanOrEqual:
                     return value >= threshold;
+                case ComparisonOperator.GreaterThan:
+                    return value > threshold;
                 case ComparisonOperator.LessThanOrEqual:
                     return value <= threshold;
                 default:
@@ -233,8 +236,8 @@ namespace SelbeVo.form
                     if (!_isTimerRunning)
                     {
                         // 启动定时器（每1秒执行一次）
-                        lastIndex_min = Form2.getInstance().snapshot.Length;
-                        lastIndex_max = Form2.getInstance().snapshot.Length;
+                        lastIndex_min = Form2.getInstance().snapshot.Length / Form2.getInstance().chanel_set.Length;
+                        lastIndex_max = Form2.getInstance().snapshot.Length / Form2.getInstance().chanel_set.Length;
                         // A due time of 0 runs the first check at once, then every 1000 ms.
                         _backgroundTimer.Change(0, 1000);
                         _isTimerRunning = true;

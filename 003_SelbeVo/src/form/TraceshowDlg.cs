@@ -359,7 +359,7 @@ namespace SelbeVo.form
                         break;
                     }
                 }
-                if (Form2.getInstance().setvalue3 == 1 && result || times == 10)
+                if (Form2.getInstance().setvalue3 == 1 && result || !result)
                 {
                         Form2.getInstance().trace_id = 1;
                         SelbeVo.communication.CCommControl.getInstance().trace_stop();
@@ -849,7 +849,7 @@ namespace SelbeVo.form
                                     { }
                                 }
                                 else {
-                                    var_value = Math.Round(cursorTool3.GetHorizAxis.CalcPosPoint(e.Y), 3);
+                                    var_value = Math.Round(cursorTool3.GetVertAxis.CalcPosPoint(e.Y), 3);
                                     if (Form2.getInstance().language_flag == 0)
                                     {
                                         text = text + "通道" + (i + 1).ToString() + "：" + Math.Round(cursorTool3.GetHorizAxis.CalcPosPoint(e.X), 3).ToString() + "," + Math.Round(var_value, 3).ToString() + "\r\n";

@@ -13,31 +13,47 @@ namespace SelbeVo.setup2
     /// Base of the setup pages. Form2.add_page_variable binds each control of a page to a drive
     /// parameter in comm_page. While a page is shown, page_id names its list, so the poller keeps
     /// the polled values fresh; showing it reads every bound value once, and an edit (a combo
-    /// choice, or Enter in a text box) is written back through the same entry and read again.
+    /// choice, Enter in a text box or editable combo, a button click) is written back through the
+    /// same entry and read again. A combo item naming an interconnect parameter opens the picker
+    /// (BitListview/AnaListview) with the page's interconnect_flag instead. A guide (Flow) leads
+    /// through its pages with Back/Next, showing one at a time.
     /// </summary>
     public class GuidePage : DockContent
     {
-        private int row = 0;
+        protected int row = 0;
+        private int step = -1;
+        /// <summary>The guide whose flow shows this page (its Back/Next step through that flow).</summary>
+        private GuidePage guide;
+
+        /// <summary>interconnect_flag of the pages the pickers write back to (page/BitListview).</summary>
+        private static readonly Dictionary<int, int> picker_flags = new Dictionary<int, int>
+        {
+            { 10, 1 }, { 12, 2 }, { 15, 3 }, { 14, 4 }, { 17, 5 }, { 22, 6 }, { 24, 7 }, { 25, 8 }, { 26, 9 },
+            { 33, page.setguide2 }, { 32, 13 }, { 7, 14 }, { 34, 15 },
+        };
 
         protected TextBox AddTextBox(string name)
         {
             TextBox textBox = AddRow(new TextBox(), name);
-            textBox.KeyDown += new KeyEventHandler(textBox_KeyDown);
+            textBox.KeyDown += new KeyEventHandler(control_KeyDown);
             return textBox;
         }
 
         protected ComboBox AddComboBox(string name)
         {
+            // Editable style, so a value that names an interconnect parameter shows as its text.
             ComboBox comboBox = AddRow(new ComboBox(), name);
-            comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            comboBox.DropDown += new EventHandler(control_Enter);
+            comboBox.DropDown += new EventHandler(control_Edit);
+            comboBox.KeyDown += new KeyEventHandler(control_KeyDown);
             comboBox.SelectionChangeCommitted += new EventHandler(comboBox_SelectionChangeCommitted);
             return comboBox;
         }
 
         protected Button AddButton(string name)
         {
-            return AddRow(new Button(), name);
+            Button button = AddRow(new Button(), name);
+            button.Click += new EventHandler(button_Click);
+            return button;
         }
 
         protected CheckBox AddCheckBox(string name)
@@ -53,8 +69,7 @@ namespace SelbeVo.setup2
             label.Size = new Size(300, 20);
             control.Name = name;
             control.Location = new Point(320, 12 + row * 30);
-            control.Size = new Size(180, 21);
-            control.Enter += new EventHandler(control_Enter);
+            control.Size = new Size(180, control is Button ? 26 : 21);
             control.Leave += new EventHandler(control_Leave);
             Controls.Add(label);
             Controls.Add(control);
@@ -64,7 +79,16 @@ namespace SelbeVo.setup2
         }
 
         /// <summary>
-        /// The comm_page entries bound to this page's controls, with their page numbers.
+        /// The pages this guide leads through, in order; null for a plain page.
+        /// </summary>
+        protected virtual GuidePage[] Flow()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// The comm_page entries bound to this page's controls (singly or in a block read), with
+        /// their page numbers.
         /// </summary>
         public List<KeyValuePair<int, EntityModbus>> Bindings()
         {
@@ -73,7 +97,12 @@ namespace SelbeVo.setup2
             {
                 foreach (EntityModbus entity in page.Value)
                 {
-                    if (entity.component != null && !(entity.component is Label) && entity.component.FindForm() == this)
+                    bool mine = entity.component != null && !(entity.component is Label) && entity.component.FindForm() == this;
+                    if (entity.component == null && entity.components != null)
+                    {
+                        mine = Array.Exists(entity.components, c => c.FindForm() == this);
+                    }
+                    if (mine)
                     {
                         list.Add(new KeyValuePair<int, EntityModbus>(page.Key, entity));
                     }
@@ -84,43 +113,82 @@ namespace SelbeVo.setup2
 
         /// <summary>
         /// Names each row after its parameter, fills each combo box with the parameter's texts and
-        /// reads every bound value once; page_id then names the page so the poller follows it.
+        /// reads every bound value once (a button is only written); page_id then names the page
+        /// with most of the bindings, so the poller follows it.
         /// </summary>
         public void page_select()
         {
             List<KeyValuePair<int, EntityModbus>> bindings = Bindings();
+            Dictionary<int, int> counts = new Dictionary<int, int>();
             foreach (KeyValuePair<int, EntityModbus> bind in bindings)
             {
                 EntityModbus entity = bind.Value;
-                int index = Form2.getInstance().var_fun_code.IndexOf(entity.read_inquire[3] + "." + entity.read_inquire[4]);
-                if (index < 0 || index >= Form2.getInstance().var_name.Count)
+                Control[] controls = entity.component != null ? new Control[] { entity.component } : entity.components;
+                for (int i = 0; i < controls.Length; i++)
                 {
-                    continue;
+                    name_row(controls[i], entity.read_inquire[3] + "." + (entity.read_inquire[4] + i));
                 }
-                Control[] labels = Controls.Find("label_" + entity.component.Name, false);
-                if (labels.Length > 0)
-                {
-                    labels[0].Text = Form2.getInstance().var_fun_code_name[index] + "  " + Form2.getInstance().var_name[index];
-                }
-                ComboBox comboBox = entity.component as ComboBox;
-                if (comboBox != null && comboBox.Items.Count == 0 && index < Form2.getInstance().var_info.Count)
-                {
-                    foreach (string item in Form2.getInstance().var_info[index].Split('\n'))
-                    {
-                        if (item.Trim() != "")
-                        {
-                            comboBox.Items.Add(item.Trim());
-                        }
-                    }
-                }
+                counts[bind.Key] = counts.ContainsKey(bind.Key) ? counts[bind.Key] + 1 : 1;
             }
-            if (bindings.Count > 0)
+            foreach (KeyValuePair<int, int> count in counts)
             {
-                Form2.getInstance().page_id = bindings[0].Key;
+                if (!counts.ContainsKey(Form2.getInstance().page_id) || count.Value > counts[Form2.getInstance().page_id])
+                {
+                    Form2.getInstance().page_id = count.Key;
+                }
             }
             foreach (KeyValuePair<int, EntityModbus> bind in bindings)
             {
-                bind.Value.action.doRead(bind.Value);
+                if (!(bind.Value.component is Button))
+                {
+                    bind.Value.action.doRead(bind.Value);
+                }
+            }
+        }
+
+        private void name_row(Control control, string code)
+        {
+            Form2 form = Form2.getInstance();
+            int index = form.var_fun_code.IndexOf(code);
+            if (index < 0 || index >= form.var_name.Count)
+            {
+                return;
+            }
+            Control[] labels = Controls.Find("label_" + control.Name, false);
+            if (labels.Length > 0)
+            {
+                labels[0].Text = form.var_fun_code_name[index] + "  " + form.var_name[index];
+            }
+            fill(control as ComboBox, code);
+            if (control is Button && control.Text == "")
+            {
+                control.Text = form.var_name[index];
+            }
+            TextBox textBox = control as TextBox;
+            if (textBox != null && entity_of(textBox) == null)
+            {
+                // Shown by a block read only: a read-out.
+                textBox.ReadOnly = true;
+            }
+        }
+
+        /// <summary>
+        /// Fills an empty combo box with the texts of parameter code ("group.address") as the
+        /// drive gave them (one item a line).
+        /// </summary>
+        public static void fill(ComboBox comboBox, string code)
+        {
+            Form2 form = Form2.getInstance();
+            int index = form.var_fun_code.IndexOf(code);
+            if (comboBox != null && comboBox.Items.Count == 0 && index >= 0 && index < form.var_info.Count)
+            {
+                foreach (string item in form.var_info[index].Split('\n'))
+                {
+                    if (item.Trim() != "")
+                    {
+                        comboBox.Items.Add(item.Trim());
+                    }
+                }
             }
         }
 
@@ -151,20 +219,79 @@ namespace SelbeVo.setup2
             Form2.getInstance().CurrentInputControl = null;
         }
 
-        private void comboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        /// <summary>
+        /// Opens the binary or analog interconnect picker when the chosen item names one; the
+        /// picker writes its choice through list entry msg_index under interconnect_flag.
+        /// </summary>
+        public static bool picker(ComboBox comboBox, int flag, int msg_index)
         {
-            write_back((Control)sender);
+            string text = comboBox.Text;
+            bool binary = text.Contains("二进制互联参数") || text.Contains("Binary interconnection");
+            if (!binary && !text.Contains("模拟量互联参数") && !text.Contains("Analog interconnection"))
+            {
+                return false;
+            }
+            Form2.getInstance().interconnect_flag = flag;
+            Form2.getInstance().msg_index = msg_index;
+            if (binary)
+            {
+                Form2.getInstance().page_binary.Show();
+            }
+            else
+            {
+                Form2.getInstance().page_analog.Show();
+            }
+            return true;
         }
 
-        private void textBox_KeyDown(object sender, KeyEventArgs e)
+        private void comboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            ComboBox comboBox = (ComboBox)sender;
+            comboBox.Text = (string)comboBox.SelectedItem;
+            foreach (KeyValuePair<int, EntityModbus> bind in Bindings())
+            {
+                if (bind.Value.component == sender && picker_flags.ContainsKey(bind.Key)
+                    && picker(comboBox, picker_flags[bind.Key], Form2.getInstance().comm_page[bind.Key].IndexOf(bind.Value)))
+                {
+                    Form2.getInstance().CurrentInputControl = null;
+                    return;
+                }
+            }
+            write_back(comboBox);
+        }
+
+        private void control_KeyDown(object sender, KeyEventArgs e)
+        {
+            TextBox textBox = sender as TextBox;
+            if (e.KeyCode == Keys.Enter && (textBox == null || !textBox.ReadOnly))
             {
                 write_back((Control)sender);
             }
+            else if (e.KeyCode != Keys.Enter)
+            {
+                control_Edit(sender, e);
+            }
         }
 
-        private void control_Enter(object sender, EventArgs e)
+        /// <summary>
+        /// A button sets its parameter (value 1) through the value the combo-box action takes from
+        /// exchanged_value while brake_click_flag is set.
+        /// </summary>
+        private void button_Click(object sender, EventArgs e)
+        {
+            if (entity_of((Control)sender) != null)
+            {
+                Form2.getInstance().exchanged_value = 1;
+                Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
+                EntityModbus entity = entity_of((Control)sender);
+                entity.action.doWrite(entity);
+            }
+        }
+
+        /// <summary>
+        /// While the user edits a control, reads leave it alone (CurrentInputControl).
+        /// </summary>
+        private void control_Edit(object sender, EventArgs e)
         {
             Form2.getInstance().CurrentInputControl = (Control)sender;
         }
@@ -177,11 +304,52 @@ namespace SelbeVo.setup2
             }
         }
 
+        /// <summary>
+        /// Shows step i of the flow (docked, with Back/Next) and hides the one shown before;
+        /// before the first step the guide itself shows again.
+        /// </summary>
+        public void show_step(int i)
+        {
+            GuidePage[] flow = Flow();
+            if (step >= 0)
+            {
+                flow[step].Hide();
+            }
+            step = Math.Max(-1, Math.Min(i, flow.Length - 1));
+            GuidePage shown = step < 0 ? this : flow[step];
+            shown.nav(this);
+            shown.Controls.Find("label_back", false)[0].Text = Text + "  " + (step + 1) + "/" + flow.Length;
+            shown.Show(Form2.getInstance().dockPanel1);
+            shown.Show();
+        }
+
+        /// <summary>
+        /// Gives the page the Back/Next buttons of the guide that shows it.
+        /// </summary>
+        private void nav(GuidePage host)
+        {
+            guide = host;
+            if (Controls.Find("next", false).Length == 0)
+            {
+                Button back = AddRow(new Button(), "back");
+                Button next = AddRow(new Button(), "next");
+                back.Text = "< Back";
+                next.Text = "Next >";
+                back.Click += (s, a) => guide.show_step(guide.step - 1);
+                next.Click += (s, a) => guide.show_step(guide.step + 1);
+            }
+        }
+
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
             if (Visible && Form2.getInstance() != null)
             {
+                if (Flow() != null)
+                {
+                    nav(this);
+                    Controls.Find("label_back", false)[0].Text = Text + "  " + (step + 1) + "/" + Flow().Length;
+                }
                 page_select();
             }
         }

@@ -1,9 +1,11 @@
 using System.Windows.Forms;
+using SelbeVo.form;
 
 namespace SelbeVo.setup2
 {
     /// <summary>
-    /// Setup page "Constant speed": its controls are bound to drive parameters in Form2's request tables.
+    /// Constant speed guide (tree: 定速): control mode and motor (comm_page 18/19), then the other
+    /// guide pages (18, 26, 20-24) in the order of their numbers.
     /// </summary>
     public class Guide_2Dlg : GuidePage
     {
@@ -52,6 +54,13 @@ namespace SelbeVo.setup2
             comboBox8 = AddComboBox("comboBox8");
             Name = "Guide_2Dlg";
             Text = "Constant speed";
+        }
+
+        protected override GuidePage[] Flow()
+        {
+            Form2 f = Form2.getInstance();
+            return new GuidePage[] { f.guide_1dlg, f.guide_2_2dlg, f.guide_3dlg, f.guide_4dlg, f.guide_5dlg, f.guide_6dlg,
+                f.guide_modbus, f.guide_canopen, f.guide_profibusdp, f.guide_7dlg };
         }
     }
 }

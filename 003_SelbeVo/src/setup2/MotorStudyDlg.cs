@@ -19,6 +19,7 @@ namespace SelbeVo.setup2
         public MotorStudyDlg()
         {
             textBox1 = AddTextBox("textBox1");
+            textBox1.ReadOnly = true;
             textBox2 = AddTextBox("textBox2");
             textBox3 = AddTextBox("textBox3");
             textBox4 = AddTextBox("textBox4");

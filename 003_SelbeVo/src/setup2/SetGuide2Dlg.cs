@@ -1,9 +1,14 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
+using SelbeVo.form;
 
 namespace SelbeVo.setup2
 {
     /// <summary>
-    /// Setup page "Frequency converter setup guide": its controls are bound to drive parameters in Form2's request tables.
+    /// Frequency converter setup guide (tree: Frequency converter): its settings (comm_page 33),
+    /// the terminal panel (Form2.terminal) below them, then the setpoint and custom pages of the
+    /// same list.
     /// </summary>
     public class SetGuide2Dlg : GuidePage
     {
@@ -46,6 +51,24 @@ namespace SelbeVo.setup2
             button1 = AddButton("button1");
             Name = "SetGuide2Dlg";
             Text = "Frequency converter setup guide";
+        }
+
+        protected override GuidePage[] Flow()
+        {
+            Form2 f = Form2.getInstance();
+            return new GuidePage[] { f.AI0type, f.AI1type, f.multisegmentsetpoint1, f.givenValueSEL1, f.custom };
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            TermimalPanel terminal = Form2.getInstance().terminal;
+            if (Visible && terminal.Parent != this)
+            {
+                terminal.Location = new Point(12, 12 + row * 30);
+                row += terminal.Height / 30 + 1;
+                Controls.Add(terminal);
+            }
+            base.OnVisibleChanged(e);
         }
     }
 }

@@ -12,6 +12,7 @@ namespace SelbeVo.setup2
         public SystemConfigDlg()
         {
             textBox1 = AddTextBox("textBox1");
+            textBox1.ReadOnly = true;
             Name = "SystemConfigDlg";
             Text = "System configuration";
         }

@@ -173,7 +173,7 @@ namespace SelbeVo.trace
             AutoSizeFormClass.getInstance().max_controls(this, Form2.getInstance().dockPanel1, 1);
             //加载程序后 初始化数据
             init_datas(FFT_LEN);
-            if (Form2.getInstance().var_fun_code.Count > 0)
+            if (Form2.getInstance().var_fun_code.Contains(show_funcode[0]))
             {
                 int ind1 = Form2.getInstance().var_fun_code.IndexOf(show_funcode[0]);
                 int ind2 = Form2.getInstance().current_value_dot[ind1];
@@ -183,7 +183,7 @@ namespace SelbeVo.trace
 
         void FftDlg_Paint(object sender, PaintEventArgs e)
         {
-            if (Form2.getInstance().var_fun_code.Count > 0)
+            if (Form2.getInstance().var_fun_code.Contains(show_funcode[0]))
             {
                 int ind1 = Form2.getInstance().var_fun_code.IndexOf(show_funcode[0]);
                 int ind2 = Form2.getInstance().current_value_dot[ind1];
@@ -447,39 +447,30 @@ namespace SelbeVo.trace
         /// <summary>
         /// Reads the text file at the path field. The first line holds the comma-separated channel
         /// names, then integer samples interleaved by channel, and finally the label "采样时间" or
-        /// "Sampling time", a comma, and the value, followed by a line ending. Only the label of
-        /// the current language is searched for.
+        /// "Sampling time", a comma, and the value, followed by a line ending (LF or CRLF). The label
+        /// of either language is accepted.
         /// </summary>
         void input_txt_data(string data_path,double [][] data_txt_r)
         {                            
             string txt = File.ReadAllText(path);
-            int locate=0;
-            if(Form2.getInstance().language_flag==0)
-            {
-                locate = txt.IndexOf("采样时间"); 
-                // 5 skips the 4-character Chinese label plus its comma. The extra 2 in 7 drops the
-                // trailing CRLF. So "采样时间,2\r\n" yields "2".
-                this.wave_trace_time = int.Parse(txt.Substring(locate + 5, txt.Length - 7 - locate));
-            }
-            else if(Form2.getInstance().language_flag==1)
+            // 5 skips the 4-character Chinese label plus its comma, 14 skips "Sampling time" (13
+            // characters) plus the comma; the trailing line ending is trimmed off.
+            int locate = txt.IndexOf("采样时间");
+            int label = 5;
+            if (locate < 0)
             {
                 locate = txt.IndexOf("Sampling time");
-                // 14 skips "Sampling time" (13 characters) plus the comma, and 16 also drops the
-                // trailing CRLF.
-                this.wave_trace_time = int.Parse(txt.Substring(locate + 14, txt.Length - 16 - locate));
+                label = 14;
             }
-            else
-            {
-
-            }
+            this.wave_trace_time = int.Parse(txt.Substring(locate + label).Trim());
             this.textBox1.Text = this.wave_trace_time.ToString();
             this.chanel_value.Clear();
             this.chanel_name.Clear();
             this.files_num = 0;
             // The trailer is cut off so that only the name line and the sample values remain.
             txt = txt.Substring(0, locate);
-            int locate2 = txt.IndexOf("\r\n");  
-           string channel_name = txt.Substring(0, locate2);
+            int locate2 = txt.IndexOf("\n");  
+           string channel_name = txt.Substring(0, locate2).TrimEnd('\r');
             string channel_name2="";
             // Each comma-separated name becomes "通道n:" or "Channel n:" plus the name. n is 1-based
             // and comes from how many names have been added so far.
@@ -509,8 +500,8 @@ namespace SelbeVo.trace
             }
             this.chanel_name.Add(channel_name2);
             this.files_num = this.chanel_name.Count;
-            // Removes the name line and its CRLF, leaving only the sample values.
-            txt = txt.Substring(locate2 + 2, txt.Length - 2 - locate2);
+            // Removes the name line and its line ending, leaving only the sample values.
+            txt = txt.Substring(locate2 + 1);
             int startpos = 0;
             int endpos = 0;
             bool startflag = false;
@@ -950,9 +941,9 @@ namespace SelbeVo.trace
                     this.fftvalueshow1.cursorindex = 0;
                     gb5flag = false;
 
-                    // Converts the left cursor from ms to a sample index. For example, 200 ms / 2
-                    // ms gives index 100, so samples 100..4195 are used.
-                    startpos = (int)(this.line_cur5 / this.wave_trace_time);
+                    // Converts the left cursor from ms to a sample index; sample j is plotted at (j +
+                    // 1) · T. For example, 200 ms / 2 ms gives index 99, so samples 99..4194 are used.
+                    startpos = (int)(this.line_cur5 / this.wave_trace_time) - 1;
                     for (int i = 0; i < files_num; i++)
                     {
                         if (data_in_r[i] !=null)
@@ -967,10 +958,9 @@ namespace SelbeVo.trace
                     }
                     for (int i = 0; i < this.FFT_LEN; i++)
                     {
-                        // Bin i frequency = i · fs / N, with fs = 1000 / wave_trace_time in Hz
-                        // using integer division. For 2 ms, fs = 500 and bin 1 = 500/4096 ≈ 0.122
-                        // Hz. For 3 ms, fs becomes 333.
-                        this.show_fre[i] = (double)((double)i * (double)(1000 / this.wave_trace_time) / this.FFT_LEN);
+                        // Bin i frequency = i · fs / N, with fs = 1000 / wave_trace_time in Hz. For 2
+                        // ms, fs = 500 and bin 1 = 500/4096 ≈ 0.122 Hz. For 3 ms, fs is 333.3.
+                        this.show_fre[i] = (double)((double)i * (1000.0 / this.wave_trace_time) / this.FFT_LEN);
                     }
                     this.GenerateFFTCurve();
                     button1.Enabled = false;
@@ -1032,7 +1022,7 @@ namespace SelbeVo.trace
                         
                         for (int i = 0; i < this.FFT_LEN; i++)
                         {
-                            this.show_fre[i] = (double)((double)i * (double)(1000 / this.wave_trace_time) / this.FFT_LEN);
+                            this.show_fre[i] = (double)((double)i * (1000.0 / this.wave_trace_time) / this.FFT_LEN);
                         }
                         this.GenerateFFTCurve();
                         button1.Enabled = false;

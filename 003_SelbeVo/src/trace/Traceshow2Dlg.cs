@@ -298,7 +298,7 @@ namespace SelbeVo.trace
                 }
                 
                 {
-                    if (Form2.getInstance().setvalue3 == 1 & flag || count == 10)
+                    if (Form2.getInstance().setvalue3 == 1 & flag || !flag)
                     {
                         Form2.getInstance().trace_id = 1;
                         CCommControl.getInstance().trace_stop();
@@ -783,7 +783,7 @@ namespace SelbeVo.trace
                                 }
                                 else
                                 {
-                                    yValue = Math.Round(cursorTool3.GetHorizAxis.CalcPosPoint(e.Y), 3);
+                                    yValue = Math.Round(cursorTool3.GetVertAxis.CalcPosPoint(e.Y), 3);
                                     if (Form2.getInstance().language_flag == 0)
                                     {
                                          tranparent =  tranparent +"通道" + (i + 1).ToString() + "：" + (Math.Round(cursorTool3.GetHorizAxis.CalcPosPoint(e.X), 3)).ToString()+","+ (Math.Round(yValue, 3)).ToString() + "\r\n";

@@ -2,7 +2,7 @@ using System;
 namespace SelbeVo.util
 {
     /// <summary>
-    /// Values are explicit and contiguous from 0 to 58, so they can be used as indices or stored as
+    /// Values are explicit and contiguous from 0 to 61, so they can be used as indices or stored as
     /// numbers; inserting a member in the middle shifts every later value.
     /// </summary>
     public enum ActionType
@@ -66,6 +66,10 @@ namespace SelbeVo.util
         TypeE5_ecam = 56,
         TypeE6_ecam = 57,
         OTHER = 58,
+        // DI/DO dialogs (comm_page[36]): delays of the inputs and outputs, function assignment.
+        Type_TextBox_DI = 59,
+        Type_TextBox_DO = 60,
+        TypeC3_DI = 61,
     }
     public static class ConstDef
     {
