@@ -20,9 +20,6 @@ namespace SelbeVo.Tests
         readonly Thread thread;
         volatile bool stop;
 
-        /// <summary>Texts of the message boxes closed so far.</summary>
-        public readonly List<string> Messages = new List<string>();
-
         public Dialogs(params Action<Form>[] steps)
         {
             foreach (Action<Form> step in steps)
@@ -86,12 +83,21 @@ namespace SelbeVo.Tests
             };
         }
 
+        /// <summary>Texts of the message boxes closed by Message() so far.</summary>
+        public readonly List<string> Messages = new List<string>();
+
         /// <summary>A message box: its text is kept in Messages, then OK.</summary>
         public Action<Form> Message()
         {
+            return Message(Messages);
+        }
+
+        /// <summary>A message box: its text is added to texts, then OK.</summary>
+        public static Action<Form> Message(List<string> texts)
+        {
             return form =>
             {
-                Messages.Add((string)form.GetType().GetField("msgbox_text", Any).GetValue(form));
+                texts.Add((string)form.GetType().GetField("msgbox_text", Any).GetValue(form));
                 form.Close();
             };
         }

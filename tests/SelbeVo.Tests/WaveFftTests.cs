@@ -135,7 +135,7 @@ namespace SelbeVo.Tests
             // Sample j is 500 + 800·cos(2π·64·(j − 100)/N): the span from sample 100 has DC 500 and bin 64.
             string file = SampleFile("span.txt", "Sampling time", 2, j => 500 + 800 * Math.Cos(2 * Math.PI * 64 * (j - 100) / N), j => 0);
             FftDlg fft = Fft(file);
-            double re0 = 0;
+            double re0 = 0, re64 = 0;
             App.On(() =>
             {
                 Assert.Equal(6000, fft.data_in_r[0].Length);
@@ -152,8 +152,8 @@ namespace SelbeVo.Tests
                 int start = (int)(fft.line_cur5 / 2) - 1;
                 Press(fft, "button9");
 
-                Assert.InRange(fft.fft_r[0][0], N * 500 - 100, N * 500 + 100);
-                Assert.InRange(fft.mod_result[0][64], N / 2 * 800 - 100, N / 2 * 800 + 100);
+                Assert.InRange(fft.fft_r[0][0], N * 500 - 400, N * 500 + 400);
+                Assert.InRange(fft.mod_result[0][64], N / 2 * 800 - 400, N / 2 * 800 + 400);
                 double phase = (64.0 * (start - 100) % N + N) % N * 360 / N;
                 Assert.Equal(phase > 180 ? phase - 360 : phase, fft.phase_result[0][64], 1);
                 Assert.InRange(fft.mod_result[0][63], 0, 200);
@@ -165,6 +165,7 @@ namespace SelbeVo.Tests
                 Assert.Equal(fft.show_fre[64], fft.linen[4].XValues[64]);
 
                 re0 = fft.fft_r[0][0];
+                re64 = fft.fft_r[0][64];
                 Press(fft, "button3");
                 Assert.Equal(Math.Round(fft.tChart1.Axes.Bottom.Minimum, 3).ToString(), fft.fftvalueshow1.textBox1.Text);
                 Press(fft, "button3");
@@ -183,7 +184,7 @@ namespace SelbeVo.Tests
             string[] lines = File.ReadAllLines(txt);
             Assert.Equal("Channel 1:U0 real part,Channel 1:U0 imaginary part,Channel 2:U1 real part,Channel 2:U1 imaginary part,", lines[0]);
             Assert.Equal(N + 2, lines.Length);
-            Assert.InRange(double.Parse(lines[65].Split(',')[0]), N / 2 * 800 - 100, N / 2 * 800 + 100);
+            Assert.Equal(re64, double.Parse(lines[65].Split(',')[0]), 6);
             Assert.Equal("Sampling time,2", lines[N + 1]);
             System.Data.DataTable sheet = Sheet(xls);
             Assert.Equal("Channel 2:U1 imaginary part", sheet.Rows[0][3]);

@@ -21,6 +21,8 @@ namespace SelbeVo.form
             SuspendLayout();
             splitContainer1.Dock = DockStyle.Fill;
             splitContainer1.Name = "splitContainer1";
+            splitContainer1.FixedPanel = FixedPanel.Panel1;
+            splitContainer1.Size = new System.Drawing.Size(900, 560);
             splitContainer1.SplitterDistance = 220;
             splitContainer1.Panel1.Controls.Add(treeView1);
             treeView1.Dock = DockStyle.Fill;

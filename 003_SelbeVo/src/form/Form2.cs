@@ -532,7 +532,7 @@ namespace SelbeVo.form
                     page_processbar.Hide();
                     // A missing key means this version has no cached project yet, so one is saved
                     // now and its key is appended to Version.txt.
-                    if (!ver_str_xml.Contains(ver_str_plat))
+                    if (!ver_str_xml.Split('\r', '\n').Contains(ver_str_plat))
                     {
                         String saveProjName = "";
                         saveProjName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "project\\" + ver_str_plat + ".bnproj");
@@ -592,10 +592,10 @@ namespace SelbeVo.form
                     // Example: Control_type 4, English, ver_str "V1" gives "4_EN_V1". In Chinese
                     // the same values give "4_V1".
                     ver_str_plat = Control_type.ToString() + ver_en_str + "_" + ver_str;
-                    // Contains is a substring test over the whole text of Version.txt. A version
+                    // Version.txt holds one key per line. A version
                     // listed there means a cached project file is loaded instead of reading every
                     // group from the drive.
-                    if (ver_str_xml.Contains(ver_str_plat))
+                    if (ver_str_xml.Split('\r', '\n').Contains(ver_str_plat))
                     {
                         // These three loaders must run in this order. getGsData sets GROUP_NUM and
                         // group_count, getgData sizes its arrays from them, and getVarsData

@@ -221,6 +221,10 @@ namespace SelbeVo.form
 					treeNode2.Nodes.Add(array2[0]);
 				}
 				treeNode2.Expand();
+				// Industry mode holds one leaf per industry the drive names (new_industry above).
+				TreeNode industryNode = new TreeNode(ssf[1], 2, 2);
+				treeNode.Nodes.Add(industryNode);
+				industry_node_add(industryNode);
 				TreeNode treeNode3 = new TreeNode(ssf[2], 2, 2);
 				treeNode.Nodes.Add(treeNode3);
 				TreeNode node = new TreeNode(ssf[3], 3, 3);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using SelbeVo.controls;
 using SelbeVo.page;
 using SelbeVo.save;
 using WeifenLuo.WinFormsUI.Docking;
@@ -95,8 +96,14 @@ namespace SelbeVo.form
                 }
                 treeView1.Nodes.Add(node);
             }
+            // Each file gets its own value and attribute pages, with one list per group of the file.
+            Form2 form = Form2.getInstance();
+            form.pagefilevardlg = new PagefileVarDlg();
+            form.pagefilevardlg.listviewFlxs = new ListViewFlx[group_len.Count];
+            form.pagefilevardlg.ComboBoxs = new ComboBox[group_len.Count][];
+            form.pagefileparamdlg = new PagefileParamDlg();
             Text = name;
-            Show(Form2.getInstance().dockPanel1);
+            Show(form.dockPanel1);
         }
 
         /// <summary>
@@ -112,11 +119,6 @@ namespace SelbeVo.form
             group_index1 = group_start_index[function_code_index];
             group_no = group_len[function_code_index];
             Form2 form = Form2.getInstance();
-            if (form.pagefilevardlg == null)
-            {
-                form.pagefilevardlg = new PagefileVarDlg();
-                form.pagefileparamdlg = new PagefileParamDlg();
-            }
             if (!splitContainer1.Panel2.Controls.Contains(form.pagefilevardlg) && !splitContainer1.Panel2.Controls.Contains(form.pagefileparamdlg))
             {
                 splitContainer1.Panel2.Controls.Clear();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using SelbeVo.action;
 using SelbeVo.communication;
 using SelbeVo.form;
 using WeifenLuo.WinFormsUI.Docking;
@@ -114,7 +115,9 @@ namespace SelbeVo.setup2
         /// <summary>
         /// Names each row after its parameter, fills each combo box with the parameter's texts and
         /// reads every bound value once (a button is only written); page_id then names the page
-        /// with most of the bindings, so the poller follows it.
+        /// with most of the bindings, so the poller follows it. The motor and encoder actions
+        /// take their group from Form2.group_num1/group_num2: the page sets them to the group its
+        /// entries are built with.
         /// </summary>
         public void page_select()
         {
@@ -123,6 +126,14 @@ namespace SelbeVo.setup2
             foreach (KeyValuePair<int, EntityModbus> bind in bindings)
             {
                 EntityModbus entity = bind.Value;
+                if (entity.action is Action_TextBox_Setup_motor || entity.action is Action_TextBoxs1_motor || entity.action is Action_ComboBox_Setup)
+                {
+                    Form2.getInstance().group_num1 = entity.group;
+                }
+                if (entity.action is Action_TextBox_Setup_encoder || entity.action is Action_ComboBox_encoder)
+                {
+                    Form2.getInstance().group_num2 = entity.group;
+                }
                 Control[] controls = entity.component != null ? new Control[] { entity.component } : entity.components;
                 for (int i = 0; i < controls.Length; i++)
                 {
