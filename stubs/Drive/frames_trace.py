@@ -2,12 +2,13 @@
 the electronic cam download of 003_SelbeVo, all 0x55EE frames (gap list 003-SelbeVo-core section 2,
 003-SelbeVo-ui section 5).
 
-The signal. Every word slot of the monitor group (the last group of the table; the programs
+The signal. Every word slot of the traced group (the last group of the table; the programs
 address its subgroup j as group 0xE0 + j, as their channel trees number them) carries
     value(t) = base + A * sum(k_amp * sin(2 pi * k * t / P + phase))      (t in ms)
 with base the slot's current value, A = amplitude, P = period_ms, the (k, k_amp) pairs of
-harmonics and phase = 60 degrees times the slot's address (its low byte). An unsigned slot is lifted by A so it
-stays positive. Settings: drive.json "signal" {amplitude, period_ms, harmonics}.
+harmonics and phase = 60 degrees times the slot's address (its low byte). An unsigned slot is
+lifted by A times the sum of the k_amp so it stays positive. Settings: drive.json "signal"
+{amplitude, period_ms, harmonics, wave_slots, wave_len, wave_ms}.
 
   EE FA trace setup   EE 55 FA tLo tHi n (addrHi addrLo)*n crc: sample every 2*t ms, n words.
                       Reply EE 55 FA status: 0 set up (the trace may start), 1 refused.
@@ -54,16 +55,21 @@ def register(drive):
         return key if key in drive.slots else None
 
     def sample(key, t, addr):
-        """The signal at t ms on a table slot (None: a signed slot at 0) of trace address addr."""
+        """The word at a table slot (None: a signed 16-bit slot at 0) of trace address addr at t
+        ms: the slot's half of its parameter's value plus the signal (a 32-bit parameter gets the
+        signal on its whole value, low word first)."""
+        p, half = drive.slots[key] if key else (None, 0)
+        bits = p.bits if p else 16
+        phase = math.radians(60 * ((p.addr if p else addr) & 0xFF))
         w = 0.0
         for k, a in harmonics:
-            w += a * math.sin(2 * math.pi * k * t / period + math.radians(60 * (addr & 0xFF)))
-        base = drive.read_word(*key)[0] if key else 0
-        if key is None or drive.slots[key][0].signed():
-            base = base - 0x10000 if base & 0x8000 else base
+            w += a * math.sin(2 * math.pi * k * t / period + phase)
+        base = p.value if p else 0
+        if p is None or p.signed():
+            base = base - (1 << bits) if base >> (bits - 1) & 1 else base
         else:
-            w += 1
-        return int(round(base + amp * w)) & 0xFFFF
+            w += sum(a for _, a in harmonics)
+        return (int(round(base + amp * w)) & ((1 << bits) - 1)) >> (16 * half) & 0xFFFF
 
     # ---- trace ----
     trace = drive.trace = {"keys": [], "addrs": [], "ms": 2, "t0": None, "rows": 0}

@@ -28,7 +28,8 @@ namespace SelbeVo.Tests
         [Fact]
         public void RcvMsgTakesOnlyAWholeReplyToTheRequestWithItsCrc()
         {
-            string near = "/tmp/selbevo-test-near", far = "/tmp/selbevo-test-far";
+            string id = Guid.NewGuid().ToString("N");
+            string near = "/tmp/selbevo-near-" + id, far = "/tmp/selbevo-far-" + id;
             Process socat = Process.Start(new ProcessStartInfo("socat",
                 "pty,raw,echo=0,link=" + near + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
             try
@@ -45,7 +46,15 @@ namespace SelbeVo.Tests
                 c.trace_stop();
                 c.stop();
                 var port = App.Form.serialPort1;
-                App.On(() => { port.PortName = near; port.Open(); });
+                App.On(() =>
+                {
+                    if (port.IsOpen)
+                    {
+                        port.Close();
+                    }
+                    port.PortName = near;
+                    port.Open();
+                });
                 using (FileStream peer = new FileStream(far, FileMode.Open, FileAccess.ReadWrite))
                 {
                     CCommModbus link = CCommModbus.getInstance();
@@ -80,7 +89,8 @@ namespace SelbeVo.Tests
             finally
             {
                 App.On(() => App.Form.serialPort1.Close());
-                socat.Kill();
+                // SIGTERM: socat removes its links.
+                Process.Start("kill", socat.Id.ToString()).WaitForExit();
                 socat.WaitForExit(2000);
             }
         }

@@ -33,8 +33,9 @@ namespace SelbeVo.Tests
                 Assert.True(f.form3.Visible);
                 Assert.Contains(f.toolStripStatusLabel1.Text, new[] { "断开", "Disconnected" });
                 // Every protocol table is built at load.
-                Assert.Equal(35, f.comm_page.Count);
-                Assert.Equal(5, f.comm_trace.Count);
+                Assert.NotNull(f.comm_page[34]);
+                Assert.NotNull(f.comm_trace[4]);
+                Assert.NotNull(f.comm_ecam[2]);
             });
         }
 

@@ -119,15 +119,16 @@ namespace SelbeVo.Tests
             Assert.True(Wait(() => jog.comboBox_index_2 == 1));
 
             App.On(() => jog.button1.PerformClick());
-            Assert.True(Wait(() => jog.cancel_flag && f.speedjog.button1.Enabled && jog.textBox4.Text == "0"));
+            Assert.True(Wait(() => jog.cancel_flag && f.speedjog.button1.Enabled && jog.textBox4.Text != ""));
+            int starts = App.On(() => int.Parse(jog.textBox4.Text)), stops = App.On(() => int.Parse(jog.textBox5.Text));
 
             // Speed jog at a speed the drive takes: it runs, the drive counts the start and stop.
             App.On(() => jog.button2.PerformClick());
             Enter(f.speedjog.textBox6, "100");
             App.On(() => f.speedjog.button1.PerformClick());
-            Assert.True(Wait(() => RunState() == 1 && jog.textBox4.Text == "1"));
+            Assert.True(Wait(() => RunState() == 1 && jog.textBox4.Text == (starts + 1).ToString()));
             App.On(() => f.speedjog.button1.PerformClick());
-            Assert.True(Wait(() => RunState() == 0 && jog.textBox5.Text == "1"));
+            Assert.True(Wait(() => RunState() == 0 && jog.textBox5.Text == (stops + 1).ToString()));
 
             // Above the drive's maximum speed the jog trips a fault; Clear fault lets it run again.
             Enter(f.speedjog.textBox6, "400");

@@ -67,7 +67,7 @@ namespace SelbeVo.Tests
             Assert.Equal(new[] { "Export success." }, messages);
             DataTable sheet = ParamFileTests.ReadSheet(file);
             Assert.Equal(codes, sheet.Rows.Cast<DataRow>().Skip(1).Select(r => r[0].ToString()).ToArray());
-            DataRow speed = ParamFileTests.Row(sheet, "P00.02");
+            DataRow speed = ParamFileTests.Row(sheet, "P00.02", "0x2");
             Assert.Equal(new[] { "Maximum speed", "3500", "3000" }, new[] { speed[1], speed[3], speed[4] });
             ConnectTests.SetDriveWord(0x00, 0x02, 3000);
         }

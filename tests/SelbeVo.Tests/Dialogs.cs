@@ -39,16 +39,31 @@ namespace SelbeVo.Tests
 
         void Run()
         {
-            while (!stop && answers.Count > 0)
+            // Once the answers are given, a dialog nobody expected is closed (and noted), so a
+            // test fails instead of hanging in it.
+            bool guard = answers.Count > 0;
+            while (!stop && (guard || answers.Count > 0))
             {
                 Thread.Sleep(150);
                 App.Form.BeginInvoke((Action)(() =>
                 {
+                    if (stop)
+                    {
+                        return;
+                    }
                     foreach (Form f in Application.OpenForms)
                     {
-                        if (answers.Count > 0 && f.Visible && f.Modal && seen.Add(f))
+                        if (f.Visible && f.Modal && seen.Add(f))
                         {
-                            answers.Dequeue()(f);
+                            if (answers.Count > 0)
+                            {
+                                answers.Dequeue()(f);
+                            }
+                            else
+                            {
+                                Unexpected.Add(f.Text + ": " + f.GetType().Name);
+                                f.Close();
+                            }
                             break;
                         }
                     }
@@ -56,14 +71,19 @@ namespace SelbeVo.Tests
             }
         }
 
-        /// <summary>Waits until every answer has been given.</summary>
+        /// <summary>Dialogs that came when no answer was left; they were closed.</summary>
+        public readonly List<string> Unexpected = new List<string>();
+
+        /// <summary>Waits until every answer has been given; the watch ends here.</summary>
         public void Done(int ms = 10000)
         {
             for (int t = 0; t < ms && answers.Count > 0; t += 100)
             {
                 Thread.Sleep(100);
             }
+            stop = true;
             Assert.Empty(answers);
+            Assert.Empty(Unexpected);
         }
 
         public void Dispose()

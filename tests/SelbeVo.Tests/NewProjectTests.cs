@@ -23,6 +23,7 @@ namespace SelbeVo.Tests
             Form2 f = App.Form;
             ConnectTests.Connect(f);
             App.On(() => f.ProjectClear.PerformClick());
+            ConnectTests.SetDriveWord(0x00, 0x02, 3000);
             ProjectTests.NewProject("FromDrive");
             App.On(() =>
             {

@@ -60,9 +60,10 @@ namespace SelbeVo.Tests
             return cells.ExportDataTableAsString(0, 0, cells.MaxDataRow + 1, cells.MaxDataColumn + 1);
         }
 
-        public static DataRow Row(DataTable sheet, string code)
+        /// <summary>The sheet's row of a parameter, by its code and communication address.</summary>
+        public static DataRow Row(DataTable sheet, string code, string address)
         {
-            return sheet.Rows.Cast<DataRow>().Single(r => r[0].ToString() == code);
+            return sheet.Rows.Cast<DataRow>().Single(r => r[0].ToString() == code && r[7].ToString() == address);
         }
 
         [Fact]
@@ -117,6 +118,7 @@ namespace SelbeVo.Tests
         {
             Form2 f = ProjectTests.NewProject("Job6b");
             string file = Path.Combine(ProjectTests.Dir, "Job6b.xml");
+            File.Delete(file);
             Click("Export", Dialogs.File(file), Dialogs.Message(new List<string>()));
             XmlDocument doc = new XmlDocument();
             doc.Load(file);
@@ -147,12 +149,10 @@ namespace SelbeVo.Tests
                 SetPassword("");
             }
             DataTable sheet = ReadSheet(file);
-            File.WriteAllLines(file + ".txt", sheet.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
             Assert.Equal("Function code", sheet.Rows[0][0]);
-            DataRow speed = Row(sheet, "P00.02");
+            DataRow speed = Row(sheet, "P00.02", "0x2");
             Assert.Equal("Maximum speed", speed[1]);
             Assert.Equal(App.On(() => f.current_value[ProjectTests.Index("P00.02")].ToString()), speed[3]);
-            Assert.Equal("0x2", speed[7]);
             Assert.Equal(App.On(() => f.var_name.Count + f.group_len.Count + f.GROUP_NUM) + 1, sheet.Rows.Count);
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -48,17 +49,19 @@ namespace SelbeVo.Tests
             App.On(() => Assert.Equal(4000, f.current_value[2]));
             Type(f, 5, "262144");
             Assert.True(ConnectTests.Wait(() => Cell(f, 5) == "262144"));
-            App.On(() => Assert.Equal(262144u, f.current_value[5] + ((uint)f.current_value[6] << 16)));
+            Assert.True(ConnectTests.Wait(() => f.current_value[5] + ((uint)f.current_value[6] << 16) == 262144u));
 
             // Hex input skips the list's own limits; the drive refuses the value and says why.
-            Dialogs answer = new Dialogs();
-            using (answer = new Dialogs(answer.Message()))
+            List<string> texts = new List<string>();
+            using (Dialogs answer = new Dialogs(Dialogs.Message(texts)))
             {
                 Type(f, 2, "0x2000");
                 answer.Done();
             }
+            Assert.Equal("Modification failed, out of range.", texts[0]);
             Assert.Equal("4000", App.On(() => Cell(f, 2)));
             ConnectTests.SetDriveWord(0x00, 0x02, 3000);
+            Type(f, 5, "131072");
         }
 
         static string Cell(Form2 f, int row)

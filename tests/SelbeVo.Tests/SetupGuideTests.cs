@@ -19,9 +19,7 @@ namespace SelbeVo.Tests
 
         static bool Wait(Func<bool> condition)
         {
-            bool ok = ControlJogTests.Wait(condition);
-            if (!ok) { Form2 f = App.Form; Console.WriteLine("DEBUG " + App.On(() => f.page_id + "|" + f.recoverdlg.Visible + "|" + f.controltypedlg.Visible + "|" + f.controltypedlg.comboBox2.Text + "|" + f.encoderconfigdlg.textBox1.Text + "|" + f.setguide2dlg.textBox1.Text + "|" + f.terminal.comboBox3.Text+ "|" + f.guide_2dlg.comboBox3.Text + "|" + f.guide_2dlg.comboBox4.Text + "|" + f.guide_1dlg.textBox1.Text + "|" + f.guide_AI0.textBox3.Text + "|" + f.setguide2dlg.Visible + "|" + f.terminal.Parent)); }
-            return ok;
+            return ControlJogTests.Wait(condition);
         }
 
         /// <summary>The drive's value of a parameter ("group.address") as the program last read it.</summary>
@@ -33,7 +31,7 @@ namespace SelbeVo.Tests
         static void Next(GuidePage page)
         {
             App.Pump(300);
-            try { App.On(() => ((Button)page.Controls.Find("next", false)[0]).PerformClick()); } catch (Exception e) { throw new Exception("DEBUG " + page.Name, e); }
+            App.On(() => ((Button)page.Controls.Find("next", false)[0]).PerformClick());
         }
 
         /// <summary>A choice in a combo box as the user commits it.</summary>

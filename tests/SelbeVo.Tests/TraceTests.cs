@@ -158,7 +158,7 @@ namespace SelbeVo.Tests
         }
 
         [Fact]
-        public void Oscilloscope2ShowsTheNewestPageOfEachChannel()
+        public void Oscilloscope2ShowsTheNewestPageOfEachChannelAndSaves()
         {
             Form2 f = Project();
             // Both oscilloscopes count their words in Form2.bytes_count: oscilloscope 1 gives its channels up.
@@ -195,6 +195,21 @@ namespace SelbeVo.Tests
                     Assert.Equal(chanel.chanel_value[n + 2 * j], chanel.linen[0].YValues[j]);
                     Assert.Equal(chanel.chanel_value[n + 2 * j + 1], chanel.linen[1].YValues[j]);
                 }
+            });
+            string file = Path.Combine(ProjectTests.Dir, "scope2.txt");
+            File.Delete(file);
+            using (Dialogs d = new Dialogs(Dialogs.File(file)))
+            {
+                App.On(() => Click(show, "save"));
+                d.Done();
+            }
+            string[] lines = File.ReadAllLines(file);
+            App.On(() =>
+            {
+                Assert.Equal(string.Join(",", chanel.chanel_name), lines[0]);
+                Assert.Equal(chanel.chanel_value.Count / 2 + 2, lines.Length);
+                Assert.Equal(chanel.chanel_value[4] + "," + chanel.chanel_value[5], lines[3]);
+                Assert.Equal("Sampling time," + f.trace_time, lines[lines.Length - 1]);
                 chanel.treeViewEx1.Nodes[0].Nodes[0].Checked = false;
                 chanel.treeViewEx1.Nodes[0].Nodes[2].Checked = false;
                 page.Close();

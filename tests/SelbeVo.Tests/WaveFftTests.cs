@@ -16,8 +16,19 @@ namespace SelbeVo.Tests
     /// sample files: the transform of a known signal and the files it reads and writes.
     /// </summary>
     [Collection("SelbeVo")]
-    public class WaveFftTests
+    public class WaveFftTests : IDisposable
     {
+        /// <summary>The FFT dialog a test opened; closed after the test, pass or fail.</summary>
+        FftDlg open;
+
+        public void Dispose()
+        {
+            if (open != null)
+            {
+                App.On(() => open.Dispose());
+            }
+        }
+
         static void Press(Control owner, string name)
         {
             Control[] found = owner.Controls.Find(name, true);
@@ -83,7 +94,7 @@ namespace SelbeVo.Tests
         }
 
         /// <summary>The text of a message box.</summary>
-        static string Text(Form box)
+        internal static string Text(Form box)
         {
             return (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box);
         }
@@ -95,8 +106,12 @@ namespace SelbeVo.Tests
             return cells.ExportDataTableAsString(0, 0, cells.MaxDataRow + 1, cells.MaxDataColumn + 1);
         }
 
-        /// <summary>The FFT dialog itself (nothing in the program opens it) with a file opened through its Open button.</summary>
-        static FftDlg Fft(string file)
+        /// <summary>
+        /// The FFT dialog itself (nothing in the program opens it) with a file opened through its
+        /// Open button. Docked, its AutoSize keeps Mono's layout busy, so no test pumps messages
+        /// (DoEvents) while it is open.
+        /// </summary>
+        FftDlg Fft(string file)
         {
             Form2 f = App.Form;
             FftDlg fft = App.On(() =>
@@ -105,6 +120,7 @@ namespace SelbeVo.Tests
                 d.Show(f.dockPanel1);
                 return d;
             });
+            open = fft;
             using (Dialogs d = new Dialogs(Dialogs.File(file)))
             {
                 App.On(() => Press(fft, "button8"));
@@ -191,7 +207,6 @@ namespace SelbeVo.Tests
             Assert.Equal(re0, double.Parse((string)sheet.Rows[1][0]), 6);
             Assert.Equal("Sampling time", sheet.Rows[N + 1][0]);
             Assert.Equal("2", sheet.Rows[N + 1][1]);
-            App.On(() => fft.Dispose());
         }
 
         static void CursorTool5(FftDlg fft, Axis bottom, double to)
@@ -237,7 +252,6 @@ namespace SelbeVo.Tests
                 Assert.Equal(-90, fft.phase_result[0][25], 1);
                 Assert.InRange(fft.mod_result[0][11], 0, 200);
                 Assert.Equal(10 * (1000.0 / 3) / N, fft.show_fre[10], 9);
-                fft.Dispose();
             });
         }
 
@@ -259,7 +273,6 @@ namespace SelbeVo.Tests
                 // The last row is taken as the sampling-time row, so 299 samples come in.
                 Assert.Equal(Enumerable.Range(0, 299).Select(i => (double)(i * 7 - 1000)), fft.data_in_r[0]);
                 Assert.Equal(Enumerable.Range(0, 299).Select(i => (double)(i * 3)), fft.data_in_r[1]);
-                fft.Dispose();
             });
         }
     }

@@ -333,14 +333,14 @@ namespace SelbeVo.ecam
             if (dragPoint2 == null)
             {
                 dragPoint2 = new DragPoint(tChart2.Chart);
-                this.dragPoint2.Series = cursorTool1.Series;
+                this.dragPoint2.Series = cursorTool2.Series;
                 dragPoint2.Style = DragPointStyles.Both;
                 dragPoint2.Button = MouseButtons.Left;
             }
             if (dragPoint3 == null)
             {
-                dragPoint3 = new DragPoint(tChart1.Chart);
-                this.dragPoint3.Series = cursorTool1.Series;
+                dragPoint3 = new DragPoint(tChart3.Chart);
+                this.dragPoint3.Series = cursorTool3.Series;
                 dragPoint3.Style = DragPointStyles.Both;
                 dragPoint3.Button = MouseButtons.Left;
             }
@@ -615,7 +615,7 @@ namespace SelbeVo.ecam
                         if (linen[1].XValues.Count > 1)
                         {
                             cursorTool2.Series = linen[1];
-                            double pps = Math.Round(cursorTool1.GetHorizAxis.CalcPosPoint(e.X), 3);//鼠标位置
+                            double pps = Math.Round(cursorTool2.GetHorizAxis.CalcPosPoint(e.X), 3);//鼠标位置
                             int pse = (int)(pps / (linen[1].XValues[1] - linen[1].XValues[0]));
                             double temp = pps / (linen[1].XValues[1] - linen[1].XValues[0]);
                             if (temp - pse > 0.5)
@@ -676,7 +676,7 @@ namespace SelbeVo.ecam
                         if (linen[2].XValues.Count > 1)
                         {
                             cursorTool3.Series = linen[2];
-                            double pps = Math.Round(cursorTool1.GetHorizAxis.CalcPosPoint(e.X), 3);//鼠标位置
+                            double pps = Math.Round(cursorTool3.GetHorizAxis.CalcPosPoint(e.X), 3);//鼠标位置
                             int pse = (int)(pps / (linen[2].XValues[1] - linen[1].XValues[0]));
                             double temp = pps / (linen[2].XValues[1] - linen[1].XValues[0]);
                             if (temp - pse > 0.5)
@@ -793,10 +793,10 @@ namespace SelbeVo.ecam
                 }
                 String str = Sol_Matrix1[k, i].ToString();
                 double value = Sol_Matrix1[k, i];
-                // The cast to UInt64 drops the fraction left after scaling. Only the first four of
-                // the eight bytes are appended, so data_co grows by 4 bytes per coefficient and
-                // data_dot by 2.
-                UInt64 mvalue = (UInt64)value;
+                // The cast drops the fraction left after scaling; a negative value keeps its two's
+                // complement. Only the first four of the eight bytes are appended, so data_co grows
+                // by 4 bytes per coefficient and data_dot by 2.
+                UInt64 mvalue = (UInt64)(Int64)value;
                 byte[] to8 = ByteUtil.to8Bytes(mvalue);
                 byte[] tmp = ByteUtil.subBytes(to8, 0, 4);
                 Form2.getInstance().data_co = ByteUtil.bytesConcat(Form2.getInstance().data_co, tmp);

@@ -31,8 +31,10 @@ namespace SelbeVo.form
         public int bytes_count, function_code_index, exchanged_item, group_no, dot_count, dot_num;
         public int num_key, flag_E4, wave_trace_time, trace_control, every_start_index, machine_index;
         public int project_parasfresh_flag, pagenum1, setvalue2, setvalue3, update_flag, index;
-        // Block sizes of the B2, C2 and C3 block frames (numstrs, which could set them, is never filled).
-        public int C2_len = 40, C3_len = 30, CM25_B2_Num = 20, CM25_B2_len = 6;
+        // Block sizes of the B2, C2 and C3 block frames (numstrs, which could set them, is never
+        // filled). B2 records of 12 bytes carry 32-bit low/high/factory values, as the pages read
+        // a 32-bit parameter's limits from one entry; 10 x 12 is the 120 bytes Action_B2_M takes.
+        public int C2_len = 40, C3_len = 30, CM25_B2_Num = 10, CM25_B2_len = 12;
 
         public ushort language_flag, exchanged_add, exchanged_add1, exchanged_add2;
         public ushort return_limit, return_limit1, return_dot1, op25_flag;

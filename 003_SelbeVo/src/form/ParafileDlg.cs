@@ -34,7 +34,6 @@ namespace SelbeVo.form
             splitContainer1 = new SplitContainer();
             splitContainer1.Name = "splitContainer1";
             splitContainer1.Dock = DockStyle.Fill;
-            splitContainer1.SplitterDistance = 200;
             splitContainer1.Panel2.AutoScroll = true;
             treeView1 = new TreeView();
             treeView1.Name = "treeView1";
@@ -43,6 +42,8 @@ namespace SelbeVo.form
             splitContainer1.Panel1.Controls.Add(treeView1);
             Controls.Add(splitContainer1);
             ClientSize = new System.Drawing.Size(1000, 600);
+            splitContainer1.FixedPanel = FixedPanel.Panel1;
+            splitContainer1.SplitterDistance = 200;
             Name = "ParafileDlg";
         }
 

@@ -58,8 +58,13 @@ namespace SelbeVo.page
 
             this.treeViewEx1.Nodes.Clear();
             treeViewEx1.ShowLines = false;
+            // The group check boxes are hidden through the Windows tree control (HideCheckBox);
+            // elsewhere owner drawing would hide every check box, so BeforeCheck alone guards them.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
             treeViewEx1.DrawMode = TreeViewDrawMode.OwnerDrawAll;
             treeViewEx1.DrawNode += new DrawTreeNodeEventHandler(treeViewEx1_DrawNode);
+            }
             TreeNode[] m_ParentNode=new TreeNode[Form2.getInstance().GROUP_NUM];
             TreeNode[][] m_ChildNode = new TreeNode[Form2.getInstance().GROUP_NUM][];
             TreeNode m_ThirdNode = new TreeNode();

@@ -42,8 +42,11 @@ namespace SelbeVo.page
         private void PageDefinedDlg_Load(object sender, EventArgs e)
         {
             AutoSizeFormClass.getInstance().max_controls(this, Form2.getInstance().dockPanel1, 1);
-
+            // The first show comes with the parameters just chosen in Defined_ChanelDlg;
+            // LanguageCh's Initialpages clears var_index, so the choice is kept over it.
+            List<int> chosen = new List<int>(var_index);
             Form2.getInstance().LanguageCh(Form2.getInstance().language_flag);   
+            var_index.AddRange(chosen);
         }
 
         protected override void OnClosing(CancelEventArgs e)

@@ -25,6 +25,8 @@ namespace SelbeVo.setup2
         private int step = -1;
         /// <summary>The guide whose flow shows this page (its Back/Next step through that flow).</summary>
         private GuidePage guide;
+        /// <summary>The comm_page list the poller follows while this page shows.</summary>
+        private int page_key = 0;
 
         /// <summary>interconnect_flag of the pages the pickers write back to (page/BitListview).</summary>
         private static readonly Dictionary<int, int> picker_flags = new Dictionary<int, int>
@@ -32,6 +34,11 @@ namespace SelbeVo.setup2
             { 10, 1 }, { 12, 2 }, { 15, 3 }, { 14, 4 }, { 17, 5 }, { 22, 6 }, { 24, 7 }, { 25, 8 }, { 26, 9 },
             { 33, page.setguide2 }, { 32, 13 }, { 7, 14 }, { 34, 15 },
         };
+
+        public GuidePage()
+        {
+            AutoScroll = true;
+        }
 
         protected TextBox AddTextBox(string name)
         {
@@ -143,10 +150,14 @@ namespace SelbeVo.setup2
             }
             foreach (KeyValuePair<int, int> count in counts)
             {
-                if (!counts.ContainsKey(Form2.getInstance().page_id) || count.Value > counts[Form2.getInstance().page_id])
+                if (!counts.ContainsKey(page_key) || count.Value > counts[page_key])
                 {
-                    Form2.getInstance().page_id = count.Key;
+                    page_key = count.Key;
                 }
+            }
+            if (counts.Count > 0)
+            {
+                Form2.getInstance().page_id = page_key;
             }
             foreach (KeyValuePair<int, EntityModbus> bind in bindings)
             {
@@ -161,8 +172,9 @@ namespace SelbeVo.setup2
         {
             Form2 form = Form2.getInstance();
             int index = form.var_fun_code.IndexOf(code);
-            if (index < 0 || index >= form.var_name.Count)
+            if (index < 0 || index >= form.var_name.Count || control.Parent != this)
             {
+                // A control of a panel hosted on the page (the terminal panel) has its own labels.
                 return;
             }
             Control[] labels = Controls.Find("label_" + control.Name, false);
@@ -227,7 +239,7 @@ namespace SelbeVo.setup2
                 entity.action.doWrite(entity);
                 entity.action.doRead(entity);
             }
-            Form2.getInstance().CurrentInputControl = null;
+            end_edit();
         }
 
         /// <summary>
@@ -264,7 +276,7 @@ namespace SelbeVo.setup2
                 if (bind.Value.component == sender && picker_flags.ContainsKey(bind.Key)
                     && picker(comboBox, picker_flags[bind.Key], Form2.getInstance().comm_page[bind.Key].IndexOf(bind.Value)))
                 {
-                    Form2.getInstance().CurrentInputControl = null;
+                    end_edit();
                     return;
                 }
             }
@@ -300,18 +312,29 @@ namespace SelbeVo.setup2
         }
 
         /// <summary>
-        /// While the user edits a control, reads leave it alone (CurrentInputControl).
+        /// While the user edits a control, reads leave it alone (CurrentInputControl) and, as on
+        /// the parameter list, the page is not polled (page_id 0) until the edit is written.
         /// </summary>
         private void control_Edit(object sender, EventArgs e)
         {
             Form2.getInstance().CurrentInputControl = (Control)sender;
+            Form2.getInstance().page_id = 0;
+        }
+
+        private void end_edit()
+        {
+            Form2.getInstance().CurrentInputControl = null;
+            if (Visible && page_key != 0)
+            {
+                Form2.getInstance().page_id = page_key;
+            }
         }
 
         private void control_Leave(object sender, EventArgs e)
         {
             if (Form2.getInstance().CurrentInputControl == sender)
             {
-                Form2.getInstance().CurrentInputControl = null;
+                end_edit();
             }
         }
 
@@ -366,10 +389,16 @@ namespace SelbeVo.setup2
         }
 
         /// <summary>
-        /// Closing only hides the page; the poller goes back to page 0.
+        /// Closing only hides the page; the poller goes back to page 0. Closing a guide also ends
+        /// its flow (the step shown is hidden, the next opening starts again).
         /// </summary>
         protected override void OnClosing(CancelEventArgs e)
         {
+            if (Flow() != null && step >= 0)
+            {
+                Flow()[step].Hide();
+                step = -1;
+            }
             Form2.getInstance().page_id = 0;
             e.Cancel = true;
             Hide();

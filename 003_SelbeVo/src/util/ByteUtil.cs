@@ -67,8 +67,8 @@ namespace SelbeVo.util {
         public static uint toUInt32(byte[] bytes) {
             uint value = 0;
             try {
-                byte[] bytes_1 = ReserveArrary(bytes, 4);
-                value = System.BitConverter.ToUInt32(bytes_1, 0);
+                // Little-endian like every other value of the frames (no byte swap as in 002).
+                value = System.BitConverter.ToUInt32(bytes, 0);
             } catch (System.Exception) {
             }
             return value;
