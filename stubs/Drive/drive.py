@@ -9,7 +9,7 @@ SIGTERM/SIGINT. Start:  python3 stubs/Drive/drive.py [--link /dev/ttyUSB93] [--s
 It prints "drive ready on <link>" when it answers. Run the programs with
 LD_PRELOAD=stubs/Drive/libptyfix.so (see ptyfix.c).
 
-Frames (shared/DESIGN.md): bytes 0-1 the frame word little-endian (0x55CC is CC 55), byte 2 the
+Frames: bytes 0-1 the frame word little-endian (0x55CC is CC 55), byte 2 the
 command, data little-endian, last two bytes Modbus CRC-16 (init 0xFFFF, poly 0xA001) of the rest,
 HIGH byte first. A reply starts with the request's first three bytes and ends with its own CRC.
 

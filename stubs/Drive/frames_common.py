@@ -1,6 +1,6 @@
 """Stand-in for the servo drive's common frames (see drive.py): the frames 001_Downloadconfig,
 002_FileAnalyse and 003_SelbeVo use to connect, identify the drive and read/write its parameter
-table. Reply layouts: shared/gaps/003-SelbeVo-core.md section 2, 002-FileAnalyse.md section 3.3.
+table:
   0x55AA A5 version, FA type and comm mode, FB industry versions, FE language write
   0x55CC FB read n words, FC write n 16-bit words, FF write n 32-bit values, FE text pages
   0x55BB FF group count, FD group names, FE subgroups, FA attributes, FB limits, FC names

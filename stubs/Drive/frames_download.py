@@ -1,8 +1,8 @@
 """Stand-in for the drive's firmware upgrade side that 001_Downloadconfig talks to (see drive.py):
 the framed upgrade of the CM and PM programs (0x55FF FB/FA/FD/FC) and the unframed MINI upgrade
 (TI SCI8 boot loader). What an upgrade delivered is kept in drive.upgrades and written to
-<upgrade_dir>/<name>.bin (settings "upgrade_dir", default /tmp/drive-upgrade) so a check can
-compare it with the file the program sent.
+<upgrade_dir>/<name>.bin (settings "upgrade_dir", default drive-upgrade in the system's temp
+folder) so a check can compare it with the file the program sent.
 
 Framed upgrade (frame word 0x55FF, CRC as every frame):
   FB 05 t        open an upgrade of t: 00 PM image, 01 CM3356, 02 PM kernel, 03 CM103/CM51/AD.
@@ -32,6 +32,7 @@ MINI upgrade (raw bytes, no frames):
 import os
 import signal
 import struct
+import tempfile
 import termios
 
 PIECE = 2048
@@ -63,7 +64,7 @@ def sections(data):
 
 def keep(drive, name, data):
     drive.upgrades[name] = bytes(data)
-    folder = drive.settings.get("upgrade_dir", "/tmp/drive-upgrade")
+    folder = drive.settings.get("upgrade_dir", os.path.join(tempfile.gettempdir(), "drive-upgrade"))
     os.makedirs(folder, exist_ok=True)
     with open(os.path.join(folder, name + ".bin"), "wb") as f:
         f.write(data)

@@ -1,6 +1,5 @@
 """Stand-in for the drive's recorders (see drive.py): the oscilloscope trace, the wave capture and
-the electronic cam download of 003_SelbeVo, all 0x55EE frames (gap list 003-SelbeVo-core section 2,
-003-SelbeVo-ui section 5).
+the electronic cam download of 003_SelbeVo, all 0x55EE frames.
 
 The signal. Every word slot of the traced group (the last group of the table; the programs
 address its subgroup j as group 0xE0 + j, as their channel trees number them) carries

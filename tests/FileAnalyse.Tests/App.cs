@@ -150,7 +150,7 @@ namespace FileAnalyse.Tests
 
         public static object[] Row(params object[] cells) { return cells; }
 
-        /// <summary>The worked example of the gap list: sheets 说明, P00 (two records), 版本号.</summary>
+        /// <summary>A library workbook of the new format: sheets 说明, P00 (two records), 版本号.</summary>
         public static string NewFormat(string name, int version)
         {
             return Xlsx(name, ("说明", new[] { Row("x") }),

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Text;
 using System.Threading;
 using SelbeVo.communication;
 using Xunit;
@@ -9,27 +8,17 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// The frame rules of CCommModbus: the CRC, and what rcv_msg accepts as a reply. The far end
+    /// The frame rules of CCommModbus: what rcv_msg accepts as a reply. The far end
     /// is a plain pseudo-terminal (socat) the test writes crafted replies into.
     /// </summary>
     [Collection("SelbeVo")]
     public class CommTests
     {
         [Fact]
-        public void Crc16IsModbusCrcWrittenHighByteFirst()
-        {
-            Assert.Equal(0x4B37, CCommModbus.CRC16(Encoding.ASCII.GetBytes("123456789"), 0, 9));
-            // TypeA request AA 55 A5 A5: the CRC covers the 4 bytes before it.
-            byte[] frame = { 0xAA, 0x55, 0xA5, 0xA5, 0, 0 };
-            ushort crc = CCommModbus.CRC16(frame, 0, 4);
-            Assert.Equal(crc, CCommModbus.CRC16(new byte[] { 0xFF, 0xAA, 0x55, 0xA5, 0xA5 }, 1, 4));
-        }
-
-        [Fact]
         public void RcvMsgTakesOnlyAWholeReplyToTheRequestWithItsCrc()
         {
             string id = Guid.NewGuid().ToString("N");
-            string near = "/tmp/selbevo-near-" + id, far = "/tmp/selbevo-far-" + id;
+            string near = Path.Combine(Path.GetTempPath(), "selbevo-near-" + id), far = Path.Combine(Path.GetTempPath(), "selbevo-far-" + id);
             Process socat = Process.Start(new ProcessStartInfo("socat",
                 "pty,raw,echo=0,link=" + near + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
             try

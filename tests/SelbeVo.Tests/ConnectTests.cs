@@ -8,7 +8,7 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// Start, then serial settings / connect / disconnect and the status bar (issue 7, job 1).
+    /// Start, then serial settings / connect / disconnect and the status bar.
     /// </summary>
     [Collection("SelbeVo")]
     public class ConnectTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// The control panel and the jog views (issue 9, jobs 1 and 2) against the drive stand-in,
+    /// The control panel and the jog views against the drive stand-in,
     /// and the rules of the control word they write.
     /// </summary>
     [Collection("SelbeVo")]

@@ -9,8 +9,8 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// The custom and the modified parameter lists with the modified list's Excel save (issue 7,
-    /// job 5), and the industry pages (job 10).
+    /// The custom and the modified parameter lists with the modified list's Excel save, and the
+    /// industry pages.
     /// </summary>
     [Collection("SelbeVo")]
     public class CustomListTests

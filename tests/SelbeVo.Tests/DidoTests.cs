@@ -10,7 +10,7 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// The DI/DO dialogs (issue 9, job 5) through comm_page[36], against the drive stand-in, and
+    /// The DI/DO dialogs through comm_page[36], against the drive stand-in, and
     /// the rule of the DI function assignment (each input writes its own code into the functions
     /// ticked for it, 0 into the ones unticked).
     /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// The electronic cam (issue 8, job 5): keypoints, the quintic segments, dragging a point and
+    /// The electronic cam: keypoints, the quintic segments, dragging a point and
     /// the download to the drive stand-in; and the rules of the segment solution and its packing.
     /// </summary>
     [Collection("SelbeVo")]

@@ -4,8 +4,8 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// Language switch (issue 7, job 8): the menus of the open forms change and the drive gets the
-    /// language write (its texts come back in the new language).
+    /// Language switch: the menus of the open forms change once the drive has taken the language
+    /// write (English stays off when that write fails).
     /// </summary>
     [Collection("SelbeVo")]
     public class LanguageTests
@@ -15,7 +15,7 @@ namespace SelbeVo.Tests
         }
 
         [Fact]
-        public void ChineseThenEnglishSwitchesTextsAndTellsTheDrive()
+        public void ChineseThenEnglishSwitchesTextsOnceTheDriveTakesTheWrite()
         {
             Form2 f = App.Form;
             ConnectTests.Connect(f);

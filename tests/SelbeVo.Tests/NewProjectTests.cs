@@ -7,7 +7,7 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// New project from the drive (issue 7, job 2): the tables are read from the drive once, kept
+    /// New project from the drive: the tables are read from the drive once, kept
     /// in the cache (project\Version.txt and the .bnproj) and taken from there the next time.
     /// </summary>
     [Collection("SelbeVo")]

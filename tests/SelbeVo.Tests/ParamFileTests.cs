@@ -13,7 +13,7 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// Parameter files (issue 7, jobs 6 and 7): export, import into the drive with and without
+    /// Parameter files: export, import into the drive with and without
     /// group D, the file viewer, and the Excel export behind the password.
     /// </summary>
     [Collection("SelbeVo")]

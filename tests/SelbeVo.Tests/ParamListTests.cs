@@ -10,7 +10,7 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// The parameter list (issue 7, job 4): opened from the workspace tree, a group's values are
+    /// The parameter list: opened from the workspace tree, a group's values are
     /// polled and shown; a value typed into a cell is written (16-bit C3, 32-bit C6) and read back;
     /// a value the drive refuses shows its refusal.
     /// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// Projects (issue 7, jobs 3 and 9): New, Save, Save As, Close, Open and Delete through the
+    /// Projects: New, Save, Save As, Close, Open and Delete through the
     /// File menu and its dialogs, the .bnproj round trip, updating the function codes and
     /// clearing the cache.
     /// </summary>

@@ -10,7 +10,7 @@ namespace SelbeVo.Tests
 {
     /// <summary>
     /// The setup guides opened from the tree and the pages their flows show, the terminal panel
-    /// and the interconnect pickers (issue 9, jobs 3 and 4), against the drive stand-in.
+    /// and the interconnect pickers, against the drive stand-in.
     /// </summary>
     [Collection("SelbeVo")]
     public class SetupGuideTests

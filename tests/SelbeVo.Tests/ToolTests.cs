@@ -8,7 +8,7 @@ namespace SelbeVo.Tests
 {
     /// <summary>
     /// The Tools menu starts 002's and 001's programs from the program's folder behind the
-    /// password, and closing ends them (issue 7, job 11).
+    /// password, and closing ends them.
     /// </summary>
     [Collection("SelbeVo")]
     public class ToolTests

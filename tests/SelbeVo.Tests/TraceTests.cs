@@ -13,7 +13,7 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// The oscilloscopes (issue 8, jobs 1, 2 and 6) against the drive stand-in's trace frames, and
+    /// The oscilloscopes against the drive stand-in's trace frames, and
     /// the rules they rest on: the sample frame parsing and the threshold trigger.
     /// </summary>
     [Collection("SelbeVo")]

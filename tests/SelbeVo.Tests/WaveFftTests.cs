@@ -12,7 +12,7 @@ using Xunit;
 namespace SelbeVo.Tests
 {
     /// <summary>
-    /// Wave capture (issue 8, job 3) against the drive stand-in, and the FFT dialog (job 4) on
+    /// Wave capture against the drive stand-in, and the FFT dialog on
     /// sample files: the transform of a known signal and the files it reads and writes.
     /// </summary>
     [Collection("SelbeVo")]
