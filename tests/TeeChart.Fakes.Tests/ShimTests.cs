@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Reflection;
+using System.Runtime.Serialization;
 using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Steema.TeeChart;
 using Steema.TeeChart.Drawing;
 using Steema.TeeChart.Drawing.Fakes;
@@ -17,12 +21,13 @@ namespace TeeChart.Fakes.Tests
         public void InstanceShimDetoursOnlyTheWrappedAxis()
         {
             Axis shimmed = new Axis(), other = new Axis();
+            double real = other.Increment;
             using (ShimsContext.Create())
             {
-                new ShimAxis(shimmed) { IncrementGet = () => 5 };
+                new ShimAxis(shimmed) { IncrementGet = () => real + 5 };
 
-                Assert.Equal(5, shimmed.Increment);
-                Assert.Equal(0, other.Increment);
+                Assert.Equal(real + 5, shimmed.Increment);
+                Assert.Equal(real, other.Increment);
             }
         }
 
@@ -58,14 +63,49 @@ namespace TeeChart.Fakes.Tests
         public void DisposingTheContextUndoesTheShims()
         {
             Axis axis = new Axis();
+            double real = axis.Increment;
+            bool realInRect = Graphics3D.PointInRect(Rectangle.Empty, 1, 1);
             using (ShimsContext.Create())
             {
-                new ShimAxis(axis) { IncrementGet = () => 5 };
-                ShimGraphics3D.PointInRectRectangleInt32Int32 = (rect, x, y) => true;
+                new ShimAxis(axis) { IncrementGet = () => real + 5 };
+                ShimGraphics3D.PointInRectRectangleInt32Int32 = (rect, x, y) => !realInRect;
             }
 
-            Assert.Equal(0, axis.Increment);
-            Assert.False(Graphics3D.PointInRect(Rectangle.Empty, 1, 1));
+            Assert.Equal(real, axis.Increment);
+            Assert.Equal(realInRect, Graphics3D.PointInRect(Rectangle.Empty, 1, 1));
+        }
+
+        /// <summary>
+        /// Every shim accessor of the library names a member of the TeeChart stand-in, but for the two
+        /// that README.md names (WebChart's TempChart in AllInstances: its type is written as
+        /// Web.TempChartStyle there and as WebChart.TempChartStyle in the instance shim).
+        /// </summary>
+        [Fact]
+        public void EveryShimAccessorBindsButTheTwoNamedInTheReadme()
+        {
+            var unbound = new List<string>();
+            using (ShimsContext.Create())
+            {
+                foreach (Type type in typeof(ShimAxis).Assembly.GetTypes())
+                    foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                    {
+                        MethodInfo setter = property.GetSetMethod();
+                        if (setter == null || !setter.IsDefined(typeof(ShimMethodAttribute), false)) continue;
+                        // Setting null binds the member and sets no detour; the shim needs no instance for that.
+                        object shim = setter.IsStatic ? null : FormatterServices.GetUninitializedObject(type);
+                        try { setter.Invoke(shim, new object[] { null }); }
+                        catch (TargetInvocationException e) when (e.InnerException is ShimBindingException)
+                        {
+                            unbound.Add(type.FullName + "." + property.Name);
+                        }
+                    }
+            }
+
+            Assert.Equal(new[]
+            {
+                "Steema.TeeChart.Web.Fakes.ShimWebChart+AllInstances.TempChartGet",
+                "Steema.TeeChart.Web.Fakes.ShimWebChart+AllInstances.TempChartSetTempChartStyle"
+            }, unbound);
         }
     }
 }

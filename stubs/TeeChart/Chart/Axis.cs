@@ -40,7 +40,7 @@ namespace Steema.TeeChart
         }
 
         private Chart chart;
-        private readonly bool horizontal, otherSide;
+        private bool horizontal, otherSide;
         private double minimum, maximum;
         private bool autoMin = true, autoMax = true;
         private double relativePosition;
@@ -55,12 +55,12 @@ namespace Steema.TeeChart
             Labels = new AxisLabels(this);
         }
 
-        public bool Horizontal { get { return horizontal; } }
-        public bool OtherSide { get { return otherSide; } }
+        public bool Horizontal { get { return horizontal; } set { horizontal = value; Changed(); } }
+        public bool OtherSide { get { return otherSide; } set { otherSide = value; Changed(); } }
         public AxisLabels Labels { get; }
-        public GridPen Grid { get; } = new GridPen();
-        public AxisLinePen AxisPen { get; } = new AxisLinePen();
-        public AxisTitle Title { get; } = new AxisTitle();
+        public GridPen Grid { get; set; } = new GridPen();
+        public AxisLinePen AxisPen { get; set; } = new AxisLinePen();
+        public AxisTitle Title { get; set; } = new AxisTitle();
         public bool Logarithmic { get; set; }
         public double StartPosition { get; set; }
         public double EndPosition { get; set; } = 100;

@@ -52,7 +52,7 @@ namespace Steema.TeeChart.Drawing
         public bool Visible { get; set; } = true;
         public bool Solid { get; set; } = true;
         public Image Image { get; set; }
-        public Gradient Gradient { get; } = new Gradient();
+        public Gradient Gradient { get; set; } = new Gradient();
     }
 
     public partial class ChartFont : Component
@@ -75,9 +75,10 @@ namespace Steema.TeeChart.Drawing
         }
 
         /// <summary>The System.Drawing font the chart draws text with.</summary>
-        internal Font DrawingFont
+        public Font DrawingFont
         {
             get { return font ?? (font = new Font(FontFamily.GenericSansSerif, size)); }
+            set { font = value; }
         }
     }
 
@@ -101,8 +102,8 @@ namespace Steema.TeeChart.Drawing
         public Shape() { }
         public Shape(Chart c) : base(c) { }
 
-        public ChartBrush Brush { get; } = new ChartBrush();
-        public ChartPen Pen { get; } = new ChartPen();
+        public ChartBrush Brush { get; set; } = new ChartBrush();
+        public ChartPen Pen { get; set; } = new ChartPen();
         public Bevel Bevel { get; } = new Bevel();
         public Image Image { get; set; }
         public bool Visible { get; set; } = true;
@@ -114,7 +115,7 @@ namespace Steema.TeeChart.Drawing
         public TextShape() { }
         public TextShape(Chart c) : base(c) { }
 
-        public ChartFont Font { get; } = new ChartFont();
+        public ChartFont Font { get; set; } = new ChartFont();
         public string[] Lines { get; set; } = new string[0];
     }
 }

@@ -84,7 +84,7 @@ namespace Steema.TeeChart
         public LegendAlignments Alignment { get; set; } = LegendAlignments.Right;
         public LegendStyles LegendStyle { get; set; } = LegendStyles.Auto;
         public LegendTextStyles TextStyle { get; set; } = LegendTextStyles.LeftValue;
-        public LegendTitle Title { get; }
+        public LegendTitle Title { get; set; }
         public int TopLeftPos { get; set; }
     }
 

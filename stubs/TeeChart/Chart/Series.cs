@@ -74,9 +74,9 @@ namespace Steema.TeeChart.Styles
         private bool active = true;
         private string title;
 
-        public Series() : this((Chart)null) { }
+        protected Series() : this((Chart)null) { }
 
-        public Series(Chart c)
+        protected Series(Chart c)
         {
             XValues = new ValueList(this, "X");
             YValues = new ValueList(this, "Y");
@@ -86,7 +86,7 @@ namespace Steema.TeeChart.Styles
 
         public ValueList XValues { get; }
         public ValueList YValues { get; }
-        public SeriesMarks Marks { get; }
+        public SeriesMarks Marks { get; set; }
         public bool ShowInLegend { get; set; } = true;
 
         public string Title
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Styles
         public double XScreenToValue(int screenPos) { return HAxis.CalcPosPoint(screenPos); }
         public double YScreenToValue(int screenPos) { return VAxis.CalcPosPoint(screenPos); }
 
-        internal void Repaint() { chart?.Repaint(); }
+        public void Repaint() { chart?.Repaint(); }
 
         /// <summary>Draws the series inside the plot rectangle (caller holds Sync).</summary>
         internal virtual void DrawSeries(Graphics g, Rectangle plot) { }
@@ -215,10 +215,10 @@ namespace Steema.TeeChart.Styles
     /// <summary>Series drawn with a line pen.</summary>
     public partial class BaseLine : Series
     {
-        public BaseLine() : this((Chart)null) { }
-        public BaseLine(Chart c) : base(c) { }
+        protected BaseLine() : this((Chart)null) { }
+        protected BaseLine(Chart c) : base(c) { }
 
-        public ChartPen LinePen { get; } = new ChartPen();
+        public ChartPen LinePen { get; set; } = new ChartPen();
     }
 
     /// <summary>Series with a marker (pointer) at each point.</summary>

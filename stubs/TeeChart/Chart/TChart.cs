@@ -19,18 +19,24 @@ namespace Steema.TeeChart
         private Point zoomFrom, zoomTo;
         private bool zooming;
         private Point lastMove = new Point(int.MinValue, int.MinValue);
+        private Chart chart;
 
         public TChart()
         {
             SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
                      | ControlStyles.ResizeRedraw | ControlStyles.Selectable, true);
-            Chart = new Chart { OwnerControl = this };
+            Chart = new Chart();
         }
 
         /// <summary>Raised after a mouse rectangle has zoomed the axes.</summary>
         public event EventHandler Zoomed;
 
-        public Chart Chart { get; }
+        /// <summary>Setting another chart makes this control draw it and repaint on its changes.</summary>
+        public Chart Chart
+        {
+            get { return chart; }
+            set { chart = value; chart.OwnerControl = this; RequestRepaint(); }
+        }
         public Axes Axes { get { return Chart.Axes; } }
         public SeriesCollection Series { get { return Chart.Series; } }
         public ToolsCollection Tools { get { return Chart.Tools; } }

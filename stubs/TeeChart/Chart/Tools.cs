@@ -17,8 +17,8 @@ namespace Steema.TeeChart.Tools
     {
         private bool active = true;
 
-        public Tool() { }
-        public Tool(Chart c) { c?.Tools.Add(this); }
+        protected Tool() { }
+        protected Tool(Chart c) { c?.Tools.Add(this); }
 
         public bool Active
         {
@@ -40,8 +40,8 @@ namespace Steema.TeeChart.Tools
     {
         private Series series;
 
-        public ToolSeries() { }
-        public ToolSeries(Chart c) : base(c) { }
+        protected ToolSeries() { }
+        protected ToolSeries(Chart c) : base(c) { }
 
         public Series Series
         {
@@ -70,7 +70,7 @@ namespace Steema.TeeChart.Tools
         public CursorToolStyles Style { get; set; } = CursorToolStyles.Both;
         public bool FollowMouse { get; set; }
         public bool Snap { get; set; }
-        public ChartPen Pen { get; } = new ChartPen(Color.Gray);
+        public ChartPen Pen { get; set; } = new ChartPen(Color.Gray);
 
         public double XValue
         {
@@ -233,6 +233,7 @@ namespace Steema.TeeChart.Tools
         public Tool this[int index]
         {
             get { return (Tool)List[index]; }
+            set { value.OwnerChart = chart; List[index] = value; chart.Repaint(); }
         }
 
         public int Add(Tool tool)
