@@ -23,10 +23,10 @@ namespace Steema.TeeChart.Styles.Fakes
         /// <summary>AssignSeries 的 Stub 设置</summary>
         public FakesDelegates.Action<Steema.TeeChart.Styles.Series> AssignSeriesSeries
         {
-            // This targets the non-public AssignSeries, while the AssignSeries property above
-            // targets a public method with the same name and parameter. The name alone does not
-            // choose between them. The visibility number here and the NonPublic setter call must
-            // both stay as they are, or the detour lands on the other method or on none.
+            // This targets the non-public AssignSeries. The shim of a public AssignSeries is not
+            // built: its property name, AssignSeries, is the one of the Assign(Series) shim in
+            // ShimSeries.cs, which is. The visibility number here and the NonPublic setter call
+            // must both stay as they are, or the detour lands on no method.
             [ShimMethodAttribute("AssignSeries", 36)]
             set
             {
