@@ -15,7 +15,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartPen AreaLines { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen AreaLinesPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int GetOriginPos(int p0) { return default; }
         public global::Steema.TeeChart.Drawing.Gradient Gradient { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.MultiAreas MultiArea { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -37,7 +37,7 @@ namespace Steema.TeeChart.Styles
         public int ArrowHeight { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int ArrowWidth { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.ValueList EndXValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Styles.ValueList EndYValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Styles.ValueList StartXValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -67,7 +67,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Bar(global::Steema.TeeChart.Chart p0) { }
         public int BarWidthPercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public virtual void DrawBar(int p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawTickLine(int p0, global::Steema.TeeChart.Styles.Bar.BarStyles p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public int GetOriginPos(int p0) { return default; }
@@ -87,7 +87,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3, global::System.Drawing.Color p4) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.ValueList OffsetValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] public double PointOrigin(int p0, bool p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool SubGalleryStack() { return default; }
@@ -98,7 +98,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public BarJoin() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public BarJoin(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void DrawBar(int p0, int p1, int p2) { }
         public global::Steema.TeeChart.Drawing.ChartPen JoinPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
@@ -119,7 +119,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Bezier() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Bezier(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class Box : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
@@ -127,7 +127,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Box() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Box(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class Bubble : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
@@ -140,7 +140,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3, global::System.Drawing.Color p4) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal double ApplyRadius(double p0, global::Steema.TeeChart.Styles.ValueList p1, bool p2) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.ValueList RadiusValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool Squared { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
@@ -158,7 +158,7 @@ namespace Steema.TeeChart.Styles
         public int Columns { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::System.DateTime Date { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Styles.Calendar.CalendarCell Days { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawBack(global::Steema.TeeChart.Styles.Calendar.CalendarCell p0, global::System.Drawing.Rectangle p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCell(global::Steema.TeeChart.Styles.Calendar.CalendarCell p0, int p1, int p2, string p3) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawDay(global::Steema.TeeChart.Styles.Calendar.CalendarCell p0, int p1, int p2, int p3) { }
@@ -232,7 +232,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckHighLowPen(global::Steema.TeeChart.Drawing.Graphics3D p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public bool ClickedCandle(int p0, global::System.Drawing.Point p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::System.Drawing.Color DownCloseColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartPen HighLowPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -306,7 +306,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal float CalcValue(float p0) { return default; }
         public global::Steema.TeeChart.Styles.GaugeSeriesPointer Center { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAxis(global::Steema.TeeChart.Drawing.Graphics3D p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAxisMinorTick(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Point p1, global::System.Drawing.Point p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAxisTick(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Point p1, global::System.Drawing.Point p2, global::System.Drawing.Point p3, global::System.Drawing.Point p4, global::System.Drawing.Point p5, global::System.Drawing.Point p6) { }
@@ -355,7 +355,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Clock(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcPos(double p0, double p1, out int p2, out int p3) { p2 = default; p3 = default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string GetCircleLabel(double p0, int p1) { return default; }
         public global::Steema.TeeChart.Drawing.ChartPen PenHours { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen PenMinutes { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -379,7 +379,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal double CalcMinValue(double p0) { return default; }
         public bool CenteredPoints { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawBitmap(global::System.Drawing.Bitmap p0, ref global::System.Drawing.Rectangle p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCellByCell(ref global::System.Drawing.Rectangle p0, ref global::System.Drawing.Rectangle p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCellUsingBitmap(ref global::System.Drawing.Rectangle p0, ref global::System.Drawing.Rectangle p1) { }
@@ -407,7 +407,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Styles.ContourSeriesMarks ContourMarks { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void CreateAutoLevels() { }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public event global::Steema.TeeChart.Styles.Contour.DrawLevelEventHandler DrawLevel;
         public global::Steema.TeeChart.Styles.ContourConstruction DrawingAlgorithm { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool FillLevels { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -868,7 +868,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Darvas(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalculateBoxes() { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class DepthAxis : global::System.ComponentModel.Component, global::System.ICloneable
@@ -889,7 +889,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Donut() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Donut(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int DonutPercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
@@ -898,7 +898,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Error() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Error(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class ErrorBar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
@@ -906,7 +906,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public ErrorBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ErrorBar(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public enum ErrorStyles
@@ -924,7 +924,7 @@ namespace Steema.TeeChart.Styles
         public bool AutoRepaint { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcPosition(int p0, ref int p1, ref int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoMove(int p0, int p1) { }
         public bool DrawAllPoints { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool IgnoreNulls { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -947,7 +947,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Color DefineFunnelRegion(int p0) { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public double DifferenceLimit { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartPen LinesPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.ValueList OpportunityValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -972,7 +972,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public bool ClickedPointer(int p0, int p1, int p2, int p3, int p4) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Drawing.ChartPen ConnectingPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.ValueList EndValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string GanttSampleStr(int p0) { return default; }
         public global::Steema.TeeChart.Styles.ValueList NextTasks { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -1012,7 +1012,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Point CalcPoint(double p0, global::System.Drawing.Point p1, double p2, double p3) { return default; }
         public global::Steema.TeeChart.Styles.SeriesPointer Center { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAxis() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawValueLine() { }
         public global::Steema.TeeChart.Styles.SeriesPointer EndPoint { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -1066,7 +1066,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int Add(double p0, double p1, double p2, string p3, global::System.Drawing.Color p4) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawLine(global::Steema.TeeChart.Drawing.ChartPen p0, int p1, int p2, int p3) { }
         public global::Steema.TeeChart.Drawing.ChartBrush HighBrush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen HighPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -1084,7 +1084,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual global::System.Drawing.RectangleF CalcRectangle(int p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void HorizLine(int p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void HorizLineF(float p0, float p1, float p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void HorizLineF(float p0, float p1, int p2) { }
@@ -1101,7 +1101,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizArea() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizArea(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class HorizBar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
@@ -1110,7 +1110,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizBar(global::Steema.TeeChart.Chart p0) { }
         public int BarHeightPercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawBar(int p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawTickLine(int p0, global::Steema.TeeChart.Styles.BarStyles p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual int GetOriginPos(int p0) { return default; }
@@ -1125,7 +1125,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizBox() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizBox(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class HorizHistogram : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
@@ -1134,7 +1134,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizHistogram(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.RectangleF CalcRectangle(int p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class HorizLine : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
@@ -1142,7 +1142,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizLine() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public HorizLine(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class HorizontalAxis
@@ -1154,7 +1154,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public ImageBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ImageBar(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void DrawBar(int p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawTiledImage(global::System.Drawing.Image p0, global::System.Drawing.Rectangle p1, bool p2) { }
         public global::System.Drawing.Image Image { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -1178,7 +1178,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Drawing.Point3D CalcPoint(int p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcXZ(int p0, int p1, ref global::Steema.TeeChart.Drawing.Point3D p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCell(int p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawLine(global::System.Drawing.Point[] p0, int p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawPenLessPolygon(global::Steema.TeeChart.Drawing.Point3D[] p0) { }
@@ -1206,7 +1206,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcSegments(bool p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Styles.ValueList CloseValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen DownSwing { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawHorizLine(double p0, double p1, double p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawVertLine(double p0, double p1, double p2) { }
@@ -1227,7 +1227,7 @@ namespace Steema.TeeChart.Styles
 
     public partial class Line : global::System.ICloneable
     {
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.Gradient Gradient { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
@@ -1236,7 +1236,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public LinePoint() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LinePoint(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class LinearGauge : global::Steema.TeeChart.Styles.CustomGauge, global::System.ICloneable
@@ -1246,7 +1246,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcAxisRectangle() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcNewRectangle() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcOrigRectangle() { }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawMaxValueIndicator(global::Steema.TeeChart.Drawing.Graphics3D p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int GetPixelValue(double p0) { return default; }
         public global::Steema.TeeChart.Styles.GaugeSeriesPointer MaxValueIndicator { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -1262,7 +1262,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public void AddShape(int[] p0, int[] p1, string p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CompareOrder(int p0, int p1) { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAllSorted() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Styles.Polygon GetPolygon(int p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool IsShapeVisible(global::Steema.TeeChart.Styles.PolygonSeries p0) { return default; }
@@ -1336,7 +1336,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcNewRectangle() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcOrigRectangle() { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.DigitalFont DigitalFontType { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawFace(global::Steema.TeeChart.Drawing.Graphics3D p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawHand(global::Steema.TeeChart.Drawing.Graphics3D p0) { }
@@ -1385,7 +1385,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CompareSlice(int p0, int p1) { return default; }
         public bool Dark3D { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool DarkPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DisableRotation() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawInteriorPie(int p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawInteriorValue(int p0) { }
@@ -1460,7 +1460,7 @@ namespace Steema.TeeChart.Styles
         public double BoxSize { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcMaxColumns(bool p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.SeriesPointer DownSymbol { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawColumn(global::Steema.TeeChart.Styles.SeriesPointer p0, double p1, double p2, int p3) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InitializeComponent() { }
@@ -1502,7 +1502,7 @@ namespace Steema.TeeChart.Styles
     public partial class Points
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual bool CanDoExtra() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class Points3D : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
@@ -1513,7 +1513,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcZPositions(int p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public double DepthSize { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public event global::Steema.TeeChart.Styles.Points3D.GetPointerStyleEventHandler GetPointerStyle;
         public global::Steema.TeeChart.Drawing.ChartPen LinePen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.SeriesPointer Pointer { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -1525,7 +1525,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Polar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Polar(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class PolarBar : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
@@ -1533,7 +1533,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public PolarBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PolarBar(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void InternalDrawValue(int p0, int p1, int p2) { }
     }
 
@@ -1598,7 +1598,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal double AcumUpTo(int p0) { return default; }
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int SizePercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
@@ -1608,7 +1608,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Radar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Radar(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string GetCircleLabel(double p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal double GetXValue(int p0) { return default; }
     }
@@ -1622,7 +1622,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::Steema.TeeChart.Styles.ValueList CloseValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CompareMinMax(double p0) { }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::System.Drawing.Color DownSwingColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawBrick(double p0, double p1, int p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawBricks(double p0, int p1, int p2, bool p3) { }
@@ -2057,7 +2057,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool CanDrawValue() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoGradient(global::Steema.TeeChart.Drawing.Graphics3D p0, bool p1, global::System.Drawing.Rectangle p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCross2D(global::System.Drawing.Rectangle p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCross3D(global::System.Drawing.Rectangle p0) { }
@@ -2111,7 +2111,7 @@ namespace Steema.TeeChart.Styles
         public global::Steema.TeeChart.Drawing.ChartFont CLabelsFont { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen CirclePen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAxis() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCircle() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawRCircle(double p0, int p1, bool p2) { }
@@ -2151,7 +2151,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Point CalcPointPos(int p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.Styles.CellsOrientation CellsOrientation() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int Compare(int p0, int p1, global::System.Drawing.Point[] p2) { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public bool DotFrame { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAllCells() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawAllSorted() { }
@@ -2216,7 +2216,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Rectangle CalcCell(int p0, out int p1, out int p2, out int p3, out int p4) { p1 = default; p2 = default; p3 = default; p4 = default; return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public bool Dark3D { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCell(int p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCells() { }
         public double Origin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -2247,7 +2247,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckColinear() { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CreateTriangles() { }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool FindClosestPair() { return default; }
         public bool HideTriangles { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int IDxchg(int p0, int p1, int p2, int p3) { return default; }
@@ -2307,7 +2307,7 @@ namespace Steema.TeeChart.Styles
         public int ArrowHeight { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int ArrowWidth { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawArrow(global::Steema.TeeChart.Drawing.ChartPen p0, global::System.Drawing.Point p1, int p2) { }
         public global::Steema.TeeChart.Drawing.ChartPen EndArrow { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.ValueList EndXValues { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -2321,7 +2321,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Volume() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Volume(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public double Origin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void PrepareCanvas(bool p0, global::System.Drawing.Color p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void PrepareCanvas(global::Steema.TeeChart.Drawing.Graphics3D p0, bool p1, global::System.Drawing.Color p2) { }
@@ -2336,7 +2336,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcSegment(int p0, double p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public int ConePercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void GetBoundingRectangle() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int GetMaxMarkHeight() { return default; }
         public bool LineAsPointColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -2350,7 +2350,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public Waterfall() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Waterfall(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class WindRose : global::Steema.TeeChart.Styles.Series, global::System.ICloneable
@@ -2358,7 +2358,7 @@ namespace Steema.TeeChart.Styles
         [MethodImpl(MethodImplOptions.NoInlining)] public WindRose() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public WindRose(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string GetCircleLabel(double p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal double GetXValue(int p0) { return default; }
         public bool MirrorAngles { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }

@@ -40,7 +40,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CreateAndShowEdit() { }
         public global::System.Windows.Forms.Cursor Cursor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void DoDoubleClick(global::System.Windows.Forms.MouseEventArgs p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void DrawString(global::Steema.TeeChart.Drawing.Graphics3D p0, int p1, int p2, int p3, int p4, string[] p5) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawText() { }
@@ -62,7 +62,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ShouldSerializeTop() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ShouldSerializeWidth() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void StartEdit() { }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::System.Drawing.StringAlignment TextAlign { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int Width { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
@@ -91,7 +91,7 @@ namespace Steema.TeeChart.Tools
         public event global::System.Windows.Forms.MouseEventHandler Click;
         [MethodImpl(MethodImplOptions.NoInlining)] internal int ClickedArrow(int p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoClick(object p0, global::System.Windows.Forms.MouseEventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoScroll(double p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawArrow(int p0, int p1, int p2) { }
@@ -99,7 +99,7 @@ namespace Steema.TeeChart.Tools
         public global::Steema.TeeChart.Tools.AxisArrowPosition Position { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool ScrollInverted { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int ScrollPercent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public enum AxisArrowPosition
@@ -114,10 +114,10 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Axis AxisClicked(int p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckOtherAxes() { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoAxisScroll(global::Steema.TeeChart.Axis p0) { }
         public bool ScrollInverted { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class BannerTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
@@ -129,12 +129,12 @@ namespace Steema.TeeChart.Tools
         public int BlinkDelayOn { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcTextXY(ref int p0, ref int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoBlink(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoScroll(object p0, global::System.EventArgs p1) { }
         public bool Scroll { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Tools.ScrollingDirection ScrollDirection { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class BeforeDrawAxesEventArgs
@@ -166,10 +166,10 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartImage() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ChartImage(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::System.Drawing.Image Image { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ImageMode ImageMode { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class ClipSeries : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
@@ -177,8 +177,8 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public ClipSeries() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ClipSeries(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class ColorBand : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
@@ -190,7 +190,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public bool Clicked(int p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::System.Drawing.Color Color { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DragLine(object p0, global::System.EventArgs p1) { }
         public bool DrawBehind { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public double End { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -208,7 +208,7 @@ namespace Steema.TeeChart.Tools
         public double Start { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Tools.ColorLine StartLine { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartPen StartLinePen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int Transparency { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
@@ -219,7 +219,7 @@ namespace Steema.TeeChart.Tools
         public bool AllowDrag { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool Clicked(int p0, int p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void DoDragLine() { }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void DoEndDragLine() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoMouseDown(global::System.Windows.Forms.MouseEventArgs p0, ref global::System.Windows.Forms.Cursor p1) { }
@@ -233,7 +233,7 @@ namespace Steema.TeeChart.Tools
         public event global::Steema.TeeChart.Tools.ColorLineToolOnDragEventHandler EndDragLine;
         [MethodImpl(MethodImplOptions.NoInlining)] internal double LimitValue(double p0) { return default; }
         public bool NoLimitDrag { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public double Value { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
@@ -265,7 +265,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcValuePositions(int p0, int p1) { }
         public event global::Steema.TeeChart.Tools.CursorChangeEventHandler Change;
         [MethodImpl(MethodImplOptions.NoInlining)] public global::Steema.TeeChart.Tools.CursorClicked Clicked(int p0, int p1) { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoChange() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoGetAxisRect(ref global::System.Drawing.Rectangle p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCursorLines(bool p0, global::System.Drawing.Rectangle p1, int p2, int p3) { }
@@ -281,7 +281,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void RedrawCursor() { }
         public event global::Steema.TeeChart.Tools.CursorChangeEventHandler SnapChange;
         [MethodImpl(MethodImplOptions.NoInlining)] public int SnapToPoint() { return default; }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public bool UseChartRect { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
@@ -299,7 +299,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ColDivider(global::Steema.TeeChart.Axis p0, int p1, bool p2, int p3, int p4, int p5) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int ColRowPos(global::Steema.TeeChart.Axis p0, int p1, bool p2, int p3, int p4) { return default; }
         public global::Steema.TeeChart.Drawing.ChartPen ColumnPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoText(global::Steema.TeeChart.Axis p0, bool p1, int p2, int p3, int p4, int p5, int p6, int p7) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Draw() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawLegend(global::Steema.TeeChart.Axis p0, bool p1, int p2, int p3, int p4, global::Steema.TeeChart.Drawing.Graphics3D p5, int p6, int p7) { }
@@ -311,7 +311,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal int LegendWidth(out int p0) { p0 = default; return default; }
         public global::Steema.TeeChart.Drawing.ChartPen RowPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int SeriesToPos(global::Steema.TeeChart.Axis p0, bool p1, int p2) { return default; }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Tools.TableLegend TableLegend { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int TableSize() { return default; }
         public int Top { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -343,14 +343,14 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool CheckCursorSeries(global::Steema.TeeChart.Styles.Series p0, int p1, int p2) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CheckSeries(global::Steema.TeeChart.Styles.Series p0, int p1, int p2) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public event global::Steema.TeeChart.Tools.DragMarkDraggedEventHandler Dragged;
         public event global::Steema.TeeChart.Tools.DragMarkDraggingEventHandler Dragging;
         [MethodImpl(MethodImplOptions.NoInlining)] internal void MouseDown(global::System.Windows.Forms.MouseEventArgs p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void MouseMove(global::System.Windows.Forms.MouseEventArgs p0, ref global::System.Windows.Forms.Cursor p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void OnDragged(global::Steema.TeeChart.Tools.DragMarkEventArgs p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void OnDragging(global::Steema.TeeChart.Tools.DragMarkEventArgs p0) { }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class DragPoint : global::System.ICloneable
@@ -358,9 +358,9 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public DragPoint(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Styles.Series ClickedSeries(int p0, int p1) { return default; }
         public global::System.Windows.Forms.Cursor Cursor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public event global::Steema.TeeChart.Tools.DragPointEventHandler Drag;
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public delegate void DragPointEventHandler(object sender, global::System.EventArgs e);
@@ -377,7 +377,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ClipDrawingRegion() { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void DeleteSelected() { }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoDrawLine(global::System.Drawing.Point p0, global::System.Drawing.Point p1, global::Steema.TeeChart.Tools.DrawLineStyle p2) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoMouseDown(global::System.Windows.Forms.MouseEventArgs p0, ref global::System.Windows.Forms.Cursor p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoMouseMove(global::System.Windows.Forms.MouseEventArgs p0, ref global::System.Windows.Forms.Cursor p1) { }
@@ -397,7 +397,7 @@ namespace Steema.TeeChart.Tools
         public event global::Steema.TeeChart.Tools.DrawLineEventHandler Select;
         public global::Steema.TeeChart.Tools.DrawLineItem Selected { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public event global::Steema.TeeChart.Tools.DrawLineSelectingEventHandler Selecting;
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public delegate void DrawLineEventHandler(object sender, global::System.EventArgs e);
@@ -437,19 +437,19 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public ExtraLegend() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public ExtraLegend(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawExtraLegend() { }
         public global::Steema.TeeChart.Legend Legend { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class FaderTool : global::Steema.TeeChart.Tools.Tool
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected FaderTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public FaderTool(global::Steema.TeeChart.Chart p0) { }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void OnFaderStop(global::System.EventArgs p0) { }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public enum FibonacciStyle
@@ -465,7 +465,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ClipDrawingRegion() { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void CreateDefaultLevels() { }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawLevel(global::Steema.TeeChart.Tools.FibonacciTool.FibonacciItem p0) { }
         public global::Steema.TeeChart.Tools.FibonacciStyle DrawStyle { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public double EndX { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -478,7 +478,7 @@ namespace Steema.TeeChart.Tools
         public bool ShowLabels { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public double StartX { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public double StartY { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Drawing.ChartPen TrendPen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public partial class FibonacciItem
         {
@@ -516,8 +516,8 @@ namespace Steema.TeeChart.Tools
     {
         [MethodImpl(MethodImplOptions.NoInlining)] protected GanttTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GanttTool(global::Steema.TeeChart.Chart p0) { }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class GridBand : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
@@ -527,10 +527,10 @@ namespace Steema.TeeChart.Tools
         public global::Steema.TeeChart.Drawing.ChartBrush Band1 { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartBrush Band2 { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawBand(int p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawGrids() { }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class GridTranspose : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
@@ -538,9 +538,9 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public GridTranspose() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public GridTranspose(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.Custom3DGrid Series { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Transpose() { }
     }
 
@@ -562,7 +562,7 @@ namespace Steema.TeeChart.Tools
         public global::Steema.TeeChart.Tools.LegendPaletteAxis Axis { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartPen Border { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int Height { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool Inverted { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int Left { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -570,7 +570,7 @@ namespace Steema.TeeChart.Tools
         public global::Steema.TeeChart.PositionUnits PositionUnits { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetSeries(global::Steema.TeeChart.Styles.Series p0) { }
         public bool Smooth { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int Top { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool Transparent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool Vertical { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -586,7 +586,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendScrollBar() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public LegendScrollBar(global::Steema.TeeChart.Chart p0) { }
         internal global::Steema.TeeChart.Legend L { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public enum LightStyle
@@ -599,13 +599,13 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public LightTool(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckBuffer() { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public double Factor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool FollowMouse { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Iluminate() { }
         public int Left { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Tools.LightStyle Style { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Bitmap TeeLight(int p0, int p1) { return default; }
         public int Top { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
@@ -616,13 +616,13 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public Magnify(global::Steema.TeeChart.Chart p0) { }
         public bool Circled { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoMouseWheel(global::System.Windows.Forms.MouseEventArgs p0, ref global::System.Windows.Forms.Cursor p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawLoupe() { }
         public bool FollowMouse { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public double Percent { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool Smooth { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int WheelZoom { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
@@ -632,7 +632,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public Marker(global::Steema.TeeChart.Chart p0, string p1, int p2, global::Steema.TeeChart.Tools.AnnotationPositions p3, global::System.Drawing.StringAlignment p4, global::System.Drawing.Color p5, global::System.Drawing.Color p6) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public Marker(string p0, int p1, global::Steema.TeeChart.Tools.AnnotationPositions p2, global::System.Drawing.StringAlignment p3, global::System.Drawing.Color p4, global::System.Drawing.Color p5) { }
         public bool Centered { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int MultiLineTextWidth(string p0, out int p1) { p1 = default; return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public int TextWidth() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int TextWidth(string p0) { return default; }
@@ -644,7 +644,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public MarksTip() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public MarksTip(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoGetText(ref string p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Styles.Series FindClickedSeries(int p0, int p1, ref int p2) { return default; }
         public event global::Steema.TeeChart.Tools.MarksTipGetTextEventHandler GetText;
@@ -652,7 +652,7 @@ namespace Steema.TeeChart.Tools
         public global::Steema.TeeChart.Tools.MarksTipMouseAction MouseAction { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int MouseDelay { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Styles.MarksStyles Style { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class MarksTipGetTextEventArgs
@@ -675,7 +675,7 @@ namespace Steema.TeeChart.Tools
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public event global::System.EventHandler Change;
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public bool DrawLine { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool FullRepaint { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int GetNearestPoint(global::System.Drawing.Point p0) { return default; }
@@ -683,7 +683,7 @@ namespace Steema.TeeChart.Tools
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int Size { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Tools.NearestPointStyles Style { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public enum NearestPointStyles
@@ -694,7 +694,7 @@ namespace Steema.TeeChart.Tools
     {
         [MethodImpl(MethodImplOptions.NoInlining)] public PageNumber() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PageNumber(global::Steema.TeeChart.Chart p0) { }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public string Format { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
@@ -703,12 +703,12 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public PieTool() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public PieTool(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void FocusSlice(int p0, bool p1) { }
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int Slice { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Tools.PieToolStyle Style { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public enum PieToolStyle
@@ -726,7 +726,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ChangeRight(ref int p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ChangeTop(ref int p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int ClickedEdge(int p0, int p1) { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoResize(int p0, int p1) { }
         public event global::Steema.TeeChart.Tools.RectangleToolDraggedEventHandler Dragged;
         public event global::Steema.TeeChart.Tools.RectangleToolDraggingEventHandler Dragging;
@@ -761,7 +761,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Point CalcPoint(global::Steema.TeeChart.Drawing.Graphics3D p0, int p1, int p2, int p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal double CorrectAngle(double p0) { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoRotation(double p0, double p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoTick(object p0, global::System.EventArgs p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawCubeOutline() { }
@@ -776,7 +776,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal double RotationChange(bool p0, double p1, double p2) { return default; }
         public int Speed { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Tools.RotateStyles Style { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public enum RotateStyles
@@ -809,7 +809,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual int CurrentCount() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Drawing.Rectangle DecRectangle() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual int DeltaMain() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoChange(double p0, bool p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoScroll() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoTimer(object p0, global::System.EventArgs p1) { }
@@ -867,12 +867,12 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public ScrollTool(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Tools.ScrollAttributes Attributes { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public string GenerateImageList(ref global::System.IO.MemoryStream p0, ref int p1, global::Steema.TeeChart.Export.ImageExportFormat p2, string p3) { return default; }
         public global::Steema.TeeChart.Tools.ScrollMouseAction MouseAction { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Tools.ScrollToolViewUnit SegmentViewUnits { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int StartPosition { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int ViewSegmentSize { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int getPercent(double p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void initScrollVars(global::Steema.TeeChart.Chart p0) { }
@@ -901,7 +901,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool ClickedCorner(global::System.Windows.Forms.MouseEventArgs p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::System.Windows.Forms.Cursor Cursor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoDragShape(global::System.Windows.Forms.MouseEventArgs p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoDrawHandles() { }
         public event global::Steema.TeeChart.Tools.SelectorDraggedEventHandler Dragged;
@@ -930,7 +930,7 @@ namespace Steema.TeeChart.Tools
         public object Selection { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.Series Series { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void StopDragging() { }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Wall Wall { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }
 
@@ -950,7 +950,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesAnimation(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesAnimation(global::Steema.TeeChart.Styles.Series p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoAnimation() { }
         public int DrawEvery { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Execute() { }
@@ -958,7 +958,7 @@ namespace Steema.TeeChart.Tools
         public double StartValue { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public event global::Steema.TeeChart.Tools.AnimationStepEventHandler Step;
         public int Steps { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void UpdateChart() { }
     }
 
@@ -967,7 +967,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesHotspot() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesHotspot(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DoGetHTMLMap(global::Steema.TeeChart.Styles.Series p0, global::Steema.TeeChart.Styles.PointPolygon p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] public string GenerateMap() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public string GenerateMap(global::System.Drawing.Rectangle p0) { return default; }
@@ -979,7 +979,7 @@ namespace Steema.TeeChart.Tools
         public string MapElements { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Styles.MapRegion MapRegion { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public global::Steema.TeeChart.Styles.MarksStyles Style { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class SeriesHotspotEventArgs
@@ -1000,7 +1000,7 @@ namespace Steema.TeeChart.Tools
         public global::Steema.TeeChart.Drawing.ChartBrush Brush { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::System.Drawing.Color Color { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public bool DrawBehindSeries { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void DrawRegion() { }
         public global::Steema.TeeChart.Drawing.Gradient Gradient { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
@@ -1008,7 +1008,7 @@ namespace Steema.TeeChart.Tools
         public double LowerBound { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public double Origin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public global::Steema.TeeChart.Drawing.ChartPen Pen { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         public int Transparency { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public double UpperBound { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public bool UseOrigin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -1022,10 +1022,10 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal string AtPosition(double p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string CalcStats() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Functions.Function StatFunction(global::System.Type p0) { return default; }
         public string Statistics { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class SeriesTranspose : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
@@ -1033,8 +1033,8 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesTranspose() { }
         [MethodImpl(MethodImplOptions.NoInlining)] public SeriesTranspose(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void Transpose() { }
     }
 
@@ -1060,8 +1060,8 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public SubChartTool(global::Steema.TeeChart.Chart p0) { }
         public global::Steema.TeeChart.Tools.ChartCollection Charts { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class SurfaceNearestTool : global::Steema.TeeChart.Tools.Tool, global::System.ICloneable
@@ -1072,11 +1072,11 @@ namespace Steema.TeeChart.Tools
         public global::System.Drawing.Color CellColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public global::System.Drawing.Color ColumnColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public void GetRowCol(out double p0, out double p1) { p0 = default; p1 = default; }
         public global::System.Drawing.Color RowColor { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public event global::Steema.TeeChart.Tools.SelectEventHandler Select;
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
     }
 
     public partial class TableLegend : global::System.ComponentModel.Component, global::System.ICloneable
@@ -1163,7 +1163,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CheckExistingZoom(global::System.Collections.ArrayList p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] object System.ICloneable.Clone() { return default; }
         public string CustomVariables { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public virtual string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Description { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Collections.ArrayList DoZoom(global::System.Collections.ArrayList p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::System.Collections.ArrayList DoZoom(global::System.Collections.ArrayList p0, global::System.Collections.Hashtable p1) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal string GetColorString() { return default; }
@@ -1173,7 +1173,7 @@ namespace Steema.TeeChart.Tools
         [MethodImpl(MethodImplOptions.NoInlining)] public global::System.Collections.ArrayList SetCurrentZoom(global::System.Web.HttpRequest p0, global::System.Collections.Hashtable p1, global::System.Collections.ArrayList p2) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::System.Collections.ArrayList SetCurrentZoom(global::System.Web.HttpRequest p0, string p1, global::System.Collections.ArrayList p2) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] public void SetSavedZoom(global::System.Collections.ArrayList p0) { }
-        public virtual string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
+        public override string Summary { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } }
         [MethodImpl(MethodImplOptions.NoInlining)] public global::System.Collections.ArrayList Zoom(global::System.Drawing.Rectangle p0) { return default; }
         public int ZoomCanvasIndex { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int ZoomFillTransparency { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }

@@ -663,7 +663,7 @@ namespace Steema.TeeChart
 
     public partial class Legend : global::System.ICloneable
     {
-        [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void AssignShape(global::Steema.TeeChart.Drawing.Shape p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] protected override void AssignShape(global::Steema.TeeChart.Drawing.Shape p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcColumnsWidth(int p0) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void CalcHorizontalPositions() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int CalcItemHeight() { return default; }
@@ -694,28 +694,28 @@ namespace Steema.TeeChart
         [MethodImpl(MethodImplOptions.NoInlining)] internal global::Steema.TeeChart.Styles.Series GetLegendSeries() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal bool HasCheckBoxes() { return default; }
         public int HorizMargin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        [MethodImpl(MethodImplOptions.NoInlining)] public virtual void Invalidate() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] public override void Invalidate() { }
         public bool Inverted { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal int MaxLegendValues(int p0, int p1) { return default; }
         public int MaxNumRows { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        [MethodImpl(MethodImplOptions.NoInlining)] public void Paint(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Rectangle p1) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] public new void Paint(global::Steema.TeeChart.Drawing.Graphics3D p0, global::System.Drawing.Rectangle p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void PrepareSymbolPen() { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void RemoveChar(char p0, ref string p1) { }
         public bool ResizeChart { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ResizeChartRect(ref global::System.Drawing.Rectangle p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void ResizeVertical() { }
         public global::Steema.TeeChart.Styles.Series Series { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        [MethodImpl(MethodImplOptions.NoInlining)] protected virtual void SetChart(global::Steema.TeeChart.Chart p0) { }
+        [MethodImpl(MethodImplOptions.NoInlining)] protected override void SetChart(global::Steema.TeeChart.Chart p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetItem(int p0, int p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetRightAlign(int p0, bool p1) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void SetShapeWidthHeight() { }
-        [MethodImpl(MethodImplOptions.NoInlining)] public bool ShouldSerializeBottom() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] public bool ShouldSerializeLeft() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] public bool ShouldSerializeLines() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] public bool ShouldSerializeRight() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] public bool ShouldSerializeTop() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] public bool ShouldSerializeTransparent() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)] public bool ShouldSerializeVisible() { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] public new bool ShouldSerializeBottom() { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] public new bool ShouldSerializeLeft() { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] public new bool ShouldSerializeLines() { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] public new bool ShouldSerializeRight() { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] public new bool ShouldSerializeTop() { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] public new bool ShouldSerializeTransparent() { return default; }
+        [MethodImpl(MethodImplOptions.NoInlining)] public new bool ShouldSerializeVisible() { return default; }
         public global::Steema.TeeChart.LegendSymbol Symbol { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int VertMargin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public int VertSpacing { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
@@ -732,7 +732,7 @@ namespace Steema.TeeChart
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual bool DoOnSymbolDraw(object p0, global::Steema.TeeChart.Styles.Series p1, int p2, global::System.Drawing.Rectangle p3) { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Draw(global::System.Drawing.Rectangle p0) { }
         [MethodImpl(MethodImplOptions.NoInlining)] internal void Draw(global::System.Drawing.Rectangle p0, global::Steema.TeeChart.Drawing.Graphics3D p1) { }
-        [MethodImpl(MethodImplOptions.NoInlining)] public virtual void Invalidate() { }
+        [MethodImpl(MethodImplOptions.NoInlining)] public override void Invalidate() { }
         public event global::Steema.TeeChart.SymbolDrawEventHandler OnSymbolDraw;
         public global::Steema.TeeChart.LegendSymbolPosition Position { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [MethodImpl(MethodImplOptions.NoInlining)] protected virtual bool ShouldSerializePen() { return default; }
