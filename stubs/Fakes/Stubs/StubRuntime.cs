@@ -2,6 +2,7 @@
 // behaviours and observers, the recording observer, property delegates and backing fields for stubs.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 
@@ -17,7 +18,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
         class NotImplementedBehavior : IStubBehavior
         {
             public TResult Result<TStub, TResult>(TStub target, string name) { throw new StubNotImplementedException(typeof(TStub), name); }
-            public void VoidResult<TStub>(TStub target, string name) { throw new StubNotImplementedException(typeof(TStub), name); }
+            // A finalizer's call (Component.Finalize calls Dispose(false)) does not throw: that would end the process.
+            public void VoidResult<TStub>(TStub target, string name) { if (!new StackTrace().GetFrames().Any(f => f.GetMethod()?.Name == "Finalize")) throw new StubNotImplementedException(typeof(TStub), name); }
             public void ValueAtReturn<TStub, TValue>(TStub target, string name, out TValue value) { throw new StubNotImplementedException(typeof(TStub), name); }
             public void ValueAtEnterAndReturn<TStub, TValue>(TStub target, string name, ref TValue value) { throw new StubNotImplementedException(typeof(TStub), name); }
             public bool TryGetValue<TValue>(object name, out TValue value) { value = default(TValue); return false; }
