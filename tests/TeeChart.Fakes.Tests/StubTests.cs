@@ -1,6 +1,13 @@
 using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.IO;
+using Microsoft.CSharp;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using Steema.TeeChart;
 using Steema.TeeChart.Fakes;
+using Steema.TeeChart.Tools;
+using Steema.TeeChart.Tools.Fakes;
 using Xunit;
 
 namespace TeeChart.Fakes.Tests
@@ -47,6 +54,32 @@ namespace TeeChart.Fakes.Tests
             StubObservedCall call = Assert.Single(observer.GetCalls());
             Assert.Equal("Clicked", call.StubbedMethod.Name);
             Assert.Equal(new object[] { 3, 4 }, call.Arguments);
+        }
+
+        [Fact]
+        public void CollectedStubWithoutDelegateDoesNotEndTheProcess()
+        {
+            Assert.Throws<StubNotImplementedException>(() => new StubTitle().Dispose());
+
+            // The finalizer calls Dispose(false). The test host forgives a throw on the finalizer
+            // thread, so a child process collects the stub.
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CollectStub.exe");
+            var parameters = new CompilerParameters(new[] { "System.dll", typeof(StubTitle).Assembly.Location, typeof(Title).Assembly.Location, typeof(IStub).Assembly.Location }, exe) { GenerateExecutable = true };
+            CompilerResults compiled = new CSharpCodeProvider().CompileAssemblyFromSource(parameters,
+                "static class P { static void Make() { new Steema.TeeChart.Fakes.StubTitle(); } static void Main() { Make(); System.GC.Collect(); System.GC.WaitForPendingFinalizers(); } }");
+            Assert.Empty(compiled.Errors);
+            Process child = Process.Start(new ProcessStartInfo("mono", exe) { UseShellExecute = false });
+            child.WaitForExit();
+
+            Assert.Equal(0, child.ExitCode);
+        }
+
+        [Fact]
+        public void StubHeldAsItsBaseTypeAnswersThroughItsDelegate()
+        {
+            Tool tool = new StubCursorTool { DescriptionGet = () => "cursor" };
+
+            Assert.Equal("cursor", tool.Description);
         }
     }
 }
