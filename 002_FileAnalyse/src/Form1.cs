@@ -378,14 +378,14 @@ namespace FileAnalyse
         }
 
         /// <summary>
-        /// Sets isBin only for a path that has ".bin" at a word boundary and contains "funccode" or
-        /// "funcode", the two spellings button1_Click accepts.
+        /// Sets isBin only for a path that has ".bin" at a word boundary and contains "funccode".
+        /// The spelling "funcode" that button1_Click accepts does not set it.
         /// </summary>
         public bool isBinfile()
         {
             isBin = false;
             string regex1 = @"\.bin\b";
-            string regex2 = "funcc?ode"; //匹配bin文件
+            string regex2 = "funccode"; //匹配bin文件
             if (Regex.IsMatch(this.textBox1.Text, regex1))
             {
                 if (Regex.IsMatch(this.textBox1.Text, regex2))
@@ -446,10 +446,11 @@ namespace FileAnalyse
 
             Recv_Sp[Count] = Text_Com;
 
-            // An empty entry (a list ending in CRLF) matches nothing.
+            // A list ending in CRLF leaves an empty last entry. IndexOf("") is 0, so that entry
+            // matches every path.
             for (Loop = 0; Loop < (Count + 1); Loop++)
             {
-                if (Recv_Sp[Loop] != "" && str_text.IndexOf(Recv_Sp[Loop]) >= 0)
+                if (str_text.IndexOf(Recv_Sp[Loop]) >= 0)
                 {
                     Temp = 1;
                     break;
@@ -838,16 +839,14 @@ namespace FileAnalyse
                         MessageBox.Show("Please reopen the correct file");
                     }
                     else { }
-                    // No image from a rejected file: an earlier one must not be downloaded.
-                    bytesend = null;
                 }
             }
             else
             {
                 
             }
-            // Failure is never reported through the return value; an unsupported extension leaves
-            // bytesend null.
+            // Failure is never reported through the return value. An empty path or an unsupported
+            // extension both return true.
             return true;
         }
         /// <summary>
