@@ -137,6 +137,8 @@ namespace FileAnalyse.Tests
             File.WriteAllBytes(good, file);
             file[0x77000] = 130;
             File.WriteAllBytes(bad, file);
+            // after an old-format image, which is smaller than a bin (as Generate BIN leaves it)
+            Build(1, App.OldFormat("功能码字库_old.xlsx"), false);
             using (Drive d = new Drive())
             {
                 Assert.Equal(new[] { "加载的bin文件版本错误" }, Download(d, bad));
