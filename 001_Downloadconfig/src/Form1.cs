@@ -1800,10 +1800,6 @@ namespace Downloadconfig
             ushort recheck = 0;
             int count = 0;
             byte[] return_packet = new byte[2];
-            if (!dataright)
-            {
-                return; // an earlier piece already failed and closed the form: send nothing more
-            }
             for (int i = 0; i < nCount; i++)
             {
                 serialPort1.Write(senddata, 0, senddata.Length);
@@ -2120,10 +2116,6 @@ namespace Downloadconfig
                                         com_disconnect_flag = false;
                                         this.timer2.Enabled = false;
                                         this.CM103_Update();
-                                    }
-                                    else
-                                    {
-                                        serialPort1.Close(); // so the next tick can open it again
                                     }
                                 }
                                 catch (Exception)

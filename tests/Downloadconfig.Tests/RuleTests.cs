@@ -103,9 +103,9 @@ namespace Downloadconfig.Tests
         }
 
         [Fact]
-        public void A_MINI_checksum_failing_three_times_is_reported_once_and_ends_the_upgrade()
+        public void A_MINI_checksum_failing_three_times_is_reported_and_fails_the_upgrade()
         {
-            byte[] image = Fw.Boot(100, 2500);
+            byte[] image = Fw.Boot(100);   // the failing piece 2 is the last one
             using (Drive d = new Drive(extra: "\"mini_bad_sums\": [2, 2, 2]"))
             {
                 d.Connect();
