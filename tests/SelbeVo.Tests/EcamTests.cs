@@ -66,13 +66,16 @@ namespace SelbeVo.Tests
                 TraceTests.Mouse(cam.tChart2, "MouseDown", x, y);
                 Assert.Same(cam.tChart2, cam.ActiveControl);
                 TraceTests.Mouse(cam.tChart2, "MouseMove", x, up);
-                int v = (int)cam.tChart2.Series[0].YScreenToValue(up);
+                // The drop truncates the values at its pixel: the time is 10, or 9 where the pixel
+                // of 10 was rounded down (how far depends on the plot width).
+                int time = (int)cam.tChart2.Series[0].XScreenToValue(x), v = (int)cam.tChart2.Series[0].YScreenToValue(up);
+                Assert.InRange(time, 9, 10);
                 Assert.InRange(v, 5, 100);
                 TraceTests.Mouse(cam.tChart2, "MouseUp", x, up);
                 Assert.Equal(v.ToString(), Cell(cam, "listViewEcam1", 1, 3));
-                Assert.Equal("10", Cell(cam, "listViewEcam1", 1, 1));
+                Assert.Equal(time.ToString(), Cell(cam, "listViewEcam1", 1, 1));
                 // The cam was computed again from the edited table.
-                Assert.Equal(v, cam.linen[1].YValues[cam.linen[1].XValues.Values().ToList().IndexOf(10)]);
+                Assert.Equal(v, cam.linen[1].YValues[cam.linen[1].XValues.Values().ToList().IndexOf(time)]);
                 Find<Button>(cam, "button2").PerformClick();
             });
 
