@@ -214,12 +214,6 @@ namespace SelbeVo.communication
                         bool ret = ControlRead(entity);
                         if (!ret)
                         {
-                            // With the port closed every read fails at once: wait as after a
-                            // read instead of spinning.
-                            if (!Form2.getInstance().serialPort1.IsOpen)
-                            {
-                                Thread.Sleep(200);
-                            }
                             continue;
                         }
 
