@@ -267,6 +267,8 @@ namespace SelbeVo.Tests
                 f.leftdata.Clear();
                 f.dot_count = 0;
                 f.trace_time = 4;
+                // The window ends at 0 as Start sets it before a run's first frame.
+                page.traceshowdlg.tChart11.Axes.Bottom.SetMinMax(-f.trace_inter, 0);
                 Action_Trace_Control action = new Action_Trace_Control();
                 // Words little-endian, one value per channel a row: (-2, 65535), then two rows.
                 action.updateValue(null, new byte[] { 0xFE, 0xFF, 0xFF, 0xFF }, 1);

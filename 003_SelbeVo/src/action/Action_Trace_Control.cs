@@ -249,10 +249,9 @@ namespace SelbeVo.action
                 Form2.getInstance().chanel_set = Form2.getInstance().page_trace.chaneldlg.chanel_set.ToArray();
                 Form2.getInstance().chanel_name = Form2.getInstance().page_trace.chaneldlg.chanel_name.ToArray();
                 Form2.getInstance().snapshot = Form2.getInstance().page_trace.chaneldlg.chanel_value.ToArray();
-                // The track bar keeps 0 in its range while the window still ends before 0 (a run
-                // shorter than the display length). trackBar5.Value is set only when the minimum is
-                // positive, which keeps it inside the track bar's range.
-                Form2.getInstance().page_trace.traceshowdlg.trackBar5.Maximum = Math.Max(0, (int)Form2.getInstance().page_trace.traceshowdlg.tChart11.Axes.Bottom.Maximum);
+                Form2.getInstance().page_trace.traceshowdlg.trackBar5.Maximum = (int)Form2.getInstance().page_trace.traceshowdlg.tChart11.Axes.Bottom.Maximum;
+                // trackBar5.Value is set only when the minimum is positive, which keeps it inside
+                // the track bar's range.
                 if ((int)Form2.getInstance().page_trace.traceshowdlg.tChart11.Axes.Bottom.Minimum > 0)
                 {
                     Form2.getInstance().page_trace.traceshowdlg.trackBar5.Value = (int)Form2.getInstance().page_trace.traceshowdlg.tChart11.Axes.Bottom.Minimum;
