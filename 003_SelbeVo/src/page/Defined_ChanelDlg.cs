@@ -62,8 +62,8 @@ namespace SelbeVo.page
             // elsewhere owner drawing would hide every check box, so BeforeCheck alone guards them.
             if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
-            treeViewEx1.DrawMode = TreeViewDrawMode.OwnerDrawAll;
-            treeViewEx1.DrawNode += new DrawTreeNodeEventHandler(treeViewEx1_DrawNode);
+                treeViewEx1.DrawMode = TreeViewDrawMode.OwnerDrawAll;
+                treeViewEx1.DrawNode += new DrawTreeNodeEventHandler(treeViewEx1_DrawNode);
             }
             TreeNode[] m_ParentNode=new TreeNode[Form2.getInstance().GROUP_NUM];
             TreeNode[][] m_ChildNode = new TreeNode[Form2.getInstance().GROUP_NUM][];
