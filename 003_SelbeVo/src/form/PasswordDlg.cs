@@ -2,8 +2,8 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
+using SelbeVo.util;
 
 namespace SelbeVo.form
 {
@@ -48,34 +48,17 @@ namespace SelbeVo.form
         }
 
         /// <summary>
-        /// The password set in the INI file, or null.
+        /// The password set in the INI file, or "" when none is set.
         /// </summary>
         public static string password()
         {
-            string path = Form2.getInstance().INIPath;
-            if (!File.Exists(path))
-            {
-                return null;
-            }
-            bool section = false;
-            foreach (string line in File.ReadAllLines(path, Encoding.UTF8))
-            {
-                if (line.StartsWith("["))
-                {
-                    section = line == "[密码]";
-                }
-                else if (section && line.StartsWith("password="))
-                {
-                    return line.Substring("password=".Length);
-                }
-            }
-            return null;
+            return new LanguageINI().INIRead("密码", "password", "", Form2.getInstance().INIPath);
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
             string pwd = password();
-            if (pwd == null || pwd == "" || textBox1.Text != pwd)
+            if (pwd == "" || textBox1.Text != pwd)
             {
                 MessageBox.Show(Form2.getInstance().language_flag == 0 ? "密码错误" : "Wrong password.");
                 textBox1.Text = "";
