@@ -107,13 +107,13 @@ namespace SelbeVo.Tests
         }
 
         /// <summary>
-        /// The FFT dialog itself (nothing in the program opens it) with a file opened through its
-        /// Open button. Docked, its AutoSize keeps Mono's layout busy, so no test pumps messages
-        /// (DoEvents) while it is open.
+        /// The FFT dialog itself (nothing in the program opens it), beside a project read from the
+        /// drive, with a file opened through its Open button. Docked, its AutoSize keeps Mono's
+        /// layout busy, so no test pumps messages (DoEvents) while it is open.
         /// </summary>
         FftDlg Fft(string file)
         {
-            Form2 f = App.Form;
+            Form2 f = TraceTests.Project();
             FftDlg fft = App.On(() =>
             {
                 FftDlg d = new FftDlg();
@@ -232,10 +232,10 @@ namespace SelbeVo.Tests
         public void FftOfAKnownSignalGivesItsBinsAtTheRightFrequencies()
         {
             const int N = 4096;
-            // A file of the other language and a 3 ms sampling time: DC 100, cosine 300 at bin 10, sine 200 at bin 25.
-            string file = SampleFile("known.txt", "采样时间", 3,
+            // A 3 ms sampling time: DC 100, cosine 300 at bin 10, sine 200 at bin 25.
+            string file = SampleFile("known.txt", "Sampling time", 3,
                 j => 100 + 300 * Math.Cos(2 * Math.PI * 10 * j / N) + 200 * Math.Sin(2 * Math.PI * 25 * j / N));
-            File.WriteAllLines(file, File.ReadAllLines(file).Where((l, i) => i <= N || l.StartsWith("采样")));
+            File.WriteAllLines(file, File.ReadAllLines(file).Where((l, i) => i <= N || l.StartsWith("Sampling")));
             FftDlg fft = Fft(file);
             App.On(() =>
             {

@@ -447,22 +447,31 @@ namespace SelbeVo.trace
         /// <summary>
         /// Reads the text file at the path field. The first line holds the comma-separated channel
         /// names, then integer samples interleaved by channel, and finally the label "采样时间" or
-        /// "Sampling time", a comma, and the value, followed by a line ending (LF or CRLF). The label
-        /// of either language is accepted.
+        /// "Sampling time", a comma, and the value, followed by a line ending (LF or CRLF). Only the
+        /// label of the current language is searched for.
         /// </summary>
         void input_txt_data(string data_path,double [][] data_txt_r)
         {                            
             string txt = File.ReadAllText(path);
-            // 5 skips the 4-character Chinese label plus its comma, 14 skips "Sampling time" (13
-            // characters) plus the comma; the trailing line ending is trimmed off.
-            int locate = txt.IndexOf("采样时间");
-            int label = 5;
-            if (locate < 0)
+            int locate=0;
+            if(Form2.getInstance().language_flag==0)
+            {
+                locate = txt.IndexOf("采样时间"); 
+                // 5 skips the 4-character Chinese label plus its comma, and the trailing line ending
+                // is trimmed off. So "采样时间,2\r\n" yields "2".
+                this.wave_trace_time = int.Parse(txt.Substring(locate + 5).Trim());
+            }
+            else if(Form2.getInstance().language_flag==1)
             {
                 locate = txt.IndexOf("Sampling time");
-                label = 14;
+                // 14 skips "Sampling time" (13 characters) plus the comma, and the trailing line
+                // ending is trimmed off.
+                this.wave_trace_time = int.Parse(txt.Substring(locate + 14).Trim());
             }
-            this.wave_trace_time = int.Parse(txt.Substring(locate + label).Trim());
+            else
+            {
+
+            }
             this.textBox1.Text = this.wave_trace_time.ToString();
             this.chanel_value.Clear();
             this.chanel_name.Clear();
