@@ -173,7 +173,7 @@ namespace SelbeVo.trace
             AutoSizeFormClass.getInstance().max_controls(this, Form2.getInstance().dockPanel1, 1);
             //加载程序后 初始化数据
             init_datas(FFT_LEN);
-            if (Form2.getInstance().var_fun_code.Contains(show_funcode[0]))
+            if (Form2.getInstance().var_fun_code.Count > 0)
             {
                 int ind1 = Form2.getInstance().var_fun_code.IndexOf(show_funcode[0]);
                 int ind2 = Form2.getInstance().current_value_dot[ind1];
@@ -183,7 +183,7 @@ namespace SelbeVo.trace
 
         void FftDlg_Paint(object sender, PaintEventArgs e)
         {
-            if (Form2.getInstance().var_fun_code.Contains(show_funcode[0]))
+            if (Form2.getInstance().var_fun_code.Count > 0)
             {
                 int ind1 = Form2.getInstance().var_fun_code.IndexOf(show_funcode[0]);
                 int ind2 = Form2.getInstance().current_value_dot[ind1];
