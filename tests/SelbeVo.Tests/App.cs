@@ -101,10 +101,12 @@ namespace SelbeVo.Tests
             Start();
         }
 
-        public void Start()
+        /// <summary>Starts the stand-in, with drive.json or the settings file given.</summary>
+        public void Start(string settings = null)
         {
             process = Process.Start(new ProcessStartInfo("python3",
-                Path.Combine(App.Root, "stubs", "Drive", "drive.py") + " --link " + Link)
+                Path.Combine(App.Root, "stubs", "Drive", "drive.py") + " --link " + Link
+                + (settings == null ? "" : " --settings " + settings))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,

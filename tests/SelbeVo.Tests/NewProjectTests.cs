@@ -13,8 +13,11 @@ namespace SelbeVo.Tests
     [Collection("SelbeVo")]
     public class NewProjectTests
     {
+        readonly Drive drive;
+
         public NewProjectTests(Drive drive)
         {
+            this.drive = drive;
         }
 
         [Fact]
@@ -54,6 +57,56 @@ namespace SelbeVo.Tests
                 Assert.Equal(2500, f.current_value[2]);
             });
             ConnectTests.SetDriveWord(0x00, 0x02, 3000);
+        }
+
+        /// <summary>
+        /// A drive of control type 4 (offline tables): New reads the groups, the parameters and the
+        /// status texts from the .mdb beside the exe, and the values from the drive.
+        /// </summary>
+        [Fact]
+        public void NewProjectOnAnOfflineDriveReadsTheMdb()
+        {
+            Form2 f = App.Form;
+            string settings = Path.Combine(Path.GetTempPath(), "drive-type4.json");
+            string json = File.ReadAllText(Path.Combine(App.Root, "stubs", "Drive", "drive.json"));
+            File.WriteAllText(settings, json.Replace("\"control_type\": 1,", "\"control_type\": 4,"));
+            drive.Stop();
+            drive.Start(settings);
+            try
+            {
+                ConnectTests.Connect(f);
+                App.On(() =>
+                {
+                    f.ProjectClear.PerformClick();
+                    if (f.language_flag == 0)
+                    {
+                        f.EnglishToolStripMenuItem.PerformClick();
+                    }
+                    f.item_error_en = f.item_warm_en = f.item_status_en = null;
+                });
+                ConnectTests.SetDriveWord(0x00, 0x02, 2500);
+                ProjectTests.NewProject("Offline");
+                App.On(() =>
+                {
+                    Assert.Equal(4, f.Control_type);
+                    Assert.Equal(1, f.language_flag);
+                    Assert.Equal(11, f.GROUP_NUM);
+                    Assert.Equal("P0-Basic parameters", f.group_str[0]);
+                    Assert.Equal(new[] { "P00", "P01" }, f.group_strn[0]);
+                    Assert.Equal("P00.02", f.var_fun_code_name[2]);
+                    Assert.Equal("Maximum speed", f.var_name[2]);
+                    Assert.Equal(6000u, f.high_value[2]);
+                    Assert.Equal(2500, f.current_value[2]);
+                    Assert.Equal("Overcurrent", f.item_error[1]);
+                    Assert.Equal("Offline", f.form3.treeView1.Nodes[0].Text);
+                });
+            }
+            finally
+            {
+                App.On(() => f.Comm_discon.PerformClick());
+                drive.Stop();
+                drive.Start();
+            }
         }
     }
 }

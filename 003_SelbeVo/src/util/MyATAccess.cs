@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Odbc;
 using SelbeVo.form;
 
 namespace SelbeVo.util
@@ -12,7 +12,7 @@ namespace SelbeVo.util
     /// (one row per group: name, number of subgroups), each group's parameters (one row per
     /// parameter: code such as "P00.02", name, option texts, factory, low, high, attribute word,
     /// number of options, communication address) and the system status texts (faults, warnings,
-    /// states in columns 0-2). The file is read through the Jet OLE DB provider.
+    /// states in columns 0-2). The file is read through the Access ODBC driver.
     /// </summary>
     public class MyATAccess
     {
@@ -20,15 +20,15 @@ namespace SelbeVo.util
 
         public MyATAccess(string mdb)
         {
-            connection = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + mdb;
+            connection = "Driver={Microsoft Access Driver (*.mdb)};DBQ=" + mdb;
         }
 
         private DataTable read(string table)
         {
             DataTable data = new DataTable();
-            using (OleDbConnection conn = new OleDbConnection(connection))
+            using (OdbcConnection conn = new OdbcConnection(connection))
             {
-                new OleDbDataAdapter("SELECT * FROM [" + table + "]", conn).Fill(data);
+                new OdbcDataAdapter("SELECT * FROM [" + table + "]", conn).Fill(data);
             }
             return data;
         }
