@@ -70,6 +70,8 @@ namespace SelbeVo.Tests
             string settings = Path.Combine(Path.GetTempPath(), "drive-type4.json");
             string json = File.ReadAllText(Path.Combine(App.Root, "stubs", "Drive", "drive.json"));
             File.WriteAllText(settings, json.Replace("\"control_type\": 1,", "\"control_type\": 4,"));
+            // Disconnected first, so that the drive's going away is no lost link to connect again.
+            App.On(() => f.Comm_discon.PerformClick());
             drive.Stop();
             drive.Start(settings);
             try
