@@ -1843,8 +1843,8 @@ namespace Downloadconfig
             }
             // The failure branch needs at least three attempts, so with nCount below 3 an
             // unanswered packet is not reported. recheck keeps the last reply across attempts.
-            // dataright becomes false here, which keeps filedata_analy from sending the trailer
-            // and the success line.
+            // dataright becomes false here, which keeps filedata_analy from sending further
+            // pieces, the trailer and the success line.
             if (count >= 3 && checkshowdata != recheck)  //发送3次没有应答，说明发生了错误
             {
                 if (this.Lang_Version == 0)
@@ -1893,7 +1893,7 @@ namespace Downloadconfig
                 // 22 has its data at 28..2075, and the next header at 22 + 6 + 2048 = 2076. The
                 // loop stops once the next header would start inside the last two bytes, which are
                 // left as the trailer.
-                for (index = 22; index < bytes.Length - 2; index = index + 6 + 2 * section_len[section_num - 1])
+                for (index = 22; dataright && index < bytes.Length - 2; index = index + 6 + 2 * section_len[section_num - 1])
                 {
                     length = ByteUtil.toUInt16(ByteUtil.subBytes(bytes, index, 2));
                     byte[] packet = ByteUtil.subBytes(bytes, index, 6);
@@ -1905,13 +1905,13 @@ namespace Downloadconfig
                     // bytes. An exact multiple of 2048 sends no remainder packet.
                     int packetLen = senddata.Length / 2048;
                     int remainderNum = senddata.Length % 2048;
-                    for (int i = 0; i < packetLen; i++)
+                    for (int i = 0; i < packetLen && dataright; i++)
                     {
                         byte[] sendpacket = ByteUtil.subBytes(senddata, i * 2048, 2048);
                         checknum = CheaksumAdd(sendpacket);
                         CheckSumData(sendpacket, 600, checknum, 3);
                     }
-                    if (remainderNum > 0)
+                    if (remainderNum > 0 && dataright)
                     {
                         byte[] sendpacket = ByteUtil.subBytes(senddata, senddata.Length - remainderNum, remainderNum);
                         checknum = CheaksumAdd(sendpacket);
@@ -1922,9 +1922,9 @@ namespace Downloadconfig
                     section_num++;
                 }
             }
-            // dataright is looked at only here, after every section has been sent. Only while it
-            // is still true are the last two bytes of the image written, raw and without a
-            // checksum wait, and the success line added.
+            // Only while dataright is still true, so every piece was answered, are the last two
+            // bytes of the image written, raw and without a checksum wait, and the success line
+            // added.
             if (dataright)
             {
                 serialPort1.Write(bytes, bytes.Length - 2, 2);
@@ -2090,8 +2090,8 @@ namespace Downloadconfig
         /// <summary>
         /// Runs on each timer2 tick while com_disconnect_flag is set. The port is opened only once
         /// com_name_str is listed again by GetPortNames. A successful read through page 3 entry 3
-        /// clears the flag, stops timer2 and restarts CM103_Update. Any exception leaves the flag
-        /// set, so the next tick tries again.
+        /// clears the flag, stops timer2 and restarts CM103_Update. A failed read closes the port
+        /// again and any exception leaves the flag set, so the next tick tries again.
         /// </summary>
         public void Comm_ConnectAuto(string com_name)
         {
@@ -2116,6 +2116,10 @@ namespace Downloadconfig
                                         com_disconnect_flag = false;
                                         this.timer2.Enabled = false;
                                         this.CM103_Update();
+                                    }
+                                    else
+                                    {
+                                        serialPort1.Close();
                                     }
                                 }
                                 catch (Exception)
