@@ -445,6 +445,7 @@ namespace FileAnalyse.communication {
             }
             if (isRunning == false) {
                 isRunning = true;
+                thread_update_current = new System.Threading.Thread(action_page);
                 thread_update_current.Start();
             }
         }
