@@ -49,6 +49,7 @@ namespace SelbeVo
                                 UInt16 crc = CCommModbus.CRC16(entity.read_inquire, 0, 4);
                                 entity.read_inquire[4] = (Byte)(crc >> 8);//crc高位=next
                                 entity.read_inquire[5] = (Byte)(crc & 0xFF);//crc低位值
+                                rcv_data = null;
                                 for (int i = 0; i < 5; i++)
                                 {
                                     if (!CCommModbus.getInstance().send_msg(entity.read_inquire))
