@@ -49,6 +49,7 @@ namespace SelbeVo.action
                             ushort crc = CCommModbus.CRC16(entityModbus.read_inquire, 0, 6);
                             entityModbus.read_inquire[6] = (byte)(crc >> 8);
                             entityModbus.read_inquire[7] = (byte)(crc & 255);
+                            array = null;
                             for (int k = 0; k < 5; k++)
                             {
                                 if (!CCommModbus.getInstance().send_msg(entityModbus.read_inquire))
@@ -76,9 +77,9 @@ namespace SelbeVo.action
                             {
                                 Form2.getInstance().comshowflag = true;
                                 byte[] bytes = ByteUtil.subBytes(array, 6, Form2.getInstance().CM25_B2_Num * Form2.getInstance().CM25_B2_len);
-                                // This always passes 120 bytes, while the slice above holds
-                                // CM25_B2_Num * CM25_B2_len bytes; the two lengths must agree.
-                                this.addnum(bytes, 120);
+                                // This passes the CM25_B2_Num * CM25_B2_len bytes that the slice
+                                // above holds; the two lengths must agree.
+                                this.addnum(bytes, Form2.getInstance().CM25_B2_Num * Form2.getInstance().CM25_B2_len);
                              
                                 if (Form2.getInstance().page_processbar.progressBar1.Value < Form2.getInstance().page_processbar.progressBar1.Maximum)
                                 {
@@ -104,6 +105,7 @@ namespace SelbeVo.action
                             ushort crc2 = CCommModbus.CRC16(entityModbus.read_inquire, 0, 6);
                             entityModbus.read_inquire[6] = (byte)(crc2 >> 8);
                             entityModbus.read_inquire[7] = (byte)(crc2 & 255);
+                            array = null;
                             for (int l = 0; l < 5; l++)
                             {
                                 if (!CCommModbus.getInstance().send_msg(entityModbus.read_inquire))
