@@ -47,6 +47,7 @@ namespace SelbeVo.action
                             ushort crc = CCommModbus.CRC16(entityModbus.read_inquire, 0, 6);
                             entityModbus.read_inquire[6] = (byte)(crc >> 8);
                             entityModbus.read_inquire[7] = (byte)(crc & 255);
+                            array = null;
                             for (int k = 0; k < 5; k++)
                             {
                                 if (!CCommModbus.getInstance().send_msg(entityModbus.read_inquire))
@@ -97,6 +98,7 @@ namespace SelbeVo.action
                             ushort crc2 = CCommModbus.CRC16(entityModbus.read_inquire, 0, 6);
                             entityModbus.read_inquire[6] = (byte)(crc2 >> 8);
                             entityModbus.read_inquire[7] = (byte)(crc2 & 255);
+                            array = null;
                             for (int l = 0; l < 5; l++)
                             {
                                 if (!CCommModbus.getInstance().send_msg(entityModbus.read_inquire))
