@@ -52,6 +52,7 @@ namespace SelbeVo.action
                     {
                         entity.read_inquire[5] = 0x01;
                     }
+                    so = null;
                     lock (CCommModbus.getInstance().obj)
                     {
                         //发送 modbus 数据包
