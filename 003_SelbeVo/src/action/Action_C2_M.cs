@@ -46,6 +46,7 @@ namespace SelbeVo.action
                         value = Form2.getInstance().C2_len;
                         entity.read_inquire[4] = (byte)(index);
                         entity.read_inquire[5] = (byte)(Form2.getInstance().C2_len);
+                        bytes = null;
                         // Once a failure clears init_flag, the rest of the blocks send nothing,
                         // yet their indexes still advance.
                         if (Form2.getInstance().init_flag)
@@ -103,6 +104,7 @@ namespace SelbeVo.action
                         value = M1;
                         entity.read_inquire[4] = (byte)(index);
                         entity.read_inquire[5] = (byte)(M1);
+                        bytes = null;
                         if (Form2.getInstance().init_flag)
                         {
                             lock (CCommModbus.getInstance().obj)
