@@ -30,9 +30,9 @@ namespace SelbeVo.action
             // 0xE7FF clears bits 11 and 12, so control_bits (2 bits) replaces those bits instead
             // of being ORed onto the old ones.
             ushort num = 0xE7FF;
-            // Bit 13 is only ever set here, never cleared, since the OR happens before the mask
-            // and the mask keeps bit 13.
-            Form2.getInstance().jogsettings.setnum = (ushort)(Form2.getInstance().jogsettings.setnum | Form2.getInstance().jogsettings.control_bit << 13);
+            // Bit 13 is cleared first and then set from control_bit, so it follows control_bit
+            // both ways.
+            Form2.getInstance().jogsettings.setnum = (ushort)((Form2.getInstance().jogsettings.setnum & 0xDFFF) | Form2.getInstance().jogsettings.control_bit << 13);
             Form2.getInstance().jogsettings.setnum = (ushort)(Form2.getInstance().jogsettings.setnum & num);
             Form2.getInstance().jogsettings.setnum = (ushort)(Form2.getInstance().jogsettings.setnum | Form2.getInstance().jogsettings.control_bits << 11);
 
