@@ -96,6 +96,7 @@ namespace SelbeVo.action
                     entity.read_inquire[6] = (byte)(temp1 >> 8);
                     entity.read_inquire[7] = (byte)(temp1 & 0xff);
 
+                    rcvmsg0 = null;
                     for (int j = 0; j < 5; j++)
                     {
                         if (!CCommModbus.getInstance().send_msg(entity.read_inquire))
@@ -140,11 +141,12 @@ namespace SelbeVo.action
         public void updateValue(EntityBase entity,int itemnum, string s)
         {
             string[] s2 = new string[itemnum];    
-            // The text is split on "\n" into itemnum entries; more separators than itemnum - 1
-            // cause an index overflow, and fewer leave null entries.
+            // The text is split on "\n" into itemnum entries; text past itemnum entries is
+            // dropped, and fewer separators leave null entries that are skipped.
             s2=strsub(s2, s);
              for (int i=0;i<itemnum;i++)
              {
+            if (s2[i] != null)
             ((ComboBox)entity.component).Items.Add(s2[i]);
              }
         }
@@ -153,14 +155,15 @@ namespace SelbeVo.action
             int index = 0, count = 0;
             // This condition is the same as IndexOf("\n") >= 0, so a separator at position 0
             // produces an empty item.
-            while (str.IndexOf("\n") > 0 || str.IndexOf("\n") == 0)
+            while (count < strs.Length && (str.IndexOf("\n") > 0 || str.IndexOf("\n") == 0))
             {
                 index = str.IndexOf("\n");
                 strs[count] = str.Substring(0, index);// string result                
                 str = str.Substring(index + 1, str.Length - index - 1);// string leftstring
                 count++;
             }
-            strs[count] = str;
+            if (count < strs.Length)
+                strs[count] = str;
             return strs;
         }
     }
