@@ -97,11 +97,11 @@ namespace SelbeVo.action
                             Form2.getInstance().current_value[show_index] = ByteUtil.toUInt16(data);
                             Form2.getInstance().current_value_dot[show_index] = recv_bytes[8];
                             entity.return_value = value_data;
-                            // These two combo boxes take the raw value as SelectedIndex directly
-                            // on this thread, before the marshalled update runs.
+                            // These two combo boxes take the raw value as SelectedIndex, queued
+                            // onto the form's thread before the marshalled update runs.
                             if ((System.Windows.Forms.ComboBox)entity.component == Form2.getInstance().controltypedlg.comboBox2 || (System.Windows.Forms.ComboBox)entity.component == Form2.getInstance().controlcommanddlg.comboBox1)
                             {
-                                ((System.Windows.Forms.ComboBox)entity.component).SelectedIndex = value_data;
+                                Form2.getInstance().BeginInvoke((System.Windows.Forms.MethodInvoker)delegate { ((System.Windows.Forms.ComboBox)entity.component).SelectedIndex = value_data; });
                             }
                             // While the user is editing controldlg.comboBox1, the background
                             // display refresh is skipped so the edit is not overwritten.
