@@ -58,10 +58,10 @@ namespace SelbeVo.action {
                         SelbeVo.form.Form2.getInstance().current_value_dot[cha_index] = inbytes[8];
                         entity.return_value = value_data;
 
-                        // These two combos are given their SelectedIndex directly on this thread.
-                        // Every other control is updated through BeginInvoke.
+                        // These two combos are given their SelectedIndex through BeginInvoke, like
+                        // every other control.
                         if ((ComboBox)entity.component == SelbeVo.form.Form2.getInstance().controltypedlg.comboBox2 || (ComboBox)entity.component == SelbeVo.form.Form2.getInstance().controlcommanddlg.comboBox1) {
-                            ((ComboBox)entity.component).SelectedIndex = value_data;
+                            SelbeVo.form.Form2.getInstance().BeginInvoke(new MethodInvoker(delegate { ((ComboBox)entity.component).SelectedIndex = value_data; }));
                         }
 
                         // No update is queued while controldlg.comboBox1 is the control being
