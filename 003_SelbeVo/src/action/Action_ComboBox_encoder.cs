@@ -74,7 +74,7 @@ namespace SelbeVo.action
                         entity.return_value = read_value;
                         if ((ComboBox)entity.component==Form2.getInstance().controltypedlg.comboBox2 || (ComboBox)entity.component==Form2.getInstance().controlcommanddlg.comboBox1)
                         {
-                            ((ComboBox)entity.component).SelectedIndex = read_value;
+                            Form2.getInstance().BeginInvoke(new MethodInvoker(() => { ((ComboBox)entity.component).SelectedIndex = read_value; }));
                         }
 
                         
