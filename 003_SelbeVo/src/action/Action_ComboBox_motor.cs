@@ -121,8 +121,8 @@ namespace SelbeVo.action {
             for (int i = 0; i < SelbeVo.form.Form2.getInstance().current_value_dot[cha_index]; i++) {
                 value_show *= 10;
             }
-            // The cast to ushort drops any fractional part that is left over.
-            value_data = (ushort)value_show;
+            // The scaled value is rounded to the nearest whole number and kept as its 16-bit word.
+            value_data = (ushort)(int)Math.Round(value_show);
             if ((ComboBox)entity.component == SelbeVo.form.Form2.getInstance().guide_2dlg.comboBox4) {
                 value_data = (ushort)(value_data/2);
             }
