@@ -80,12 +80,14 @@ namespace SelbeVo.action
             {
                 // Payload starts at byte 6. The CRC then follows the payload, so write_inquire
                 // must hold at least 8 + index_add bytes.
+                entity.write_inquire[4] = (byte)Form2.getInstance().index;
                 ByteUtil.copyBytes(subData, i * index_add, index_add, entity.write_inquire, 6);
                 lock (CCommModbus.getInstance().obj)
                 {
                     ushort crc = CCommModbus.CRC16(entity.write_inquire, 0, 6 + index_add);
                     entity.write_inquire[6 + index_add] = (byte)(crc >> 8);
                     entity.write_inquire[7 + index_add] = (byte)(crc & 0xFF);
+                    recv_bytes = null;
                     for (int j = 0; j < 5; j++)
                     {
                         if (!CCommModbus.getInstance().send_msg(entity.write_inquire))
@@ -122,12 +124,14 @@ namespace SelbeVo.action
             }
             if (send_rest != 0)
             {
+                entity.write_inquire[4] = (byte)Form2.getInstance().index;
                 ByteUtil.copyBytes(subData, send_num * index_add, send_rest, entity.write_inquire, 6);
                 lock (CCommModbus.getInstance().obj)
                 {
                     ushort crc = CCommModbus.CRC16(entity.write_inquire, 0, send_rest + 6);
                     entity.write_inquire[send_rest + 6] = (byte)(crc >> 8);
                     entity.write_inquire[send_rest + 7] = (byte)(crc & 0xFF);
+                    recv_bytes = null;
                     for (int j = 0; j < 5; j++)
                     {
                         // The final chunk is shorter, so the explicit length send_rest + 8 keeps
