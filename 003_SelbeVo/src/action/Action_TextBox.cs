@@ -346,9 +346,9 @@ namespace SelbeVo.action
                         {
                             dot_c = Math.Round((Form2.getInstance().current_value[var_fun_code_index] / Math.Pow(10, (Form2.getInstance().current_value_dot[var_fun_code_index]))), Form2.getInstance().current_value_dot[var_fun_code_index]);
                         }
-                        // Here mode 1 also multiplies by label11, which is not part of the scaling
-                        // doWrite uses for this box.
-                        value_str = Math.Round((Double.Parse(value_str) * Double.Parse(Form2.getInstance().controldlg.label11.Text)*dot_c)/1000,2).ToString("0.00");
+                        // Here mode 1 applies the inverse of the per mille scaling doWrite uses
+                        // for this box.
+                        value_str = Math.Round((Double.Parse(value_str) * dot_c)/1000,2).ToString("0.00");
                         entity.component.Text = value_str;
                     }
                 }
