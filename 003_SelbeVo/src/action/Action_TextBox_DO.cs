@@ -357,9 +357,9 @@ namespace SelbeVo.action
                         {
                             quan_value= Math.Round(Form2.getInstance().current_value[a] / Math.Pow(10,Form2.getInstance().current_value_dot[a]), Form2.getInstance().current_value_dot[a]);
                         }
-                        // Mode 1 scales the raw value by label11 and quan_value, per thousand, and
-                        // shows two decimals. This mirrors the scaling used when writing.
-                        value_str = Math.Round(double.Parse(value_str) * double.Parse(Form2.getInstance().controldlg.label11.Text) * quan_value / 1000, 2).ToString("0.00");
+                        // Mode 1 scales the raw value by quan_value, per thousand, and shows two
+                        // decimals. This mirrors the scaling used when writing.
+                        value_str = Math.Round(double.Parse(value_str) * quan_value / 1000, 2).ToString("0.00");
                         entity.component.Text = value_str;
                     }
                 }
