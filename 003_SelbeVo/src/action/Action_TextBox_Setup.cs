@@ -179,7 +179,7 @@ namespace SelbeVo.action
             }
             // The cast keeps the 16-bit word, so a negative value written to a signed parameter
             // goes out as its two's-complement word.
-            final_value = (ushort)value;
+            final_value = (ushort)(int)Math.Round(value);
             byte[] data_value = ByteUtil.to2Bytes(final_value);
 
             entity.write_inquire[2] = 0xFC;
