@@ -164,9 +164,9 @@ namespace SelbeVo.action
             // dot 2 gives 1234, so a parameter has to be read before it is written.
             for (int i = 0; i < Form2.getInstance().current_value_dot[page_index]; i++)
                 write_data2 *= 10;
-			// The cast to UInt16 drops any fraction left after scaling. A negative or out-of-range
-			// value does not raise an error here.
-			write_data = (UInt16)write_data2;
+			// The scaled value is rounded to the nearest count, and a negative value is sent in
+			// two's complement form. An out-of-range value does not raise an error here.
+			write_data = unchecked((UInt16)(long)Math.Round(write_data2));
 			byte[] write_array = ByteUtil.to2Bytes(write_data);
 			e.write_inquire[2] = 0xFC;
             e.write_inquire[6] = write_array[0];
