@@ -147,8 +147,9 @@ namespace SelbeVo.action
             // as 15.
             for (int i = 0; i < Form2.getInstance().current_value_dot[page_index]; i++)
                 write_data2 *= 10;
-			// The fraction is dropped, and negative input does not fail the conversion.
-			write_data = (UInt16)write_data2;
+			// The scaled value is rounded to the nearest step, and a negative value is sent in two's
+			// complement form.
+			write_data = unchecked((UInt16)(long)Math.Round(write_data2));
             byte[] write_array = ByteUtil.to2Bytes(write_data);
             e.write_inquire[2] = 0xFC;
             e.write_inquire[6] = write_array[0];
