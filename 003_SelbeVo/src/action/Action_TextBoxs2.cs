@@ -88,9 +88,11 @@ namespace SelbeVo.action
            {
                    byte[] data_value = ByteUtil.subBytes(bytes, index[i] * 3, 2);
                    num = ByteUtil.toUInt16(data_value);//数据字对应的16位无符号整型
-                   // The sign flag is taken from cha_value[i] by display position, not by looking
-                   // up the parameter code as the other readers do.
-                   if (((Form2.getInstance().cha_value[i] >> 18) & 1) == 1)//有符号整型需特殊处理
+                   // The sign flag is taken from cha_value of the slot's parameter code, as the
+                   // other readers do.
+                   byte[] inquire = ((EntityModbus)entity).read_inquire;
+                   int code = Form2.getInstance().var_fun_code.IndexOf(inquire[3] + "." + (inquire[4] + index[i]));
+                   if (code > -1 && ((Form2.getInstance().cha_value[code] >> 18) & 1) == 1)//有符号整型需特殊处理
                        value = (Int16)num;
                    else
                        value = num;
