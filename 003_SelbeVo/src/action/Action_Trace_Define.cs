@@ -133,6 +133,10 @@ namespace SelbeVo.action
                         Form2.getInstance().comshowflag = true;
                         if (entity.read_inquire[3] == 1 || entity.read_inquire[3] == 2)
                         {
+                            if (databytes.Length < 6)
+                            {
+                                return false;
+                            }
                             Form2.getInstance().dot_num = databytes[5];
                             // The frame holds the point count at byte 5 and samples from byte 6,
                             // so the length taken is 2 × bytes_count × dot_num × trace_control;
