@@ -298,7 +298,7 @@ namespace SelbeVo.controls
                             }
                             else
                             {
-                                UInt32 value_result1 = (UInt32)(double.Parse(m_tb.Text));
+                                UInt32 value_result1 = (UInt32)(Int64)(double.Parse(m_tb.Text));
                                 Form2.getInstance().exchanged_value = (UInt32)(value_result1);
                             }
                         }
@@ -330,7 +330,7 @@ namespace SelbeVo.controls
                             // the unscaled input against min/max.
                             Int32 Current_Value_Dot = Form2.getInstance().current_value_dot[select_index1];
                             Form2.getInstance().exchanged_value =
-                                (UInt32)
+                                (UInt32)(Int64)
                                 Math.Round(double.Parse(m_tb.Text) * Math.Pow(10, Current_Value_Dot),0);
                             
                         }
