@@ -159,6 +159,10 @@ namespace SelbeVo.controls
             // Looks up the parameter by its name in column 0. The function code has the form
             // "group.address", for example "3.12" gives group 3 and address 12.
             int index1 = Form2.getInstance().var_fun_code_name.IndexOf(Form2.getInstance().str_C3);
+            if (index1 < 0)
+            {
+                return;
+            }
             Form2.getInstance().select_index1 = index1;
             
             int dot_index1 = Form2.getInstance().var_fun_code[index1].IndexOf(".");
