@@ -42,10 +42,11 @@ namespace SelbeVo.controls
         /*重载WM_VSCROLL事件方法*/
         protected virtual void OnVScroll(object sender, EventArgs e)
         {
-            // Unlike the horizontal handler this indexes without a length check, so exchanged_add
-            // must already lie within the page's combo box array.
-            if(Form2.getInstance().page_param1.ComboBoxs[Form2.getInstance().function_code_index][Form2.getInstance().exchanged_add]!=null)
-                Form2.getInstance().page_param1.ComboBoxs[Form2.getInstance().function_code_index][Form2.getInstance().exchanged_add].Visible = false;
+            // Like the horizontal handler this checks the length first, so an exchanged_add past
+            // the end of the page's combo box array leaves everything as it is.
+            if (Form2.getInstance().page_param1.ComboBoxs[Form2.getInstance().function_code_index].Length > Form2.getInstance().exchanged_add)
+                if(Form2.getInstance().page_param1.ComboBoxs[Form2.getInstance().function_code_index][Form2.getInstance().exchanged_add]!=null)
+                    Form2.getInstance().page_param1.ComboBoxs[Form2.getInstance().function_code_index][Form2.getInstance().exchanged_add].Visible = false;
         }
 
         /*左上角横坐标*/
