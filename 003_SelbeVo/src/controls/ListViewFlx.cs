@@ -186,6 +186,7 @@ namespace SelbeVo.controls
             // Leave removes one TextChanged subscription, after which edits no longer reach the
             // subitem.
             m_cb.TextChanged -= new EventHandler(m_lstb_TextChanged);
+            m_cb.Visible = false;
         }
 
         private void m_lstb_TextChanged(object sender, EventArgs e)
