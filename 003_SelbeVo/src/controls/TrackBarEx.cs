@@ -160,10 +160,10 @@ namespace SelbeVo.controls
         {
             int trackTop = 20;
             // The bottom 80 pixels are kept for the ticks and the value label; UpdateValue
-            // reserves only 40, so a click maps to a different value than the drawn thumb
-            // position.
+            // reserves the same 80, so a click maps to the drawn thumb position.
             int trackBottom = this.Height - 80; // 底部留给标签和刻度
             int trackHeight = trackBottom - trackTop;
+            if (trackHeight <= 0) return;
             int trackCenterX = (Width - TrackWidth) / 2;
 
             // 计算滑块当前位置
@@ -339,8 +339,8 @@ namespace SelbeVo.controls
             if (_orientation == Orientation.Vertical)
             {
                 int trackTop = 20;
-                // Uses a 40-pixel bottom margin, unlike the 80 used by DrawVertical.
-                int trackBottom = Height - 40; // 底部留给标签区
+                // Uses the same 80-pixel bottom margin as DrawVertical.
+                int trackBottom = Height - 80; // 底部留给标签区
                 int trackHeight = trackBottom - trackTop;
                 // Guards against zero or negative division when the control is too small.
                 if (trackHeight <= 0) return;
