@@ -233,9 +233,9 @@ namespace SelbeVo.form
                             // combo boxes.
                             if (page_param1.listviewExs.Length != group_len.Count)
                             {
-                                page_param1.listviewExs = new ListViewEx[group_value2];
-                                page_param1.ComboBoxs = new ComboBox[group_value2][];
-                                page_param1.listshow = new bool[group_value2];
+                                page_param1.listviewExs = new ListViewEx[group_len.Count];
+                                page_param1.ComboBoxs = new ComboBox[group_len.Count][];
+                                page_param1.listshow = new bool[group_len.Count];
                             }
                             else
                             {
@@ -282,9 +282,9 @@ namespace SelbeVo.form
                             {
                                 if (page_param1.listviewExs.Length != group_len.Count)
                                 {
-                                    page_param1.listviewExs = new ListViewEx[group_value2];
-                                    page_param1.ComboBoxs = new ComboBox[group_value2][];
-                                    page_param1.listshow = new bool[group_value2];
+                                    page_param1.listviewExs = new ListViewEx[group_len.Count];
+                                    page_param1.ComboBoxs = new ComboBox[group_len.Count][];
+                                    page_param1.listshow = new bool[group_len.Count];
                                 }
                                 else
                                 {
@@ -315,9 +315,9 @@ namespace SelbeVo.form
                             {
                                 if (page_param1.listviewExs.Length != group_len.Count)
                                 {
-                                    page_param1.listviewExs = new ListViewEx[group_value2];
-                                    page_param1.ComboBoxs = new ComboBox[group_value2][];
-                                    page_param1.listshow = new bool[group_value2];
+                                    page_param1.listviewExs = new ListViewEx[group_len.Count];
+                                    page_param1.ComboBoxs = new ComboBox[group_len.Count][];
+                                    page_param1.listshow = new bool[group_len.Count];
                                 }
                                 else
                                 {
@@ -639,6 +639,7 @@ namespace SelbeVo.form
                                         if (send_value.Count > 0)
                                         {
                                             flag2 = false;
+                                            flag3 = true;
                                         }
                                     }
                                     if (flag3 && !flag2)
@@ -693,6 +694,7 @@ namespace SelbeVo.form
                                         if (send_value.Count > 0)
                                         {
                                             flag2 = false;
+                                            flag3 = true;
                                         }
                                     }
                                     if (flag3 && !flag2)
@@ -744,6 +746,7 @@ namespace SelbeVo.form
                                     if (send_value.Count > 0)
                                     {
                                         flag2 = false;
+                                        flag3 = true;
                                     }
                                 }
                                 if (flag3 && !flag2)
@@ -946,6 +949,7 @@ namespace SelbeVo.form
                                     if (send_value.Count > 0)
                                     {
                                         flag2 = false;
+                                        flag3 = true;
                                     }
                                 }
                                 if (flag3 && !flag2)
