@@ -293,7 +293,12 @@ namespace SelbeVo.form
                         cell[start_group_n_num, 0].PutValue(var_fun_code_name[function_code_num - 1]);
                         cell[start_group_n_num, 1].PutValue(var_name[function_code_num - 1]);
                         cell[start_group_n_num, 2].PutValue(var_info[function_code_num - 1]);
-                        cell[start_group_n_num, 3].PutValue(ValueUtil.analys_value_1(getInstance().current_value[function_code_num - 1], value_flag[8], getInstance().current_value_dot[function_code_num - 1], value_flag[9], value_flag[17]));
+                        uint export_value = (uint)(getInstance().current_value[function_code_num - 1]);
+                        if (value_flag[17] == 1)
+                        {
+                            export_value = export_value + (uint)(getInstance().current_value[function_code_num] << 16);
+                        }
+                        cell[start_group_n_num, 3].PutValue(ValueUtil.analys_value_1(export_value, value_flag[8], getInstance().current_value_dot[function_code_num - 1], value_flag[9], value_flag[17]));
                         cell[start_group_n_num, 4].PutValue(ValueUtil.analys_value_1(getInstance().factory_value[function_code_num - 1], value_flag[8], value_flag[1], value_flag[9], value_flag[17]));
                         cell[start_group_n_num, 5].PutValue(ValueUtil.analys_value_2(getInstance().low_value[function_code_num - 1], value_flag[10], value_flag[8], value_flag[1], value_flag[9], value_flag[12], value_flag[17]));
                         cell[start_group_n_num, 6].PutValue(ValueUtil.analys_value_2(getInstance().high_value[function_code_num - 1], value_flag[10], value_flag[8], value_flag[1], value_flag[9], value_flag[11], value_flag[17]));
