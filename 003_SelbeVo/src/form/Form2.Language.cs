@@ -209,8 +209,8 @@ namespace SelbeVo.form
             {
                 language_flag = 0;
                 // The drive is told first, and the windows are rebuilt only when that write
-                // succeeds and the language really changes from English. A failed write still
-                // leaves language_flag at 0.
+                // succeeds and the language really changes from English. When the write fails on
+                // a real switch, language_flag is put back to 1.
                 updataFuncode_Flag = item.action.doWrite(item);
                 if (updataFuncode_Flag && languageFlag)
                 {
@@ -228,6 +228,10 @@ namespace SelbeVo.form
                     // language.
                     this.item_change();
                     LanguageCh(0);
+                }
+                else if (!updataFuncode_Flag && languageFlag)
+                {
+                    language_flag = 1;
                 }
             }
             else
@@ -322,7 +326,7 @@ namespace SelbeVo.form
                     }
                     else
                     {
-                        language_flag = 0;
+                        language_flag = 1;
                     }
                 }
                 else
@@ -507,9 +511,8 @@ namespace SelbeVo.form
             if (ProProfinet == null)
             {
                 ProProfinet = new Process();
-                // A relative path resolves against the current working directory, not the
-                // executable's folder as in Gcd_Click.
-                ProProfinet.StartInfo.FileName = ".\\PN_Update\\PN_Update.exe";
+                // The path is built from the program folder, not the current working directory.
+                ProProfinet.StartInfo.FileName = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "PN_Update\\PN_Update.exe");
                 ProProfinet.Start();
             }
             else
@@ -530,7 +533,7 @@ namespace SelbeVo.form
             if (ProEtherCAT == null)
             {
                 ProEtherCAT = new Process();
-                ProEtherCAT.StartInfo.FileName = ".\\EtherCAT-Update\\EEPROM Programmer.exe";
+                ProEtherCAT.StartInfo.FileName = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "EtherCAT-Update\\EEPROM Programmer.exe");
                 ProEtherCAT.Start();
             }
             else
