@@ -387,7 +387,7 @@ namespace SelbeVo.form
                 trackBar3.Value = trackBar3.Maximum;
 
             }
-            Form2.getInstance().page_trace.chaneldlg.treeViewEx1.Enabled = true;
+            Form2.getInstance().page_trace.chaneldlg.treeViewEx1.Enabled = !Form2.getInstance().runflag;
             
 
         }
