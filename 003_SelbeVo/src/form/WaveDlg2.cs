@@ -517,7 +517,7 @@ namespace SelbeVo.form
                             // Left of the first point the index can be -1 (X of -1.2), and that
                             // channel is left out of the readout. X of -0.7 truncates to 0 and
                             // shows sample 0.
-                            if (t > -1)
+                            if (t > -1 && t < linen[i].YValues.Count)
                             {
                                 value1 = linen[i].YValues[t];
                                 if (Form2.getInstance().language_flag == 0)
@@ -796,8 +796,8 @@ namespace SelbeVo.form
         }
 
         /// <summary>
-        /// Same plotting as Datas_Show, but the slider ranges use wave2_datas[0].Length with no
-        /// null fallback, so channel 1 must hold data.
+        /// Same plotting as Datas_Show. The slider ranges use wave2_datas[0].Length, or channel 2's
+        /// length when channel 1 was never captured.
         /// </summary>
         private void button7_Click(object sender, EventArgs e)
         {
@@ -873,7 +873,7 @@ namespace SelbeVo.form
             }
             trackBar3.Enabled = true;
             trackBar3.Minimum = 0;
-            trackBar3.Maximum = Form2.getInstance().wave2_datas[0].Length;
+            trackBar3.Maximum = Form2.getInstance().wave2_datas[0] != null ? Form2.getInstance().wave2_datas[0].Length : (Form2.getInstance().wave2_datas[1] != null ? Form2.getInstance().wave2_datas[1].Length : trackBar3.Maximum);
             trackBar3.TickFrequency = 1;
             trackBar3.SmallChange = 1;
             trackBar3.LargeChange = 1;
@@ -881,11 +881,11 @@ namespace SelbeVo.form
 
             trackBar4.Enabled = false;
             trackBar4.Minimum = 0;
-            trackBar4.Maximum = Form2.getInstance().wave2_datas[0].Length;
+            trackBar4.Maximum = Form2.getInstance().wave2_datas[0] != null ? Form2.getInstance().wave2_datas[0].Length : (Form2.getInstance().wave2_datas[1] != null ? Form2.getInstance().wave2_datas[1].Length : trackBar4.Maximum);
             trackBar4.TickFrequency = 1;
             trackBar4.SmallChange = 1;
             trackBar4.LargeChange = 1;
-            trackBar4.Value = show_num;
+            trackBar4.Value = Math.Min(show_num, trackBar4.Maximum);
         }
         /// <summary>
         /// Appends samples start through end-1 of one channel. Automatic scaling is switched on
@@ -1254,9 +1254,9 @@ namespace SelbeVo.form
             trackBar4.TickFrequency = 1;
             trackBar4.SmallChange = 1;
             trackBar4.LargeChange = 1;
-            // show_num must lie within 0..Maximum, or this throws ArgumentOutOfRangeException.
+            // show_num is limited to Maximum here, so a shorter capture sets the slider to its end.
             // Example: the default 5000 with a 3000-sample capture.
-            trackBar4.Value = show_num;
+            trackBar4.Value = Math.Min(show_num, trackBar4.Maximum);
         }
         /// <summary>
         /// Issues entry 2, the request behind the hidden channel 1 reset button, and then re-reads
