@@ -120,10 +120,15 @@ namespace SelbeVo.industry
         {
             if (Form2.getInstance().group_no > 0)
             {
+                int row = 0;
                 for (int index_var_index = 0; index_var_index < var_index.Count; index_var_index++)
                 {
                     string[] str = new string[2] { "", ""};
                     int[] bitvals = ValueUtil.analys_cha_value(var_index[index_var_index]);
+                    if (bitvals[3] > Form2.getInstance().level)
+                    {
+                        continue;
+                    }
                     if (bitvals[10] == 1)
                     {
                         if (bitvals[12] == 1)
@@ -136,9 +141,9 @@ namespace SelbeVo.industry
                             str[0] = ValueUtil.analys_value_1(Form2.getInstance().return_limit, bitvals[8], bitvals[1], bitvals[9], bitvals[17]);
                             // The cell is written only when the text changed, which avoids
                             // needless redraws.
-                            if (str[0] != Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[index_var_index].SubItems[5].Text)
+                            if (str[0] != Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[row].SubItems[5].Text)
                             {
-                                Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[index_var_index].SubItems[5].Text = str[0];
+                                Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[row].SubItems[5].Text = str[0];
                             }
                         }
                         if (bitvals[11] == 1)
@@ -147,12 +152,13 @@ namespace SelbeVo.industry
                             EntityModbus current_modbus = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[8];//监视读
                             current_modbus.action.doRead(current_modbus);
                             str[1] = ValueUtil.analys_value_1(Form2.getInstance().return_limit, bitvals[8], bitvals[1], bitvals[9], bitvals[17]);
-                            if (str[1] != Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[index_var_index].SubItems[6].Text)
+                            if (str[1] != Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[row].SubItems[6].Text)
                             {
-                                Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[index_var_index].SubItems[6].Text = str[1];
+                                Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[row].SubItems[6].Text = str[1];
                             }
                         }
                     }
+                    row++;
                 }
             }
         }
@@ -552,7 +558,15 @@ namespace SelbeVo.industry
                         }
 
                         group_name = ValueUtil.Pgroupname_Get(show_num);
-                        Form2.getInstance().ComboBoxIndustrys[Form2.getInstance().industry_select_item][combobox_index].Text = group_name + ":" + Form2.getInstance().var_name[Form2.getInstance().group_start_index[index + groupi] + groupc];
+                        if ((Form2.getInstance().group_start_index.Count <= index + groupi) ||
+                            (Form2.getInstance().var_name.Count <= (Form2.getInstance().group_start_index[index + groupi] + groupc)))
+                        {
+                            Form2.getInstance().ComboBoxIndustrys[Form2.getInstance().industry_select_item][combobox_index].Text = show_num.ToString();
+                        }
+                        else
+                        {
+                            Form2.getInstance().ComboBoxIndustrys[Form2.getInstance().industry_select_item][combobox_index].Text = group_name + ":" + Form2.getInstance().var_name[Form2.getInstance().group_start_index[index + groupi] + groupc];
+                        }
                         Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[listview_index].SubItems[2].Text = Form2.getInstance().ComboBoxIndustrys[Form2.getInstance().industry_select_item][combobox_index].Text;
                     }
                     else
@@ -621,7 +635,20 @@ namespace SelbeVo.industry
                 {
                     for (int i = 0; i<Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items.Count; i++)
                     {
-                        int value_index = Form2.getInstance().var_fun_code.IndexOf(Form2.getInstance().industrys_strn[Form2.getInstance().industry_select_item][i]);
+                        int value_index = -1;
+                        foreach (var code in Form2.getInstance().industrys_strn[Form2.getInstance().industry_select_item])
+                        {
+                            int code_index = Form2.getInstance().var_fun_code.IndexOf(code);
+                            if ((code_index > -1) && (Form2.getInstance().var_fun_code_name[code_index] == Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[i].SubItems[0].Text))
+                            {
+                                value_index = code_index;
+                                break;
+                            }
+                        }
+                        if (value_index < 0)
+                        {
+                            continue;
+                        }
                         UInt16 show_num = Form2.getInstance().current_value[value_index];
                         int combobox_index = Array.IndexOf(Form2.getInstance().industrys_strn[Form2.getInstance().industry_select_item], Form2.getInstance().var_fun_code[value_index]);
                         bitvals = ValueUtil.analys_cha_value(value_index);
