@@ -135,18 +135,18 @@ namespace SelbeVo.page
                             string str = "";
                             if (k < 10)
                             {
-                                str = "P0" + i.ToString() + ".0" + k.ToString() + "  " +
+                                str = Form2.getInstance().group_code[Form2.getInstance().group_value1 + i] + ".0" + k.ToString() + "  " +
                                                         Form2.getInstance().var_name[index1 + k];
                             }
                             else
                             {
-                                str = "P0" + i.ToString() + "." + k.ToString() + "  " +
+                                str = Form2.getInstance().group_code[Form2.getInstance().group_value1 + i] + "." + k.ToString() + "  " +
                                     Form2.getInstance().var_name[index1 + k];
                             }
                             if (e.Node.Text == str)
                             {
-                                // Encodes group and number as 1000 + group*100 + number: group 2,
-                                // number 5 gives 1205.
+                                // Encodes group and number as 1000 + group*100 + number, the group
+                                // counted from the picker's first one: group 2, number 5 gives 1205.
                                 Form2.getInstance().exchanged_value = (uint)(1000 + i * 100 + k);
                                 return;
                             }
