@@ -97,7 +97,17 @@ namespace SelbeVo.page
             var_index.Clear();
             // Removes the previous list and its drop-downs. Every rebuild starts from an empty
             // window.
+            ListViewDe oldList = listViewDe1;
             Controls.Clear();
+            if (oldList != null)
+            {
+                ImageList oldImages = oldList.SmallImageList;
+                oldList.Dispose();
+                if (oldImages != null)
+                {
+                    oldImages.Dispose();
+                }
+            }
             listViewDe1 = new ListViewDe();
             ComboBoxs1 = new ComboBox[Form2.getInstance().var_fun_code_name.Count];
             ColumnHeader[] colHeader = new ColumnHeader[9];
@@ -589,9 +599,8 @@ namespace SelbeVo.page
             {
                 if (bit0 == 1)
                 {
-                    // Decoded the same way as in show_listview. The decoded position must lie
-                    // inside group_start_index and var_name, or indexing throws
-                    // ArgumentOutOfRangeException.
+                    // Decoded the same way as in show_listview. A decoded position outside
+                    // group_start_index or var_name shows the raw number in the cell.
                     if (show_num > 999)
                     {
                         int count = 0;
@@ -602,8 +611,15 @@ namespace SelbeVo.page
                             count += Form2.getInstance().group_count[j];
                         }
                         string groupnow = ValueUtil.Pgroupname_Get(show_num);
-                        ComboBoxs1[show_index].Text = groupnow + ":" + Form2.getInstance().var_name[Form2.getInstance().group_start_index[count + group_1] + index_3];
-                        listViewDe1.Items[show_index2].SubItems[2].Text = ComboBoxs1[show_index].Text;
+                        if ((count + group_1) < Form2.getInstance().group_start_index.Count && (Form2.getInstance().group_start_index[count + group_1] + index_3) < Form2.getInstance().var_name.Count)
+                        {
+                            ComboBoxs1[show_index].Text = groupnow + ":" + Form2.getInstance().var_name[Form2.getInstance().group_start_index[count + group_1] + index_3];
+                            listViewDe1.Items[show_index2].SubItems[2].Text = ComboBoxs1[show_index].Text;
+                        }
+                        else
+                        {
+                            listViewDe1.Items[show_index2].SubItems[2].Text = show_num.ToString();
+                        }
                     }
                     else
                     {
