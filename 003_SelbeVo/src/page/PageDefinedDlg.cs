@@ -64,8 +64,8 @@ namespace SelbeVo.page
             // the flag true again makes the next paint rebuild everything.
             if (page_defined_flag)
             {
-                show_listview();
                 page_defined_flag = false;
+                show_listview();
             }
         }
 
@@ -264,7 +264,7 @@ namespace SelbeVo.page
                                 group_index += Form2.getInstance().group_count[k];
                             }
 
-                            if (Form2.getInstance().group_start_index.Count < (group_index + g_index))
+                            if (Form2.getInstance().group_start_index.Count <= (group_index + g_index))
                             {
                                 // An out-of-range reference shows the raw number and pops one
                                 // message box per such row, during the build itself.
@@ -284,7 +284,7 @@ namespace SelbeVo.page
                             }
                             else
                             {
-                                if (Form2.getInstance().var_name.Count < (Form2.getInstance().group_start_index[group_index + g_index] + p_index))
+                                if (Form2.getInstance().var_name.Count <= (Form2.getInstance().group_start_index[group_index + g_index] + p_index))
                                 {
                                     ComboBoxs1[var_index[j]].Text = data1.ToString();
 
@@ -381,6 +381,10 @@ namespace SelbeVo.page
             {
                 senderlablel = new ComboBox();
                 senderlablel = (ComboBox)sender;
+                if (senderlablel.SelectedItem == null)
+                {
+                    return;
+                }
                 string aaa = senderlablel.SelectedItem.ToString(); //必须转换成字符串类型
                 string bbb = senderlablel.Text; //必须转换成字符串类型
 
@@ -422,13 +426,18 @@ namespace SelbeVo.page
         public void limit_show(int index)
         {
             // Limits are refreshed only while group_no is above 0. Rows are matched to var_index
-            // by position.
+            // by counting only the entries the build listed (level at most the current one).
             if (Form2.getInstance().group_no > 0)
             {
+                int row = 0;
                 for (int i = 0; i < var_index.Count; i++)
                 {
                     string[] strval = new string[] { "", "" };
                     int[] bitvals = ValueUtil.analys_cha_value(var_index[i]);
+                    if (bitvals[3] > Form2.getInstance().level)
+                    {
+                        continue;
+                    }
 
                     // bitvals[10] marks limits taken from other parameters. Bits 12 and 11 pick
                     // the low and the high limit. Each limit costs one device read through entry
@@ -445,9 +454,9 @@ namespace SelbeVo.page
 
                             // The cell is rewritten only when its text changes, which avoids
                             // needless redraws.
-                            if (strval[0] != listViewDex1.Items[i].SubItems[5].Text)
+                            if (strval[0] != listViewDex1.Items[row].SubItems[5].Text)
                             {
-                                listViewDex1.Items[i].SubItems[5].Text = strval[0];
+                                listViewDex1.Items[row].SubItems[5].Text = strval[0];
                             }
                         }
 
@@ -459,12 +468,13 @@ namespace SelbeVo.page
 
                             strval[1] = ValueUtil.analys_value_1(Form2.getInstance().return_limit, bitvals[8], bitvals[1], bitvals[9], bitvals[17]);
 
-                            if (strval[1] != listViewDex1.Items[i].SubItems[6].Text)
+                            if (strval[1] != listViewDex1.Items[row].SubItems[6].Text)
                             {
-                                listViewDex1.Items[i].SubItems[6].Text = strval[1];
+                                listViewDex1.Items[row].SubItems[6].Text = strval[1];
                             }
                         }
                     }
+                    row++;
                 }
             }
         }
@@ -559,8 +569,16 @@ namespace SelbeVo.page
 
                         // Here the text starts with the raw number, not the group name as in the
                         // build. Example: "1205:" followed by the referenced name.
-                        ComboBoxs1[combobox_index].Text = show_num.ToString() + ":" + Form2.getInstance().var_name[Form2.getInstance().group_start_index[group_index + g_index] + p_index];
-                        listViewDex1.Items[listview_index].SubItems[2].Text = ComboBoxs1[combobox_index].Text;
+                        if ((group_index + g_index) < Form2.getInstance().group_start_index.Count &&
+                            (Form2.getInstance().group_start_index[group_index + g_index] + p_index) < Form2.getInstance().var_name.Count)
+                        {
+                            ComboBoxs1[combobox_index].Text = show_num.ToString() + ":" + Form2.getInstance().var_name[Form2.getInstance().group_start_index[group_index + g_index] + p_index];
+                            listViewDex1.Items[listview_index].SubItems[2].Text = ComboBoxs1[combobox_index].Text;
+                        }
+                        else
+                        {
+                            listViewDex1.Items[listview_index].SubItems[2].Text = show_num.ToString();
+                        }
                     }
                     else
                     {
