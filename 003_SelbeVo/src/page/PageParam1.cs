@@ -287,7 +287,7 @@ namespace SelbeVo.page
                                     // fails, the box shows the raw number and a per-row
                                     // out-of-range message is shown. A group with many bad values
                                     // raises one message box per row.
-                                    if (Form2.getInstance().group_start_index.Count < (group_num1 + group_num2))
+                                    if (Form2.getInstance().group_start_index.Count <= (group_num1 + group_num2))
                                     {
                                         ComboBoxs[Form2.getInstance().function_code_index][i].Text = current_val.ToString();
                                         if (Form2.getInstance().language_flag == 0)
@@ -305,7 +305,7 @@ namespace SelbeVo.page
                                     }
                                     else
                                     {
-                                        if (Form2.getInstance().var_name.Count < (Form2.getInstance().group_start_index[group_num1 + group_num2] + group_num3))
+                                        if (Form2.getInstance().var_name.Count <= (Form2.getInstance().group_start_index[group_num1 + group_num2] + group_num3))
                                         {
                                             ComboBoxs[Form2.getInstance().function_code_index][i].Text = current_val.ToString();
                                             if (Form2.getInstance().language_flag == 0)
@@ -461,7 +461,7 @@ namespace SelbeVo.page
                                     }
                                     groupname_str1 = ValueUtil.Pgroupname_Get(current_val);
 
-                                    if (Form2.getInstance().group_start_index.Count < (group_num1 + group_num2))
+                                    if (Form2.getInstance().group_start_index.Count <= (group_num1 + group_num2))
                                     {
                                         ComboBoxs[Form2.getInstance().function_code_index][i].Text = current_val.ToString();
                                         if (Form2.getInstance().language_flag == 0)
@@ -479,7 +479,7 @@ namespace SelbeVo.page
                                     }
                                     else
                                     {
-                                        if (Form2.getInstance().var_name.Count < (Form2.getInstance().group_start_index[group_num1 + group_num2] + group_num3))
+                                        if (Form2.getInstance().var_name.Count <= (Form2.getInstance().group_start_index[group_num1 + group_num2] + group_num3))
                                         {
                                             ComboBoxs[Form2.getInstance().function_code_index][i].Text = current_val.ToString();
                                             if (Form2.getInstance().language_flag == 0)
@@ -792,8 +792,15 @@ namespace SelbeVo.page
                             group_num1 += Form2.getInstance().group_count[m];
                         }
                         groupname_str1 = ValueUtil.Pgroupname_Get(show_num);
-                        ComboBoxs[Form2.getInstance().function_code_index][combobox_index].Text = groupname_str1 + ":" + Form2.getInstance().var_name[Form2.getInstance().group_start_index[group_num1 + group_num2] + group_num3];
-                        listviewExs[Form2.getInstance().function_code_index].Items[listview_index].SubItems[2].Text = ComboBoxs[Form2.getInstance().function_code_index][combobox_index].Text;
+                        if (Form2.getInstance().group_start_index.Count <= (group_num1 + group_num2) || Form2.getInstance().var_name.Count <= (Form2.getInstance().group_start_index[group_num1 + group_num2] + group_num3))
+                        {
+                            listviewExs[Form2.getInstance().function_code_index].Items[listview_index].SubItems[2].Text = show_num.ToString();
+                        }
+                        else
+                        {
+                            ComboBoxs[Form2.getInstance().function_code_index][combobox_index].Text = groupname_str1 + ":" + Form2.getInstance().var_name[Form2.getInstance().group_start_index[group_num1 + group_num2] + group_num3];
+                            listviewExs[Form2.getInstance().function_code_index].Items[listview_index].SubItems[2].Text = ComboBoxs[Form2.getInstance().function_code_index][combobox_index].Text;
+                        }
                     }
                     else
                     {
