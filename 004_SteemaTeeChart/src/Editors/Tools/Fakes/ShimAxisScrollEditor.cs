@@ -167,7 +167,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // Uncurrify adds the editor as the first argument, and Instance limits the
                 // replacement to the wrapped object. The bool is true from Component.Dispose() and
                 // false from a finalizer.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), Instance, "Dispose", typeof(void), typeof(bool));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Tools.AxisScrollEditor, bool>(value))), typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), Instance, "Dispose", typeof(void), typeof(bool));;
             }
         }
         
