@@ -148,11 +148,14 @@ namespace SelbeVo.controls
             Form2.getInstance().select_index = item.Index;
             Form2.getInstance().str_C3 = item.SubItems[0].Text;
             int Index1 = Form2.getInstance().var_fun_code_name.IndexOf(Form2.getInstance().str_C3);
+            if (Index1 < 0)
+            {
+                return;
+            }
             Form2.getInstance().select_index1 = Index1;
             int Index2 = Form2.getInstance().var_fun_code[Index1].IndexOf(".");
             // The function code has the form "group.address". For example, "3.12" gives group_fun1
-            // = 3 and exchanged_add1 = 12. Text with no dot, or a name missing from
-            // var_fun_code_name (Index1 = -1), makes this indexing or parsing throw.
+            // = 3 and exchanged_add1 = 12. Text with no dot makes this parsing throw.
             Form2.getInstance().group_fun1 = Int32.Parse(Form2.getInstance().var_fun_code[Index1].Substring(0, Index2));
             Form2.getInstance().exchanged_add1 = UInt16.Parse(Form2.getInstance().var_fun_code[Index1].Substring(Index2 + 1, Form2.getInstance().var_fun_code[Index1].Length - Index2 - 1));
             selected_index = item.Index;
@@ -434,6 +437,7 @@ namespace SelbeVo.controls
             // Detaching TextChanged stops later changes to the combo text from being copied into
             // the sub-item once focus has left.
             m_cb.TextChanged -= new EventHandler(m_lstb_TextChanged);
+            m_cb.Visible = false;
         }
 
         private void m_lstb_TextChanged(object sender, EventArgs e)
