@@ -324,7 +324,7 @@ namespace SelbeVo.controls
                             {
                                 // Integer parameters drop any fraction. For example, 7.9 becomes 7
                                 // after the range check.
-                                UInt32 val_int = (UInt32)(double.Parse(m_tb.Text));
+                                UInt32 val_int = (UInt32)(Int64)(double.Parse(m_tb.Text));
 
                                 Form2.getInstance().exchanged_value = val_int;
                             }
@@ -360,7 +360,7 @@ namespace SelbeVo.controls
                             // current_value_dot decimal places. For example, 12.34 with 2 places
                             // becomes 1234, and 1.005 with 2 places rounds to 100 or 101 depending
                             // on binary representation.
-                            UInt32 val_int = (UInt32)(Math.Round(double.Parse(m_tb.Text) * Math.Pow(10, Form2.getInstance().current_value_dot[ind]), 0));
+                            UInt32 val_int = (UInt32)(Int64)(Math.Round(double.Parse(m_tb.Text) * Math.Pow(10, Form2.getInstance().current_value_dot[ind]), 0));
 
                             Form2.getInstance().exchanged_value = val_int;
                         }
@@ -467,6 +467,7 @@ namespace SelbeVo.controls
         private void lstb_Leave(object sender, EventArgs e)
         {
             m_cb.TextChanged -= m_lstb_TextChanged;
+            m_cb.Visible = false;
         }
 
         private void m_lstb_TextChanged(object sender, EventArgs e)
