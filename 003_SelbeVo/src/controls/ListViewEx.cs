@@ -191,6 +191,10 @@ namespace SelbeVo.controls
             Form2.getInstance().exchanged_add = (ushort)Form2.getInstance().level_map2[bb.Index];
             selected_index = bb.Index;
             fun_code_index = Form2.getInstance().var_fun_code_name.IndexOf(Form2.getInstance().page_param1.listviewExs[Form2.getInstance().function_code_index].Items[selected_index].SubItems[0].Text);
+            if (fun_code_index < 0)
+            {
+                return;
+            }
             // Columns are found by comparing left edges with the first 7 subitems, so a row needs
             // at least 7 subitems.
             for (int k = 0; k < 7; k++)
@@ -347,7 +351,7 @@ namespace SelbeVo.controls
                             {
                                 // The value is checked as a double, then cast to uint, which
                                 // truncates any fraction.
-                                Form2.getInstance().exchanged_value = (uint)(double.Parse(m_tb.Text));
+                                Form2.getInstance().exchanged_value = (uint)(long)(double.Parse(m_tb.Text));
                             }
                         }
                     }
@@ -377,7 +381,7 @@ namespace SelbeVo.controls
                         {
                             // The entry is scaled to a raw integer by the decimal places; 1.25
                             // with 2 places gives 125.
-                            Form2.getInstance().exchanged_value = (uint)(Math.Round(double.Parse(m_tb.Text) * (Math.Pow(10, Form2.getInstance().current_value_dot[index])), 0));
+                            Form2.getInstance().exchanged_value = (uint)(long)(Math.Round(double.Parse(m_tb.Text) * (Math.Pow(10, Form2.getInstance().current_value_dot[index])), 0));
                         }
 
                     }
@@ -481,6 +485,7 @@ namespace SelbeVo.controls
             // Detaching on leave stops later combo box text changes from writing into the last
             // edited subitem.
             m_cb.TextChanged -= m_lstb_TextChanged;
+            m_cb.Visible = false;
         }
 
         private void m_lstb_TextChanged(object sender, EventArgs e)
