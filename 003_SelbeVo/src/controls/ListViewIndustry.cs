@@ -168,6 +168,10 @@ namespace SelbeVo.controls
             Form2.getInstance().select_index = item.Index;
             Form2.getInstance().str_C3 = item.SubItems[0].Text;
             int index =Form2.getInstance().var_fun_code_name.IndexOf(Form2.getInstance().str_C3);
+            if (index < 0)
+            {
+                return;
+            }
             Form2.getInstance().select_index1 = index;
             // The control's Name must be a plain integer; it picks this list's slot in
             // ComboBoxIndustrys and combox_indexs.
@@ -314,7 +318,7 @@ namespace SelbeVo.controls
                             else
                             {
                                 // The cast drops any fractional part.
-                                UInt32 intword = (UInt32)double.Parse(m_tb.Text);
+                                UInt32 intword = (UInt32)(Int64)double.Parse(m_tb.Text);
                                 Form2.getInstance().exchanged_value = intword;
                             }
                         }
@@ -341,7 +345,7 @@ namespace SelbeVo.controls
                         {
                             // The entry is scaled to the drive's integer form: with 2 decimal
                             // places, "12.34" becomes 1234.
-                            Form2.getInstance().exchanged_value = (UInt32)(Math.Round(double.Parse(m_tb.Text) * (Math.Pow(10, Form2.getInstance().current_value_dot[temp1])), 0));
+                            Form2.getInstance().exchanged_value = (UInt32)(Int64)(Math.Round(double.Parse(m_tb.Text) * (Math.Pow(10, Form2.getInstance().current_value_dot[temp1])), 0));
                         }
                     }
                 }
@@ -427,6 +431,7 @@ namespace SelbeVo.controls
         {
             // Stops the dropdown's text from being mirrored into the cell once focus leaves it.
             m_cb.TextChanged -= new EventHandler(m_lstb_TextChanged);
+            m_cb.Visible = false;
         }
         private void m_lstb_TextChanged(object sender, EventArgs e)
         {
