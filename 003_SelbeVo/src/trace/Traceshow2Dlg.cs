@@ -313,7 +313,7 @@ namespace SelbeVo.trace
             }
 
 			///采样开启时禁用故障树选项，采样完成后开启
-			Form2.getInstance().page_trace2.chanel2dlg.treeViewEx1.Enabled = true;
+			Form2.getInstance().page_trace2.chanel2dlg.treeViewEx1.Enabled = !Form2.getInstance().runflag;
         }
         /// <summary>
         /// 显示时长框内容改变时刷新采样波形或右侧运行时时长框
