@@ -76,6 +76,8 @@ namespace SelbeVo.Tests
             App.On(() => show.button2.PerformClick());
             Assert.True(ConnectTests.Wait(() => chanel.linen[1].XValues.Count > 200));
             Assert.True(CCommControl.getInstance().trace_isRunning);
+            // The channel tree stays locked while the trace runs.
+            Assert.False(App.On(() => chanel.treeViewEx1.Enabled));
 
             App.On(() => show.button1.PerformClick());
             App.Pump(300);
@@ -98,6 +100,7 @@ namespace SelbeVo.Tests
             Assert.True(ConnectTests.Wait(() => !CCommControl.getInstance().trace_isRunning));
             App.On(() =>
             {
+                Assert.True(chanel.treeViewEx1.Enabled);
                 // The curves are the samples in rows of one value per channel, at trace_time steps.
                 Assert.Equal("Start", show.button2.Text);
                 int rows = chanel.linen[0].XValues.Count;
