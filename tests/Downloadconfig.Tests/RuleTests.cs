@@ -128,5 +128,26 @@ namespace Downloadconfig.Tests
                 Assert.Null(d.Kept("mini_image"));
             }
         }
+
+        [Fact]
+        public void A_MINI_block_header_failing_three_times_sends_nothing_after_it()
+        {
+            using (Drive d = new Drive(extra: "\"mini_bad_sums\": [1, 1, 1]"))
+            {
+                d.Connect();
+                System.ComponentModel.CancelEventHandler keep = (s, e) => e.Cancel = true;
+                App.Run(() => Form.Closing += keep);
+                try
+                {
+                    Assert.Equal(new[] { "请重新升级" }, App.Upgrade(2, Fw.Hex("mini_fail1.txt", Fw.Boot(100))));
+                }
+                finally
+                {
+                    App.Run(() => Form.Closing -= keep);
+                }
+                Assert.Equal(4, Form.m_passcount);   // header, three tries of the block header
+                Assert.Null(d.Kept("mini_image"));
+            }
+        }
     }
 }
