@@ -212,6 +212,12 @@ namespace Downloadconfig.Tests
             }
         }
 
+        /// <summary>Stops (SIGSTOP) or resumes (SIGCONT) the stand-in: while stopped its port stays but nothing answers.</summary>
+        public void Pause(bool stop)
+        {
+            Process.Start("kill", (stop ? "-STOP " : "-CONT ") + proc.Id).WaitForExit();
+        }
+
         /// <summary>Connects through button1 (串口设置) and the serial settings dialog.</summary>
         public List<string> Connect()
         {

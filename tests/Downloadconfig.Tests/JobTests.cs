@@ -89,6 +89,28 @@ namespace Downloadconfig.Tests
             }
         }
 
+        [Fact]
+        public void A_reconnect_whose_first_read_gets_no_reply_succeeds_on_the_next_try()
+        {
+            using (Drive d = new Drive())
+            {
+                d.Connect();
+                App.Run(() => { Form.serialPort1.Close(); Form.com_disconnect_flag = true; Form.textBox1.Text = "x.bin"; });
+                d.Pause(true);
+                try
+                {
+                    App.Run(() => Form.Comm_ConnectAuto(Drive.Link));   // the port opens, the drive is silent
+                }
+                finally
+                {
+                    d.Pause(false);
+                }
+                Assert.True(Form.com_disconnect_flag);
+                Assert.Equal(new[] { "加载的文件不是CM103程序" }, App.Dialogs(() => Form.Comm_ConnectAuto(Drive.Link)));
+                Assert.False(Form.com_disconnect_flag);
+            }
+        }
+
         [Theory]
         [InlineData(1, "AM_f2803x_flash_kernel_02_10.txt")]  // index 1: CM22
         [InlineData(2, "DSP_kernel.txt")]                    // index 0: CM25
