@@ -510,6 +510,10 @@ namespace SelbeVo.page
             {
                 senderlablel = new ComboBox();
                 senderlablel = (ComboBox)sender;
+                if (senderlablel.SelectedItem == null)
+                {
+                    return;
+                }
                 string select_item = senderlablel.SelectedItem.ToString();
                 string cur_item = senderlablel.Text;
                 click_flag = false;
