@@ -83,6 +83,10 @@ namespace SelbeVo.industry
             {
                 senderlablel = new System.Windows.Forms.ComboBox();
                 senderlablel = ((ComboBox)sender);
+                if (senderlablel.SelectedItem == null)
+                {
+                    return;
+                }
                 string current_value_str = senderlablel.SelectedItem.ToString();
                 string text_encode = senderlablel.Text;
                 // The flag is cleared at once, so only the first SelectedIndexChanged after a
@@ -387,7 +391,7 @@ namespace SelbeVo.industry
                                 // When the computed group position lies past group_start_index,
                                 // the raw number is shown with an out-of-range message instead of
                                 // a name.
-                                if (Form2.getInstance().group_start_index.Count < index_group + groupi)
+                                if (Form2.getInstance().group_start_index.Count <= index_group + groupi)
                                 {
                                     Form2.getInstance().ComboBoxIndustrys[Form2.getInstance().industry_select_item][i].Text = planeroll.ToString();
                                     if (Form2.getInstance().language_flag == 0)
@@ -406,7 +410,7 @@ namespace SelbeVo.industry
                                 {
                                     // The same fallback applies when the member position lies past
                                     // var_name.
-                                    if (Form2.getInstance().var_name.Count < (Form2.getInstance().group_start_index[index_group + groupi] + groupc))
+                                    if (Form2.getInstance().var_name.Count <= (Form2.getInstance().group_start_index[index_group + groupi] + groupc))
                                     {
                                         Form2.getInstance().ComboBoxIndustrys[Form2.getInstance().industry_select_item][i].Text = planeroll.ToString();
                                         if (Form2.getInstance().language_flag == 0)
