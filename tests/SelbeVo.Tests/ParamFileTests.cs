@@ -114,6 +114,20 @@ namespace SelbeVo.Tests
         }
 
         [Fact]
+        public void ImportWritesAGroupOfOneParameter()
+        {
+            Form2 f = ProjectTests.NewProject("Job6c");
+            int bus = ProjectTests.Index("C00.00");
+            string file = Path.Combine(ProjectTests.Dir, "Job6c.xml");
+            File.Delete(file);
+            Click("Export", Dialogs.File(file), Dialogs.Message(new List<string>()));
+            SetFileValue(file, bus, 2);
+            Click("import_2ToolStripMenuItem", Dialogs.File(file));
+            Assert.Equal(2, App.On(() => f.current_value[bus]));
+            ConnectTests.SetDriveWord(0x40, 0x00, 0);
+        }
+
+        [Fact]
         public void ImportRefusesAFileWhoseGroupsDifferFromTheProject()
         {
             Form2 f = ProjectTests.NewProject("Job6b");
@@ -153,6 +167,9 @@ namespace SelbeVo.Tests
             DataRow speed = Row(sheet, "P00.02", "0x2");
             Assert.Equal("Maximum speed", speed[1]);
             Assert.Equal(App.On(() => f.current_value[ProjectTests.Index("P00.02")].ToString()), speed[3]);
+            // A 32-bit parameter (P00.05, 131072 at the start) exports both words.
+            int gear = ProjectTests.Index("P00.05");
+            Assert.Equal(App.On(() => (f.current_value[gear] + ((uint)f.current_value[gear + 1] << 16)).ToString()), Row(sheet, "P00.05", "0x5")[3]);
             Assert.Equal(App.On(() => f.var_name.Count + f.group_len.Count + f.GROUP_NUM) + 1, sheet.Rows.Count);
         }
 
