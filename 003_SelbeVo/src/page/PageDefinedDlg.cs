@@ -75,7 +75,17 @@ namespace SelbeVo.page
 
             // This removes the previous list and with it every drop-down, because they were added
             // to that list's own Controls.
+            ListViewDex oldList = listViewDex1;
             this.Controls.Clear();
+            if (oldList != null)
+            {
+                ImageList oldImages = oldList.SmallImageList;
+                oldList.Dispose();
+                if (oldImages != null)
+                {
+                    oldImages.Dispose();
+                }
+            }
             listViewDex1 = new ListViewDex();
 
             // Drop-downs are indexed by parameter index, not by row, so the array is sized to the
