@@ -31,8 +31,8 @@ namespace SelbeVo
                 Byte[] rcv_data = null;
                 Boolean read_flag = false;
                
-                // rcv_data is not reset per group, so a group skipped because init_flag is false
-                // reuses the previous reply.
+                // rcv_data is reset only before a group's tries, so a group skipped because init_flag
+                // is false reuses the previous reply.
                 for (int i = 0; i < Form2.getInstance().GROUP_NUM; i++)
                 {//组地址
                     if (Form2.getInstance().init_flag)
@@ -44,6 +44,7 @@ namespace SelbeVo
                             UInt16 crc = CCommModbus.CRC16(entity.read_inquire, 0, 4);
                             entity.read_inquire[4] = (Byte)(crc >> 8);//crc高位=next
                             entity.read_inquire[5] = (Byte)(crc & 0xFF);//crc低位值 
+                            rcv_data = null;
                             for (int j = 0; j < 5; j++)
                             {
                                 if (!CCommModbus.getInstance().send_msg(entity.read_inquire))
