@@ -45,6 +45,7 @@ namespace SelbeVo.action
                                 ushort crc = CCommModbus.CRC16(entity.read_inquire, 0, 6);
                                 entity.read_inquire[6] = (byte)((crc) >> 8);
                                 entity.read_inquire[7] = (byte)((crc) & 0xff);
+                                bytes = null;
                                 for (int k = 0; k < 5; k++)
                                 {
                                     if (!(CCommModbus.getInstance().send_msg(entity.read_inquire)))
@@ -100,6 +101,7 @@ namespace SelbeVo.action
                                     ushort crc = CCommModbus.CRC16(entity.read_inquire, 0, 6);
                                     entity.read_inquire[6] = (byte)((crc) >> 8);
                                     entity.read_inquire[7] = (byte)((crc) & 0xff);
+                                    bytes = null;
                                     for (int k1 = 0; k1 < 5; k1++)
                                     {
                                         if (!(CCommModbus.getInstance().send_msg(entity.read_inquire)))
