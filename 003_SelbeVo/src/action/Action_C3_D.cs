@@ -57,6 +57,7 @@ namespace SelbeVo.action
 						ushort crc = CCommModbus.CRC16(entity.write_inquire, 0, 6 + Form2.getInstance().C3_len * 2);
 						entity.write_inquire[6 + Form2.getInstance().C3_len * 2] = (byte)((crc) >> 8);
 						entity.write_inquire[7 + Form2.getInstance().C3_len * 2] = (byte)((crc) & 0xff);
+						bytes = null;
 						for (int j = 0; j < 5; j++)
 						{
 							// The length sent covers 6 header bytes, 2 per value and 2 CRC bytes.
@@ -103,6 +104,7 @@ namespace SelbeVo.action
 						ushort crc = CCommModbus.CRC16(entity.write_inquire, 0, 6 + M1 *2);
 						entity.write_inquire[6 + M1 * 2] = (byte)((crc) >> 8);
 						entity.write_inquire[7 + M1 * 2] = (byte)((crc) & 0xff);
+						bytes = null;
 						for (int j = 0; j < 5; j++)
 						{
 							if (!(CCommModbus.getInstance().send_msg(8 + M1 * 2, entity.write_inquire)))
