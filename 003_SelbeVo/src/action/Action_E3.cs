@@ -68,6 +68,7 @@ namespace SelbeVo.action
                     entity.read_inquire[7] = (byte)(checkout >> 8);         //CRC取得的值的高8位
                     entity.read_inquire[8] = (byte)(checkout & 0x00FF);     //CRC取得的值的低8位
 
+                    data = null;
                     for (int k = 0; k < 5; k++)
                     {
                         if (!CCommModbus.getInstance().send_msg(entity.read_inquire))
@@ -125,6 +126,7 @@ namespace SelbeVo.action
                     entity.read_inquire[7] = (byte)(checkout >> 8);         //CRC取得的值的高8位
                     entity.read_inquire[8] = (byte)(checkout & 0x00FF);     //CRC取得的值的低8位
 
+                    data = null;
                     for (int i = 0; i < 5; i++)
                     {
                         if (!CCommModbus.getInstance().send_msg(entity.read_inquire))
