@@ -69,6 +69,7 @@ namespace SelbeVo.action
 
                     entity.read_inquire[7] = (byte)(crc >> 8);
                     entity.read_inquire[8] = (byte)(crc & 0xFF);
+                    recv_bytes = null;
                     for (int j = 0; j < 5; j++)
                     {
                         if (!CCommModbus.getInstance().send_msg(entity.read_inquire))
@@ -132,6 +133,7 @@ namespace SelbeVo.action
                     ushort crc = CCommModbus.CRC16(entity.read_inquire, 0, 7);
                     entity.read_inquire[7] = (byte)(crc >> 8);
                     entity.read_inquire[8] = (byte)(crc & 0xFF);
+                    recv_bytes = null;
                     for (int j = 0; j < 5; j++)
                     {
                         if (!CCommModbus.getInstance().send_msg(entity.read_inquire))
