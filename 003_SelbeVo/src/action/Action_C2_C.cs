@@ -116,6 +116,7 @@ namespace SelbeVo.action
 						ushort crc = CCommModbus.CRC16(entity.read_inquire, 0, 6);
 						entity.read_inquire[6] = (byte)((crc) >> 8);
 						entity.read_inquire[7] = (byte)((crc) & 0xff);
+						bytes = null;
 						for (int j = 0; j < 5; j++)
 						{
 							if (!(CCommModbus.getInstance().send_msg(entity.read_inquire)))
