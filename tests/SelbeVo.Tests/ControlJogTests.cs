@@ -107,6 +107,20 @@ namespace SelbeVo.Tests
         }
 
         [Fact]
+        public void SpeedSettingInPerMilleReadsBackAsEntered()
+        {
+            Form2 f = Project();
+            ControlPanel panel = f.controldlg;
+            EntityModbus speed = f.comm_control[(int)ControlIndex.MotorType0][5];
+            bool servo = App.On(() => f.servo_flag);
+            // Servo off, in per mille of D00.04 (50.00): 25 is written as 500 and read back as 25.00.
+            App.On(() => { f.servo_flag = false; panel.comboBox2.SelectedIndex = 1; panel.textBox10.Text = ""; panel.textBox2.Text = "25"; });
+            App.On(() => { speed.action.doWrite(speed); speed.action.doRead(speed); });
+            Assert.True(Wait(() => panel.textBox2.Text == "25.00"));
+            App.On(() => { f.servo_flag = servo; panel.comboBox2.SelectedIndex = 0; });
+        }
+
+        [Fact]
         public void JogRunsSpeedAndPositionJogsClearsAFaultAndWritesItsSettings()
         {
             Form2 f = Project();
