@@ -1,9 +1,11 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
+using SelbeVo.communication;
 using SelbeVo.form;
 using SelbeVo.page;
 using SelbeVo.setup2;
+using SelbeVo.util;
 using Xunit;
 
 namespace SelbeVo.Tests
@@ -119,6 +121,19 @@ namespace SelbeVo.Tests
             Assert.True(Wait(() => f.guide_AI0.Visible && f.guide_AI0.textBox3.Text == "10.00"));
             App.On(() => { f.guide_AI0.Close(); f.speedsourcedlg.Close(); f.guide_1dlg.Close(); f.guide_2dlg.Close();
                 f.setguide2dlg.Close(); f.pagetorquesetdlg.Close(); f.setguidedlg.Close(); });
+        }
+
+        [Fact]
+        public void ADecimalEntryIsWrittenRounded()
+        {
+            ControlJogTests.Project();
+            // D00.01 has two decimals: 0.57 scales to 56.99... and goes out as 57.
+            TextBox box = new TextBox();
+            EntityModbus entity = new EntityModbus(box, 0x55cc, 0xfc, 0x50, 0x01, 0x01, (ushort)3,
+                ActionFactory.createAction(ActionType.Type_TextBox_Setup), 2);
+            App.On(() => { box.Text = "0.57"; entity.action.doWrite(entity); entity.action.doRead(entity); });
+            Assert.Equal(57, Value("80.1"));
+            App.On(() => { box.Text = "0.75"; entity.action.doWrite(entity); entity.action.doRead(entity); });
         }
 
         [Fact]
