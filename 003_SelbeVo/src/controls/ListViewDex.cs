@@ -159,6 +159,10 @@ namespace SelbeVo.controls
             // Looks up the parameter by its name in column 0. The function code has the form
             // "group.address", for example "3.12" gives group 3 and address 12.
             int index1 = Form2.getInstance().var_fun_code_name.IndexOf(Form2.getInstance().str_C3);
+            if (index1 < 0)
+            {
+                return;
+            }
             Form2.getInstance().select_index1 = index1;
             
             int dot_index1 = Form2.getInstance().var_fun_code[index1].IndexOf(".");
@@ -320,7 +324,7 @@ namespace SelbeVo.controls
                             {
                                 // Integer parameters drop any fraction. For example, 7.9 becomes 7
                                 // after the range check.
-                                UInt32 val_int = (UInt32)(double.Parse(m_tb.Text));
+                                UInt32 val_int = (UInt32)(Int64)(double.Parse(m_tb.Text));
 
                                 Form2.getInstance().exchanged_value = val_int;
                             }
@@ -356,7 +360,7 @@ namespace SelbeVo.controls
                             // current_value_dot decimal places. For example, 12.34 with 2 places
                             // becomes 1234, and 1.005 with 2 places rounds to 100 or 101 depending
                             // on binary representation.
-                            UInt32 val_int = (UInt32)(Math.Round(double.Parse(m_tb.Text) * Math.Pow(10, Form2.getInstance().current_value_dot[ind]), 0));
+                            UInt32 val_int = (UInt32)(Int64)(Math.Round(double.Parse(m_tb.Text) * Math.Pow(10, Form2.getInstance().current_value_dot[ind]), 0));
 
                             Form2.getInstance().exchanged_value = val_int;
                         }
@@ -463,6 +467,7 @@ namespace SelbeVo.controls
         private void lstb_Leave(object sender, EventArgs e)
         {
             m_cb.TextChanged -= m_lstb_TextChanged;
+            m_cb.Visible = false;
         }
 
         private void m_lstb_TextChanged(object sender, EventArgs e)
