@@ -42,12 +42,11 @@ namespace Steema.TeeChart.Tools.Fakes
                 // Uncurrify wraps the delegate, which takes no receiver, into one that also
                 // accepts the ChartImage. The runtime can then call it with the receiver, which
                 // the wrapper ignores, so the test delegate cannot tell which object was called.
-                FakesDelegates.Action<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Tools.Tool> d_29075031 = value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Tools.Tool>();
                 // Assign is registered as a non-public instance member. The name "Assign", the
                 // void return and the single Tool parameter must match that member exactly to
                 // select it. Passing this.Instance limits the detour to the one object this shim
                 // wraps; other ChartImage objects keep running their own Assign.
-                ShimRuntime.SetShimNonPublicInstance(d_29075031, typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "Assign", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Tools.Tool>(), typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "Assign", typeof(void), new Type[] {
                             typeof(global::Steema.TeeChart.Tools.Tool)});
             }
         }
@@ -165,10 +164,9 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ChartEvent", 0x24)]
             set
             {
-                FakesDelegates.Action<global::Steema.TeeChart.Tools.ChartImage, global::System.EventArgs> d_e20a2c = value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::System.EventArgs>();
                 // ChartEvent is looked up as a non-public member taking one EventArgs and
                 // returning void, and only for this.Instance.
-                ShimRuntime.SetShimNonPublicInstance(d_e20a2c, typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "ChartEvent", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::System.EventArgs>(), typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "ChartEvent", typeof(void), new Type[] {
                             typeof(global::System.EventArgs)});
             }
         }
@@ -197,11 +195,10 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 0x14)]
             set
             {
-                FakesDelegates.Action<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Chart> d_0d128b = value;
                 // This uses the same ".ctor" name as Constructor. Only the one-element type array
                 // holding Chart separates the two overloads, so both constructor shims can be set
                 // side by side without replacing each other.
-                ShimRuntime.SetShimPublicInstance(d_0d128b, typeof(global::Steema.TeeChart.Tools.ChartImage), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ChartImage), null, ".ctor", typeof(void), new Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -214,10 +211,9 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
             set
             {
-                FakesDelegates.Func<global::Steema.TeeChart.Tools.ChartImage, string> d_96058e = value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, string>();
                 // The empty type array and the string return type identify the Description getter,
                 // and only for the wrapped instance.
-                ShimRuntime.SetShimPublicInstance(d_96058e, typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "get_Description", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, string>(), typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "get_Description", typeof(string), new Type[0]);
             }
         }
         
@@ -229,11 +225,10 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Image", 20)]
             set
             {
-                FakesDelegates.Func<global::Steema.TeeChart.Tools.ChartImage, global::System.Drawing.Image> d_4402e7 = value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::System.Drawing.Image>();
                 // Get and set are separate registrations. Replacing ImageGet leaves set_Image
                 // untouched, so a test that sets and then reads Image sees the shimmed value, not
                 // the one it set, unless both are shimmed.
-                ShimRuntime.SetShimPublicInstance(d_4402e7, typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "get_Image", typeof(global::System.Drawing.Image), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::System.Drawing.Image>(), typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "get_Image", typeof(global::System.Drawing.Image), new Type[0]);
             }
         }
         
@@ -245,8 +240,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ImageMode", 20)]
             set
             {
-                FakesDelegates.Func<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Drawing.ImageMode> d_1e7a19 = value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Drawing.ImageMode>();
-                ShimRuntime.SetShimPublicInstance(d_1e7a19, typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "get_ImageMode", typeof(global::Steema.TeeChart.Drawing.ImageMode), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Drawing.ImageMode>(), typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "get_ImageMode", typeof(global::Steema.TeeChart.Drawing.ImageMode), new Type[0]);
             }
         }
         
@@ -258,10 +252,9 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ImageMode", 20)]
             set
             {
-                FakesDelegates.Action<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Drawing.ImageMode> d_374196 = value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Drawing.ImageMode>();
                 // This replaces only set_ImageMode. get_ImageMode is still the original unless
                 // ImageModeGet is also set.
-                ShimRuntime.SetShimPublicInstance(d_374196, typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "set_ImageMode", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Drawing.ImageMode>(), typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "set_ImageMode", typeof(void), new Type[] {
                             typeof(global::Steema.TeeChart.Drawing.ImageMode)});
             }
         }
@@ -274,10 +267,9 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Image", 20)]
             set
             {
-                FakesDelegates.Action<global::Steema.TeeChart.Tools.ChartImage, global::System.Drawing.Image> d_a77a05 = value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::System.Drawing.Image>();
                 // The single type entry is System.Drawing.Image. It selects the Image setter, not
                 // ImageMode.
-                ShimRuntime.SetShimPublicInstance(d_a77a05, typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "set_Image", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, global::System.Drawing.Image>(), typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "set_Image", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Image)});
             }
         }
@@ -290,10 +282,9 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Summary", 20)]
             set
             {
-                FakesDelegates.Func<global::Steema.TeeChart.Tools.ChartImage, string> d_79138e = value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, string>();
                 // This is the same pattern as DescriptionGet: a string getter with no parameters,
                 // bound to this.Instance.
-                ShimRuntime.SetShimPublicInstance(d_79138e, typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "get_Summary", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ChartImage, string>(), typeof(global::Steema.TeeChart.Tools.ChartImage), this.Instance, "get_Summary", typeof(string), new Type[0]);
             }
         }
         
@@ -313,11 +304,10 @@ namespace Steema.TeeChart.Tools.Fakes
                 {
                     // This delegate receives the actual ChartImage, so it can read that object's
                     // state, unlike the per-instance AssignTool.
-                    FakesDelegates.Action<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Tools.Tool> d_29075031 = value;
                     // A null instance makes this apply to every ChartImage, including objects the
                     // test never holds a reference to. The delegate already takes the receiver
                     // first, so the value is registered unchanged rather than uncurried.
-                    ShimRuntime.SetShimNonPublicInstance(d_29075031, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "Assign", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "Assign", typeof(void), new Type[] {
                                 typeof(global::Steema.TeeChart.Tools.Tool)});
                 }
             }
@@ -330,11 +320,10 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ChartEvent", 0x24)]
                 set
                 {
-                    FakesDelegates.Action<global::Steema.TeeChart.Tools.ChartImage, global::System.EventArgs> d_e20a2c = value;
                     // This is a non-public lookup with a null instance, so every ChartImage's
                     // ChartEvent runs the delegate, which receives both the object and the
                     // EventArgs.
-                    ShimRuntime.SetShimNonPublicInstance(d_e20a2c, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "ChartEvent", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "ChartEvent", typeof(void), new Type[] {
                                 typeof(global::System.EventArgs)});
                 }
             }
@@ -347,10 +336,9 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
                 set
                 {
-                    FakesDelegates.Func<global::Steema.TeeChart.Tools.ChartImage, string> d_96058e = value;
                     // With a null instance, every ChartImage reports whatever this delegate
                     // returns for Description.
-                    ShimRuntime.SetShimPublicInstance(d_96058e, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "get_Description", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "get_Description", typeof(string), new Type[0]);
                 }
             }
             
@@ -362,9 +350,8 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Image", 20)]
                 set
                 {
-                    FakesDelegates.Func<global::Steema.TeeChart.Tools.ChartImage, global::System.Drawing.Image> d_4402e7 = value;
                     // With a null instance, every ChartImage returns this delegate's Image.
-                    ShimRuntime.SetShimPublicInstance(d_4402e7, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "get_Image", typeof(global::System.Drawing.Image), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "get_Image", typeof(global::System.Drawing.Image), new Type[0]);
                 }
             }
             
@@ -376,8 +363,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ImageMode", 20)]
                 set
                 {
-                    FakesDelegates.Func<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Drawing.ImageMode> d_1e7a19 = value;
-                    ShimRuntime.SetShimPublicInstance(d_1e7a19, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "get_ImageMode", typeof(global::Steema.TeeChart.Drawing.ImageMode), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "get_ImageMode", typeof(global::Steema.TeeChart.Drawing.ImageMode), new Type[0]);
                 }
             }
             
@@ -389,8 +375,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ImageMode", 20)]
                 set
                 {
-                    FakesDelegates.Action<global::Steema.TeeChart.Tools.ChartImage, global::Steema.TeeChart.Drawing.ImageMode> d_374196 = value;
-                    ShimRuntime.SetShimPublicInstance(d_374196, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "set_ImageMode", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "set_ImageMode", typeof(void), new Type[] {
                                 typeof(global::Steema.TeeChart.Drawing.ImageMode)});
                 }
             }
@@ -403,10 +388,9 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Image", 20)]
                 set
                 {
-                    FakesDelegates.Action<global::Steema.TeeChart.Tools.ChartImage, global::System.Drawing.Image> d_a77a05 = value;
                     // With a null instance, every ChartImage's Image setter runs this delegate.
                     // get_Image is still separate and stays unchanged.
-                    ShimRuntime.SetShimPublicInstance(d_a77a05, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "set_Image", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "set_Image", typeof(void), new Type[] {
                                 typeof(global::System.Drawing.Image)});
                 }
             }
@@ -419,8 +403,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Summary", 20)]
                 set
                 {
-                    FakesDelegates.Func<global::Steema.TeeChart.Tools.ChartImage, string> d_79138e = value;
-                    ShimRuntime.SetShimPublicInstance(d_79138e, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "get_Summary", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ChartImage), null, "get_Summary", typeof(string), new Type[0]);
                 }
             }
         }
