@@ -117,10 +117,10 @@ namespace Steema.TeeChart.Functions.Fakes
                     tmpDelegate = StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.Boolean>), this, typeof (System.ComponentModel.Component), "CanRaiseEvents", true, typeof (System.Boolean));
                     instanceObserver.Enter(typeof (System.ComponentModel.Component), tmpDelegate);
                 }
-                FakesDelegates.Func<System.Boolean> expr_47 = CanRaiseEventsGet;
-                if (expr_47 != null)
+                FakesDelegates.Func<System.Boolean> hook = CanRaiseEventsGet;
+                if (hook != null)
                 {
-                    return expr_47();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -148,10 +148,10 @@ namespace Steema.TeeChart.Functions.Fakes
                     tmpDelegate = StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof (System.ComponentModel.Component), "Site", true, typeof (System.ComponentModel.ISite));
                     instanceObserver.Enter(typeof (System.ComponentModel.Component), tmpDelegate);
                 }
-                FakesDelegates.Func<System.ComponentModel.ISite> expr_47 = SiteGet;
-                if (expr_47 != null)
+                FakesDelegates.Func<System.ComponentModel.ISite> hook = SiteGet;
+                if (hook != null)
                 {
-                    return expr_47();
+                    return hook();
                 }
                 if (___callBase)
                 {
@@ -172,10 +172,10 @@ namespace Steema.TeeChart.Functions.Fakes
                     tmpDelegate = StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof (System.ComponentModel.Component), "Site", false, typeof (System.ComponentModel.ISite));
                     instanceObserver.Enter(typeof (System.ComponentModel.Component), tmpDelegate, value);
                 }
-                FakesDelegates.Action<System.ComponentModel.ISite> expr_54 = SiteSetISite;
-                if (expr_54 != null)
+                FakesDelegates.Action<System.ComponentModel.ISite> hook = SiteSetISite;
+                if (hook != null)
                 {
-                    expr_54(value);
+                    hook(value);
                     return;
                 }
                 if (___callBase)
@@ -261,10 +261,10 @@ namespace Steema.TeeChart.Functions.Fakes
             }
             // The field is read once into a local, so a delegate cleared between the null check
             // and the call cannot cause a null invocation.
-            FakesDelegates.Action<Array> expr_2F = AddPointsArray;
-            if (expr_2F != null)
+            FakesDelegates.Action<Array> hook = AddPointsArray;
+            if (hook != null)
             {
-                expr_2F(source);
+                hook(source);
                 return;
             }
             if (___callBase)
@@ -298,12 +298,12 @@ namespace Steema.TeeChart.Functions.Fakes
                 tmpParams[2] = tmpLast;
                 instanceObserver.Enter(typeof (Function), tmpDelegate, tmpParams);
             }
-            FakesDelegates.Func<Series, Int32, Int32, Double> expr_40 = CalculateSeriesInt32Int32;
-            if (expr_40 != null)
+            FakesDelegates.Func<Series, Int32, Int32, Double> hook = CalculateSeriesInt32Int32;
+            if (hook != null)
             {
                 // first and last are forwarded unchanged, with no range check at this layer. The
                 // observer received boxed copies of them, so it keeps the values as passed.
-                return expr_40(source, first, last);
+                return hook(source, first, last);
             }
             if (___callBase)
             {
@@ -334,10 +334,10 @@ namespace Steema.TeeChart.Functions.Fakes
                 tmpParams[1] = tmpNotMandatorySource;
                 instanceObserver.Enter(typeof (Function), tmpDelegate, tmpParams);
             }
-            FakesDelegates.Action<Series, ValueList> expr_40 = CalculateAllPointsSeriesValueList;
-            if (expr_40 != null)
+            FakesDelegates.Action<Series, ValueList> hook = CalculateAllPointsSeriesValueList;
+            if (hook != null)
             {
-                expr_40(source, notMandatorySource);
+                hook(source, notMandatorySource);
                 return;
             }
             if (___callBase)
@@ -370,10 +370,10 @@ namespace Steema.TeeChart.Functions.Fakes
                 tmpParams[1] = tmpValueIndex;
                 instanceObserver.Enter(typeof (Function), tmpDelegate, tmpParams);
             }
-            FakesDelegates.Func<ArrayList, Int32, Double> expr_4b = CalculateManyArrayListInt32;
-            if (expr_4b != null)
+            FakesDelegates.Func<ArrayList, Int32, Double> hook = CalculateManyArrayListInt32;
+            if (hook != null)
             {
-                return expr_4b(sourceSeries, valueIndex);
+                return hook(sourceSeries, valueIndex);
             }
             if (___callBase)
             {
@@ -406,12 +406,12 @@ namespace Steema.TeeChart.Functions.Fakes
                 tmpParams[3] = tmpLastIndex;
                 instanceObserver.Enter(typeof (Function), tmpDelegate, tmpParams);
             }
-            FakesDelegates.Action<Series, Double, Int32, Int32> expr_4a = CalculatePeriodSeriesDoubleInt32Int32;
-            if (expr_4a != null)
+            FakesDelegates.Action<Series, Double, Int32, Int32> hook = CalculatePeriodSeriesDoubleInt32Int32;
+            if (hook != null)
             {
                 // CalculatePeriod returns nothing, so a delegate set here can only act through
                 // side effects on the series or the stub.
-                expr_4a(source, tmpX, firstIndex, lastIndex);
+                hook(source, tmpX, firstIndex, lastIndex);
                 return;
             }
             if (___callBase)
@@ -432,10 +432,10 @@ namespace Steema.TeeChart.Functions.Fakes
                 tmpDelegate = new FakesDelegates.Action(this.Clear);
                 instanceObserver.Enter(typeof (Function), tmpDelegate);
             }
-            FakesDelegates.Action expr_26 = Clear01;
-            if (expr_26 != null)
+            FakesDelegates.Action hook = Clear01;
+            if (hook != null)
             {
-                expr_26();
+                hook();
                 return;
             }
             if (___callBase)
@@ -456,10 +456,10 @@ namespace Steema.TeeChart.Functions.Fakes
                 tmpDelegate = new FakesDelegates.Func<System.String>(this.Description);
                 instanceObserver.Enter(typeof (Function), tmpDelegate);
             }
-            FakesDelegates.Func<System.String> expr_26 = Description01;
-            if (expr_26 != null)
+            FakesDelegates.Func<System.String> hook = Description01;
+            if (hook != null)
             {
-                return expr_26();
+                return hook();
             }
             if (___callBase)
             {
@@ -490,10 +490,10 @@ namespace Steema.TeeChart.Functions.Fakes
                 // and description members report Function.
                 instanceObserver.Enter(typeof (System.ComponentModel.Component), tmpDelegate, tmpParams);
             }
-            FakesDelegates.Action<bool> expr_35 = DisposeBoolean;
-            if (expr_35 != null)
+            FakesDelegates.Action<bool> hook = DisposeBoolean;
+            if (hook != null)
             {
-                expr_35(disposing);
+                hook(disposing);
                 return;
             }
             if (___callBase)
@@ -526,10 +526,10 @@ namespace Steema.TeeChart.Functions.Fakes
                 tmpParams[1] = tmpNotMandatorySource;
                 instanceObserver.Enter(typeof (Function), tmpDelegate, tmpParams);
             }
-            FakesDelegates.Action<Series, ValueList> expr_40 = DoCalculationSeriesValueList;
-            if (expr_40 != null)
+            FakesDelegates.Action<Series, ValueList> hook = DoCalculationSeriesValueList;
+            if (hook != null)
             {
-                expr_40(source, notMandatorySource);
+                hook(source, notMandatorySource);
                 return;
             }
             if (___callBase)
@@ -555,10 +555,10 @@ namespace Steema.TeeChart.Functions.Fakes
                 tmpParams[0] = tmpService;
                 instanceObserver.Enter(typeof (System.ComponentModel.Component), tmpDelegate, tmpParams);
             }
-            FakesDelegates.Func<Type, object> expr_2F = GetServiceType;
-            if (expr_2F != null)
+            FakesDelegates.Func<Type, object> hook = GetServiceType;
+            if (hook != null)
             {
-                return expr_2F(service);
+                return hook(service);
             }
             if (___callBase)
             {
@@ -582,10 +582,10 @@ namespace Steema.TeeChart.Functions.Fakes
                 tmpDelegate = new FakesDelegates.Func<System.String>(this.ToString);
                 instanceObserver.Enter(typeof (System.ComponentModel.Component), tmpDelegate);
             }
-            FakesDelegates.Func<System.String> expr_26 = ToString01;
-            if (expr_26 != null)
+            FakesDelegates.Func<System.String> hook = ToString01;
+            if (hook != null)
             {
-                return expr_26();
+                return hook();
             }
             if (___callBase)
             {
