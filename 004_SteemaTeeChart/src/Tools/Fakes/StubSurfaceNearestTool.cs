@@ -141,8 +141,8 @@ namespace Steema.TeeChart.Tools.Fakes
                     // BindProperty builds a delegate to the Description getter declared on
                     // SurfaceNearestTool. It is passed to the observer to identify the call and is
                     // not invoked here.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stub123 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(SurfaceNearestTool), "Description", true, typeof(string));
-                    observer.Enter(typeof(SurfaceNearestTool), __stub123);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(SurfaceNearestTool), "Description", true, typeof(string));
+                    observer.Enter(typeof(SurfaceNearestTool), observed);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> defaultStub = this.DescriptionGet;
                 if (defaultStub != null)
@@ -164,8 +164,8 @@ namespace Steema.TeeChart.Tools.Fakes
                 if (observer != null)
                 {
                     // Same order as Description; the call is reported against SurfaceNearestTool.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stub138 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(SurfaceNearestTool), "Summary", true, typeof(string));
-                    observer.Enter(typeof(SurfaceNearestTool), __stub138);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(SurfaceNearestTool), "Summary", true, typeof(string));
+                    observer.Enter(typeof(SurfaceNearestTool), observed);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> defaultStub = this.SummaryGet;
                 if (defaultStub != null)
@@ -185,10 +185,10 @@ namespace Steema.TeeChart.Tools.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean> __stub124 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean>(Dispose);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean>(Dispose);
                 // The call is reported against Tool. The delegate is bound to this instance's
                 // override.
-                observer.Enter(typeof(Tool), __stub124, disposing);
+                observer.Enter(typeof(Tool), observed, disposing);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean> defaultStub = this.DisposeBoolean;
             if (defaultStub != null)
@@ -213,8 +213,8 @@ namespace Steema.TeeChart.Tools.Fakes
                 if (observer != null)
                 {
                     // The call is reported against Component, where CanRaiseEvents is declared.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __stub125 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), __stub125);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> defaultStub = this.CanRaiseEventsGet;
                 if (defaultStub != null)
@@ -234,8 +234,8 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The method-group delegate binds to this override on this instance and is only
                 // handed to the observer.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> __stub126 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(GetService);
-                observer.Enter(typeof(global::System.ComponentModel.Component), __stub126, service);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(GetService);
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed, service);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object> defaultStub = this.GetServiceType;
             if (defaultStub != null)
@@ -261,8 +261,8 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> __stub82 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), __stub82);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> defaultStub = this.SiteGet;
                 if (defaultStub != null)
@@ -280,8 +280,8 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> __stub83 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), __stub83, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> defaultStub = this.SiteSetISite;
                 if (defaultStub != null)
@@ -304,9 +304,9 @@ namespace Steema.TeeChart.Tools.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stub127 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(ToString);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(ToString);
                 // The call is reported against Tool.
-                observer.Enter(typeof(Tool), __stub127);
+                observer.Enter(typeof(Tool), observed);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> defaultStub = this.ToString01;
             if (defaultStub != null)

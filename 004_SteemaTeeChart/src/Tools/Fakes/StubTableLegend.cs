@@ -127,8 +127,8 @@ namespace Steema.TeeChart.Tools.Fakes
                 if (observer != null)
                 {
                     // The bound getter identifies the call to the observer and is not invoked.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __stub513 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), __stub513);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> defaultStub = this.CanRaiseEventsGet;
                 if (defaultStub != null)
@@ -148,8 +148,8 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The method-group delegate binds to this override on this instance and is only
                 // handed to the observer.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> __stub515 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(GetService);
-                observer.Enter(typeof(global::System.ComponentModel.Component), __stub515, service);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object>(GetService);
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed, service);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object> defaultStub = this.GetServiceType;
             if (defaultStub != null)
@@ -169,9 +169,9 @@ namespace Steema.TeeChart.Tools.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean> __stub525 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean>(Dispose);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean>(Dispose);
                 // The call is reported against Component.
-                observer.Enter(typeof(global::System.ComponentModel.Component), __stub525, disposing);
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed, disposing);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Boolean> defaultStub = this.DisposeBoolean;
             if (defaultStub != null)
@@ -192,8 +192,8 @@ namespace Steema.TeeChart.Tools.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __stub526 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(ToString);
-                observer.Enter(typeof(global::System.ComponentModel.Component), __stub526);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(ToString);
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> defaultStub = this.ToString01;
             if (defaultStub != null)
@@ -217,8 +217,8 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> __stub527 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), __stub527);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> defaultStub = this.SiteGet;
                 if (defaultStub != null)
@@ -236,8 +236,8 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> __stub528 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), __stub528, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> defaultStub = this.SiteSetISite;
                 if (defaultStub != null)
