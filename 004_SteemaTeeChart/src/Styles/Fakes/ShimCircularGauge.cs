@@ -139,10 +139,9 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("CalcAngleFromLength", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, global::System.Drawing.Point, double, double> _delegate1 = FakesExtensions.Uncurrify<CircularGauge, global::System.Drawing.Point, double, double>(value);
                 // The uncurried delegate has one more leading parameter than the test's delegate:
                 // (gauge, Point, double) returning double. The Type[] lists only Point and double.
-                ShimRuntime.SetShimNonPublicInstance(_delegate1, typeof(CircularGauge), base.Instance, "CalcAngleFromLength", typeof(double), new Type[] { typeof(Point), typeof(double) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, global::System.Drawing.Point, double, double>(value), typeof(CircularGauge), base.Instance, "CalcAngleFromLength", typeof(double), new Type[] { typeof(Point), typeof(double) });
             }
         }
 
@@ -154,10 +153,9 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("CalcDistance", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, int, int> _delegate2 = FakesExtensions.Uncurrify<CircularGauge, int, int>(value);
                 // The single int in the Type[] and the int return type select this CalcDistance
                 // signature.
-                ShimRuntime.SetShimNonPublicInstance(_delegate2, typeof(CircularGauge), base.Instance, "CalcDistance", typeof(int), new Type[] { typeof(int) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, int, int>(value), typeof(CircularGauge), base.Instance, "CalcDistance", typeof(int), new Type[] { typeof(int) });
             }
         }
 
@@ -171,10 +169,9 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("CalcPoint", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, double, global::System.Drawing.Point, double, double, global::System.Drawing.Point> _delegate3 = FakesExtensions.Uncurrify<CircularGauge, double, global::System.Drawing.Point, double, double, global::System.Drawing.Point>(value);
                 // Return type Point and the four parameter types together identify this overload.
                 // Changing either would point the detour at another member or at none.
-                ShimRuntime.SetShimNonPublicInstance(_delegate3, typeof(CircularGauge), base.Instance, "CalcPoint", typeof(System.Drawing.Point), new Type[] { typeof(double), typeof(Point), typeof(double), typeof(double) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, double, global::System.Drawing.Point, double, double, global::System.Drawing.Point>(value), typeof(CircularGauge), base.Instance, "CalcPoint", typeof(System.Drawing.Point), new Type[] { typeof(double), typeof(Point), typeof(double), typeof(double) });
             }
         }
 
@@ -213,8 +210,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("CalcValue", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, float, float> _delegate4 = FakesExtensions.Uncurrify<CircularGauge, float, float>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate4, typeof(CircularGauge), base.Instance, "CalcValue", typeof(float), new Type[] { typeof(float) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, float, float>(value), typeof(CircularGauge), base.Instance, "CalcValue", typeof(float), new Type[] { typeof(float) });
             }
         }
 
@@ -240,8 +236,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_Center", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate5 = FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate5, typeof(CircularGauge), base.Instance, "set_Center", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value), typeof(CircularGauge), base.Instance, "set_Center", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
             }
         }
 
@@ -269,10 +264,9 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Chart> _delegate6 = value;
                 // The delegate already has the (gauge, Chart) form, so it goes to the runtime
                 // unchanged.
-                ShimRuntime.SetShimPublicInstance(_delegate6, typeof(CircularGauge), null, ".ctor", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, ".ctor", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
             }
         }
 
@@ -323,8 +317,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawAxis", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate7 = FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate7, typeof(CircularGauge), base.Instance, "DrawAxis", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value), typeof(CircularGauge), base.Instance, "DrawAxis", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
             }
         }
 
@@ -336,8 +329,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawAxisMinorTick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Point, global::System.Drawing.Point> _delegate8 = FakesExtensions.Uncurrify<CircularGauge, Graphics3D, global::System.Drawing.Point, global::System.Drawing.Point>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate8, typeof(CircularGauge), base.Instance, "DrawAxisMinorTick", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D), typeof(Point), typeof(Point) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, Graphics3D, global::System.Drawing.Point, global::System.Drawing.Point>(value), typeof(CircularGauge), base.Instance, "DrawAxisMinorTick", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D), typeof(Point), typeof(Point) });
             }
         }
 
@@ -352,10 +344,9 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawAxisTick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point> _delegate9 = FakesExtensions.Uncurrify<CircularGauge, Graphics3D, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point>(value);
                 // Seven entries: one Graphics3D followed by six Point. This order must stay in
                 // step with the delegate's type arguments.
-                ShimRuntime.SetShimNonPublicInstance(_delegate9, typeof(CircularGauge), base.Instance, "DrawAxisTick", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D), typeof(Point), typeof(Point), typeof(Point), typeof(Point), typeof(Point), typeof(Point) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, Graphics3D, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point>(value), typeof(CircularGauge), base.Instance, "DrawAxisTick", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D), typeof(Point), typeof(Point), typeof(Point), typeof(Point), typeof(Point), typeof(Point) });
             }
         }
 
@@ -368,8 +359,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawCenter", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate10 = FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate10, typeof(CircularGauge), base.Instance, "DrawCenter", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value), typeof(CircularGauge), base.Instance, "DrawCenter", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
             }
         }
 
@@ -382,8 +372,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawCenterShadow", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate11 = FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate11, typeof(CircularGauge), base.Instance, "DrawCenterShadow", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value), typeof(CircularGauge), base.Instance, "DrawCenterShadow", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
             }
         }
 
@@ -395,8 +384,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawColorLines", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate12 = FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate12, typeof(CircularGauge), base.Instance, "DrawColorLines", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value), typeof(CircularGauge), base.Instance, "DrawColorLines", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
             }
         }
 
@@ -408,8 +396,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawEnd", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate13 = FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate13, typeof(CircularGauge), base.Instance, "DrawEnd", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value), typeof(CircularGauge), base.Instance, "DrawEnd", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
             }
         }
 
@@ -421,8 +408,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawFace", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate14 = FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate14, typeof(CircularGauge), base.Instance, "DrawFace", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value), typeof(CircularGauge), base.Instance, "DrawFace", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
             }
         }
 
@@ -446,8 +432,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawHand", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate15 = FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate15, typeof(CircularGauge), base.Instance, "DrawHand", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, Graphics3D>(value), typeof(CircularGauge), base.Instance, "DrawHand", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
             }
         }
 
@@ -472,8 +457,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_EndPoint", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.SeriesPointer> _delegate16 = FakesExtensions.Uncurrify<CircularGauge, SeriesPointer>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate16, typeof(CircularGauge), base.Instance, "set_EndPoint", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.SeriesPointer) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, SeriesPointer>(value), typeof(CircularGauge), base.Instance, "set_EndPoint", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.SeriesPointer) });
             }
         }
 
@@ -498,8 +482,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_FaceBrush", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.ChartBrush> _delegate17 = FakesExtensions.Uncurrify<CircularGauge, ChartBrush>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate17, typeof(CircularGauge), base.Instance, "set_FaceBrush", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartBrush) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, ChartBrush>(value), typeof(CircularGauge), base.Instance, "set_FaceBrush", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartBrush) });
             }
         }
 
@@ -523,8 +506,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_Frame", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.TFrame> _delegate18 = FakesExtensions.Uncurrify<CircularGauge, TFrame>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate18, typeof(CircularGauge), base.Instance, "set_Frame", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.TFrame) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, TFrame>(value), typeof(CircularGauge), base.Instance, "set_Frame", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.TFrame) });
             }
         }
 
@@ -550,8 +532,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_GaugeColorPalette", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::System.Drawing.Color[]> _delegate19 = FakesExtensions.Uncurrify<CircularGauge, global::System.Drawing.Color[]>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate19, typeof(CircularGauge), base.Instance, "set_GaugeColorPalette", typeof(void), new Type[] { typeof(System.Drawing.Color[]) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, global::System.Drawing.Color[]>(value), typeof(CircularGauge), base.Instance, "set_GaugeColorPalette", typeof(void), new Type[] { typeof(System.Drawing.Color[]) });
             }
         }
 
@@ -577,8 +558,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_GreenLineEndValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate20 = FakesExtensions.Uncurrify<CircularGauge, double>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate20, typeof(CircularGauge), base.Instance, "set_GreenLineEndValue", typeof(void), new Type[] { typeof(double) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, double>(value), typeof(CircularGauge), base.Instance, "set_GreenLineEndValue", typeof(void), new Type[] { typeof(double) });
             }
         }
 
@@ -603,8 +583,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_GreenLine", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate21 = FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate21, typeof(CircularGauge), base.Instance, "set_GreenLine", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value), typeof(CircularGauge), base.Instance, "set_GreenLine", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
             }
         }
 
@@ -630,8 +609,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_GreenLineStartValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate22 = FakesExtensions.Uncurrify<CircularGauge, double>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate22, typeof(CircularGauge), base.Instance, "set_GreenLineStartValue", typeof(void), new Type[] { typeof(double) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, double>(value), typeof(CircularGauge), base.Instance, "set_GreenLineStartValue", typeof(void), new Type[] { typeof(double) });
             }
         }
 
@@ -656,8 +634,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_HandDistance", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, int> _delegate23 = FakesExtensions.Uncurrify<CircularGauge, int>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate23, typeof(CircularGauge), base.Instance, "set_HandDistance", typeof(void), new Type[] { typeof(int) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, int>(value), typeof(CircularGauge), base.Instance, "set_HandDistance", typeof(void), new Type[] { typeof(int) });
             }
         }
 
@@ -694,8 +671,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_HandOffset", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, int> _delegate24 = FakesExtensions.Uncurrify<CircularGauge, int>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate24, typeof(CircularGauge), base.Instance, "set_HandOffset", typeof(void), new Type[] { typeof(int) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, int>(value), typeof(CircularGauge), base.Instance, "set_HandOffset", typeof(void), new Type[] { typeof(int) });
             }
         }
 
@@ -707,8 +683,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_Hand", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate25 = FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate25, typeof(CircularGauge), base.Instance, "set_Hand", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value), typeof(CircularGauge), base.Instance, "set_Hand", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
             }
         }
 
@@ -745,8 +720,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_LabelsInside", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, bool> _delegate26 = FakesExtensions.Uncurrify<CircularGauge, bool>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate26, typeof(CircularGauge), base.Instance, "set_LabelsInside", typeof(void), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, bool>(value), typeof(CircularGauge), base.Instance, "set_LabelsInside", typeof(void), new Type[] { typeof(bool) });
             }
         }
 
@@ -770,8 +744,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_Maximum", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate27 = FakesExtensions.Uncurrify<CircularGauge, double>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate27, typeof(CircularGauge), base.Instance, "set_Maximum", typeof(void), new Type[] { typeof(double) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, double>(value), typeof(CircularGauge), base.Instance, "set_Maximum", typeof(void), new Type[] { typeof(double) });
             }
         }
 
@@ -795,8 +768,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_Minimum", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate28 = FakesExtensions.Uncurrify<CircularGauge, double>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate28, typeof(CircularGauge), base.Instance, "set_Minimum", typeof(void), new Type[] { typeof(double) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, double>(value), typeof(CircularGauge), base.Instance, "set_Minimum", typeof(void), new Type[] { typeof(double) });
             }
         }
 
@@ -820,8 +792,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_MinorTickDistance", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, int> _delegate29 = FakesExtensions.Uncurrify<CircularGauge, int>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate29, typeof(CircularGauge), base.Instance, "set_MinorTickDistance", typeof(void), new Type[] { typeof(int) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, int>(value), typeof(CircularGauge), base.Instance, "set_MinorTickDistance", typeof(void), new Type[] { typeof(int) });
             }
         }
 
@@ -845,8 +816,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_MinorTicks", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate30 = FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate30, typeof(CircularGauge), base.Instance, "set_MinorTicks", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value), typeof(CircularGauge), base.Instance, "set_MinorTicks", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
             }
         }
 
@@ -860,10 +830,9 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("OnValueChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, System.EventArgs> _delegate31 = FakesExtensions.Uncurrify<CircularGauge, System.EventArgs>(value);
                 // The single EventArgs entry is what separates this from any other OnValueChanged
                 // signature.
-                ShimRuntime.SetShimNonPublicInstance(_delegate31, typeof(CircularGauge), base.Instance, "OnValueChanged", typeof(void), new Type[] { typeof(System.EventArgs) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, System.EventArgs>(value), typeof(CircularGauge), base.Instance, "OnValueChanged", typeof(void), new Type[] { typeof(System.EventArgs) });
             }
         }
 
@@ -875,8 +844,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("PrepareForGallery", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, bool> _delegate32 = FakesExtensions.Uncurrify<CircularGauge, bool>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate32, typeof(CircularGauge), base.Instance, "PrepareForGallery", typeof(void), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, bool>(value), typeof(CircularGauge), base.Instance, "PrepareForGallery", typeof(void), new Type[] { typeof(bool) });
             }
         }
 
@@ -889,10 +857,9 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("PrepareGraphics", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.ChartPen, global::Steema.TeeChart.Drawing.ChartBrush, global::Steema.TeeChart.Drawing.Graphics3D> _delegate33 = FakesExtensions.Uncurrify<CircularGauge, ChartPen, ChartBrush, Graphics3D>(value);
                 // The parameter order is pen first, then brush. The delegate must take them in
                 // that order as well.
-                ShimRuntime.SetShimNonPublicInstance(_delegate33, typeof(CircularGauge), base.Instance, "PrepareGraphics", typeof(Steema.TeeChart.Drawing.Graphics3D), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartPen), typeof(global::Steema.TeeChart.Drawing.ChartBrush) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, ChartPen, ChartBrush, Graphics3D>(value), typeof(CircularGauge), base.Instance, "PrepareGraphics", typeof(Steema.TeeChart.Drawing.Graphics3D), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartPen), typeof(global::Steema.TeeChart.Drawing.ChartBrush) });
             }
         }
 
@@ -917,8 +884,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_RedLineEndValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate34 = FakesExtensions.Uncurrify<CircularGauge, double>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate34, typeof(CircularGauge), base.Instance, "set_RedLineEndValue", typeof(void), new Type[] { typeof(double) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, double>(value), typeof(CircularGauge), base.Instance, "set_RedLineEndValue", typeof(void), new Type[] { typeof(double) });
             }
         }
 
@@ -942,8 +908,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_RedLine", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate35 = FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate35, typeof(CircularGauge), base.Instance, "set_RedLine", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value), typeof(CircularGauge), base.Instance, "set_RedLine", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
             }
         }
 
@@ -967,8 +932,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_RedLineStartValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate36 = FakesExtensions.Uncurrify<CircularGauge, double>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate36, typeof(CircularGauge), base.Instance, "set_RedLineStartValue", typeof(void), new Type[] { typeof(double) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, double>(value), typeof(CircularGauge), base.Instance, "set_RedLineStartValue", typeof(void), new Type[] { typeof(double) });
             }
         }
 
@@ -992,8 +956,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_RotateLabels", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, bool> _delegate37 = FakesExtensions.Uncurrify<CircularGauge, bool>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate37, typeof(CircularGauge), base.Instance, "set_RotateLabels", typeof(void), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, bool>(value), typeof(CircularGauge), base.Instance, "set_RotateLabels", typeof(void), new Type[] { typeof(bool) });
             }
         }
 
@@ -1017,8 +980,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("SetChart", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Chart> _delegate38 = FakesExtensions.Uncurrify<CircularGauge, global::Steema.TeeChart.Chart>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate38, typeof(CircularGauge), base.Instance, "SetChart", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, global::Steema.TeeChart.Chart>(value), typeof(CircularGauge), base.Instance, "SetChart", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
             }
         }
 
@@ -1043,8 +1005,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("SizePointer", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.SeriesPointer, int> _delegate39 = FakesExtensions.Uncurrify<CircularGauge, SeriesPointer, int>(value);
-                ShimRuntime.SetShimNonPublicInstance(_delegate39, typeof(CircularGauge), base.Instance, "SizePointer", typeof(int), new Type[] { typeof(global::Steema.TeeChart.Styles.SeriesPointer) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CircularGauge, SeriesPointer, int>(value), typeof(CircularGauge), base.Instance, "SizePointer", typeof(int), new Type[] { typeof(global::Steema.TeeChart.Styles.SeriesPointer) });
             }
         }
 
@@ -1068,8 +1029,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_Ticks", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate40 = FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate40, typeof(CircularGauge), base.Instance, "set_Ticks", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, GaugeSeriesPointer>(value), typeof(CircularGauge), base.Instance, "set_Ticks", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
             }
         }
 
@@ -1093,8 +1053,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_TotalAngle", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate41 = FakesExtensions.Uncurrify<CircularGauge, double>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate41, typeof(CircularGauge), base.Instance, "set_TotalAngle", typeof(void), new Type[] { typeof(double) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, double>(value), typeof(CircularGauge), base.Instance, "set_TotalAngle", typeof(void), new Type[] { typeof(double) });
             }
         }
 
@@ -1107,8 +1066,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("add_ValueChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugesChangeHandler> _delegate42 = FakesExtensions.Uncurrify<CircularGauge, GaugesChangeHandler>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate42, typeof(CircularGauge), base.Instance, "add_ValueChanged", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugesChangeHandler) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, GaugesChangeHandler>(value), typeof(CircularGauge), base.Instance, "add_ValueChanged", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugesChangeHandler) });
             }
         }
 
@@ -1122,8 +1080,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("remove_ValueChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugesChangeHandler> _delegate43 = FakesExtensions.Uncurrify<CircularGauge, GaugesChangeHandler>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate43, typeof(CircularGauge), base.Instance, "remove_ValueChanged", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugesChangeHandler) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, GaugesChangeHandler>(value), typeof(CircularGauge), base.Instance, "remove_ValueChanged", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugesChangeHandler) });
             }
         }
 
@@ -1149,8 +1106,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_Value", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate44 = FakesExtensions.Uncurrify<CircularGauge, double>(value);
-                ShimRuntime.SetShimPublicInstance(_delegate44, typeof(CircularGauge), base.Instance, "set_Value", typeof(void), new Type[] { typeof(double) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CircularGauge, double>(value), typeof(CircularGauge), base.Instance, "set_Value", typeof(void), new Type[] { typeof(double) });
             }
         }
 
@@ -1182,8 +1138,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // The value already has the (gauge, Point, double) form, so it is passed on
                     // without Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, global::System.Drawing.Point, double, double> _delegate45 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate45, typeof(CircularGauge), null, "CalcAngleFromLength", typeof(double), new Type[] { typeof(Point), typeof(double) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "CalcAngleFromLength", typeof(double), new Type[] { typeof(Point), typeof(double) });
                 }
             }
 
@@ -1192,8 +1147,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("CalcDistance", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, int, int> _delegate46 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate46, typeof(CircularGauge), null, "CalcDistance", typeof(int), new Type[] { typeof(int) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "CalcDistance", typeof(int), new Type[] { typeof(int) });
                 }
             }
 
@@ -1206,8 +1160,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("CalcPoint", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, double, global::System.Drawing.Point, double, double, global::System.Drawing.Point> _delegate47 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate47, typeof(CircularGauge), null, "CalcPoint", typeof(System.Drawing.Point), new Type[] { typeof(double), typeof(Point), typeof(double), typeof(double) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "CalcPoint", typeof(System.Drawing.Point), new Type[] { typeof(double), typeof(Point), typeof(double), typeof(double) });
                 }
             }
 
@@ -1241,8 +1194,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("CalcValue", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, float, float> _delegate48 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate48, typeof(CircularGauge), null, "CalcValue", typeof(float), new Type[] { typeof(float) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "CalcValue", typeof(float), new Type[] { typeof(float) });
                 }
             }
 
@@ -1263,8 +1215,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_Center", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate49 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate49, typeof(CircularGauge), null, "set_Center", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_Center", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
                 }
             }
 
@@ -1307,8 +1258,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawAxis", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate50 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate50, typeof(CircularGauge), null, "DrawAxis", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "DrawAxis", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
                 }
             }
 
@@ -1317,8 +1267,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawAxisMinorTick", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Point, global::System.Drawing.Point> _delegate51 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate51, typeof(CircularGauge), null, "DrawAxisMinorTick", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D), typeof(Point), typeof(Point) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "DrawAxisMinorTick", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D), typeof(Point), typeof(Point) });
                 }
             }
 
@@ -1331,8 +1280,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawAxisTick", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point> _delegate52 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate52, typeof(CircularGauge), null, "DrawAxisTick", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D), typeof(Point), typeof(Point), typeof(Point), typeof(Point), typeof(Point), typeof(Point) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "DrawAxisTick", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D), typeof(Point), typeof(Point), typeof(Point), typeof(Point), typeof(Point), typeof(Point) });
                 }
             }
 
@@ -1341,8 +1289,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawCenter", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate53 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate53, typeof(CircularGauge), null, "DrawCenter", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "DrawCenter", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
                 }
             }
 
@@ -1351,8 +1298,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawCenterShadow", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate54 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate54, typeof(CircularGauge), null, "DrawCenterShadow", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "DrawCenterShadow", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
                 }
             }
 
@@ -1361,8 +1307,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawColorLines", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate55 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate55, typeof(CircularGauge), null, "DrawColorLines", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "DrawColorLines", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
                 }
             }
 
@@ -1371,8 +1316,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawEnd", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate56 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate56, typeof(CircularGauge), null, "DrawEnd", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "DrawEnd", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
                 }
             }
 
@@ -1381,8 +1325,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawFace", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate57 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate57, typeof(CircularGauge), null, "DrawFace", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "DrawFace", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
                 }
             }
 
@@ -1403,8 +1346,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawHand", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.Graphics3D> _delegate58 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate58, typeof(CircularGauge), null, "DrawHand", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "DrawHand", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
                 }
             }
 
@@ -1425,8 +1367,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_EndPoint", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.SeriesPointer> _delegate59 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate59, typeof(CircularGauge), null, "set_EndPoint", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.SeriesPointer) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_EndPoint", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.SeriesPointer) });
                 }
             }
 
@@ -1444,8 +1385,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_FaceBrush", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.ChartBrush> _delegate60 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate60, typeof(CircularGauge), null, "set_FaceBrush", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartBrush) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_FaceBrush", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartBrush) });
                 }
             }
 
@@ -1463,8 +1403,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_Frame", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.TFrame> _delegate61 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate61, typeof(CircularGauge), null, "set_Frame", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.TFrame) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_Frame", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.TFrame) });
                 }
             }
 
@@ -1485,8 +1424,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_GaugeColorPalette", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::System.Drawing.Color[]> _delegate62 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate62, typeof(CircularGauge), null, "set_GaugeColorPalette", typeof(void), new Type[] { typeof(System.Drawing.Color[]) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_GaugeColorPalette", typeof(void), new Type[] { typeof(System.Drawing.Color[]) });
                 }
             }
 
@@ -1504,8 +1442,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_GreenLineEndValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate63 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate63, typeof(CircularGauge), null, "set_GreenLineEndValue", typeof(void), new Type[] { typeof(double) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_GreenLineEndValue", typeof(void), new Type[] { typeof(double) });
                 }
             }
 
@@ -1523,8 +1460,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_GreenLine", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate64 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate64, typeof(CircularGauge), null, "set_GreenLine", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_GreenLine", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
                 }
             }
 
@@ -1542,8 +1478,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_GreenLineStartValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate65 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate65, typeof(CircularGauge), null, "set_GreenLineStartValue", typeof(void), new Type[] { typeof(double) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_GreenLineStartValue", typeof(void), new Type[] { typeof(double) });
                 }
             }
 
@@ -1561,8 +1496,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_HandDistance", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, int> _delegate66 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate66, typeof(CircularGauge), null, "set_HandDistance", typeof(void), new Type[] { typeof(int) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_HandDistance", typeof(void), new Type[] { typeof(int) });
                 }
             }
 
@@ -1589,8 +1523,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_HandOffset", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, int> _delegate67 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate67, typeof(CircularGauge), null, "set_HandOffset", typeof(void), new Type[] { typeof(int) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_HandOffset", typeof(void), new Type[] { typeof(int) });
                 }
             }
 
@@ -1599,8 +1532,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_Hand", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate68 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate68, typeof(CircularGauge), null, "set_Hand", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_Hand", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
                 }
             }
 
@@ -1627,8 +1559,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_LabelsInside", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, bool> _delegate69 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate69, typeof(CircularGauge), null, "set_LabelsInside", typeof(void), new Type[] { typeof(bool) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_LabelsInside", typeof(void), new Type[] { typeof(bool) });
                 }
             }
 
@@ -1649,8 +1580,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_Maximum", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate70 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate70, typeof(CircularGauge), null, "set_Maximum", typeof(void), new Type[] { typeof(double) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_Maximum", typeof(void), new Type[] { typeof(double) });
                 }
             }
 
@@ -1668,8 +1598,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_Minimum", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate71 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate71, typeof(CircularGauge), null, "set_Minimum", typeof(void), new Type[] { typeof(double) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_Minimum", typeof(void), new Type[] { typeof(double) });
                 }
             }
 
@@ -1687,8 +1616,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_MinorTickDistance", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, int> _delegate72 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate72, typeof(CircularGauge), null, "set_MinorTickDistance", typeof(void), new Type[] { typeof(int) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_MinorTickDistance", typeof(void), new Type[] { typeof(int) });
                 }
             }
 
@@ -1706,8 +1634,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_MinorTicks", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate73 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate73, typeof(CircularGauge), null, "set_MinorTicks", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_MinorTicks", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
                 }
             }
 
@@ -1720,8 +1647,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("OnValueChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, System.EventArgs> _delegate74 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate74, typeof(CircularGauge), null, "OnValueChanged", typeof(void), new Type[] { typeof(System.EventArgs) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "OnValueChanged", typeof(void), new Type[] { typeof(System.EventArgs) });
                 }
             }
 
@@ -1730,8 +1656,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("PrepareForGallery", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, bool> _delegate75 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate75, typeof(CircularGauge), null, "PrepareForGallery", typeof(void), new Type[] { typeof(bool) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "PrepareForGallery", typeof(void), new Type[] { typeof(bool) });
                 }
             }
 
@@ -1744,8 +1669,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("PrepareGraphics", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Drawing.ChartPen, global::Steema.TeeChart.Drawing.ChartBrush, global::Steema.TeeChart.Drawing.Graphics3D> _delegate76 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate76, typeof(CircularGauge), null, "PrepareGraphics", typeof(Steema.TeeChart.Drawing.Graphics3D), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartPen), typeof(global::Steema.TeeChart.Drawing.ChartBrush) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "PrepareGraphics", typeof(Steema.TeeChart.Drawing.Graphics3D), new Type[] { typeof(global::Steema.TeeChart.Drawing.ChartPen), typeof(global::Steema.TeeChart.Drawing.ChartBrush) });
                 }
             }
 
@@ -1763,8 +1687,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_RedLineEndValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate77 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate77, typeof(CircularGauge), null, "set_RedLineEndValue", typeof(void), new Type[] { typeof(double) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_RedLineEndValue", typeof(void), new Type[] { typeof(double) });
                 }
             }
 
@@ -1782,8 +1705,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_RedLine", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate78 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate78, typeof(CircularGauge), null, "set_RedLine", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_RedLine", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
                 }
             }
 
@@ -1801,8 +1723,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_RedLineStartValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate79 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate79, typeof(CircularGauge), null, "set_RedLineStartValue", typeof(void), new Type[] { typeof(double) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_RedLineStartValue", typeof(void), new Type[] { typeof(double) });
                 }
             }
 
@@ -1820,8 +1741,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_RotateLabels", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, bool> _delegate80 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate80, typeof(CircularGauge), null, "set_RotateLabels", typeof(void), new Type[] { typeof(bool) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_RotateLabels", typeof(void), new Type[] { typeof(bool) });
                 }
             }
 
@@ -1839,8 +1759,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("SetChart", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Chart> _delegate81 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate81, typeof(CircularGauge), null, "SetChart", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "SetChart", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
                 }
             }
 
@@ -1858,8 +1777,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("SizePointer", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.SeriesPointer, int> _delegate82 = value;
-                    ShimRuntime.SetShimNonPublicInstance(_delegate82, typeof(CircularGauge), null, "SizePointer", typeof(int), new Type[] { typeof(global::Steema.TeeChart.Styles.SeriesPointer) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGauge), null, "SizePointer", typeof(int), new Type[] { typeof(global::Steema.TeeChart.Styles.SeriesPointer) });
                 }
             }
 
@@ -1877,8 +1795,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_Ticks", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugeSeriesPointer> _delegate83 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate83, typeof(CircularGauge), null, "set_Ticks", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_Ticks", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugeSeriesPointer) });
                 }
             }
 
@@ -1896,8 +1813,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_TotalAngle", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate84 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate84, typeof(CircularGauge), null, "set_TotalAngle", typeof(void), new Type[] { typeof(double) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_TotalAngle", typeof(void), new Type[] { typeof(double) });
                 }
             }
 
@@ -1910,8 +1826,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("add_ValueChanged", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugesChangeHandler> _delegate85 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate85, typeof(CircularGauge), null, "add_ValueChanged", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugesChangeHandler) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "add_ValueChanged", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugesChangeHandler) });
                 }
             }
 
@@ -1923,8 +1838,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("remove_ValueChanged", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, global::Steema.TeeChart.Styles.GaugesChangeHandler> _delegate86 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate86, typeof(CircularGauge), null, "remove_ValueChanged", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugesChangeHandler) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "remove_ValueChanged", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Styles.GaugesChangeHandler) });
                 }
             }
 
@@ -1945,8 +1859,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_Value", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CircularGauge, double> _delegate87 = value;
-                    ShimRuntime.SetShimPublicInstance(_delegate87, typeof(CircularGauge), null, "set_Value", typeof(void), new Type[] { typeof(double) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGauge), null, "set_Value", typeof(void), new Type[] { typeof(double) });
                 }
             }
         }
