@@ -206,11 +206,10 @@ namespace Steema.TeeChart.Styles.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Chart> ConstructorChart {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, global::Steema.TeeChart.Chart> tempDelegate0 = value;
                 // The single Chart entry in the Type array is the only thing that separates this
                 // overload from the parameterless constructor. Both share the name .ctor and the
                 // same attribute flags.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(tempDelegate0)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -460,10 +459,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Drawing.ChartPen> BandPenSetChartPen {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BandPen", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Drawing.ChartPen> tempDelegate0 = value;
                     // The Type array must list the ChartPen parameter even for all instances,
                     // because the runtime locates set_BandPen by name plus parameter types.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(tempDelegate0)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "set_BandPen", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "set_BandPen", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Drawing.ChartPen)});
                 }
             }
@@ -485,8 +483,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                     // The local only holds value under its full delegate type. It is cast to
                     // Delegate and passed on unchanged, so assigning through it behaves the same
                     // as passing value directly.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefRefAction<global::Steema.TeeChart.Styles.IsoSurface, int, int, int> tempDelegate1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate1)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcLR", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcLR", typeof(void), new System.Type[] {
                                 typeof(int),
                                 typeof(int).MakeByRefType(),
                                 typeof(int).MakeByRefType()});
@@ -497,10 +494,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.IsoSurface, int, int> CalcOpositeInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcOposite", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.IsoSurface, int, int> tempDelegate2 = value;
                     // The delegate's first int after the instance is the argument passed to
                     // CalcOposite.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate2)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcOposite", typeof(int), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcOposite", typeof(int), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -509,10 +505,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.IsoSurface, int, int, Steema.TeeChart.Drawing.Point3D> CalcPointInt32Int32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcPoint", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.IsoSurface, int, int, Steema.TeeChart.Drawing.Point3D> tempDelegate3 = value;
                     // Every instance's CalcPoint is detoured. The two ints follow the instance in
                     // the delegate's argument list.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate3)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcPoint", typeof(Steema.TeeChart.Drawing.Point3D), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcPoint", typeof(Steema.TeeChart.Drawing.Point3D), new System.Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -522,10 +517,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<Steema.TeeChart.Styles.IsoSurface, int, int, Steema.TeeChart.Drawing.Point3D> CalcXZInt32Int32Point3DRef {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcXZ", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::Steema.TeeChart.Styles.IsoSurface, int, int, Steema.TeeChart.Drawing.Point3D> tempDelegate4 = value;
                     // The ref Point3D still has to be declared with MakeByRefType when applied to
                     // all instances, or the runtime will not match the method.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate4)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcXZ", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcXZ", typeof(void), new System.Type[] {
                                 typeof(int),
                                 typeof(int),
                                 typeof(Steema.TeeChart.Drawing.Point3D).MakeByRefType()});
@@ -555,10 +549,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, int, int> DrawCellInt32Int32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawCell", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, int, int> tempDelegate5 = value;
                     // DrawCell on every instance is routed here, with its two ints after the
                     // object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate5)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawCell", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawCell", typeof(void), new System.Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -568,9 +561,8 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[], int, int> DrawLinePointArrayInt32Int32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawLine", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[], int, int> tempDelegate6 = value;
                     // The Point[] and two ints keep their declared order after the instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate6)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawLine", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawLine", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Point).MakeArrayType(),
                                 typeof(int),
                                 typeof(int)});
@@ -581,10 +573,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Drawing.Point3D[]> DrawPenLessPolygonPoint3DArray {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawPenLessPolygon", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Drawing.Point3D[]> tempDelegate7 = value;
                     // Only the Point3D[] overload is affected for all instances. The Point[]
                     // overload needs the next property.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate7)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawPenLessPolygon", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawPenLessPolygon", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Drawing.Point3D).MakeArrayType()});
                 }
             }
@@ -593,10 +584,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[]> DrawPenLessPolygonPointArray {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawPenLessPolygon", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[]> tempDelegate8 = value;
                     // This covers the Point[] overload for every object and leaves the Point3D[]
                     // one alone.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate8)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawPenLessPolygon", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawPenLessPolygon", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Point).MakeArrayType()});
                 }
             }
@@ -605,9 +595,8 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[], int, int> DrawSidePortionPointArrayInt32Int32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawSidePortion", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[], int, int> tempDelegate9 = value;
                     // All instances' DrawSidePortion calls reach this delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate9)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawSidePortion", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawSidePortion", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Point).MakeArrayType(),
                                 typeof(int),
                                 typeof(int)});
@@ -618,10 +607,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, bool, int, System.Drawing.Point[], int, int> FillBooleanInt32PointArrayInt32Int32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Fill", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, bool, int, System.Drawing.Point[], int, int> tempDelegate10 = value;
                     // Fill's five parameters follow the instance in the order bool, int, Point[],
                     // int, int.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate10)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "Fill", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "Fill", typeof(void), new System.Type[] {
                                 typeof(bool),
                                 typeof(int),
                                 typeof(System.Drawing.Point).MakeArrayType(),
@@ -644,10 +632,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.IsoSurface, int, System.Drawing.Color> InternalColorInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InternalColor", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.IsoSurface, int, System.Drawing.Color> tempDelegate11 = value;
                     // The int after the instance is InternalColor's own argument, and the returned
                     // Color goes back to each caller.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate11)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "InternalColor", typeof(System.Drawing.Color), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "InternalColor", typeof(System.Drawing.Color), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -656,9 +643,8 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, int> LoopLevelsInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoopLevels", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, int> tempDelegate12 = value;
                     // LoopLevels for every object passes its int after the instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate12)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "LoopLevels", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "LoopLevels", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -667,10 +653,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<Steema.TeeChart.Styles.IsoSurface, int, int, System.Drawing.Point[]> PointsTo2DInt32Int32PointArrayRef {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PointsTo2D", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::Steema.TeeChart.Styles.IsoSurface, int, int, System.Drawing.Point[]> tempDelegate13 = value;
                     // The Point[] reference may be replaced by the detour for whichever instance
                     // made the call.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate13)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PointsTo2D", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PointsTo2D", typeof(void), new System.Type[] {
                                 typeof(int),
                                 typeof(int),
                                 typeof(System.Drawing.Point).MakeArrayType().MakeByRefType()});
@@ -681,9 +666,8 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, System.Drawing.Color> PrepareBrushColor {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareBrush", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Color> tempDelegate14 = value;
                     // The Color reaches the detour by value for every instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate14)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PrepareBrush", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PrepareBrush", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Color)});
                 }
             }
@@ -693,10 +677,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareForGallery", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, bool> tempDelegate15 = value;
                     // PrepareForGallery on any IsoSurface runs this delegate with its bool after
                     // the object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate15)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PrepareForGallery", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PrepareForGallery", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -714,9 +697,8 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, int> SetSubGalleryInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSubGallery", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, int> tempDelegate16 = value;
                     // SetSubGallery for all objects passes its int after the instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(tempDelegate16)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "SetSubGallery", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "SetSubGallery", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -752,10 +734,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Styles.SurfaceSides> SidesSetSurfaceSides {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Sides", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Styles.SurfaceSides> tempDelegate17 = value;
                     // set_Sides for every instance passes the assigned SurfaceSides after the
                     // object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(tempDelegate17)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "set_Sides", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "set_Sides", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Styles.SurfaceSides)});
                 }
             }

@@ -303,10 +303,9 @@ namespace Steema.TeeChart.Tools.Fakes
             // runs its real constructor unless Constructor is also set.
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Action<Selector, Chart> tempDelegate218 = value;
                 // The lookup is by ".ctor" plus the single Chart parameter type, which keeps this
                 // detour apart from the parameterless one registered under the same name.
-                ShimRuntime.SetShimPublicInstance(tempDelegate218, typeof(Selector), null, ".ctor", typeof(void), typeof(Chart));
+                ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, ".ctor", typeof(void), typeof(Chart));
             }
         }
         
@@ -885,11 +884,10 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, bool> AllowDragSetBoolean {
                 [ShimMethod("set_AllowDrag", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, bool> tempDelegate219 = value;
                     // Matched by a void return and one bool parameter, as for the per-instance
                     // AllowDrag setter. Every Selector's assignments to AllowDrag then go to this
                     // delegate.
-                    ShimRuntime.SetShimPublicInstance(tempDelegate219, typeof(Selector), null, "set_AllowDrag", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "set_AllowDrag", typeof(void), typeof(bool));
                 }
             }
             
@@ -909,10 +907,9 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, bool> AllowResizeChartSetBoolean {
                 [ShimMethod("set_AllowResizeChart", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, bool> tempDelegate220 = value;
                     // Any Selector assigning AllowResizeChart reaches this delegate, and the
                     // delegate gets the Selector and the new bool in that order.
-                    ShimRuntime.SetShimPublicInstance(tempDelegate220, typeof(Selector), null, "set_AllowResizeChart", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "set_AllowResizeChart", typeof(void), typeof(bool));
                 }
             }
             
@@ -932,8 +929,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, Annotation> AnnotationSetAnnotation {
                 [ShimMethod("set_Annotation", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, Annotation> tempDelegate221 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate221, typeof(Selector), null, "set_Annotation", typeof(void), typeof(Annotation));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "set_Annotation", typeof(void), typeof(Annotation));
                 }
             }
             
@@ -943,10 +939,9 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, Steema.TeeChart.Tools.Tool> AssignTool {
                 [ShimMethod("Assign", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<Selector, Steema.TeeChart.Tools.Tool> tempDelegate222 = value;
                     // Assign stays non-public here too. The delegate gets the target Selector
                     // first and the source Tool second.
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate222, typeof(Selector), null, "Assign", typeof(void), typeof(Steema.TeeChart.Tools.Tool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "Assign", typeof(void), typeof(Steema.TeeChart.Tools.Tool));
                 }
             }
             
@@ -966,8 +961,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, ChartBrush> BrushSetChartBrush {
                 [ShimMethod("set_Brush", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, ChartBrush> tempDelegate223 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate223, typeof(Selector), null, "set_Brush", typeof(void), typeof(ChartBrush));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "set_Brush", typeof(void), typeof(ChartBrush));
                 }
             }
             
@@ -990,10 +984,9 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, System.EventArgs> ChartEventEventArgs {
                 [ShimMethod("ChartEvent", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<Selector, System.EventArgs> tempDelegate224 = value;
                     // Every Selector's chart events go to this delegate, and the real handling
                     // stops for all of them.
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate224, typeof(Selector), null, "ChartEvent", typeof(void), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "ChartEvent", typeof(void), typeof(System.EventArgs));
                 }
             }
             
@@ -1025,8 +1018,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, Cursor> CursorSetCursor {
                 [ShimMethod("set_Cursor", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, Cursor> tempDelegate225 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate225, typeof(Selector), null, "set_Cursor", typeof(void), typeof(Cursor));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "set_Cursor", typeof(void), typeof(Cursor));
                 }
             }
             
@@ -1046,10 +1038,9 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, MouseEventArgs> DoDragShapeMouseEventArgs {
                 [ShimMethod("DoDragShape", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<Selector, MouseEventArgs> tempDelegate226 = value;
                     // Every Selector's shape dragging runs this delegate instead. The
                     // MouseEventArgs is the second argument.
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate226, typeof(Selector), null, "DoDragShape", typeof(void), typeof(MouseEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "DoDragShape", typeof(void), typeof(MouseEventArgs));
                 }
             }
             
@@ -1071,10 +1062,9 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, SelectorDraggedEventHandler> DraggedAddSelectorDraggedEventHandler {
                 [ShimMethod("add_Dragged", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, SelectorDraggedEventHandler> tempDelegate227 = value;
                     // For every Selector, handlers passed to add_Dragged are kept only if this
                     // delegate keeps them.
-                    ShimRuntime.SetShimPublicInstance(tempDelegate227, typeof(Selector), null, "add_Dragged", typeof(void), typeof(SelectorDraggedEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "add_Dragged", typeof(void), typeof(SelectorDraggedEventHandler));
                 }
             }
             
@@ -1084,8 +1074,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, SelectorDraggedEventHandler> DraggedRemoveSelectorDraggedEventHandler {
                 [ShimMethod("remove_Dragged", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, SelectorDraggedEventHandler> tempDelegate228 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate228, typeof(Selector), null, "remove_Dragged", typeof(void), typeof(SelectorDraggedEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "remove_Dragged", typeof(void), typeof(SelectorDraggedEventHandler));
                 }
             }
             
@@ -1095,8 +1084,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, SelectorDraggingEventHandler> DraggingAddSelectorDraggingEventHandler {
                 [ShimMethod("add_Dragging", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, SelectorDraggingEventHandler> tempDelegate229 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate229, typeof(Selector), null, "add_Dragging", typeof(void), typeof(SelectorDraggingEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "add_Dragging", typeof(void), typeof(SelectorDraggingEventHandler));
                 }
             }
             
@@ -1106,8 +1094,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, SelectorDraggingEventHandler> DraggingRemoveSelectorDraggingEventHandler {
                 [ShimMethod("remove_Dragging", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, SelectorDraggingEventHandler> tempDelegate230 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate230, typeof(Selector), null, "remove_Dragging", typeof(void), typeof(SelectorDraggingEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "remove_Dragging", typeof(void), typeof(SelectorDraggingEventHandler));
                 }
             }
             
@@ -1137,8 +1124,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, int, int> DrawHandlePointInt32Int32 {
                 [ShimMethod("DrawHandlePoint", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<Selector, int, int> tempDelegate231 = value;
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate231, typeof(Selector), null, "DrawHandlePoint", typeof(void), typeof(int), typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "DrawHandlePoint", typeof(void), typeof(int), typeof(int));
                 }
             }
             
@@ -1148,8 +1134,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, Rectangle> DrawHandleRectangle {
                 [ShimMethod("DrawHandle", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<Selector, Rectangle> tempDelegate232 = value;
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate232, typeof(Selector), null, "DrawHandle", typeof(void), typeof(Rectangle));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "DrawHandle", typeof(void), typeof(Rectangle));
                 }
             }
             
@@ -1159,8 +1144,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, Rectangle, int> DrawHandleZRectangleInt32 {
                 [ShimMethod("DrawHandleZ", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<Selector, Rectangle, int> tempDelegate233 = value;
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate233, typeof(Selector), null, "DrawHandleZ", typeof(void), typeof(Rectangle), typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "DrawHandleZ", typeof(void), typeof(Rectangle), typeof(int));
                 }
             }
             
@@ -1180,8 +1164,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, bool> DrawHandlesSetBoolean {
                 [ShimMethod("set_DrawHandles", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, bool> tempDelegate234 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate234, typeof(Selector), null, "set_DrawHandles", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "set_DrawHandles", typeof(void), typeof(bool));
                 }
             }
             
@@ -1191,8 +1174,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, bool> DrawSeriesHandlesBoolean {
                 [ShimMethod("DrawSeriesHandles", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<Selector, bool> tempDelegate235 = value;
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate235, typeof(Selector), null, "DrawSeriesHandles", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "DrawSeriesHandles", typeof(void), typeof(bool));
                 }
             }
             
@@ -1214,8 +1196,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, MouseEventArgs> GuessClickMouseEventArgs {
                 [ShimMethod("GuessClick", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<Selector, MouseEventArgs> tempDelegate236 = value;
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate236, typeof(Selector), null, "GuessClick", typeof(void), typeof(MouseEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "GuessClick", typeof(void), typeof(MouseEventArgs));
                 }
             }
             
@@ -1225,8 +1206,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, MouseEventArgs> GuessCursorMouseEventArgs {
                 [ShimMethod("GuessCursor", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<Selector, MouseEventArgs> tempDelegate237 = value;
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate237, typeof(Selector), null, "GuessCursor", typeof(void), typeof(MouseEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "GuessCursor", typeof(void), typeof(MouseEventArgs));
                 }
             }
             
@@ -1248,8 +1228,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, int> HandleSizeSetInt32 {
                 [ShimMethod("set_HandleSize", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, int> tempDelegate238 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate238, typeof(Selector), null, "set_HandleSize", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "set_HandleSize", typeof(void), typeof(int));
                 }
             }
             
@@ -1259,11 +1238,10 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.RefAction<Selector, MouseEventKinds, MouseEventArgs, Cursor> MouseEventMouseEventKindsMouseEventArgsCursorRef {
                 [ShimMethod("MouseEvent", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.RefAction<Selector, MouseEventKinds, MouseEventArgs, Cursor> tempDelegate239 = value;
                     // The same by-ref rule holds for every instance. The delegate gets the
                     // Selector first, then the event kind, the mouse arguments and the ref cursor,
                     // in that order.
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate239, typeof(Selector), null, "MouseEvent", typeof(void), typeof(MouseEventKinds), typeof(MouseEventArgs), typeof(Cursor).MakeByRefType());
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "MouseEvent", typeof(void), typeof(MouseEventKinds), typeof(MouseEventArgs), typeof(Cursor).MakeByRefType());
                 }
             }
             
@@ -1333,8 +1311,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, ChartPen> PenSetChartPen {
                 [ShimMethod("set_Pen", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, ChartPen> tempDelegate240 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate240, typeof(Selector), null, "set_Pen", typeof(void), typeof(ChartPen));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "set_Pen", typeof(void), typeof(ChartPen));
                 }
             }
             
@@ -1344,11 +1321,10 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Func<Selector, int, int, Rectangle> RectFromPointInt32Int32 {
                 [ShimMethod("RectFromPoint", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Func<Selector, int, int, Rectangle> tempDelegate241 = value;
                     // The first type in the list is the Rectangle return value, then the two int
                     // parameters, and the delegate's type arguments follow the same order after
                     // the Selector.
-                    ShimRuntime.SetShimNonPublicInstance(tempDelegate241, typeof(Selector), null, "RectFromPoint", typeof(Rectangle), typeof(int), typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Selector), null, "RectFromPoint", typeof(Rectangle), typeof(int), typeof(int));
                 }
             }
             
@@ -1358,10 +1334,9 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, SelectorResizedEventHandler> ResizedAddSelectorResizedEventHandler {
                 [ShimMethod("add_Resized", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, SelectorResizedEventHandler> tempDelegate242 = value;
                     // For every Selector, a replaced add_Resized keeps no handler unless the
                     // delegate stores it.
-                    ShimRuntime.SetShimPublicInstance(tempDelegate242, typeof(Selector), null, "add_Resized", typeof(void), typeof(SelectorResizedEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "add_Resized", typeof(void), typeof(SelectorResizedEventHandler));
                 }
             }
             
@@ -1371,8 +1346,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, SelectorResizedEventHandler> ResizedRemoveSelectorResizedEventHandler {
                 [ShimMethod("remove_Resized", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, SelectorResizedEventHandler> tempDelegate243 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate243, typeof(Selector), null, "remove_Resized", typeof(void), typeof(SelectorResizedEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "remove_Resized", typeof(void), typeof(SelectorResizedEventHandler));
                 }
             }
             
@@ -1382,8 +1356,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, SelectorResizingEventHandler> ResizingAddSelectorResizingEventHandler {
                 [ShimMethod("add_Resizing", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, SelectorResizingEventHandler> tempDelegate244 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate244, typeof(Selector), null, "add_Resizing", typeof(void), typeof(SelectorResizingEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "add_Resizing", typeof(void), typeof(SelectorResizingEventHandler));
                 }
             }
             
@@ -1393,8 +1366,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, SelectorResizingEventHandler> ResizingRemoveSelectorResizingEventHandler {
                 [ShimMethod("remove_Resizing", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, SelectorResizingEventHandler> tempDelegate245 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate245, typeof(Selector), null, "remove_Resizing", typeof(void), typeof(SelectorResizingEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "remove_Resizing", typeof(void), typeof(SelectorResizingEventHandler));
                 }
             }
             
@@ -1404,10 +1376,9 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, SelectorSelectedEventHandler> SelectedAddSelectorSelectedEventHandler {
                 [ShimMethod("add_Selected", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, SelectorSelectedEventHandler> tempDelegate246 = value;
                     // Subscribing to Selected on any Selector runs this delegate with that
                     // Selector and the handler.
-                    ShimRuntime.SetShimPublicInstance(tempDelegate246, typeof(Selector), null, "add_Selected", typeof(void), typeof(SelectorSelectedEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "add_Selected", typeof(void), typeof(SelectorSelectedEventHandler));
                 }
             }
             
@@ -1417,8 +1388,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, SelectorSelectedEventHandler> SelectedRemoveSelectorSelectedEventHandler {
                 [ShimMethod("remove_Selected", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, SelectorSelectedEventHandler> tempDelegate247 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate247, typeof(Selector), null, "remove_Selected", typeof(void), typeof(SelectorSelectedEventHandler));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "remove_Selected", typeof(void), typeof(SelectorSelectedEventHandler));
                 }
             }
             
@@ -1450,8 +1420,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, Series> SeriesSetSeries {
                 [ShimMethod("set_Series", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, Series> tempDelegate248 = value;
-                    ShimRuntime.SetShimPublicInstance(tempDelegate248, typeof(Selector), null, "set_Series", typeof(void), typeof(Series));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "set_Series", typeof(void), typeof(Series));
                 }
             }
             
@@ -1493,10 +1462,9 @@ namespace Steema.TeeChart.Tools.Fakes
             public static FakesDelegates.Action<Selector, Wall> WallSetWall {
                 [ShimMethod("set_Wall", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<Selector, Wall> tempDelegate249 = value;
                     // The delegate gets each Selector and the Wall being assigned to it, and the
                     // real setter runs for none of them.
-                    ShimRuntime.SetShimPublicInstance(tempDelegate249, typeof(Selector), null, "set_Wall", typeof(void), typeof(Wall));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Selector), null, "set_Wall", typeof(void), typeof(Wall));
                 }
             }
         }
