@@ -72,13 +72,13 @@ namespace Steema.TeeChart.Tools.Fakes
         protected override void DoDragLine()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action pb0__observerCast = default(FakesDelegates.Action);
+            FakesDelegates.Action observed = default(FakesDelegates.Action);
             if ((observer != null))
             {
                 // The delegate handed to the observer points back at this override, so invoking it
                 // goes through the stub's dispatch again rather than straight to the base.
-                pb0__observerCast = new FakesDelegates.Action(this.DoDragLine);
-                observer.Enter(typeof(Steema.TeeChart.Tools.ColorLine), pb0__observerCast);
+                observed = new FakesDelegates.Action(this.DoDragLine);
+                observer.Enter(typeof(Steema.TeeChart.Tools.ColorLine), observed);
             }
             FakesDelegates.Action pb0 = this.DoDragLine01;
             if ((pb0 != null))
@@ -106,11 +106,11 @@ namespace Steema.TeeChart.Tools.Fakes
             // Same order as DoDragLine: observer, then DoEndDragLine01, then base when CallBase is
             // true, otherwise the behavior.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action pb1__observerCast = default(FakesDelegates.Action);
+            FakesDelegates.Action observed = default(FakesDelegates.Action);
             if ((observer != null))
             {
-                pb1__observerCast = new FakesDelegates.Action(this.DoEndDragLine);
-                observer.Enter(typeof(Steema.TeeChart.Tools.ColorLine), pb1__observerCast);
+                observed = new FakesDelegates.Action(this.DoEndDragLine);
+                observer.Enter(typeof(Steema.TeeChart.Tools.ColorLine), observed);
             }
             FakesDelegates.Action pb1 = this.DoEndDragLine01;
             if ((pb1 != null))
@@ -134,13 +134,13 @@ namespace Steema.TeeChart.Tools.Fakes
         protected override object GetService(global::System.Type service)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<Type, object> pb2__observerCast = default(FakesDelegates.Func<Type, object>);
+            FakesDelegates.Func<Type, object> observed = default(FakesDelegates.Func<Type, object>);
             if ((observer != null))
             {
-                pb2__observerCast = new FakesDelegates.Func<Type, object>(this.GetService);
+                observed = new FakesDelegates.Func<Type, object>(this.GetService);
                 // The observer is told the member belongs to Component, where GetService is
                 // declared, not to ColorLine.
-                observer.Enter(typeof(System.ComponentModel.Component), pb2__observerCast, 
+                observer.Enter(typeof(System.ComponentModel.Component), observed, 
                                service);
             }
             FakesDelegates.Func<Type, object> pb2 = this.GetServiceType;
@@ -181,15 +181,15 @@ namespace Steema.TeeChart.Tools.Fakes
         protected override bool CanRaiseEvents {
             get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<Boolean> pb3__observerCast = default(FakesDelegates.Func<Boolean>);
+                FakesDelegates.Func<Boolean> observed = default(FakesDelegates.Func<Boolean>);
                 if ((observer != null))
                 {
                     // Builds a delegate for the getter, as the flag is true; the setter of Site
                     // passes false.
-                    pb3__observerCast = (FakesDelegates.Func<Boolean>)(object)StubRuntime.BindProperty(
+                    observed = (FakesDelegates.Func<Boolean>)(object)StubRuntime.BindProperty(
                                                                                 typeof(FakesDelegates.Func<Boolean>), this, typeof(System.ComponentModel.Component), 
                                                                                 "CanRaiseEvents", true, typeof(Boolean));
-                    observer.Enter(typeof(System.ComponentModel.Component), pb3__observerCast);
+                    observer.Enter(typeof(System.ComponentModel.Component), observed);
                 }
                 FakesDelegates.Func<Boolean> pb3 = this.CanRaiseEventsGet;
                 if ((pb3 != null))
@@ -216,13 +216,13 @@ namespace Steema.TeeChart.Tools.Fakes
         public override string Description {
             get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<string> pb4__observerCast = default(FakesDelegates.Func<string>);
+                FakesDelegates.Func<string> observed = default(FakesDelegates.Func<string>);
                 if ((observer != null))
                 {
-                    pb4__observerCast = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(
+                    observed = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(
                                                                                 typeof(FakesDelegates.Func<string>), this, typeof(ColorLine), 
                                                                                 "Description", true, typeof(System.String));
-                    observer.Enter(typeof(Steema.TeeChart.Tools.ColorLine), pb4__observerCast);
+                    observer.Enter(typeof(Steema.TeeChart.Tools.ColorLine), observed);
                 }
                 FakesDelegates.Func<string> pb4 = this.DescriptionGet;
                 if ((pb4 != null))
@@ -246,11 +246,11 @@ namespace Steema.TeeChart.Tools.Fakes
         protected override void Dispose(bool disposing)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action<Boolean> pb5__observerCast = default(FakesDelegates.Action<Boolean>);
+            FakesDelegates.Action<Boolean> observed = default(FakesDelegates.Action<Boolean>);
             if ((observer != null))
             {
-                pb5__observerCast = new FakesDelegates.Action<Boolean>(this.Dispose);
-                observer.Enter(typeof(Steema.TeeChart.Tools.Tool), pb5__observerCast, 
+                observed = new FakesDelegates.Action<Boolean>(this.Dispose);
+                observer.Enter(typeof(Steema.TeeChart.Tools.Tool), observed, 
                                disposing);
             }
             // When DisposeBoolean is set, the base Dispose does not run at all, so nothing the
@@ -279,13 +279,13 @@ namespace Steema.TeeChart.Tools.Fakes
                 // here is used by this very call.
                 this.AttachBackingFieldToSite();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.ComponentModel.ISite> pb8__observerCast = default(FakesDelegates.Func<System.ComponentModel.ISite>);
+                FakesDelegates.Func<System.ComponentModel.ISite> observed = default(FakesDelegates.Func<System.ComponentModel.ISite>);
                 if ((observer != null))
                 {
-                    pb8__observerCast = (FakesDelegates.Func<System.ComponentModel.ISite>)(object)StubRuntime.BindProperty(
+                    observed = (FakesDelegates.Func<System.ComponentModel.ISite>)(object)StubRuntime.BindProperty(
                                                                                                  typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), 
                                                                                                  "Site", true, typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.ComponentModel.Component), pb8__observerCast);
+                    observer.Enter(typeof(System.ComponentModel.Component), observed);
                 }
                 FakesDelegates.Func<System.ComponentModel.ISite> pb8 = this.SiteGet;
                 if ((pb8 != null))
@@ -307,13 +307,13 @@ namespace Steema.TeeChart.Tools.Fakes
                 // of reaching the behavior's VoidResult.
                 this.AttachBackingFieldToSite();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<System.ComponentModel.ISite> pb9__observerCast = default(FakesDelegates.Action<System.ComponentModel.ISite>);
+                FakesDelegates.Action<System.ComponentModel.ISite> observed = default(FakesDelegates.Action<System.ComponentModel.ISite>);
                 if ((observer != null))
                 {
-                    pb9__observerCast = (FakesDelegates.Action<System.ComponentModel.ISite>)(object)StubRuntime.BindProperty(
+                    observed = (FakesDelegates.Action<System.ComponentModel.ISite>)(object)StubRuntime.BindProperty(
                                                                                                     typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), 
                                                                                                     "Site", false, typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.ComponentModel.Component), pb9__observerCast, 
+                    observer.Enter(typeof(System.ComponentModel.Component), observed, 
                                    value);
                 }
                 FakesDelegates.Action<System.ComponentModel.ISite> pb9 = this.SiteSetISite;
@@ -340,13 +340,13 @@ namespace Steema.TeeChart.Tools.Fakes
         public override string Summary {
             get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<string> pb10__observerCast = default(FakesDelegates.Func<string>);
+                FakesDelegates.Func<string> observed = default(FakesDelegates.Func<string>);
                 if ((observer != null))
                 {
-                    pb10__observerCast = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(
+                    observed = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(
                                                                                 typeof(FakesDelegates.Func<string>), this, typeof(ColorLine), 
                                                                                 "Summary", true, typeof(System.String));
-                    observer.Enter(typeof(Steema.TeeChart.Tools.ColorLine), pb10__observerCast);
+                    observer.Enter(typeof(Steema.TeeChart.Tools.ColorLine), observed);
                 }
                 FakesDelegates.Func<string> pb10 = this.SummaryGet;
                 if ((pb10 != null))
@@ -370,12 +370,12 @@ namespace Steema.TeeChart.Tools.Fakes
         public override string ToString()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<string> pb11__observerCast = default(FakesDelegates.Func<string>);
+            FakesDelegates.Func<string> observed = default(FakesDelegates.Func<string>);
             if ((observer != null))
             {
-                pb11__observerCast = new FakesDelegates.Func<string>(this.ToString);
+                observed = new FakesDelegates.Func<string>(this.ToString);
                 // Reported under Tool, the type whose ToString this overrides.
-                observer.Enter(typeof(Steema.TeeChart.Tools.Tool), pb11__observerCast);
+                observer.Enter(typeof(Steema.TeeChart.Tools.Tool), observed);
             }
             FakesDelegates.Func<string> pb11 = this.ToString01;
             if ((pb11 != null))
