@@ -185,14 +185,14 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // The observer is told of the call before dispatch, so the call is recorded
                     // even when a delegate or the base class answers it.
                     if ((((IStubObservable)(this)).InstanceObserver != null)) {
-                        FakesDelegates.Func<System.ComponentModel.ISite> Site__el__3 = (FakesDelegates.Func<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
-                        ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), Site__el__3);
+                        FakesDelegates.Func<System.ComponentModel.ISite> observed = (FakesDelegates.Func<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
+                        ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), observed);
                     }
                     // Precedence is fixed: the delegate first, then the base when CallBase is
                     // true, then InstanceBehavior.
-                    FakesDelegates.Func<System.ComponentModel.ISite> Site__el__2 = this.SiteGet;
-                    if ((Site__el__2 != null)) {
-                        return Site__el__2();
+                    FakesDelegates.Func<System.ComponentModel.ISite> getter = this.SiteGet;
+                    if ((getter != null)) {
+                        return getter();
                     }
                     if (this.___callBase) {
                         return base.Site;
@@ -207,14 +207,14 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // stores into the shared holder.
                     this.AttachBackingFieldToSite();
                     if ((((IStubObservable)(this)).InstanceObserver != null)) {
-                        FakesDelegates.Action<System.ComponentModel.ISite> Site__el__5 = (FakesDelegates.Action<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
-                        ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), Site__el__5, value);
+                        FakesDelegates.Action<System.ComponentModel.ISite> observed = (FakesDelegates.Action<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
+                        ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), observed, value);
                     }
-                    FakesDelegates.Action<System.ComponentModel.ISite> Site__el__4 = this.SiteSetISite;
+                    FakesDelegates.Action<System.ComponentModel.ISite> setter = this.SiteSetISite;
                     // A set delegate wins even when CallBase is true, and base.Site is then never
                     // assigned.
-                    if ((Site__el__4 != null)) {
-                        Site__el__4(value);
+                    if ((setter != null)) {
+                        setter(value);
                     }
                     else {
                         if (this.___callBase) {
@@ -257,8 +257,8 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // Component.CanRaiseEvents is get-only, so only a getter is overridden and
                     // observed.
                     if ((((IStubObservable)(this)).InstanceObserver != null)) {
-                        FakesDelegates.Func<System.Boolean> CanRaiseEvents__el__7 = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean));
-                        ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), CanRaiseEvents__el__7);
+                        FakesDelegates.Func<System.Boolean> observed = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean));
+                        ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), observed);
                     }
                     if ((this.CanRaiseEventsGet != null)) {
                         return this.CanRaiseEventsGet();
@@ -278,8 +278,8 @@ namespace Steema.TeeChart.Drawing.Fakes
             if ((((IStubObservable)(this)).InstanceObserver != null)) {
                 // The method group binds to this override, so the observer records Dispose(bool)
                 // together with the disposing flag.
-                FakesDelegates.Action<System.Boolean> Dispose__el__8 = this.Dispose;
-                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), Dispose__el__8, disposing);
+                FakesDelegates.Action<System.Boolean> observed = this.Dispose;
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), observed, disposing);
             }
             // With a delegate set, base.Dispose is skipped even when CallBase is true, so the
             // component's own cleanup does not run unless the delegate does it.
@@ -304,8 +304,8 @@ namespace Steema.TeeChart.Drawing.Fakes
             if ((((IStubObservable)(this)).InstanceObserver != null)) {
                 // The method group binds to this override, so the observer records the stub's
                 // ToString, not the base one.
-                FakesDelegates.Func<System.String> ToString__el__9 = this.ToString;
-                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), ToString__el__9);
+                FakesDelegates.Func<System.String> observed = this.ToString;
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), observed);
             }
             if ((this.ToString01 != null)) {
                 return this.ToString01();
@@ -322,8 +322,8 @@ namespace Steema.TeeChart.Drawing.Fakes
         /// </summary>
         protected override object GetService(System.Type service) {
             if ((((IStubObservable)(this)).InstanceObserver != null)) {
-                FakesDelegates.Func<System.Type, System.Object> GetService__el__6 = this.GetService;
-                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), GetService__el__6, service);
+                FakesDelegates.Func<System.Type, System.Object> observed = this.GetService;
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(System.ComponentModel.Component), observed, service);
             }
             if ((this.GetServiceType != null)) {
                 return this.GetServiceType(service);
