@@ -73,18 +73,18 @@ namespace Steema.TeeChart.Functions.Fakes
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            var fh = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-            if (fh != null)
+            var observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 // The bound delegate and the boxed argument let the observer record which member
                 // ran and with what value.
-                var e__FakeBind = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Dispose);
-                fh.Enter(typeof(System.ComponentModel.Component), e__FakeBind, (object)disposing);
+                var observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Dispose);
+                observer.Enter(typeof(System.ComponentModel.Component), observed, (object)disposing);
             }
-            var sh = this.DisposeBoolean;
-            if (sh != null)
+            var hook = this.DisposeBoolean;
+            if (hook != null)
             {
-                sh(disposing);
+                hook(disposing);
                 return;
             }
             if (this.CallBase)
@@ -95,31 +95,31 @@ namespace Steema.TeeChart.Functions.Fakes
 
             // With no delegate and CallBase off, the behavior alone decides the result. The member
             // name identifies the call to it.
-            var b = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-            b.VoidResult<StubCorrelationFunction>(this, "Dispose");
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            behavior.VoidResult<StubCorrelationFunction>(this, "Dispose");
         }
 
         protected override object GetService(System.Type service)
         {
-            var fh = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-            if (fh != null)
+            var observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+            if (observer != null)
             {
-                var e__FakeBind = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
-                fh.Enter(typeof(System.ComponentModel.Component), e__FakeBind, (object)service);
+                var observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(this.GetService);
+                observer.Enter(typeof(System.ComponentModel.Component), observed, (object)service);
             }
-            var sh = this.GetServiceType;
-            if (sh != null)
+            var hook = this.GetServiceType;
+            if (hook != null)
             {
                 // The delegate's result is returned unchanged, even when no site is set.
-                return sh(service);
+                return hook(service);
             }
             if (this.CallBase)
             {
                 return base.GetService(service);
             }
 
-            var b = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-            return b.Result<StubCorrelationFunction, object>(this, "GetService");
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            return behavior.Result<StubCorrelationFunction, object>(this, "GetService");
         }
 
         private void InitializeStub()
@@ -137,18 +137,18 @@ namespace Steema.TeeChart.Functions.Fakes
         /// access of either kind may switch the stub to the stored value.
         /// </summary>
         public void AttachBackingFieldToSite() {
-          var b = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-          System.ComponentModel.ISite v0;
+          var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+          System.ComponentModel.ISite backingField;
           // The stored value is attached only if the test set no Site delegate, CallBase is false,
           // and the behavior holds a value for this instance. Getter and setter then share one
           // holder, so reads return what was last set. Because the delegates are no longer null
           // afterwards, this runs at most once.
           if ((this.SiteGet == null) && (this.SiteSetISite == null) 
                       && !this.CallBase 
-                      && b.TryGetValue<System.ComponentModel.ISite>(((object)(this)), out v0)) {
-            var h = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(v0);
-            this.SiteGet = h.GetGetter();
-            this.SiteSetISite = h.GetSetter();
+                      && behavior.TryGetValue<System.ComponentModel.ISite>(((object)(this)), out backingField)) {
+            var valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(backingField);
+            this.SiteGet = valueHolder.GetGetter();
+            this.SiteSetISite = valueHolder.GetSetter();
           }
         }
         /// <summary>
@@ -165,25 +165,25 @@ namespace Steema.TeeChart.Functions.Fakes
         }
         protected override bool CanRaiseEvents {
           get {
-            var fh = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-            if ((fh != null)) {
-              global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> e__FakeBind;
+            var observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+            if ((observer != null)) {
+              global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed;
               // Property accessors can't be bound as method groups, so the runtime resolves the
               // delegate by member name. True picks the getter.
-              e__FakeBind = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
-              fh.Enter(typeof(global::System.ComponentModel.Component), e__FakeBind);
+              observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
+              observer.Enter(typeof(global::System.ComponentModel.Component), observed);
             }
-            var sh = this.CanRaiseEventsGet;
-            if ((sh != null)) {
-              return sh();
+            var hook = this.CanRaiseEventsGet;
+            if ((hook != null)) {
+              return hook();
             }
             // This checks the field itself, whereas Dispose and GetService go through CallBase.
             // Both read the same field.
             if (this.___callBase) {
               return base.CanRaiseEvents;
             }
-            var b = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-            return b.Result<StubCorrelationFunction, bool>(this, "get_CanRaiseEvents");
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            return behavior.Result<StubCorrelationFunction, bool>(this, "get_CanRaiseEvents");
           }
         }
         public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior {
@@ -209,61 +209,61 @@ namespace Steema.TeeChart.Functions.Fakes
         public override System.ComponentModel.ISite Site {
           get {
             this.AttachBackingFieldToSite();
-            var fh = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-            if ((fh != null)) {
-              global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> e__FakeBind;
-              e__FakeBind = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
-              fh.Enter(typeof(global::System.ComponentModel.Component), e__FakeBind);
+            var observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+            if ((observer != null)) {
+              global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> observed;
+              observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
+              observer.Enter(typeof(global::System.ComponentModel.Component), observed);
             }
-            var sh = this.SiteGet;
-            if ((sh != null)) {
-              return sh();
+            var hook = this.SiteGet;
+            if ((hook != null)) {
+              return hook();
             }
             if (this.___callBase) {
               return base.Site;
             }
-            var b = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-            return b.Result<StubCorrelationFunction, System.ComponentModel.ISite>(this, "get_Site");
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            return behavior.Result<StubCorrelationFunction, System.ComponentModel.ISite>(this, "get_Site");
           }
           set {
             this.AttachBackingFieldToSite();
-            var fh = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-            if ((fh != null)) {
-              global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> e__FakeBind;
+            var observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+            if ((observer != null)) {
+              global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> observed;
               // False picks the Site setter.
-              e__FakeBind = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
-              fh.Enter(typeof(global::System.ComponentModel.Component), e__FakeBind, (object)value);
+              observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
+              observer.Enter(typeof(global::System.ComponentModel.Component), observed, (object)value);
             }
-            var sh = this.SiteSetISite;
-            if ((sh != null)) {
+            var hook = this.SiteSetISite;
+            if ((hook != null)) {
               // Once the stored value is attached, this writes to the holder instead of the
               // component.
-              sh(value);
+              hook(value);
               return;
             }
             if (this.___callBase) {
               base.Site = value;
               return;
             }
-            var b = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-            b.VoidResult<StubCorrelationFunction>(this, "set_Site");
+            var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            behavior.VoidResult<StubCorrelationFunction>(this, "set_Site");
           }
         }
         public override string ToString() {
-          var fh = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-          if ((fh != null)) {
-            var e__FakeBind = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-            fh.Enter(typeof(global::System.ComponentModel.Component), e__FakeBind);
+          var observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+          if ((observer != null)) {
+            var observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+            observer.Enter(typeof(global::System.ComponentModel.Component), observed);
           }
-          var sh = this.ToString01;
-          if ((sh != null)) {
-            return sh();
+          var hook = this.ToString01;
+          if ((hook != null)) {
+            return hook();
           }
           if (this.___callBase) {
             return base.ToString();
           }
-          var b = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-          return b.Result<StubCorrelationFunction, string>(this, "ToString");
+          var behavior = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+          return behavior.Result<StubCorrelationFunction, string>(this, "ToString");
         }
     }
 }
