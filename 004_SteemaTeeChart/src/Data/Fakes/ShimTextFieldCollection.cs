@@ -84,7 +84,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // order, here int then string. That is what tells this Add apart from
                 // Add(TextField), which AddTextField sets. A wrong or missing entry would detour
                 // the other overload or no method at all.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(swiftGeneratedLocal_0)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "Add", typeof(int), swiftGeneratedLocal_1);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(swiftGeneratedLocal_0, typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "Add", typeof(int), swiftGeneratedLocal_1);
             }
         }
         
@@ -101,7 +101,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // AddRange takes an array, so the lookup type must be TextField[].
                 // typeof(TextField) alone would match no AddRange.
                 swiftGeneratedLocal_1[0] = typeof(global::Steema.TeeChart.Data.TextField).MakeArrayType();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(swiftGeneratedLocal_0)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "AddRange", typeof(void), swiftGeneratedLocal_1);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(swiftGeneratedLocal_0, typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "AddRange", typeof(void), swiftGeneratedLocal_1);
             }
         }
         
@@ -118,7 +118,7 @@ namespace Steema.TeeChart.Data.Fakes
                 swiftGeneratedLocal_1[0] = typeof(global::Steema.TeeChart.Data.TextField);
                 // This has the same name and return type as AddInt32String, so only the single
                 // TextField parameter type keeps the two Add overloads apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(swiftGeneratedLocal_0)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "Add", typeof(int), swiftGeneratedLocal_1);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(swiftGeneratedLocal_0, typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "Add", typeof(int), swiftGeneratedLocal_1);
             }
         }
         
@@ -136,7 +136,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // second.
                 swiftGeneratedLocal_1[0] = typeof(int);
                 swiftGeneratedLocal_1[1] = typeof(global::Steema.TeeChart.Data.TextField);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(swiftGeneratedLocal_0)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "Insert", typeof(void), swiftGeneratedLocal_1);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(swiftGeneratedLocal_0, typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "Insert", typeof(void), swiftGeneratedLocal_1);
             }
         }
         
@@ -153,7 +153,7 @@ namespace Steema.TeeChart.Data.Fakes
                 swiftGeneratedLocal_1[0] = typeof(int);
                 // "get_Item" is the getter behind the int indexer, and its TextField return type
                 // is part of the lookup. Only reads through the indexer are detoured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(swiftGeneratedLocal_0)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "get_Item", typeof(global::Steema.TeeChart.Data.TextField), swiftGeneratedLocal_1);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(swiftGeneratedLocal_0, typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "get_Item", typeof(global::Steema.TeeChart.Data.TextField), swiftGeneratedLocal_1);
             }
         }
         
@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Data.Fakes
                 global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[1];
                 swiftGeneratedLocal_1[0] = typeof(global::Steema.TeeChart.Data.TextField);
                 // Remove returns nothing, so void is the return type used in the lookup.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(swiftGeneratedLocal_0)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "Remove", typeof(void), swiftGeneratedLocal_1);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(swiftGeneratedLocal_0, typeof(global::Steema.TeeChart.Data.TextFieldCollection), this.Instance, "Remove", typeof(void), swiftGeneratedLocal_1);
             }
         }
         
@@ -231,7 +231,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // The empty parameter list selects only the parameterless constructor. The null
                 // instance means the delegate runs for every object built that way and receives
                 // the new object as its argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, ".ctor", typeof(void), swiftGeneratedLocal_1);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, ".ctor", typeof(void), swiftGeneratedLocal_1);
             }
         }
 
@@ -255,7 +255,7 @@ namespace Steema.TeeChart.Data.Fakes
                     ((global::System.Type[])(swiftGeneratedLocal_1))[1] = typeof(string);
                     // A null instance makes this apply to every TextFieldCollection. The delegate
                     // already takes the receiver as its first argument, so no Uncurrify is needed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "Add", typeof(int), swiftGeneratedLocal_1);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "Add", typeof(int), swiftGeneratedLocal_1);
                 }
             }
             
@@ -270,7 +270,7 @@ namespace Steema.TeeChart.Data.Fakes
                     global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[1];
                     // The lookup type is the array type TextField[], not TextField.
                     swiftGeneratedLocal_1[0] = typeof(global::Steema.TeeChart.Data.TextField).MakeArrayType();
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "AddRange", typeof(void), swiftGeneratedLocal_1);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "AddRange", typeof(void), swiftGeneratedLocal_1);
                 }
             }
             
@@ -284,7 +284,7 @@ namespace Steema.TeeChart.Data.Fakes
                 {
                     global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[1];
                     swiftGeneratedLocal_1[0] = typeof(global::Steema.TeeChart.Data.TextField);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "Add", typeof(int), swiftGeneratedLocal_1);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "Add", typeof(int), swiftGeneratedLocal_1);
                 }
             }
             
@@ -301,7 +301,7 @@ namespace Steema.TeeChart.Data.Fakes
                     // The order must follow Insert(int, TextField), with the index first and the
                     // field second.
                     swiftGeneratedLocal_1[1] = typeof(global::Steema.TeeChart.Data.TextField);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "Insert", typeof(void), swiftGeneratedLocal_1);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "Insert", typeof(void), swiftGeneratedLocal_1);
                 }
             }
             
@@ -315,7 +315,7 @@ namespace Steema.TeeChart.Data.Fakes
                 {
                     global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[1];
                     swiftGeneratedLocal_1[0] = typeof(int);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "get_Item", typeof(global::Steema.TeeChart.Data.TextField), swiftGeneratedLocal_1);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "get_Item", typeof(global::Steema.TeeChart.Data.TextField), swiftGeneratedLocal_1);
                 }
             }
             
@@ -329,7 +329,7 @@ namespace Steema.TeeChart.Data.Fakes
                 {
                     global::System.Type[] swiftGeneratedLocal_1 = new global::System.Type[1];
                     swiftGeneratedLocal_1[0] = typeof(global::Steema.TeeChart.Data.TextField);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "Remove", typeof(void), swiftGeneratedLocal_1);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextFieldCollection), null, "Remove", typeof(void), swiftGeneratedLocal_1);
                 }
             }
         }

@@ -103,7 +103,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // selects exactly one overload, so an Add with any other parameter list is not
                 // affected. Detours only take effect inside an open ShimsContext and are dropped
                 // when it is disposed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, global::System.IO.StreamReader>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "Add", typeof(void), new global::System.Type[] { typeof(global::System.IO.StreamReader) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, global::System.IO.StreamReader>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "Add", typeof(void), new global::System.Type[] { typeof(global::System.IO.StreamReader) });
             }
         }
     
@@ -120,7 +120,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // argument, and the shim applies to every construction of the type. The empty type
                 // array selects only the parameterless constructor, so objects built through the
                 // string overload are not affected by this property.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, ".ctor", typeof(void), new global::System.Type[] { } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, ".ctor", typeof(void), new global::System.Type[] { } );
             }
         }
     
@@ -135,7 +135,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // The single string in the type array picks the constructor that takes a string.
                 // The delegate gets the object under construction first and the string second, in
                 // the same order as Action<TextSource, string>.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, ".ctor", typeof(void), new global::System.Type[] { typeof(string) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, ".ctor", typeof(void), new global::System.Type[] { typeof(string) });
             }
         }
     
@@ -150,7 +150,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // A property getter is detoured through its accessor method get_DecimalSeparator.
                 // The char in the return-type slot and the empty parameter array must match that
                 // accessor's signature for the lookup to find the member.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, char>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "get_DecimalSeparator", typeof(char), new global::System.Type[] { } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, char>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "get_DecimalSeparator", typeof(char), new global::System.Type[] { } );
             }
         }
         /// <summary>
@@ -164,7 +164,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // The setter accessor returns void and takes one char, so its return type and type
                 // array differ from the getter's. Shimming one accessor leaves the other running
                 // its own code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, char>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "set_DecimalSeparator", typeof(void), new global::System.Type[] { typeof(char) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, char>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "set_DecimalSeparator", typeof(void), new global::System.Type[] { typeof(char) });
             }
         }
 
@@ -179,7 +179,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // The return-type slot carries TextFieldCollection, so a detour for the Fields
                 // getter must produce that collection type. The Func<TextFieldCollection> delegate
                 // type enforces this at compile time.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, global::Steema.TeeChart.Data.TextFieldCollection>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "get_Fields", typeof(global::Steema.TeeChart.Data.TextFieldCollection), new global::System.Type[] { } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, global::Steema.TeeChart.Data.TextFieldCollection>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "get_Fields", typeof(global::Steema.TeeChart.Data.TextFieldCollection), new global::System.Type[] { } );
             }
         }
 
@@ -192,7 +192,7 @@ namespace Steema.TeeChart.Data.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileName", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, string>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "get_FileName", typeof(string), new global::System.Type[] { } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, string>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "get_FileName", typeof(string), new global::System.Type[] { } );
             }
         }
         /// <summary>
@@ -203,7 +203,7 @@ namespace Steema.TeeChart.Data.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FileName", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, string>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "set_FileName", typeof(void), new global::System.Type[] { typeof(string) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, string>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "set_FileName", typeof(void), new global::System.Type[] { typeof(string) });
             }
         }
 
@@ -218,7 +218,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // The int returned by the delegate becomes the value of HeaderLines for this
                 // instance. That includes zero or negative numbers, so the shim sets the range a
                 // caller sees.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, int>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "get_HeaderLines", typeof(int), new global::System.Type[] { } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, int>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "get_HeaderLines", typeof(int), new global::System.Type[] { } );
             }
         }
         /// <summary>
@@ -229,7 +229,7 @@ namespace Steema.TeeChart.Data.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HeaderLines", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, int>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "set_HeaderLines", typeof(void), new global::System.Type[] { typeof(int) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, int>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "set_HeaderLines", typeof(void), new global::System.Type[] { typeof(int) });
             }
         }
 
@@ -243,7 +243,7 @@ namespace Steema.TeeChart.Data.Fakes
             {
                 // IsURL is a method, not a property, so it is looked up by its plain name rather
                 // than a get_ accessor name. It takes no parameters and returns a bool.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, bool>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "IsURL", typeof(bool), new global::System.Type[] { } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, bool>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "IsURL", typeof(bool), new global::System.Type[] { } );
             }
         }
 
@@ -257,7 +257,7 @@ namespace Steema.TeeChart.Data.Fakes
             {
                 // Only the LoadFromFile overload with a single string parameter is matched;
                 // overloads with other parameter lists keep running their own code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, string>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "LoadFromFile", typeof(void), new global::System.Type[] { typeof(string) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, string>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "LoadFromFile", typeof(void), new global::System.Type[] { typeof(string) });
             }
         }
         /// <summary>
@@ -271,7 +271,7 @@ namespace Steema.TeeChart.Data.Fakes
                 // The detour is registered against the base Stream type. Because the match is on
                 // the declared parameter type, it fires for whatever derived stream the caller
                 // passes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, global::System.IO.Stream>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "LoadFromStream", typeof(void), new global::System.Type[] { typeof(global::System.IO.Stream) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, global::System.IO.Stream>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "LoadFromStream", typeof(void), new global::System.Type[] { typeof(global::System.IO.Stream) });
             }
         }
         /// <summary>
@@ -284,7 +284,7 @@ namespace Steema.TeeChart.Data.Fakes
             {
                 // The parameter type is exactly string[]. A LoadFromStrings overload taking any
                 // other list type would not match this entry.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, string[]>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "LoadFromStrings", typeof(void), new global::System.Type[] { typeof(string[]) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, string[]>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "LoadFromStrings", typeof(void), new global::System.Type[] { typeof(string[]) });
             }
         }
         /// <summary>
@@ -297,7 +297,7 @@ namespace Steema.TeeChart.Data.Fakes
             {
                 // LoadFromURL and LoadFromFile both take one string, so the name passed here is
                 // the only thing that tells their detours apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, string>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "LoadFromURL", typeof(void), new global::System.Type[] { typeof(string) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, string>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "LoadFromURL", typeof(void), new global::System.Type[] { typeof(string) });
             }
         }
 
@@ -311,7 +311,7 @@ namespace Steema.TeeChart.Data.Fakes
             {
                 // RefreshData takes no arguments, so Uncurrify gets only the TextSource type
                 // argument. The resulting delegate takes just the receiving object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "RefreshData", typeof(void), new global::System.Type[] { } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "RefreshData", typeof(void), new global::System.Type[] { } );
             }
         }
 
@@ -324,7 +324,7 @@ namespace Steema.TeeChart.Data.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Separator", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, char>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "get_Separator", typeof(char), new global::System.Type[] { } );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, char>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "get_Separator", typeof(char), new global::System.Type[] { } );
             }
         }
 
@@ -336,7 +336,7 @@ namespace Steema.TeeChart.Data.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Separator", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, char>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "set_Separator", typeof(void), new global::System.Type[] { typeof(char) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Data.TextSource, char>(value), typeof(global::Steema.TeeChart.Data.TextSource), this.Instance, "set_Separator", typeof(void), new global::System.Type[] { typeof(char) });
             }
         }
 
@@ -357,7 +357,7 @@ namespace Steema.TeeChart.Data.Fakes
                     // parameter, so it is passed as is, without Uncurrify. The null instance makes
                     // the detour apply to every object of the type rather than to one bound
                     // instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "Add", typeof(void), new global::System.Type[] { typeof(global::System.IO.StreamReader) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "Add", typeof(void), new global::System.Type[] { typeof(global::System.IO.StreamReader) });
                 }
             }
 
@@ -369,7 +369,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DecimalSeparator", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "get_DecimalSeparator", typeof(char), new global::System.Type[] { } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "get_DecimalSeparator", typeof(char), new global::System.Type[] { } );
                 }
             }
             /// <summary>
@@ -380,7 +380,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DecimalSeparator", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "set_DecimalSeparator", typeof(void), new global::System.Type[] { typeof(char) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "set_DecimalSeparator", typeof(void), new global::System.Type[] { typeof(char) });
                 }
             }
 
@@ -395,7 +395,7 @@ namespace Steema.TeeChart.Data.Fakes
                     // The delegate receives the TextSource being asked and returns its field
                     // collection, so one delegate can hand different collections to different
                     // objects.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "get_Fields", typeof(global::Steema.TeeChart.Data.TextFieldCollection), new global::System.Type[] { } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "get_Fields", typeof(global::Steema.TeeChart.Data.TextFieldCollection), new global::System.Type[] { } );
                 }
             }
 
@@ -408,7 +408,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileName", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "get_FileName", typeof(string), new global::System.Type[] { } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "get_FileName", typeof(string), new global::System.Type[] { } );
                 }
             }
             /// <summary>
@@ -419,7 +419,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FileName", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "set_FileName", typeof(void), new global::System.Type[] { typeof(string) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "set_FileName", typeof(void), new global::System.Type[] { typeof(string) });
                 }
             }
 
@@ -431,7 +431,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HeaderLines", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "get_HeaderLines", typeof(int), new global::System.Type[] { } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "get_HeaderLines", typeof(int), new global::System.Type[] { } );
                 }
             }
             /// <summary>
@@ -442,7 +442,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HeaderLines", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "set_HeaderLines", typeof(void), new global::System.Type[] { typeof(int) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "set_HeaderLines", typeof(void), new global::System.Type[] { typeof(int) });
                 }
             }
 
@@ -456,7 +456,7 @@ namespace Steema.TeeChart.Data.Fakes
                 {
                     // Every TextSource reports whatever the delegate returns for it. The object is
                     // passed in, so the answer can still differ from one instance to another.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "IsURL", typeof(bool), new global::System.Type[] { } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "IsURL", typeof(bool), new global::System.Type[] { } );
                 }
             }
 
@@ -471,7 +471,7 @@ namespace Steema.TeeChart.Data.Fakes
                     // This entry detours the single-string LoadFromFile on every instance. A
                     // per-instance shim, by contrast, is registered with the bound object rather
                     // than null.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "LoadFromFile", typeof(void), new global::System.Type[] { typeof(string) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "LoadFromFile", typeof(void), new global::System.Type[] { typeof(string) });
                 }
             }
             /// <summary>
@@ -482,7 +482,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadFromStream", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "LoadFromStream", typeof(void), new global::System.Type[] { typeof(global::System.IO.Stream) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "LoadFromStream", typeof(void), new global::System.Type[] { typeof(global::System.IO.Stream) });
                 }
             }
             /// <summary>
@@ -493,7 +493,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadFromStrings", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "LoadFromStrings", typeof(void), new global::System.Type[] { typeof(string[]) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "LoadFromStrings", typeof(void), new global::System.Type[] { typeof(string[]) });
                 }
             }
             /// <summary>
@@ -504,7 +504,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoadFromURL", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "LoadFromURL", typeof(void), new global::System.Type[] { typeof(string) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "LoadFromURL", typeof(void), new global::System.Type[] { typeof(string) });
                 }
             }
 
@@ -516,7 +516,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RefreshData", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "RefreshData", typeof(void), new global::System.Type[] { } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "RefreshData", typeof(void), new global::System.Type[] { } );
                 }
             }
 
@@ -529,7 +529,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Separator", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "get_Separator", typeof(char), new global::System.Type[] { } );
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "get_Separator", typeof(char), new global::System.Type[] { } );
                 }
             }
             /// <summary>
@@ -540,7 +540,7 @@ namespace Steema.TeeChart.Data.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Separator", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Data.TextSource), null, "set_Separator", typeof(void), new global::System.Type[] { typeof(char) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Data.TextSource), null, "set_Separator", typeof(void), new global::System.Type[] { typeof(char) });
                 }
             }
         }
