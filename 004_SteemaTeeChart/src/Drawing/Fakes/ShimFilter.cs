@@ -76,7 +76,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // A null instance makes the detour apply to every Filter. MakeByRefType is
                     // required because two public methods are named Apply, and only the exact
                     // parameter list, including the by-ref Bitmap, selects this overload.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Filter), null, "Apply", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Filter), null, "Apply", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Bitmap).MakeByRefType()});
                 }
             }
@@ -90,7 +90,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // Parameter types must stay in declared order, ref Bitmap then Rectangle.
                     // Swapping them or dropping the by-ref marker no longer matches this Apply
                     // overload.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Filter), null, "Apply", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Filter), null, "Apply", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Bitmap).MakeByRefType(), 
                                 typeof(System.Drawing.Rectangle)});
                 }
@@ -104,7 +104,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // CalcLines is not public, so it must be registered through
                     // SetShimNonPublicInstance, because the public variant would not find it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Filter), null, "CalcLines", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Filter), null, "CalcLines", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Bitmap)});
                 }
             }
@@ -118,7 +118,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // The event is shimmed through its add accessor, add_Changed, so the delegate
                     // runs whenever a handler is attached with +=. The accessor is non-public,
                     // hence the non-public setter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Filter), null, "add_Changed", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Filter), null, "add_Changed", typeof(void), new System.Type[] {
                                 typeof(FilterChangedEventHandler)});
                 }
             }
@@ -131,7 +131,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The remove accessor is registered separately from add_Changed, so shimming
                     // one leaves the other to run its own code unless it is shimmed too.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Filter), null, "remove_Changed", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Filter), null, "remove_Changed", typeof(void), new System.Type[] {
                                 typeof(FilterChangedEventHandler)});
                 }
             }
@@ -144,7 +144,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // An empty type array selects the parameterless getter. The return type
                     // Boolean is matched as well.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Filter), null, "get_Enabled", typeof(System.Boolean), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Filter), null, "get_Enabled", typeof(System.Boolean), new System.Type[0]);
                 }
             }
             
@@ -155,7 +155,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // The setter is matched by its single Boolean parameter and void return.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Filter), null, "set_Enabled", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Filter), null, "set_Enabled", typeof(void), new System.Type[] {
                                 typeof(System.Boolean)});
                 }
             }
@@ -168,7 +168,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // Region's getter returns FilterRegion, and that return type is part of the
                     // lookup.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Filter), null, "get_Region", typeof(FilterRegion), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Filter), null, "get_Region", typeof(FilterRegion), new System.Type[0]);
                 }
             }
             
@@ -178,7 +178,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Region", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Filter), null, "set_Region", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Filter), null, "set_Region", typeof(void), new System.Type[] {
                                 typeof(FilterRegion)});
                 }
             }
@@ -193,7 +193,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // Uncurrify turns the instance-less delegate into one that takes the Filter as its
                 // first argument, the shape the runtime expects. Passing Instance rather than null
                 // limits the detour to the object this shim was built for.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value.Uncurrify<Filter, System.Drawing.Bitmap>()), typeof(Filter), Instance, "Apply", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Filter, System.Drawing.Bitmap>(), typeof(Filter), Instance, "Apply", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Bitmap).MakeByRefType()});
             }
         }
@@ -207,7 +207,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // Static members take no instance, so the delegate's parameters are the method's
                 // own. The by-ref marker lets the shim assign a new Bitmap back to the caller's
                 // variable.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((System.Delegate)(value), typeof(Filter), "ApplyTo", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(Filter), "ApplyTo", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Bitmap).MakeByRefType()});
             }
         }
@@ -220,7 +220,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The return type Bitmap is part of the match, as is the order Double, Bitmap,
                 // Bitmap, Point. Changing either no longer matches BlendBitmaps.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((System.Delegate)(value), typeof(Filter), "BlendBitmaps", typeof(System.Drawing.Bitmap), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(Filter), "BlendBitmaps", typeof(System.Drawing.Bitmap), new System.Type[] {
                             typeof(System.Double), 
                             typeof(System.Drawing.Bitmap), 
                             typeof(System.Drawing.Bitmap), 
@@ -237,7 +237,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The Action<Bitmap> gains the Filter argument through Uncurrify before
                 // registration, so the runtime sees the same signature as the all-instances
                 // CalcLines shim.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value.Uncurrify<Filter, System.Drawing.Bitmap>()), typeof(Filter), Instance, "CalcLines", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Filter, System.Drawing.Bitmap>(), typeof(Filter), Instance, "CalcLines", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Bitmap)});
             }
         }
@@ -250,7 +250,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Binding to Instance means handlers attached to other Filter objects still go
                 // through their real accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value.Uncurrify<Filter, FilterChangedEventHandler>()), typeof(Filter), Instance, "add_Changed", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Filter, FilterChangedEventHandler>(), typeof(Filter), Instance, "add_Changed", typeof(void), new System.Type[] {
                             typeof(FilterChangedEventHandler)});
             }
         }
@@ -261,7 +261,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_Changed", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value.Uncurrify<Filter, FilterChangedEventHandler>()), typeof(Filter), Instance, "remove_Changed", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Filter, FilterChangedEventHandler>(), typeof(Filter), Instance, "remove_Changed", typeof(void), new System.Type[] {
                             typeof(FilterChangedEventHandler)});
             }
         }
@@ -275,7 +275,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // No object exists before construction, so this instance-constructor shim is
                 // static and always passes a null instance. The delegate receives the new Filter
                 // and runs in place of the parameterless constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Filter), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Filter), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -287,7 +287,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Uncurrify gives the Func<Boolean> the Filter argument, making it the same shape
                 // as AllInstances.EnabledGet but bound only to Instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value.Uncurrify<Filter, System.Boolean>()), typeof(Filter), Instance, "get_Enabled", typeof(System.Boolean), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Filter, System.Boolean>(), typeof(Filter), Instance, "get_Enabled", typeof(System.Boolean), new System.Type[0]);
             }
         }
         
@@ -297,7 +297,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Enabled", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value.Uncurrify<Filter, System.Boolean>()), typeof(Filter), Instance, "set_Enabled", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Filter, System.Boolean>(), typeof(Filter), Instance, "set_Enabled", typeof(void), new System.Type[] {
                             typeof(System.Boolean)});
             }
         }
@@ -310,7 +310,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // GetFilter is a non-public static, so no instance argument is passed and the
                 // non-public static setter is the one that matches it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((System.Delegate)(value), typeof(Filter), "GetFilter", typeof(Filter), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(Filter), "GetFilter", typeof(Filter), new System.Type[0]);
             }
         }
         
@@ -320,7 +320,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Region", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value.Uncurrify<Filter, FilterRegion>()), typeof(Filter), Instance, "get_Region", typeof(FilterRegion), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Filter, FilterRegion>(), typeof(Filter), Instance, "get_Region", typeof(FilterRegion), new System.Type[0]);
             }
         }
         
@@ -330,7 +330,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Region", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value.Uncurrify<Filter, FilterRegion>()), typeof(Filter), Instance, "set_Region", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Filter, FilterRegion>(), typeof(Filter), Instance, "set_Region", typeof(void), new System.Type[] {
                             typeof(FilterRegion)});
             }
         }
@@ -343,7 +343,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The two Int32 parameters and the Bitmap return type together identify
                 // SmoothBitmap.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((System.Delegate)(value), typeof(Filter), "SmoothBitmap", typeof(System.Drawing.Bitmap), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(Filter), "SmoothBitmap", typeof(System.Drawing.Bitmap), new System.Type[] {
                             typeof(System.Drawing.Bitmap), 
                             typeof(System.Int32), 
                             typeof(System.Int32)});
@@ -359,7 +359,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // Two public statics are named SmoothStretch. This two-parameter list selects the
                 // overload without SmoothStretchOption, and the three-parameter one below is
                 // registered separately.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((System.Delegate)(value), typeof(Filter), "SmoothStretch", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(Filter), "SmoothStretch", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Bitmap), 
                             typeof(System.Drawing.Bitmap).MakeByRefType()});
             }
@@ -373,7 +373,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Only the third parameter type separates this overload from the two-parameter
                 // SmoothStretch above.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((System.Delegate)(value), typeof(Filter), "SmoothStretch", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(Filter), "SmoothStretch", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Bitmap), 
                             typeof(System.Drawing.Bitmap).MakeByRefType(), 
                             typeof(SmoothStretchOption)});

@@ -43,7 +43,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 a[0] = typeof(System.Drawing.Rectangle);
                 a[1] = typeof(float);
                 a[2] = typeof(float);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -67,7 +67,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 a[0] = typeof(System.Drawing.Rectangle);
                 a[1] = typeof(int);
                 a[2] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -90,7 +90,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // instead.
                 a[0] = typeof(System.Drawing.Color).MakeByRefType();
                 a[1] = typeof(byte);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(b)), c, d, e, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(b, c, d, e, ((System.Type[])(a)));
             }
         }
         
@@ -109,7 +109,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 System.Type[] a = new System.Type[2];
                 a[0] = typeof(System.Drawing.Color).MakeByRefType();
                 a[1] = typeof(byte);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(b)), c, d, e, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(b, c, d, e, ((System.Type[])(a)));
             }
         }
         
@@ -128,7 +128,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 a[0] = typeof(System.Drawing.Rectangle);
                 a[1] = typeof(float);
                 a[2] = typeof(float);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -153,7 +153,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 a[3] = typeof(int);
                 a[4] = typeof(int);
                 a[5] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Graphics3D, System.Drawing.Color> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Graphics3D, System.Drawing.Color>(value);
                 // An empty type array marks a parameterless getter, and the return type given must
                 // be Color, the property's type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), typeof(Graphics3D), this.Instance, "get_BackColor", typeof(System.Drawing.Color), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, typeof(Graphics3D), this.Instance, "get_BackColor", typeof(System.Drawing.Color), new System.Type[0]);
             }
         }
         
@@ -189,7 +189,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 System.Type f = typeof(void);
                 System.Type[] a = new System.Type[1];
                 a[0] = typeof(System.Drawing.Color);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -257,7 +257,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Graphics3D, ChartBrush> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Graphics3D, ChartBrush>(value);
                 // get_Brush takes no arguments, so the array is empty and the return type must be
                 // ChartBrush.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), typeof(Graphics3D), this.Instance, "get_Brush", typeof(ChartBrush), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, typeof(Graphics3D), this.Instance, "get_Brush", typeof(ChartBrush), new System.Type[0]);
             }
         }
         
@@ -276,7 +276,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The setter's single parameter is a ChartBrush. Replacing it does not replace
                 // get_Brush.
                 a[0] = typeof(ChartBrush);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -298,7 +298,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 a[0] = typeof(int);
                 a[1] = typeof(int);
                 a[2] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -317,7 +317,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // This is the single-parameter Calc3DPoint overload. A one-element array holding
                 // Point3D keeps it apart from the other two.
                 a[0] = typeof(Point3D);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -337,7 +337,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // would name a signature that differs from the one this delegate expects.
                 a[0] = typeof(System.Drawing.Point);
                 a[1] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -369,7 +369,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // look for a by-value double and match no method.
                 a[8] = typeof(double).MakeByRefType();
                 a[9] = typeof(double).MakeByRefType();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -388,7 +388,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 System.Type f = typeof(void);
                 System.Type[] a = new System.Type[1];
                 a[0] = typeof(System.Drawing.Rectangle);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -406,7 +406,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 System.Type[] a = new System.Type[2];
                 a[0] = typeof(System.Drawing.Rectangle);
                 a[1] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -419,7 +419,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Graphics3D> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Graphics3D>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(b)), typeof(Graphics3D), this.Instance, "CalcTrigValues", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, typeof(Graphics3D), this.Instance, "CalcTrigValues", typeof(void), new System.Type[0]);
             }
         }
         
@@ -440,7 +440,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 a[0] = typeof(int);
                 a[1] = typeof(int);
                 a[2] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -457,7 +457,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 System.Type f = typeof(System.Drawing.Point);
                 System.Type[] a = new System.Type[1];
                 a[0] = typeof(Point3D);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -477,7 +477,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // the two types must follow the declaration.
                 a[0] = typeof(System.Drawing.Point);
                 a[1] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -496,7 +496,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The array must give object, the declared parameter type, whatever runtime type
                 // the argument has when Changed is called.
                 a[0] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -509,7 +509,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // get_ChartXCenter returns int and takes nothing. The replacement is bound to this
                 // instance only.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Graphics3D, int> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Graphics3D, int>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), typeof(Graphics3D), this.Instance, "get_ChartXCenter", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, typeof(Graphics3D), this.Instance, "get_ChartXCenter", typeof(int), new System.Type[0]);
             }
         }
         
@@ -522,7 +522,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // Same shape as ChartXCenterGet, and independent of it, so a test that needs both
                 // centres must set both.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Graphics3D, int> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Graphics3D, int>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), typeof(Graphics3D), this.Instance, "get_ChartYCenter", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, typeof(Graphics3D), this.Instance, "get_ChartYCenter", typeof(int), new System.Type[0]);
             }
         }
         
@@ -543,7 +543,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // (Rectangle, int, int) in order.
                 a[1] = typeof(int);
                 a[2] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -565,7 +565,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 a[1] = typeof(int);
                 a[2] = typeof(int);
                 a[3] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -586,7 +586,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 a[0] = typeof(System.Drawing.Rectangle);
                 a[1] = typeof(int);
                 a[2] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -607,7 +607,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 a[0] = typeof(System.Drawing.Rectangle);
                 a[1] = typeof(int);
                 a[2] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(b)), c, d, e, f, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, ((System.Type[])(a)));
             }
         }
         
@@ -619,7 +619,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // MakeArrayType builds Color[] to match the getter's return type. Being static,
                 // the delegate is passed in unchanged and applies to every caller.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(Graphics3D), "get_ColorPalette", typeof(System.Drawing.Color).MakeArrayType(), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(Graphics3D), "get_ColorPalette", typeof(System.Drawing.Color).MakeArrayType(), new System.Type[0]);
             }
         }
         
@@ -638,7 +638,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The one parameter is Color[]. Replacing the setter does not replace
                 // get_ColorPalette.
                 a[0] = typeof(System.Drawing.Color).MakeArrayType();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(b)), c, d, e, ((System.Type[])(a)));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(b, c, d, e, ((System.Type[])(a)));
             }
         }
     }

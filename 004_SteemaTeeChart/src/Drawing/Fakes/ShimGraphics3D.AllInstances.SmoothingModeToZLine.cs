@@ -23,7 +23,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // rather than one object. The delegate's first argument receives the instance
                     // the call was made on. The name string is the compiler's accessor name, so a
                     // property setter is looked up as set_SmoothingMode.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_SmoothingMode", typeof(void), (typeof(System.Drawing.Drawing2D.SmoothingMode)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_SmoothingMode", typeof(void), (typeof(System.Drawing.Drawing2D.SmoothingMode)));
                 }
             }
             
@@ -41,7 +41,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // Unlike most members here, SpecialColor is registered through
                     // SetShimNonPublicInstance because it is not public. The call must match the
                     // member's visibility, or the lookup will not find it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "SpecialColor", typeof(System.Drawing.Color), (typeof(System.Drawing.Color)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "SpecialColor", typeof(System.Drawing.Color), (typeof(System.Drawing.Color)));
                 }
             }
             
@@ -53,7 +53,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // SphereEnh has two overloads with the same name. Only the parameter type list
                     // tells them apart: this one takes four ints, the next takes five. Dropping or
                     // adding an int here would bind the other overload or none.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "SphereEnh", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "SphereEnh", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)));
                 }
             }
             
@@ -64,7 +64,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the five-int SphereEnh overload. It must list exactly five int
                     // types, in the same order as the delegate's parameters after the instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "SphereEnh", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "SphereEnh", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)));
                 }
             }
             
@@ -73,7 +73,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Sphere", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "Sphere", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(double)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "Sphere", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(double)));
                 }
             }
             
@@ -82,7 +82,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("StartBlending", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "StartBlending", typeof(void), (typeof(double)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "StartBlending", typeof(void), (typeof(double)));
                 }
             }
             
@@ -93,7 +93,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // A getter takes no parameter types, so only the return type follows the name.
                     // The Func's last type argument, bool, must equal this return type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_Supports3DText", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_Supports3DText", typeof(bool));
                 }
             }
             
@@ -104,7 +104,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The Supports3DText setter is independent of the getter above. A fake that
                     // tracks the flag must shim both accessors.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_Supports3DText", typeof(void), (typeof(bool)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_Supports3DText", typeof(void), (typeof(bool)));
                 }
             }
             
@@ -113,7 +113,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SupportsFullRotation", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_SupportsFullRotation", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_SupportsFullRotation", typeof(bool));
                 }
             }
             
@@ -125,7 +125,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // This lists five parameter types after the void return: SurfaceStyle, bool,
                     // int, int and Surface. They must stay in the same order as the Action's type
                     // arguments after the instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "Surface3D", typeof(void), (typeof(SurfaceStyle)), (typeof(bool)), (typeof(int)), (typeof(int)), (typeof(Steema.TeeChart.Styles.Surface)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "Surface3D", typeof(void), (typeof(SurfaceStyle)), (typeof(bool)), (typeof(int)), (typeof(int)), (typeof(Steema.TeeChart.Styles.Surface)));
                 }
             }
             
@@ -136,7 +136,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The TeeCull overloads share a name and a bool return. This one is selected
                     // by its single Point[] parameter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TeeCull", typeof(bool), (typeof(System.Drawing.Point[])));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TeeCull", typeof(bool), (typeof(System.Drawing.Point[])));
                 }
             }
             
@@ -147,7 +147,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This TeeCull overload is selected by three separate Point parameters. Keep
                     // the order matching the Func type arguments.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TeeCull", typeof(bool), (typeof(System.Drawing.Point)), (typeof(System.Drawing.Point)), (typeof(System.Drawing.Point)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TeeCull", typeof(bool), (typeof(System.Drawing.Point)), (typeof(System.Drawing.Point)), (typeof(System.Drawing.Point)));
                 }
             }
             
@@ -156,7 +156,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextAlign", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_TextAlign", typeof(System.Drawing.StringAlignment));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_TextAlign", typeof(System.Drawing.StringAlignment));
                 }
             }
             
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextAlign", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_TextAlign", typeof(void), (typeof(System.Drawing.StringAlignment)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_TextAlign", typeof(void), (typeof(System.Drawing.StringAlignment)));
                 }
             }
             
@@ -177,7 +177,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // The TextHeight overloads differ only by the leading ChartFont parameter.
                     // Both return float, so the typeof(float) return type does not disambiguate
                     // them.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextHeight", typeof(float), (typeof(Steema.TeeChart.Drawing.ChartFont)), (typeof(string)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextHeight", typeof(float), (typeof(Steema.TeeChart.Drawing.ChartFont)), (typeof(string)));
                 }
             }
             
@@ -188,7 +188,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the string-only TextHeight overload. Its parameter list must not
                     // include ChartFont, or it would bind the other overload.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextHeight", typeof(float), (typeof(string)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextHeight", typeof(float), (typeof(string)));
                 }
             }
             
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // TextOut has three overloads, told apart only by the parameter types listed
                     // here: (ChartFont, int, int, string), (int, int, int, string) and (int, int,
                     // string).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextOut", typeof(void), (typeof(Steema.TeeChart.Drawing.ChartFont)), (typeof(int)), (typeof(int)), (typeof(string)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextOut", typeof(void), (typeof(Steema.TeeChart.Drawing.ChartFont)), (typeof(int)), (typeof(int)), (typeof(string)));
                 }
             }
             
@@ -211,7 +211,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the three-int TextOut overload. Its third int is the extra
                     // coordinate that separates it from the two-int version below.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextOut", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(string)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextOut", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(string)));
                 }
             }
             
@@ -222,7 +222,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the two-int TextOut overload. Its parameter list is the shortest of
                     // the three.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextOut", typeof(void), (typeof(int)), (typeof(int)), (typeof(string)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextOut", typeof(void), (typeof(int)), (typeof(int)), (typeof(string)));
                 }
             }
             
@@ -231,7 +231,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextRenderingHint", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_TextRenderingHint", typeof(System.Drawing.Text.TextRenderingHint));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_TextRenderingHint", typeof(System.Drawing.Text.TextRenderingHint));
                 }
             }
             
@@ -240,7 +240,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextRenderingHint", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_TextRenderingHint", typeof(void), (typeof(System.Drawing.Text.TextRenderingHint)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_TextRenderingHint", typeof(void), (typeof(System.Drawing.Text.TextRenderingHint)));
                 }
             }
             
@@ -251,7 +251,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The TextWidth overloads follow the same pattern as TextHeight: only the
                     // ChartFont parameter separates this one from the string-only version.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextWidth", typeof(float), (typeof(Steema.TeeChart.Drawing.ChartFont)), (typeof(string)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextWidth", typeof(float), (typeof(Steema.TeeChart.Drawing.ChartFont)), (typeof(string)));
                 }
             }
             
@@ -260,7 +260,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TextWidth", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextWidth", typeof(float), (typeof(string)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TextWidth", typeof(float), (typeof(string)));
                 }
             }
             
@@ -269,7 +269,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Translate", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "Translate", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "Translate", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)));
                 }
             }
             
@@ -281,7 +281,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // TransparentEllipse is non-public, so it uses SetShimNonPublicInstance with
                     // flags 36, not the public pair used by the other drawing members.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TransparentEllipse", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "TransparentEllipse", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)));
                 }
             }
             
@@ -292,7 +292,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The Triangle overloads are told apart by their parameters. This one takes
                     // three Points and an int; the next takes a single Triangle3D.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "Triangle", typeof(void), (typeof(System.Drawing.Point)), (typeof(System.Drawing.Point)), (typeof(System.Drawing.Point)), (typeof(int)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "Triangle", typeof(void), (typeof(System.Drawing.Point)), (typeof(System.Drawing.Point)), (typeof(System.Drawing.Point)), (typeof(int)));
                 }
             }
             
@@ -303,7 +303,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the Triangle3D overload. It takes one parameter after the void
                     // return type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "Triangle", typeof(void), (typeof(Triangle3D)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "Triangle", typeof(void), (typeof(Triangle3D)));
                 }
             }
             
@@ -314,7 +314,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // UnClipRectangle takes no parameters, so only the void return type follows
                     // the name.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "UnClipRectangle", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "UnClipRectangle", typeof(void));
                 }
             }
             
@@ -323,7 +323,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UseBuffer", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_UseBuffer", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_UseBuffer", typeof(bool));
                 }
             }
             
@@ -334,7 +334,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The UseBuffer setter is registered apart from its getter above. Shimming one
                     // does not change what the other does.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_UseBuffer", typeof(void), (typeof(bool)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_UseBuffer", typeof(void), (typeof(bool)));
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // ValidState is a method, not a property. Its name has no get_ prefix even
                     // though it takes no arguments and returns bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "ValidState", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "ValidState", typeof(bool));
                 }
             }
             
@@ -354,7 +354,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("VerticalLine", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "VerticalLine", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "VerticalLine", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)));
                 }
             }
             
@@ -366,7 +366,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // XCenter and YCenter are shimmed separately for get and set. Replacing only
                     // the setter leaves reads going to the real getter, so a test that stores a
                     // value must shim both.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_XCenter", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_XCenter", typeof(int));
                 }
             }
             
@@ -375,7 +375,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_XCenter", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_XCenter", typeof(void), (typeof(int)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_XCenter", typeof(void), (typeof(int)));
                 }
             }
             
@@ -386,7 +386,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // Like XCenter, the getter and the setter below are independent registrations.
                     // A test that needs a round trip must shim both.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_YCenter", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "get_YCenter", typeof(int));
                 }
             }
             
@@ -395,7 +395,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_YCenter", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_YCenter", typeof(void), (typeof(int)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "set_YCenter", typeof(void), (typeof(int)));
                 }
             }
             
@@ -404,7 +404,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ZLine", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "ZLine", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Drawing.Graphics3D), null, "ZLine", typeof(void), (typeof(int)), (typeof(int)), (typeof(int)), (typeof(int)));
                 }
             }
         }

@@ -33,7 +33,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // instance detour. The method name, the return type and the parameter type array
                 // must together match one real member exactly; if any of them differs, the lookup
                 // finds no method to detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Rectangle, int>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "RectangleWithZ", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Rectangle, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "RectangleWithZ", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Rectangle),
                             typeof(int)});
             }
@@ -47,7 +47,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // RectangleY and RectangleZ have identical five-int signatures. Only the name
                 // string distinguishes them, so when copying one registration to make the other,
                 // the string must change too.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, int, int>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "RectangleY", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "RectangleY", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -62,7 +62,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // This is the same signature as RectangleY; only "RectangleZ" selects this method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, int, int>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "RectangleZ", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "RectangleZ", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -77,7 +77,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // A single-entry type array selects the one-int Rotate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "Rotate", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "Rotate", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -89,7 +89,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The type array order, three ints then string then double, must follow the
                 // delegate's generic argument order, because parameters are matched by position.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, string, double>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "RotateLabel", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, string, double>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "RotateLabel", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -108,7 +108,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // without it the lookup would look for a by-value signature and miss. A
                 // replacement that does not write to that first argument leaves the caller's Point
                 // as it was before the call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Drawing.Graphics3D), "RotatePoint", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Steema.TeeChart.Drawing.Graphics3D), "RotatePoint", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Point).MakeByRefType(),
                             typeof(int),
                             typeof(int),
@@ -125,7 +125,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The return type must be Point[] via MakeArrayType for the lookup to find
                 // RotateRectangle. Being static, this replaces it for every Graphics3D.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Drawing.Graphics3D), "RotateRectangle", typeof(global::System.Drawing.Point).MakeArrayType(), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Steema.TeeChart.Drawing.Graphics3D), "RotateRectangle", typeof(global::System.Drawing.Point).MakeArrayType(), new System.Type[] {
                             typeof(global::System.Drawing.Rectangle),
                             typeof(int)});
             }
@@ -140,7 +140,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // setter are detoured independently. If only this one is faked, a test that
                 // assigns RotationCenter and then reads it gets the delegate's result, not the
                 // value it assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Drawing.PointXYZ>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "get_RotationCenter", typeof(global::Steema.TeeChart.Drawing.PointXYZ), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Drawing.PointXYZ>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "get_RotationCenter", typeof(global::Steema.TeeChart.Drawing.PointXYZ), new System.Type[0]);
             }
         }
         
@@ -151,7 +151,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This replaces only set_RotationCenter. The real getter keeps running unless
                 // RotationCenterGet is also assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Drawing.PointXYZ>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "set_RotationCenter", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Drawing.PointXYZ>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "set_RotationCenter", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.PointXYZ)});
             }
         }
@@ -163,7 +163,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This takes a single Rectangle; it is bound to this.Instance like the other
                 // instance detours.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Rectangle>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "RoundRectangle", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "RoundRectangle", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -175,7 +175,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This is a public static detour. It changes the reported screen height for every
                 // caller in the context, not for one chart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Drawing.Graphics3D), "get_ScreenHeight", typeof(int), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Drawing.Graphics3D), "get_ScreenHeight", typeof(int), new System.Type[0]);
             }
         }
         
@@ -186,7 +186,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Like ScreenHeightGet, this applies to all callers for as long as the context is
                 // open.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Drawing.Graphics3D), "get_ScreenWidth", typeof(int), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Drawing.Graphics3D), "get_ScreenWidth", typeof(int), new System.Type[0]);
             }
         }
         
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetTextAlign", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.StringAlignment>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "SetTextAlign", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.StringAlignment>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "SetTextAlign", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.StringAlignment)});
             }
         }
@@ -211,7 +211,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // ShowImage is non-public but still an instance method. It therefore goes through
                 // Uncurrify and is bound to this.Instance, unlike the non-public statics.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Graphics>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "ShowImage", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Graphics>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "ShowImage", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Graphics)});
             }
         }
@@ -224,7 +224,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The Array parameter is by reference, so a replacement may reassign the caller's
                 // array. The return type is built with MakeArrayType because the method returns
                 // Point[]; typeof(void) or typeof(Point) would not match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Drawing.Graphics3D), "SliceArray", typeof(global::System.Drawing.Point).MakeArrayType(), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Steema.TeeChart.Drawing.Graphics3D), "SliceArray", typeof(global::System.Drawing.Point).MakeArrayType(), new System.Type[] {
                             typeof(global::System.Array).MakeByRefType(),
                             typeof(int)});
             }
@@ -238,7 +238,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // This has the same name stem and the same parameters as SliceArray but returns
                 // PointDouble[]. The separate name string and the different return type are what
                 // keep the two detours apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Drawing.Graphics3D), "SliceArrayD", typeof(PointDouble).MakeArrayType(), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Steema.TeeChart.Drawing.Graphics3D), "SliceArrayD", typeof(PointDouble).MakeArrayType(), new System.Type[] {
                             typeof(global::System.Array).MakeByRefType(),
                             typeof(int)});
             }
@@ -250,7 +250,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // This replaces the getter only; set_SmoothingMode is faked separately below.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Drawing2D.SmoothingMode>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "get_SmoothingMode", typeof(global::System.Drawing.Drawing2D.SmoothingMode), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Drawing2D.SmoothingMode>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "get_SmoothingMode", typeof(global::System.Drawing.Drawing2D.SmoothingMode), new System.Type[0]);
             }
         }
         
@@ -259,7 +259,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SmoothingMode", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Drawing2D.SmoothingMode>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "set_SmoothingMode", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Drawing2D.SmoothingMode>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "set_SmoothingMode", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Drawing2D.SmoothingMode)});
             }
         }
@@ -271,7 +271,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This is a non-public instance detour that returns a Color. The delegate's result
                 // replaces the real method's return value for this object only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Color, global::System.Drawing.Color>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "SpecialColor", typeof(global::System.Drawing.Color), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Color, global::System.Drawing.Color>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "SpecialColor", typeof(global::System.Drawing.Color), new System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -286,7 +286,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SphereEnh", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, int>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "SphereEnh", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "SphereEnh", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -302,7 +302,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SphereEnh", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, int, int>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "SphereEnh", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "SphereEnh", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -318,7 +318,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Sphere's last parameter is a double, which separates it from the all-int
                 // SphereEnh overloads.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, double>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "Sphere", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, double>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "Sphere", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -331,7 +331,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("StartBlending", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, double>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "StartBlending", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, double>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "StartBlending", typeof(void), new System.Type[] {
                             typeof(double)});
             }
         }
@@ -341,7 +341,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Supports3DText", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, bool>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "get_Supports3DText", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "get_Supports3DText", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -352,7 +352,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This is the setter half of Supports3DText; it is independent of
                 // Supports3DTextGet.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, bool>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "set_Supports3DText", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "set_Supports3DText", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -364,7 +364,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Only the getter of SupportsFullRotation is exposed here, so faking it cannot be
                 // undone by the code under test assigning the property.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, bool>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "get_SupportsFullRotation", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "get_SupportsFullRotation", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -376,7 +376,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The parameter order SurfaceStyle, bool, int, int, Surface must match both the
                 // delegate and the real signature; swapping the two ints would still compile and
                 // bind, but would hand the values to the wrong parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Drawing.SurfaceStyle, bool, int, int, global::Steema.TeeChart.Styles.Surface>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "Surface3D", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Drawing.SurfaceStyle, bool, int, int, global::Steema.TeeChart.Styles.Surface>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "Surface3D", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.SurfaceStyle),
                             typeof(bool),
                             typeof(int),
@@ -394,7 +394,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TeeCull", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Point[], bool>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "TeeCull", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Point[], bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "TeeCull", typeof(bool), new System.Type[] {
                             typeof(global::System.Drawing.Point).MakeArrayType()});
             }
         }
@@ -408,7 +408,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TeeCull", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, bool>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "TeeCull", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.Point, global::System.Drawing.Point, global::System.Drawing.Point, bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "TeeCull", typeof(bool), new System.Type[] {
                             typeof(global::System.Drawing.Point),
                             typeof(global::System.Drawing.Point),
                             typeof(global::System.Drawing.Point)});
@@ -420,7 +420,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TextAlign", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.StringAlignment>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "get_TextAlign", typeof(global::System.Drawing.StringAlignment), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.StringAlignment>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "get_TextAlign", typeof(global::System.Drawing.StringAlignment), new System.Type[0]);
             }
         }
         
@@ -431,7 +431,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This replaces only set_TextAlign; calls through SetTextAlign and reads through
                 // get_TextAlign still reach their own code unless they are shimmed as well.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.StringAlignment>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "set_TextAlign", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::System.Drawing.StringAlignment>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "set_TextAlign", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.StringAlignment)});
             }
         }
@@ -443,7 +443,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The return type is float; the type array lists ChartFont before string, in the
                 // same order as the delegate's arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Drawing.ChartFont, string, float>(value))), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "TextHeight", typeof(float), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3D, global::Steema.TeeChart.Drawing.ChartFont, string, float>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3D), this.Instance, "TextHeight", typeof(float), new System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.ChartFont),
                             typeof(string)});
             }

@@ -19,7 +19,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // Uncurrify adapts the test's parameterless delegate into one that also takes the
                 // target object. Passing this.Instance limits the detour to that one object, so
                 // every other Graphics3DHotSpot keeps its real UnClip.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), this.Instance, "UnClip", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), this.Instance, "UnClip", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -32,7 +32,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The bool return type and the empty parameter array are both passed so the
                 // registration describes the exact ValidState signature. If either disagrees with
                 // the real method, the registration no longer describes it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), this.Instance, "ValidState", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), this.Instance, "ValidState", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -46,7 +46,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // three-int type array and the matching Uncurrify type arguments tell them apart.
                 // Editing the delegate type without the array, or the reverse, makes the two
                 // descriptions disagree.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), this.Instance, "VerticalLine", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), this.Instance, "VerticalLine", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int) });
             }
         }
         
@@ -60,7 +60,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set {
                 // Four ints here, matching the four-int Action. The Uncurrify type arguments list
                 // the target first and then these same four ints in order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), this.Instance, "VerticalLine", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), this.Instance, "VerticalLine", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) });
             }
         }
         
@@ -72,7 +72,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set {
                 // ZLine has the same four-int shape as VerticalLine above. It is registered under
                 // its own name, so a detour on one does not touch the other.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), this.Instance, "ZLine", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), this.Instance, "ZLine", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) });
             }
         }
         
@@ -97,7 +97,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // argument. That first argument is left out of the type array. For example,
                     // the delegate types (Graphics3DHotSpot, PolygonStyle, Int32[]) become a
                     // two-entry array of PolygonStyle and int[].
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "AddBounds", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Styles.PolygonStyle), typeof(int[]) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "AddBounds", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Styles.PolygonStyle), typeof(int[]) });
                 }
             }
             
@@ -113,7 +113,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // The three AddBounds registrations differ only in their second array entry:
                     // int[], Point[] here, and PointF[] below.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "AddBounds", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Styles.PolygonStyle), typeof(global::System.Drawing.Point[]) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "AddBounds", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Styles.PolygonStyle), typeof(global::System.Drawing.Point[]) });
                 }
             }
             
@@ -129,7 +129,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // PointF[] keeps this AddBounds apart from the int[] and Point[] versions
                     // above, which share the name and the first parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "AddBounds", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Styles.PolygonStyle), typeof(global::System.Drawing.PointF[]) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "AddBounds", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Styles.PolygonStyle), typeof(global::System.Drawing.PointF[]) });
                 }
             }
             
@@ -145,7 +145,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // Rectangle followed by two floats, in the method's parameter order. The
                     // delegate's leading Graphics3DHotSpot is not listed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "AddPie", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Rectangle), typeof(float), typeof(float) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "AddPie", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Rectangle), typeof(float), typeof(float) });
                 }
             }
             
@@ -161,7 +161,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // Eight ints select this Arc. The other Arc takes four ints followed by two
                     // floats, and the name alone does not tell them apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Arc", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Arc", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) });
                 }
             }
             
@@ -177,7 +177,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // Four ints then two floats. The element order must follow the delegate's type
                     // arguments after the target, or the array describes a different signature.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Arc", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(float) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Arc", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(float) });
                 }
             }
             
@@ -193,7 +193,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // Arrow's first parameter is a bool, ahead of the two Points and three ints.
                     // The array keeps that order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Arrow", typeof(void), new global::System.Type[] { typeof(bool), typeof(global::System.Drawing.Point), typeof(global::System.Drawing.Point), typeof(int), typeof(int), typeof(int) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Arrow", typeof(void), new global::System.Type[] { typeof(bool), typeof(global::System.Drawing.Point), typeof(global::System.Drawing.Point), typeof(int), typeof(int), typeof(int) });
                 }
             }
             
@@ -207,7 +207,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // An ArrayList return and no parameters describe the getter. The setter is
                     // registered separately below, so detouring one leaves the other unchanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "get_Bounds", typeof(global::System.Collections.ArrayList), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "get_Bounds", typeof(global::System.Collections.ArrayList), new global::System.Type[0]);
                 }
             }
             
@@ -223,7 +223,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // set_Bounds takes the new ArrayList as its only parameter and returns void.
                     // That is why its delegate is an Action, not a Func.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "set_Bounds", typeof(void), new global::System.Type[] { typeof(global::System.Collections.ArrayList) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "set_Bounds", typeof(void), new global::System.Type[] { typeof(global::System.Collections.ArrayList) });
                 }
             }
             
@@ -242,7 +242,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // MakeByRefType marks the first parameter as a ref Point. A plain
                     // typeof(Point) would describe a by-value parameter, which is not the
                     // signature of Calc3DPos.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Calc3DPos", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Point).MakeByRefType(), typeof(int), typeof(int), typeof(int) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Calc3DPos", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Point).MakeByRefType(), typeof(int), typeof(int), typeof(int) });
                 }
             }
             
@@ -258,7 +258,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // The parameter is typed object, so the array lists typeof(object) rather than
                     // the type of any argument a caller happens to pass.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Changed", typeof(void), new global::System.Type[] { typeof(object) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Changed", typeof(void), new global::System.Type[] { typeof(object) });
                 }
             }
             
@@ -270,7 +270,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // The empty array says ClearClipRegions takes no arguments. The delegate
                     // therefore receives only the target object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "ClearClipRegions", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "ClearClipRegions", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -282,7 +282,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // ClickTolerance is read through get_ClickTolerance. This Func returns the int
                     // the getter would return.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "get_ClickTolerance", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "get_ClickTolerance", typeof(int), new global::System.Type[0]);
                 }
             }
             
@@ -298,7 +298,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // The setter is detoured on its own. Replacing only the getter above leaves
                     // assignments going to the real set_ClickTolerance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "set_ClickTolerance", typeof(void), new global::System.Type[] { typeof(int) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "set_ClickTolerance", typeof(void), new global::System.Type[] { typeof(int) });
                 }
             }
             
@@ -313,7 +313,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClipCube", 20)]
                 set {
                     // ClipCube takes a Rectangle followed by two ints.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "ClipCube", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Rectangle), typeof(int), typeof(int) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "ClipCube", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Rectangle), typeof(int), typeof(int) });
                 }
             }
             
@@ -329,7 +329,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // ClipEllipse and ClipRectangle below both take a single Rectangle. Their
                     // registrations differ only in the method name string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "ClipEllipse", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Rectangle) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "ClipEllipse", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Rectangle) });
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // A single Point[] argument. The array type itself is the one entry, not its
                     // element type.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "ClipPolygon", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Point[]) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "ClipPolygon", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Point[]) });
                 }
             }
             
@@ -359,7 +359,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, global::System.Drawing.Rectangle> ClipRectangleRectangle {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClipRectangle", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "ClipRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Rectangle) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "ClipRectangle", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Rectangle) });
                 }
             }
             
@@ -371,7 +371,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // CreateObjRef is registered like the drawing methods: one Type parameter and
                     // an ObjRef return type.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "CreateObjRef", typeof(global::System.Runtime.Remoting.ObjRef), new global::System.Type[] { typeof(global::System.Type) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "CreateObjRef", typeof(global::System.Runtime.Remoting.ObjRef), new global::System.Type[] { typeof(global::System.Type) });
                 }
             }
             
@@ -385,7 +385,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3DHotSpot, int, int, int, int, int, int, bool> CubeInt32Int32Int32Int32Int32Int32Boolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cube", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Cube", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Cube", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) });
                 }
             }
             
@@ -400,7 +400,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // Dispose(bool) is registered through SetShimNonPublicInstance. In this file
                     // the public call is used only for public members.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Dispose", typeof(void), new global::System.Type[] { typeof(bool) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Dispose", typeof(void), new global::System.Type[] { typeof(bool) });
                 }
             }
             
@@ -413,7 +413,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // The two ints, the string and the ChartBrush appear in the same order as in
                     // the delegate after its leading Graphics3DHotSpot.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "DoDrawString", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(string), typeof(global::Steema.TeeChart.Drawing.ChartBrush) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "DoDrawString", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(string), typeof(global::Steema.TeeChart.Drawing.ChartBrush) });
                 }
             }
             
@@ -429,7 +429,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // The Pen comes first, then the Rectangle and the two floats, mirroring
                     // DrawArc's own parameter order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "DrawArc", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Pen), typeof(global::System.Drawing.Rectangle), typeof(float), typeof(float) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "DrawArc", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Pen), typeof(global::System.Drawing.Rectangle), typeof(float), typeof(float) });
                 }
             }
             
@@ -445,7 +445,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // An int followed by Point[] selects this DrawBeziers. The overload below
                     // takes only Point[], and both share the name.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "DrawBeziers", typeof(void), new global::System.Type[] { typeof(int), typeof(global::System.Drawing.Point[]) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "DrawBeziers", typeof(void), new global::System.Type[] { typeof(int), typeof(global::System.Drawing.Point[]) });
                 }
             }
             
@@ -461,7 +461,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // Point[] alone. Dropping or adding the leading int here would describe the
                     // other DrawBeziers overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "DrawBeziers", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Point[]) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "DrawBeziers", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Point[]) });
                 }
             }
             
@@ -477,7 +477,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // The Image is last, after the two ints, in the same order as the delegate's
                     // type arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Draw", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.Drawing.Image) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "Draw", typeof(void), new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.Drawing.Image) });
                 }
             }
             
@@ -493,7 +493,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set {
                     // Both endpoints are PointF, not Point. The Pen is listed first because it is
                     // the method's first parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "DrawLine", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Pen), typeof(global::System.Drawing.PointF), typeof(global::System.Drawing.PointF) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DHotSpot), null, "DrawLine", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Pen), typeof(global::System.Drawing.PointF), typeof(global::System.Drawing.PointF) });
                 }
             }
         }

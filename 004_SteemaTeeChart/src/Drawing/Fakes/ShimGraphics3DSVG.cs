@@ -40,7 +40,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // base.Instance then limits the detour to calls made on that one object. Every
                 // other object keeps its real AddEnd unless the matching AllInstances setter is
                 // used.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "AddEnd", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "AddEnd", typeof(void), new global::System.Type[] {
                         typeof(string)});
             }
         }
@@ -56,7 +56,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // AddToStream is non-public, so it is registered through SetShimNonPublicInstance.
                 // The delegate receives the string argument after the instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "AddToStream", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "AddToStream", typeof(void), new global::System.Type[] {
                         typeof(string)});
             }
         }
@@ -74,7 +74,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The eight typeof(int) entries must stay in the method's order. After Uncurrify
                 // the delegate takes nine parameters: the Graphics3DSVG first, then the eight
                 // ints.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Arc", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Arc", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int),
@@ -97,7 +97,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // After Uncurrify the delegate takes seven parameters: the instance, four ints and
                 // two floats. The floats must be listed as typeof(float) for the lookup to match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int, float, float>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Arc", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int, float, float>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Arc", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int),
@@ -187,7 +187,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // An empty Type array selects the overload with no parameters. The delegate after
                 // Uncurrify takes only the instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "ClearClipRegions", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "ClearClipRegions", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -202,7 +202,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The Rectangle argument reaches the delegate as a copy. After Uncurrify the
                 // delegate takes two parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "ClipEllipse", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "ClipEllipse", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -216,7 +216,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The delegate receives the same Point array reference the caller passed,
                 // including null if that is what the caller passed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "ClipPolygon", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "ClipPolygon", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Point[])});
             }
         }
@@ -230,7 +230,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // This registers the public ClipRectangle that takes a Rectangle. The delegate
                 // replaces the call only for this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "ClipRectangle", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "ClipRectangle", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -253,7 +253,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // Passing null instead of an instance registers the detour for the constructor of
                 // every Graphics3DSVG. There is no per-object constructor shim, because the object
                 // does not exist until this constructor runs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)_s, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(_s, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::System.IO.Stream),
                         typeof(global::Steema.TeeChart.Chart)});
             }
@@ -270,7 +270,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // After Uncurrify the delegate takes five parameters: the instance, two ints, the
                 // string and the ChartBrush.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, string, global::Steema.TeeChart.Drawing.ChartBrush>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DoDrawString", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, string, global::Steema.TeeChart.Drawing.ChartBrush>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DoDrawString", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(string),
@@ -288,7 +288,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // After Uncurrify the delegate takes six parameters. The Color is a struct and
                 // arrives as a copy.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, string, double, global::System.Drawing.Color>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DoText", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, string, double, global::System.Drawing.Color>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DoText", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(string),
@@ -308,7 +308,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // After Uncurrify the delegate takes the instance, the Pen, the Rectangle and the
                 // two floats, five parameters in all.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Pen, global::System.Drawing.Rectangle, float, float>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawArc", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Pen, global::System.Drawing.Rectangle, float, float>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawArc", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Pen),
                         typeof(global::System.Drawing.Rectangle),
                         typeof(float),
@@ -326,7 +326,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The delegate receives the caller's Point array. Its length is whatever the
                 // caller passed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawBeziers", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawBeziers", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Point[])});
             }
         }
@@ -342,7 +342,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // DrawBrushImage is non-public, so it goes through SetShimNonPublicInstance with
                 // its one Rectangle parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawBrushImage", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawBrushImage", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -359,7 +359,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // After Uncurrify the delegate takes the instance, two ints and the Image. The
                 // Image is the caller's object, so disposing it inside the shim would also dispose
                 // the caller's image.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, global::System.Drawing.Image>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Draw", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, global::System.Drawing.Image>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Draw", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(global::System.Drawing.Image)});
@@ -376,7 +376,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // DrawLine takes PointF values, which are float coordinates, unlike Line's Point
                 // values. The two are matched as separate methods.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Pen, global::System.Drawing.PointF, global::System.Drawing.PointF>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawLine", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Pen, global::System.Drawing.PointF, global::System.Drawing.PointF>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawLine", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Pen),
                         typeof(global::System.Drawing.PointF),
                         typeof(global::System.Drawing.PointF)});
@@ -392,7 +392,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The Pen and the GraphicsPath both reach the delegate as the caller's own
                 // objects, not copies.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Pen, global::System.Drawing.Drawing2D.GraphicsPath>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawPath", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Pen, global::System.Drawing.Drawing2D.GraphicsPath>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawPath", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Pen),
                         typeof(global::System.Drawing.Drawing2D.GraphicsPath)});
             }
@@ -407,7 +407,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // DrawPolygon takes a Pen and a PointF array. It is distinct from the Polygon
                 // overloads, which take a Brush or no pen.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Pen, global::System.Drawing.PointF[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawPolygon", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Pen, global::System.Drawing.PointF[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "DrawPolygon", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Pen),
                         typeof(global::System.Drawing.PointF[])});
             }
@@ -424,7 +424,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The Rectangle reaches the delegate as a copy because it is a struct. The Image
                 // reaches it as the same reference the caller holds.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle, global::System.Drawing.Image, bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Draw", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle, global::System.Drawing.Image, bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Draw", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Rectangle),
                         typeof(global::System.Drawing.Image),
                         typeof(bool)});
@@ -440,7 +440,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Ellipse takes four ints. After Uncurrify the delegate takes five parameters, the
                 // instance first.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Ellipse", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Ellipse", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int),
@@ -457,7 +457,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // EraseBackground takes four ints, the same parameter shape as Ellipse but under a
                 // different name, so the name is what separates them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "EraseBackground", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "EraseBackground", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int),
@@ -474,7 +474,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The Brush and the Region are the caller's objects. Disposing either one inside
                 // the shim affects the caller.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Brush, global::System.Drawing.Region>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "FillRegion", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Brush, global::System.Drawing.Region>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "FillRegion", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Brush),
                         typeof(global::System.Drawing.Region)});
             }
@@ -491,7 +491,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // typeof(string) is the return type used in matching. The string the delegate
                 // returns, null included, is what the caller receives.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::Steema.TeeChart.Drawing.ChartFont, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "FontProperties", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::Steema.TeeChart.Drawing.ChartFont, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "FontProperties", typeof(string), new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Drawing.ChartFont)});
             }
         }
@@ -507,7 +507,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // GradientFill has seven parameters. After Uncurrify the delegate takes eight: the
                 // instance, four ints, two Colors and the LinearGradientMode.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int, global::System.Drawing.Color, global::System.Drawing.Color, global::System.Drawing.Drawing2D.LinearGradientMode>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "GradientFill", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int, global::System.Drawing.Color, global::System.Drawing.Color, global::System.Drawing.Drawing2D.LinearGradientMode>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "GradientFill", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int),
@@ -527,7 +527,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // HorizontalLine takes three ints, so the delegate takes four parameters after
                 // Uncurrify.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "HorizontalLine", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "HorizontalLine", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int)});
@@ -545,7 +545,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // InitWindow is non-public. Its delegate receives a System.Drawing.Graphics, an
                 // Aspect, a Rectangle and an int after the instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "InitWindow", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Graphics, global::Steema.TeeChart.Drawing.Aspect, global::System.Drawing.Rectangle, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "InitWindow", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Graphics),
                         typeof(global::Steema.TeeChart.Drawing.Aspect),
                         typeof(global::System.Drawing.Rectangle),
@@ -564,7 +564,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // InternalRect is non-public. The two bools follow the ChartBrush and the
                 // Rectangle in the Type array, in that order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::Steema.TeeChart.Drawing.ChartBrush, global::System.Drawing.Rectangle, bool, bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "InternalRect", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::Steema.TeeChart.Drawing.ChartBrush, global::System.Drawing.Rectangle, bool, bool>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "InternalRect", typeof(void), new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Drawing.ChartBrush),
                         typeof(global::System.Drawing.Rectangle),
                         typeof(bool),
@@ -584,7 +584,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // Uses SetShimNonPublicInstance because this overload is non-public. The two Point
                 // arguments are structs, so the delegate receives copies, and changing them does
                 // not reach the caller.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Line", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::Steema.TeeChart.Drawing.ChartPen, global::System.Drawing.Point, global::System.Drawing.Point>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Line", typeof(void), new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Drawing.ChartPen),
                         typeof(global::System.Drawing.Point),
                         typeof(global::System.Drawing.Point)});
@@ -602,7 +602,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // After Uncurrify the delegate takes five parameters, the instance first and then
                 // the four ints in declaration order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Line", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Line", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int),
@@ -618,7 +618,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // LineTo takes two ints. After Uncurrify the delegate takes three parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "LineTo", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "LineTo", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int)});
             }
@@ -636,7 +636,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // typeof(SizeF) is the return type used to match the method. Whatever the delegate
                 // returns is handed to the caller in place of the measured size, so default(SizeF)
                 // gives a width and height of 0.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::Steema.TeeChart.Drawing.ChartFont, string, global::System.Drawing.SizeF>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "MeasureString", typeof(global::System.Drawing.SizeF), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::Steema.TeeChart.Drawing.ChartFont, string, global::System.Drawing.SizeF>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "MeasureString", typeof(global::System.Drawing.SizeF), new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Drawing.ChartFont),
                         typeof(string)});
             }
@@ -651,7 +651,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // MoveTo takes two ints, the same shape as LineTo, so only the name tells the two
                 // registrations apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "MoveTo", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "MoveTo", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int)});
             }
@@ -668,7 +668,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // PenStyle is non-public and returns a string. The delegate's return value
                 // replaces the real result for this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::Steema.TeeChart.Drawing.ChartPen, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "PenStyle", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::Steema.TeeChart.Drawing.ChartPen, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "PenStyle", typeof(string), new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Drawing.ChartPen)});
             }
         }
@@ -684,7 +684,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Pie takes four ints and two doubles. After Uncurrify the delegate takes seven
                 // parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int, double, double>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Pie", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int, double, double>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Pie", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int),
@@ -703,7 +703,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Pixel takes three ints and a Color. After Uncurrify the delegate takes five
                 // parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, global::System.Drawing.Color>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Pixel", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, global::System.Drawing.Color>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Pixel", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int),
@@ -720,7 +720,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // PointToStr is non-public and returns a string built from two ints. The shim's
                 // return value is what the caller receives.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "PointToStr", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "PointToStr", typeof(string), new global::System.Type[] {
                         typeof(int),
                         typeof(int)});
             }
@@ -737,7 +737,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // typeof(Point[]) here differs from typeof(PointF[]) in the next setter. A test
                 // that shims one does not intercept calls to the other.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Brush, global::System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Polygon", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Brush, global::System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Polygon", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Brush),
                         typeof(global::System.Drawing.Point[])});
             }
@@ -754,7 +754,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The delegate receives the caller's array reference, so changing its elements
                 // inside the shim changes what the caller sees afterwards.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Brush, global::System.Drawing.PointF[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Polygon", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Brush, global::System.Drawing.PointF[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Polygon", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Brush),
                         typeof(global::System.Drawing.PointF[])});
             }
@@ -770,7 +770,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // After Uncurrify the delegate takes the instance and the Point array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Polygon", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Polygon", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Point[])});
             }
         }
@@ -784,7 +784,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Polyline takes a Point array only. It is a different method from the
                 // single-argument Polygon overload with the same parameter type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Polyline", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Polyline", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Point[])});
             }
         }
@@ -797,7 +797,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // PrepareDrawImage is public and takes no parameters, hence the empty Type array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "PrepareDrawImage", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "PrepareDrawImage", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -812,7 +812,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // PrepareShape takes no parameters like PrepareDrawImage, but it is non-public, so
                 // it uses the non-public Set call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "PrepareShape", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "PrepareShape", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -826,7 +826,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // The Brush is the caller's object and the Rectangle is a copied struct.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Brush, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Rectangle", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Brush, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Rectangle", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Brush),
                         typeof(global::System.Drawing.Rectangle)});
             }
@@ -843,7 +843,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // After Uncurrify the delegate takes two parameters, the instance and the
                 // Rectangle.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Rectangle", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "Rectangle", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -857,7 +857,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // RotateLabel takes two ints, a string and a double. After Uncurrify the delegate
                 // takes five parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, string, double>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "RotateLabel", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, string, double>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "RotateLabel", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(string),
@@ -876,7 +876,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The GraphicsPath is passed by reference, so points added to it inside the shim
                 // stay in the caller's path.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Drawing2D.GraphicsPath, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "RoundRectangle", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Drawing2D.GraphicsPath, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "RoundRectangle", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Drawing2D.GraphicsPath),
                         typeof(global::System.Drawing.Rectangle)});
             }
@@ -893,7 +893,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // After Uncurrify the delegate takes four parameters, the instance, the Rectangle
                 // and the two ints in order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "RoundRectangle", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "RoundRectangle", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Rectangle),
                         typeof(int),
                         typeof(int)});
@@ -909,7 +909,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // SVGBrushPen is non-public, takes a bool and returns a string. Whatever the
                 // delegate returns reaches the caller unchanged, null included.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, bool, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGBrushPen", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, bool, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGBrushPen", typeof(string), new global::System.Type[] {
                         typeof(bool)});
             }
         }
@@ -922,7 +922,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // SVGClip takes no parameters and returns nothing. It is registered as non-public.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGClip", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGClip", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -935,7 +935,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // SVGColor is non-public and maps a Color to a string. The Color arrives as a
                 // copy.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Color, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGColor", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Color, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGColor", typeof(string), new global::System.Type[] {
                         typeof(global::System.Drawing.Color)});
             }
         }
@@ -949,7 +949,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // SVGEllipse takes four ints and returns a string. After Uncurrify the delegate
                 // takes five parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGEllipse", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGEllipse", typeof(string), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int),
@@ -965,7 +965,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // SVGEndClip is non-public and takes no parameters, so the Type array is empty.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGEndClip", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGEndClip", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -978,7 +978,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // SVGPen takes no parameters and returns a string. After Uncurrify the delegate's
                 // only parameter is the instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGPen", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGPen", typeof(string), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -990,7 +990,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // SVGPoints receives the caller's Point array reference and returns a string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Point[], string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGPoints", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Point[], string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGPoints", typeof(string), new global::System.Type[] {
                         typeof(global::System.Drawing.Point[])});
             }
         }
@@ -1003,7 +1003,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // SVGRect takes a Rectangle by value and returns a string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGRect", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Rectangle, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGRect", typeof(string), new global::System.Type[] {
                         typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -1017,7 +1017,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // SVGText takes a string and returns a string. Both typeof(string) entries are
                 // needed, one as the return type and one as the parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, string, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGText", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, string, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SVGText", typeof(string), new global::System.Type[] {
                         typeof(string)});
             }
         }
@@ -1031,7 +1031,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // SetClipRegion is public and takes a Region. The Region is the caller's object,
                 // passed by reference.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Region>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SetClipRegion", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Region>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "SetClipRegion", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Region)});
             }
         }
@@ -1045,7 +1045,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // ShowImage is non-public and takes a System.Drawing.Graphics. The caller keeps
                 // ownership of it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Graphics>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "ShowImage", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, global::System.Drawing.Graphics>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "ShowImage", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Graphics)});
             }
         }
@@ -1058,7 +1058,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // TheBounds is non-public, takes no parameters and returns a string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "TheBounds", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, string>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "TheBounds", typeof(string), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -1071,7 +1071,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // TransparentEllipse is non-public, while Ellipse with the same four ints is
                 // public. The flags and the Set call are what keep the two apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "TransparentEllipse", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "TransparentEllipse", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int),
@@ -1088,7 +1088,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // UnClip is public and takes no parameters. After Uncurrify the delegate takes
                 // only the instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "UnClip", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "UnClip", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -1101,7 +1101,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // VerticalLine takes three ints like HorizontalLine. Only the method name
                 // separates the two registrations.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "VerticalLine", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Drawing.Graphics3DSVG, int, int, int>(value), typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), base.Instance, "VerticalLine", typeof(void), new global::System.Type[] {
                         typeof(int),
                         typeof(int),
                         typeof(int)});
@@ -1124,7 +1124,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // Passing null as the instance registers the delegate for every Graphics3DSVG
                     // at once. The delegate's first parameter receives the object the call was
                     // made on, so no Uncurrify step is needed here.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "AddEnd", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "AddEnd", typeof(void), new global::System.Type[] {
                             typeof(string)});
                 }
             }
@@ -1138,7 +1138,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // null applies this to every instance. The delegate's first parameter is the
                     // receiving Graphics3DSVG and the second is the string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "AddToStream", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "AddToStream", typeof(void), new global::System.Type[] {
                             typeof(string)});
                 }
             }
@@ -1152,7 +1152,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the eight-int Arc for every instance. The delegate takes nine
                     // parameters, the receiving object first.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Arc", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Arc", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -1173,7 +1173,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the four-int, two-float Arc for every instance. It is matched
                     // separately from the eight-int overload above.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Arc", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Arc", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -1192,7 +1192,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The delegate's only parameter is the receiving object, and the empty Type
                     // array selects the parameterless ClearClipRegions.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "ClearClipRegions", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "ClearClipRegions", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -1205,7 +1205,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers ClipEllipse for all instances. The delegate receives the
                     // object and a copy of the Rectangle.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "ClipEllipse", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "ClipEllipse", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
                 }
             }
@@ -1219,7 +1219,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The delegate receives the receiving object and the caller's Point array
                     // reference.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "ClipPolygon", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "ClipPolygon", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Point[])});
                 }
             }
@@ -1233,7 +1233,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers ClipRectangle for all instances. The Rectangle reaches the
                     // delegate as a copy.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "ClipRectangle", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "ClipRectangle", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
                 }
             }
@@ -1247,7 +1247,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is non-public, so it uses the non-public Set call. With null as the
                     // instance it applies to every object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DoDrawString", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DoDrawString", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(string),
@@ -1264,7 +1264,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers DoText for every instance. The delegate takes six parameters,
                     // the receiving object first.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DoText", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DoText", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(string),
@@ -1282,7 +1282,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The DrawArc delegate takes the object, the Pen, the Rectangle and two
                     // floats.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawArc", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawArc", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Pen),
                             typeof(global::System.Drawing.Rectangle),
                             typeof(float),
@@ -1299,7 +1299,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers DrawBeziers for every instance. The Point array is passed by
                     // reference.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawBeziers", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawBeziers", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Point[])});
                 }
             }
@@ -1313,7 +1313,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public DrawBrushImage for all instances, with a
                     // one-entry Type array.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawBrushImage", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawBrushImage", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
                 }
             }
@@ -1327,7 +1327,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the Draw overload with two ints and an Image, applied to every
                     // instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Draw", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Draw", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(global::System.Drawing.Image)});
@@ -1343,7 +1343,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers DrawLine with PointF endpoints for all instances. It does not
                     // intercept the Line overloads.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawLine", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawLine", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Pen),
                             typeof(global::System.Drawing.PointF),
                             typeof(global::System.Drawing.PointF)});
@@ -1359,7 +1359,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers DrawPath for all instances. The Pen and the GraphicsPath are
                     // the caller's objects.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawPath", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawPath", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Pen),
                             typeof(global::System.Drawing.Drawing2D.GraphicsPath)});
                 }
@@ -1374,7 +1374,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers DrawPolygon with a PointF array for every instance. It is
                     // separate from the Polygon overloads.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawPolygon", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "DrawPolygon", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Pen),
                             typeof(global::System.Drawing.PointF[])});
                 }
@@ -1389,7 +1389,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the Draw overload with a Rectangle, an Image and a bool for all
                     // instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Draw", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Draw", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Rectangle),
                             typeof(global::System.Drawing.Image),
                             typeof(bool)});
@@ -1405,7 +1405,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers Ellipse for every instance. The delegate takes five
                     // parameters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Ellipse", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Ellipse", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -1422,7 +1422,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers EraseBackground for every instance. It has the same parameter
                     // shape as Ellipse but a different name.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "EraseBackground", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "EraseBackground", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -1439,7 +1439,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers FillRegion for all instances, with a Brush and a Region
                     // passed by reference.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "FillRegion", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "FillRegion", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Brush),
                             typeof(global::System.Drawing.Region)});
                 }
@@ -1454,7 +1454,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The Func's last type argument is the result handed to the caller, so
                     // returning null reaches every caller of FontProperties.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "FontProperties", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "FontProperties", typeof(string), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.ChartFont)});
                 }
             }
@@ -1468,7 +1468,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers GradientFill for all instances. The delegate takes eight
                     // parameters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "GradientFill", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "GradientFill", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -1488,7 +1488,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers HorizontalLine for every instance, with three ints after the
                     // object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "HorizontalLine", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "HorizontalLine", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int)});
@@ -1503,7 +1503,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers the non-public InitWindow for all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "InitWindow", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "InitWindow", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Graphics),
                             typeof(global::Steema.TeeChart.Drawing.Aspect),
                             typeof(global::System.Drawing.Rectangle),
@@ -1520,7 +1520,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public InternalRect for all instances. The two bools
                     // are listed last, in order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "InternalRect", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "InternalRect", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.ChartBrush),
                             typeof(global::System.Drawing.Rectangle),
                             typeof(bool),
@@ -1537,7 +1537,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public Line with a ChartPen and two Points. It does
                     // not catch the public four-int Line.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Line", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Line", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.ChartPen),
                             typeof(global::System.Drawing.Point),
                             typeof(global::System.Drawing.Point)});
@@ -1553,7 +1553,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the public four-int Line for all instances. It is separate
                     // from the ChartPen overload above.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Line", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Line", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -1569,7 +1569,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers LineTo for every instance, with two ints after the object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "LineTo", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "LineTo", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int)});
                 }
@@ -1584,7 +1584,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // The returned SizeF is what every caller of MeasureString receives while this
                     // shim is set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "MeasureString", typeof(global::System.Drawing.SizeF), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "MeasureString", typeof(global::System.Drawing.SizeF), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.ChartFont),
                             typeof(string)});
                 }
@@ -1598,7 +1598,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers MoveTo for every instance. It has the same shape as LineTo.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "MoveTo", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "MoveTo", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int)});
                 }
@@ -1613,7 +1613,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public PenStyle for all instances. The delegate's
                     // string result replaces the real one.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "PenStyle", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "PenStyle", typeof(string), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.ChartPen)});
                 }
             }
@@ -1626,7 +1626,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers Pie for every instance. Its last two parameters are double.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Pie", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Pie", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -1645,7 +1645,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers Pixel for every instance, with three ints and a Color after
                     // the object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Pixel", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Pixel", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -1662,7 +1662,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public PointToStr for all instances. It returns the
                     // delegate's string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "PointToStr", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "PointToStr", typeof(string), new global::System.Type[] {
                             typeof(int),
                             typeof(int)});
                 }
@@ -1677,7 +1677,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the Polygon overload with a Brush and a Point array for every
                     // instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Polygon", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Polygon", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Brush),
                             typeof(global::System.Drawing.Point[])});
                 }
@@ -1692,7 +1692,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the Polygon overload with a Brush and a PointF array for every
                     // instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Polygon", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Polygon", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Brush),
                             typeof(global::System.Drawing.PointF[])});
                 }
@@ -1706,7 +1706,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This is the Polygon overload with only a Point array for every instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Polygon", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Polygon", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Point[])});
                 }
             }
@@ -1720,7 +1720,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers Polyline for every instance. It is separate from the
                     // one-argument Polygon.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Polyline", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Polyline", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Point[])});
                 }
             }
@@ -1733,7 +1733,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers the public, parameterless PrepareDrawImage for all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "PrepareDrawImage", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "PrepareDrawImage", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -1745,7 +1745,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers the non-public, parameterless PrepareShape for all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "PrepareShape", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "PrepareShape", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -1757,7 +1757,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This is the Rectangle overload with a Brush for every instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Rectangle", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Rectangle", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Brush),
                             typeof(global::System.Drawing.Rectangle)});
                 }
@@ -1771,7 +1771,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This is the Rectangle overload without a Brush for every instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Rectangle", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "Rectangle", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
                 }
             }
@@ -1785,7 +1785,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers RotateLabel for every instance. The delegate takes five
                     // parameters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "RotateLabel", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "RotateLabel", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(string),
@@ -1801,7 +1801,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This is the RoundRectangle overload with a GraphicsPath for every instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "RoundRectangle", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "RoundRectangle", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Drawing2D.GraphicsPath),
                             typeof(global::System.Drawing.Rectangle)});
                 }
@@ -1816,7 +1816,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This is the RoundRectangle overload with a Rectangle and two ints for every
                     // instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "RoundRectangle", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "RoundRectangle", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Rectangle),
                             typeof(int),
                             typeof(int)});
@@ -1832,7 +1832,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public SVGBrushPen for all instances. The bool
                     // argument follows the object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGBrushPen", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGBrushPen", typeof(string), new global::System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -1845,7 +1845,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers the non-public, parameterless SVGClip for all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGClip", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGClip", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -1858,7 +1858,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public SVGColor for all instances. The Color arrives
                     // as a copy.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGColor", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGColor", typeof(string), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
                 }
             }
@@ -1872,7 +1872,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public SVGEllipse for all instances. It returns the
                     // delegate's string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGEllipse", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGEllipse", typeof(string), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -1888,7 +1888,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers the non-public, parameterless SVGEndClip for all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGEndClip", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGEndClip", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -1901,7 +1901,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public SVGPen for all instances. The delegate's only
                     // parameter is the object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGPen", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGPen", typeof(string), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -1914,7 +1914,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers SVGPoints for all instances. It receives the caller's Point
                     // array.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGPoints", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGPoints", typeof(string), new global::System.Type[] {
                             typeof(global::System.Drawing.Point[])});
                 }
             }
@@ -1928,7 +1928,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers SVGRect for all instances. It receives a copy of the
                     // Rectangle.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGRect", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGRect", typeof(string), new global::System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
                 }
             }
@@ -1941,7 +1941,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers SVGText for all instances, with string in and string out.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGText", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SVGText", typeof(string), new global::System.Type[] {
                             typeof(string)});
                 }
             }
@@ -1954,7 +1954,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers the public SetClipRegion for all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SetClipRegion", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "SetClipRegion", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Region)});
                 }
             }
@@ -1968,7 +1968,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public ShowImage for all instances. The Graphics
                     // stays owned by the caller.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "ShowImage", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "ShowImage", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Graphics)});
                 }
             }
@@ -1981,7 +1981,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers the non-public, parameterless TheBounds for all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "TheBounds", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "TheBounds", typeof(string), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -1994,7 +1994,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers the non-public TransparentEllipse for all instances. It is
                     // separate from the public Ellipse.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "TransparentEllipse", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "TransparentEllipse", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -2010,7 +2010,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 set
                 {
                     // This registers the public, parameterless UnClip for all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "UnClip", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "UnClip", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -2023,7 +2023,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // This registers VerticalLine for every instance, with three ints after the
                     // object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "VerticalLine", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Drawing.Graphics3DSVG), null, "VerticalLine", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int)});
