@@ -44,7 +44,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // and passing base.Instance limits the detour to this one dialog. The trailing
                 // type list must match BDown_Click's signature exactly, void(object, EventArgs),
                 // or no method is detoured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor, object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "BDown_Click", typeof(void), typeof(object), typeof(System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor, object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "BDown_Click", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -53,7 +53,7 @@ namespace Steema.TeeChart.Editors.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BUp_Click", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor, object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "BUp_Click", typeof(void), typeof(object), typeof(System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor, object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "BUp_Click", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -166,7 +166,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Changed takes no arguments, so only the dialog itself is curried in, and the
                 // type list is just the void return.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "Changed", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "Changed", typeof(void));
             }
         }
         
@@ -181,7 +181,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The null instance makes this apply to every parameterless construction of the
                 // dialog, not just one. The delegate gets the new dialog as its only argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, ".ctor", typeof(void));
             }
         }
         
@@ -192,7 +192,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The extra Function type in the list separates this constructor from the
                 // parameterless one, so the two can be shimmed apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Functions.Function));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Functions.Function));
             }
         }
         
@@ -203,7 +203,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Only the protected Dispose(bool) overload is matched here, so a test that calls
                 // the public Dispose() still reaches this detour only if that call forwards to it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor, bool>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "Dispose", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor, bool>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -214,7 +214,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Replacing InitializeComponent on one dialog skips the creation of its child
                 // controls, so any other handler that touches those controls may fail.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "InitializeComponent", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Detours the period value-changed handler for this dialog alone. The real handler
                 // is not run unless the delegate does that work itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor, object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "UDPeriod_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.ADXFunctionEditor, object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), base.Instance, "UDPeriod_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -244,7 +244,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // Here the instance is null, so every dialog is affected. The delegate already
                     // takes the dialog as its first argument, so no Uncurrify step is needed,
                     // unlike the per-instance setters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "BDown_Click", typeof(void), typeof(object), typeof(System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "BDown_Click", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
             
@@ -253,7 +253,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BUp_Click", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "BUp_Click", typeof(void), typeof(object), typeof(System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "BUp_Click", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
             
@@ -262,7 +262,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Changed", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "Changed", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "Changed", typeof(void));
                 }
             }
             
@@ -273,7 +273,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // Matches Dispose(bool) for all dialogs. The bool is passed through unchanged,
                     // so the delegate can tell disposing from finalizer calls.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "Dispose", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
@@ -282,7 +282,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "InitializeComponent", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "InitializeComponent", typeof(void));
                 }
             }
             
@@ -291,7 +291,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UDPeriod_ValueChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "UDPeriod_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.ADXFunctionEditor), null, "UDPeriod_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
         }

@@ -48,7 +48,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // also takes the AboutBox as its first parameter. Passing Instance limits the
                 // detour to the object this shim wraps, so other AboutBox objects keep their
                 // normal load code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.AboutBox, object, global::System.EventArgs>()), typeof(global::Steema.TeeChart.Editors.AboutBox), Instance, "AboutBox_Load", typeof(void), args);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.AboutBox, object, global::System.EventArgs>(), typeof(global::Steema.TeeChart.Editors.AboutBox), Instance, "AboutBox_Load", typeof(void), args);
             }
         }
 
@@ -205,7 +205,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // A null instance and an empty type array select the parameterless constructor for
                 // all instances. The delegate receives the object under construction, so it can
                 // set it up in place of the real constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, ".ctor", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, ".ctor", typeof(void), new global::System.Type[] {});
             }
         }
 
@@ -222,7 +222,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 global::System.Type[] args = new global::System.Type[1];
                 args[0] = typeof(bool);
 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.AboutBox, bool>()), typeof(global::Steema.TeeChart.Editors.AboutBox), Instance, "Dispose", typeof(void), args);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.AboutBox, bool>(), typeof(global::Steema.TeeChart.Editors.AboutBox), Instance, "Dispose", typeof(void), args);
             }
         }
 
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The empty type array matches InitializeComponent with no parameters. Replacing
                 // it skips the real control setup for this instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.AboutBox>()), typeof(global::Steema.TeeChart.Editors.AboutBox), Instance, "InitializeComponent", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.AboutBox>(), typeof(global::Steema.TeeChart.Editors.AboutBox), Instance, "InitializeComponent", typeof(void), new global::System.Type[] {});
             }
         }
 
@@ -250,7 +250,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // ShowModal is public and static, so no instance is passed. The detour replaces
                 // the call everywhere while it is in force.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.AboutBox), "ShowModal", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Editors.AboutBox), "ShowModal", typeof(void), new global::System.Type[] {});
             }
         }
 
@@ -268,7 +268,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 args[0] = typeof(object);
                 args[1] = typeof(global::System.Windows.Forms.LinkLabelLinkClickedEventArgs);
 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.AboutBox, object, global::System.Windows.Forms.LinkLabelLinkClickedEventArgs>()), typeof(global::Steema.TeeChart.Editors.AboutBox), Instance, "linkLabel1_LinkClicked", typeof(void), args);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.AboutBox, object, global::System.Windows.Forms.LinkLabelLinkClickedEventArgs>(), typeof(global::Steema.TeeChart.Editors.AboutBox), Instance, "linkLabel1_LinkClicked", typeof(void), args);
             }
         }
 
@@ -286,7 +286,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 args[0] = typeof(object);
                 args[1] = typeof(global::System.Windows.Forms.PaintEventArgs);
 
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.AboutBox, object, global::System.Windows.Forms.PaintEventArgs>()), typeof(global::Steema.TeeChart.Editors.AboutBox), Instance, "panel1_Paint", typeof(void), args);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.AboutBox, object, global::System.Windows.Forms.PaintEventArgs>(), typeof(global::Steema.TeeChart.Editors.AboutBox), Instance, "panel1_Paint", typeof(void), args);
             }
         }
 
@@ -310,7 +310,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // A null instance applies the detour to every AboutBox. Uncurrify is not
                     // needed here because the delegate already receives the AboutBox as its first
                     // argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, "AboutBox_Load", typeof(void), args);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, "AboutBox_Load", typeof(void), args);
                 }
             }
 
@@ -327,7 +327,7 @@ namespace Steema.TeeChart.Editors.Fakes
 
                     // A null instance makes this Dispose(bool) detour apply to every AboutBox,
                     // including ones created after it is set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, "Dispose", typeof(void), args);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, "Dispose", typeof(void), args);
                 }
             }
 
@@ -341,7 +341,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // A null instance replaces InitializeComponent on every AboutBox, so no
                     // instance gets its real controls while this is in force.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, "InitializeComponent", typeof(void), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, "InitializeComponent", typeof(void), new global::System.Type[] {});
                 }
             }
 
@@ -359,7 +359,7 @@ namespace Steema.TeeChart.Editors.Fakes
 
                     // A null instance routes the link click of every AboutBox to the delegate,
                     // which receives the clicked AboutBox first.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, "linkLabel1_LinkClicked", typeof(void), args);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, "linkLabel1_LinkClicked", typeof(void), args);
                 }
             }
 
@@ -377,7 +377,7 @@ namespace Steema.TeeChart.Editors.Fakes
 
                     // A null instance routes painting of panel1 on every AboutBox to the delegate,
                     // which receives the AboutBox first.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, "panel1_Paint", typeof(void), args);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.AboutBox), null, "panel1_Paint", typeof(void), args);
                 }
             }
         }

@@ -172,7 +172,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				// Passing base.Instance limits the detour to the one editor this shim wraps. The
 				// method name, the void return type and the Type[] must match the real handler
 				// exactly, or there is no method to detour.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "CBBevel_SelectedIndexChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "CBBevel_SelectedIndexChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
 			}
 		}
 		
@@ -189,7 +189,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor> ih = value;
 				// A null instance makes this detour type-wide. The empty Type[] is what separates
 				// this constructor from the (Bevel, Control) one.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, ".ctor", typeof(void), new global::System.Type[] { });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, ".ctor", typeof(void), new global::System.Type[] { });
 			}
 		}
 		
@@ -205,7 +205,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, global::Steema.TeeChart.Drawing.Bevel, global::System.Windows.Forms.Control> ih = value;
 				// The parameter types must stay in this order, Bevel then Control, to match the
 				// constructor's signature.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Drawing.Bevel), typeof(global::System.Windows.Forms.Control) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, ".ctor", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Drawing.Bevel), typeof(global::System.Windows.Forms.Control) });
 			}
 		}
 		
@@ -218,7 +218,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			{
 				// DisableControls is public, hence SetShimPublicInstance. The test's delegate
 				// takes no arguments because Uncurrify supplies the instance and then discards it.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor>(value), typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "DisableControls", typeof(void), new global::System.Type[] { });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor>(value), typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "DisableControls", typeof(void), new global::System.Type[] { });
 			}
 		}
 		
@@ -233,7 +233,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				// The bool in the Type[] selects the protected Dispose(bool) rather than the
 				// public parameterless Dispose, which is bound through the IDisposable overload of
 				// Bind.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "Dispose", typeof(void), new global::System.Type[] { typeof(bool) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "Dispose", typeof(void), new global::System.Type[] { typeof(bool) });
 			}
 		}
 		
@@ -245,7 +245,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			set
 			{
 				// Same shape as DisableControls: a public member, detoured only on base.Instance.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor>(value), typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "EnableControls", typeof(void), new global::System.Type[] { });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor>(value), typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "EnableControls", typeof(void), new global::System.Type[] { });
 			}
 		}
 		
@@ -260,7 +260,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				// The return type is passed as BevelStyles, and the runtime matches on it as well
 				// as on the parameters. Changing GetBevel's return type means changing it here and
 				// in both delegate types.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "GetBevel", typeof(global::Steema.TeeChart.Drawing.BevelStyles), new global::System.Type[] { typeof(int) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "GetBevel", typeof(global::Steema.TeeChart.Drawing.BevelStyles), new global::System.Type[] { typeof(int) });
 			}
 		}
 		
@@ -273,7 +273,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			{
 				// The parameterless Action is widened by Uncurrify to take the instance, like the
 				// other methods without arguments.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor>(value), typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "InitializeComponent", typeof(void), new global::System.Type[] { });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor>(value), typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "InitializeComponent", typeof(void), new global::System.Type[] { });
 			}
 		}
 		
@@ -287,7 +287,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, global::Steema.TeeChart.Drawing.BevelStyles, global::System.Windows.Forms.ComboBox> ih = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor, global::Steema.TeeChart.Drawing.BevelStyles, global::System.Windows.Forms.ComboBox>(value);
 				// The delegate receives the same ComboBox argument the real SetBevel is given, in
 				// the same order as the Type[] below.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "SetBevel", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Drawing.BevelStyles), typeof(global::System.Windows.Forms.ComboBox) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "SetBevel", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Drawing.BevelStyles), typeof(global::System.Windows.Forms.ComboBox) });
 			}
 		}
 		
@@ -299,7 +299,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs> ih = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "UDBevW_ValueChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "UDBevW_ValueChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
 			}
 		}
 		
@@ -313,7 +313,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs> ih = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs>(value);
 				// button1_Click and button2_Click are separate detours. Assigning one leaves the
 				// other running its own code, or following the type behavior.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "button1_Click", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "button1_Click", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
 			}
 		}
 		
@@ -325,7 +325,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs> ih = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "button2_Click", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "button2_Click", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
 			}
 		}
 		
@@ -337,7 +337,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			set
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs> ih = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "comboBox1_SelectedIndexChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), base.Instance, "comboBox1_SelectedIndexChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
 			}
 		}
 		
@@ -363,7 +363,7 @@ namespace Steema.TeeChart.Editors.Fakes
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs> ih = value;
 					// Passing null in place of an instance is what makes this detour apply to all
 					// editors rather than to one shim's instance.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "CBBevel_SelectedIndexChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "CBBevel_SelectedIndexChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
 				}
 			}
 			/// <summary>Sets the fake behavior of the method DisableControls() in all instances.</summary>
@@ -375,7 +375,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				{
 					// The value is cast straight to Delegate because Action<BevelEditor> already
 					// carries the instance parameter.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "DisableControls", typeof(void), new global::System.Type[] { });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "DisableControls", typeof(void), new global::System.Type[] { });
 				}
 			}
 			/// <summary>Sets the fake behavior of the method Dispose(System.Boolean) in all instances.</summary>
@@ -388,7 +388,7 @@ namespace Steema.TeeChart.Editors.Fakes
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, bool> ih = value;
 					// This is the same protected Dispose(bool) overload that the instance
 					// DisposeBoolean targets, here for every editor.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "Dispose", typeof(void), new global::System.Type[] { typeof(bool) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "Dispose", typeof(void), new global::System.Type[] { typeof(bool) });
 				}
 			}
 			/// <summary>Sets the fake behavior of the method EnableControls() in all instances.</summary>
@@ -398,7 +398,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("EnableControls", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "EnableControls", typeof(void), new global::System.Type[] { });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "EnableControls", typeof(void), new global::System.Type[] { });
 				}
 			}
 			/// <summary>Sets the fake behavior of the method GetBevel(System.Int32) in all instances.</summary>
@@ -411,7 +411,7 @@ namespace Steema.TeeChart.Editors.Fakes
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Editors.BevelEditor, int, global::Steema.TeeChart.Drawing.BevelStyles> ih = value;
 					// As with the instance GetBevelInt32, the BevelStyles return type must match
 					// the real method's.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "GetBevel", typeof(global::Steema.TeeChart.Drawing.BevelStyles), new global::System.Type[] { typeof(int) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "GetBevel", typeof(global::Steema.TeeChart.Drawing.BevelStyles), new global::System.Type[] { typeof(int) });
 				}
 			}
 			/// <summary>Sets the fake behavior of the method InitializeComponent() in all instances.</summary>
@@ -423,7 +423,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				{
 					// InitializeComponent takes no parameters, so the empty Type[] must stay empty
 					// for the method to be found.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "InitializeComponent", typeof(void), new global::System.Type[] { });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "InitializeComponent", typeof(void), new global::System.Type[] { });
 				}
 			}
 			/// <summary>Sets the fake behavior of the method SetBevel(Steema.TeeChart.Drawing.BevelStyles, System.Windows.Forms.ComboBox) in all instances.</summary>
@@ -436,7 +436,7 @@ namespace Steema.TeeChart.Editors.Fakes
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, global::Steema.TeeChart.Drawing.BevelStyles, global::System.Windows.Forms.ComboBox> ih = value;
 					// The ComboBox parameter keeps its position after BevelStyles to match
 					// SetBevel's signature.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "SetBevel", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Drawing.BevelStyles), typeof(global::System.Windows.Forms.ComboBox) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "SetBevel", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Drawing.BevelStyles), typeof(global::System.Windows.Forms.ComboBox) });
 				}
 			}
 			/// <summary>Sets the fake behavior of the method UDBevW_ValueChanged(System.Object, System.EventArgs) in all instances.</summary>
@@ -447,7 +447,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs> ih = value;
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "UDBevW_ValueChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "UDBevW_ValueChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
 				}
 			}
 			/// <summary>Sets the fake behavior of the method button1_Click(System.Object, System.EventArgs) in all instances.</summary>
@@ -458,7 +458,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs> ih = value;
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "button1_Click", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "button1_Click", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
 				}
 			}
 			/// <summary>Sets the fake behavior of the method button2_Click(System.Object, System.EventArgs) in all instances.</summary>
@@ -469,7 +469,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs> ih = value;
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "button2_Click", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "button2_Click", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
 				}
 			}
 			/// <summary>Sets the fake behavior of the method comboBox1_SelectedIndexChanged(System.Object, System.EventArgs) in all instances.</summary>
@@ -480,7 +480,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				set
 				{
 					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelEditor, object, global::System.EventArgs> ih = value;
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "comboBox1_SelectedIndexChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ih, typeof(global::Steema.TeeChart.Editors.BevelEditor), null, "comboBox1_SelectedIndexChanged", typeof(void), new global::System.Type[] { typeof(object), typeof(global::System.EventArgs) });
 				}
 			}
 		}

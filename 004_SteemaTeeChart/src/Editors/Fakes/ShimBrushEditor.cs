@@ -166,7 +166,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // other BrushEditor objects keep their own behavior. The name and the parameter
                 // types must match BrushEditor_Load(object, EventArgs) exactly, or no method is
                 // found to detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "BrushEditor_Load", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "BrushEditor_Load", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -180,7 +180,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 shim = shimCurrent;
                 // Replacing Color_Changed on one editor keeps that editor's real handler from
                 // running when the event fires, while other editors still run theirs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "Color_Changed", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "Color_Changed", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -195,7 +195,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // The member name is matched as a string, character for character. Renaming the
                 // handler in BrushEditor needs this string and the property name changed with it,
                 // or the detour finds no method. The same holds for every name in this file.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "Color_Choosen", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "Color_Choosen", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -211,7 +211,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // not exist before construction. The delegate gets the new editor as its argument
                 // and runs in place of the constructor body. The empty type array selects only the
                 // parameterless constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -226,7 +226,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // The single ChartBrush entry in the type list selects the overload that takes a
                 // brush. Shimming this one leaves new BrushEditor() untouched, and Constructor
                 // likewise leaves this overload untouched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), ".ctor", typeof(void), typeof(global::Steema.TeeChart.Drawing.ChartBrush));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), ".ctor", typeof(void), typeof(global::Steema.TeeChart.Drawing.ChartBrush));
             }
         }
         
@@ -241,7 +241,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // This targets the non-public Dispose(bool) rather than the public Dispose().
                 // Component.Dispose() calls Dispose(true), so disposal started through the public
                 // method or a using block also lands here for this editor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "Dispose", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -256,7 +256,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // Static detours have no instance argument and apply to every caller of
                 // Edit(ChartBrush). Shimming only this overload leaves Edit(ChartBrush, bool)
                 // running its real code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), "Edit", typeof(void), typeof(global::Steema.TeeChart.Drawing.ChartBrush));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), "Edit", typeof(void), typeof(global::Steema.TeeChart.Drawing.ChartBrush));
             }
         }
         
@@ -272,7 +272,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // test can choose the outcome without the dialog appearing. The bool return type
                 // and the two parameter types pick this overload, and EditChartBrush covers the
                 // one-argument form separately.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), "Edit", typeof(bool), typeof(global::Steema.TeeChart.Drawing.ChartBrush), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), "Edit", typeof(bool), typeof(global::Steema.TeeChart.Drawing.ChartBrush), typeof(bool));
             }
         }
         
@@ -283,7 +283,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // This uses the same pattern as the handlers above, with the locals left out.
                 // Uncurrify gives the parameterless Action a leading BrushEditor parameter, and
                 // this.Instance keeps the detour on this editor only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor>(value))), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "InitializeComponent", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor>(value), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -293,7 +293,7 @@ namespace Steema.TeeChart.Editors.Fakes {
             set {
                 // The type list is empty, matching a parameterless RepaintSample, so only an
                 // argument-less delegate can be given here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor>(value))), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "RepaintSample", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor>(value), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "RepaintSample", typeof(void));
             }
         }
         
@@ -308,7 +308,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // A static constructor runs at most once per type in an application domain. This
                 // detour therefore only has an effect if it is set before anything first touches
                 // BrushEditor; once the type is initialized, setting it changes nothing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ".cctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ".cctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -320,7 +320,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                 shimCurrent = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs>(value);
                 shim = shimCurrent;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "button3_Click_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "button3_Click_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -332,7 +332,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                 shimCurrent = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs>(value);
                 shim = shimCurrent;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "button4_Click_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "button4_Click_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -344,7 +344,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                 shimCurrent = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs>(value);
                 shim = shimCurrent;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "button6_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "button6_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -356,7 +356,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                 shimCurrent = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs>(value);
                 shim = shimCurrent;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "checkBox1_CheckedChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "checkBox1_CheckedChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -370,7 +370,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 shim = shimCurrent;
                 // Only the handler method is detoured; the event subscription stays as it is, so
                 // raising the event still reaches this delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "comboBox1_SelectedIndexChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "comboBox1_SelectedIndexChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -382,7 +382,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                 shimCurrent = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs>(value);
                 shim = shimCurrent;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "comboBox2_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "comboBox2_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -396,7 +396,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 shim = shimCurrent;
                 // The delegate type and the type list both use DrawItemEventArgs. If they
                 // disagree, the detour does not match the handler's signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "listBox1_DrawItem", typeof(void), typeof(object), typeof(global::System.Windows.Forms.DrawItemEventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "listBox1_DrawItem", typeof(void), typeof(object), typeof(global::System.Windows.Forms.DrawItemEventArgs));
             }
         }
         
@@ -408,7 +408,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                 shimCurrent = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs>(value);
                 shim = shimCurrent;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "listBox1_SelectedIndexChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "listBox1_SelectedIndexChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -420,7 +420,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                 shimCurrent = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs>(value);
                 shim = shimCurrent;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -432,7 +432,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                 shimCurrent = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs>(value);
                 shim = shimCurrent;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "numericUpDown2_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "numericUpDown2_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -444,7 +444,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                 shimCurrent = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs>(value);
                 shim = shimCurrent;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "numericUpDown3_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "numericUpDown3_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -458,7 +458,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 shim = shimCurrent;
                 // The type list must mirror panelHatch_Paint(object, PaintEventArgs). This is the
                 // same rule as the DrawItem handler, with PaintEventArgs in its place.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "panelHatch_Paint", typeof(void), typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "panelHatch_Paint", typeof(void), typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs));
             }
         }
         
@@ -470,7 +470,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                 shimCurrent = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs>(value);
                 shim = shimCurrent;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "tabControl1_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), this.Instance, "tabControl1_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -492,7 +492,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     // created after this is set. The delegate is passed through unchanged because
                     // its first parameter already receives the editor, which lets one handler tell
                     // instances apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "BrushEditor_Load", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "BrushEditor_Load", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -504,7 +504,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "Color_Changed", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "Color_Changed", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -516,7 +516,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "Color_Choosen", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "Color_Choosen", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -531,7 +531,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     // Every disposal path of every editor passes through Dispose(bool). An empty
                     // delegate here keeps the real disposal code of all editors from running while
                     // the context is open.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "Dispose", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "Dispose", typeof(void), typeof(bool));
                 }
             }
             
@@ -541,7 +541,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 set {
                     // The delegate already takes the editor, so it is cast and passed as is, and
                     // the all-instances form needs no Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "InitializeComponent", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "InitializeComponent", typeof(void));
                 }
             }
             
@@ -551,7 +551,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 set {
                     // A null instance makes every editor's RepaintSample call this delegate, which
                     // receives the editor whose call was detoured.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "RepaintSample", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "RepaintSample", typeof(void));
                 }
             }
             
@@ -565,7 +565,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     shim = shimCurrent;
                     // For all editors, the delegate receives the editor, the sender and the event
                     // arguments in that order, matching the leading receiver the runtime supplies.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "button3_Click_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "button3_Click_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -577,7 +577,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "button4_Click_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "button4_Click_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -589,7 +589,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "button6_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "button6_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -601,7 +601,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "checkBox1_CheckedChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "checkBox1_CheckedChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -613,7 +613,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "comboBox1_SelectedIndexChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "comboBox1_SelectedIndexChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -625,7 +625,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "comboBox2_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "comboBox2_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -637,7 +637,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.Windows.Forms.DrawItemEventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "listBox1_DrawItem", typeof(void), typeof(object), typeof(global::System.Windows.Forms.DrawItemEventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "listBox1_DrawItem", typeof(void), typeof(object), typeof(global::System.Windows.Forms.DrawItemEventArgs));
                 }
             }
             
@@ -649,7 +649,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "listBox1_SelectedIndexChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "listBox1_SelectedIndexChanged_1", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -661,7 +661,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -673,7 +673,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "numericUpDown2_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "numericUpDown2_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -685,7 +685,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "numericUpDown3_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "numericUpDown3_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
             
@@ -697,7 +697,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.Windows.Forms.PaintEventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "panelHatch_Paint", typeof(void), typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "panelHatch_Paint", typeof(void), typeof(object), typeof(global::System.Windows.Forms.PaintEventArgs));
                 }
             }
             
@@ -709,7 +709,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BrushEditor, object, global::System.EventArgs> shimCurrent;
                     shimCurrent = value;
                     shim = shimCurrent;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(shim)), typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "tabControl1_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::Steema.TeeChart.Editors.BrushEditor), ((object)(null)), "tabControl1_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
         }

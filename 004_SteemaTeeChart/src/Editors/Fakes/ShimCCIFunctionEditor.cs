@@ -127,7 +127,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // The delegate takes no panel argument, so Uncurrify wraps it into one that does.
                 // base.Instance confines the detour to the panel this shim was built for. Other
                 // panels keep the real Changed unless AllInstances.Changed is set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CCIFunctionEditor>(value),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CCIFunctionEditor>(value),
                     typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), base.Instance, "Changed", typeof(void));
             }
         }
@@ -144,7 +144,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // exist when the detour is set. The object under construction arrives as the
                 // delegate's first argument, and the delegate runs in place of the parameterless
                 // constructor body.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                     typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), null, ".ctor", typeof(void));
             }
         }
@@ -157,7 +157,7 @@ namespace Steema.TeeChart.Editors.Fakes {
             {
                 // Function must stay the only extra type here. Without it, this setter would
                 // target the parameterless constructor instead of the one taking a Function.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                     typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Functions.Function));
             }
         }
@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // The delegate runs instead of Dispose(bool) for this panel. Whatever the real
                 // method would release stays unreleased unless the delegate does it. The disposing
                 // flag reaches the delegate unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CCIFunctionEditor, bool>(value),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CCIFunctionEditor, bool>(value),
                     typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
@@ -184,7 +184,7 @@ namespace Steema.TeeChart.Editors.Fakes {
             {
                 // Only the handler body is replaced. Whatever raises the event still calls it, and
                 // the delegate gets the same sender and EventArgs.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CCIFunctionEditor, object, global::System.EventArgs>(value),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CCIFunctionEditor, object, global::System.EventArgs>(value),
                     typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), base.Instance, "EConst_TextChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
@@ -197,7 +197,7 @@ namespace Steema.TeeChart.Editors.Fakes {
             {
                 // As with EConst_TextChanged, only this panel's handler is detoured. sender and e
                 // arrive unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CCIFunctionEditor, object, global::System.EventArgs>(value),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CCIFunctionEditor, object, global::System.EventArgs>(value),
                     typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), base.Instance, "EPeriod_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
@@ -210,7 +210,7 @@ namespace Steema.TeeChart.Editors.Fakes {
             {
                 // Once this is set, the real InitializeComponent does not run for this panel.
                 // Nothing it would build exists unless the delegate creates it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CCIFunctionEditor>(value),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CCIFunctionEditor>(value),
                     typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), base.Instance, "InitializeComponent", typeof(void));
             }
         }
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Changed", 36)]
                 set 
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value,
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), null, "Changed", typeof(void));
                 }
             }
@@ -238,7 +238,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set 
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value,
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
@@ -249,7 +249,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EConst_TextChanged", 36)]
                 set 
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value,
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), null, "EConst_TextChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
@@ -260,7 +260,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EPeriod_ValueChanged", 36)]
                 set 
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value,
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), null, "EPeriod_ValueChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
@@ -274,7 +274,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                     // Replacing InitializeComponent for all instances affects every panel built
                     // while the detour is active, including panels created indirectly by the code
                     // under test.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value,
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(global::Steema.TeeChart.Editors.CCIFunctionEditor), null, "InitializeComponent", typeof(void));
                 }
             }

@@ -125,7 +125,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // The delegate receives sender and EventArgs only. Uncurrify adds the panel slot,
                 // and base.Instance keeps the detour to this one panel. Other panels still run the
                 // real CBAccumulate_Click.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CLVFunctionEditor, object, global::System.EventArgs>(value),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CLVFunctionEditor, object, global::System.EventArgs>(value),
                     typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), base.Instance, "CBAccumulate_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
@@ -138,7 +138,7 @@ namespace Steema.TeeChart.Editors.Fakes {
             {
                 // Only the handler body is replaced. Whatever raises SelectedIndexChanged still
                 // calls it, and the delegate receives the same sender and e.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CLVFunctionEditor, object, global::System.EventArgs>(value),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CLVFunctionEditor, object, global::System.EventArgs>(value),
                     typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), base.Instance, "CBVolume_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
@@ -151,7 +151,7 @@ namespace Steema.TeeChart.Editors.Fakes {
             {
                 // Uncurried like the handlers above, so the delegate takes no arguments at all. It
                 // runs only when this panel's Changed is called.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CLVFunctionEditor>(value),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CLVFunctionEditor>(value),
                     typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), base.Instance, "Changed", typeof(void));
             }
         }
@@ -167,7 +167,7 @@ namespace Steema.TeeChart.Editors.Fakes {
             {
                 // With no extra parameter types listed, this selects the parameterless constructor
                 // only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                     typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), null, ".ctor", typeof(void));
             }
         }
@@ -180,7 +180,7 @@ namespace Steema.TeeChart.Editors.Fakes {
             {
                 // Series then ListBox, in this order, identify the two-argument constructor.
                 // Dropping or swapping either type would select a different constructor or none.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value,
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                     typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Styles.Series), typeof(global::System.Windows.Forms.ListBox));
             }
         }
@@ -194,7 +194,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 // The delegate replaces Dispose(bool) on this panel. Anything the real method
                 // releases stays held unless the delegate releases it. The disposing flag is
                 // passed through unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CLVFunctionEditor, bool>(value),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CLVFunctionEditor, bool>(value),
                     typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
@@ -207,7 +207,7 @@ namespace Steema.TeeChart.Editors.Fakes {
             {
                 // With this set, the real InitializeComponent is skipped for this panel. None of
                 // what it builds exists unless the delegate builds it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CLVFunctionEditor>(value),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CLVFunctionEditor>(value),
                     typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), base.Instance, "InitializeComponent", typeof(void));
             }
         }
@@ -224,7 +224,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBAccumulate_Click", 36)]
                 set 
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value,
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), null, "CBAccumulate_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
@@ -237,7 +237,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 {
                     // The same selection-change handler is replaced on every panel, so no instance
                     // reacts to CBVolume through its real code while this is set.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value,
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), null, "CBVolume_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }
             }
@@ -248,7 +248,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Changed", 36)]
                 set 
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value,
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), null, "Changed", typeof(void));
                 }
             }
@@ -259,7 +259,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set 
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value,
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
@@ -272,7 +272,7 @@ namespace Steema.TeeChart.Editors.Fakes {
                 {
                     // Skipping InitializeComponent for all instances also affects panels that the
                     // code under test creates itself, not only those a test builds.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value,
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(global::Steema.TeeChart.Editors.CLVFunctionEditor), null, "InitializeComponent", typeof(void));
                 }
             }

@@ -158,7 +158,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The empty Type array matches only the parameterless constructor. The Gradient
                 // and Gradient-plus-Control constructors each need their own setter below. The
                 // delegate receives the editor being built as its first argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), ".ctor", typeof(void), new global::System.Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), ".ctor", typeof(void), new global::System.Type[]{});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> class to be faked.</summary>
@@ -170,7 +170,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The one-element Type array limits this detour to the constructor that takes a
                 // single Gradient. An editor built through another overload does not pass through
                 // this delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), ".ctor", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), ".ctor", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> class to be faked.</summary>
@@ -182,7 +182,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // Parameter order is part of the match: {Gradient, Control} selects only a
                 // constructor declared with Gradient first and Control second. The delegate
                 // receives them in that same order, after the editor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), ".ctor", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient), typeof(global::System.Windows.Forms.Control)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), ".ctor", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient), typeof(global::System.Windows.Forms.Control)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -202,7 +202,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // behaviour. Dispose(bool) is non-public, which is why SetShimNonPublicInstance is
                 // used. The Type array holding only bool selects that overload and never a
                 // parameterless Dispose.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "Dispose", typeof(void), new global::System.Type[]{typeof(bool)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "Dispose", typeof(void), new global::System.Type[]{typeof(bool)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> class to be faked.</summary>
@@ -214,7 +214,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // Edit is static, so no instance is passed and there is no Uncurrify step. The
                 // delegate receives only the Gradient argument and stands in for Edit on every
                 // call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), "Edit", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), "Edit", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -228,7 +228,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // Per-instance registration: the uncurried delegate runs only when EnableSigma is
                 // called on this.Instance. The empty Type array matches the parameterless
                 // signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "EnableSigma", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "EnableSigma", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -242,7 +242,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // Property getters are registered by their accessor name, get_Gradient. The return
                 // type passed here is part of the signature used to find the getter, so it must
                 // stay Gradient and not void.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient), new global::System.Type[0]);
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -256,7 +256,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The setter accessor set_Gradient returns void and takes one Gradient, and both
                 // appear in the signature passed here. Getter and setter are separate
                 // registrations: shimming one leaves the other untouched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "set_Gradient", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "set_Gradient", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -270,7 +270,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // Per-instance detour for the non-public InitializeComponent. It applies only to
                 // this.Instance, and the Type array is empty because the method takes no
                 // arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -283,7 +283,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, global::Steema.TeeChart.Drawing.Gradient>(value);
                 // SetGradient is its own non-public method, separate from the property accessor
                 // set_Gradient. A detour on one has no effect on calls to the other.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "SetGradient", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "SetGradient", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -297,7 +297,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The {object, EventArgs} array is the standard Windows Forms handler signature
                 // and must match button1_Click exactly. After Uncurrify the delegate is called
                 // with this editor, then the sender, then the event arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "button1_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "button1_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -310,7 +310,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
                 // Same handler shape as button1_Click but registered under button2_Click. Each
                 // handler name needs its own detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "button2_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "button2_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -322,7 +322,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs> uncurried =
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
                 // Registered under button4_Click, and only for this.Instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "button4_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "button4_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -335,7 +335,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
                 // The name string cbNoMiddle_CheckedChanged must match the handler exactly,
                 // including case. A mismatch leaves the original handler running.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "cbNoMiddle_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "cbNoMiddle_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -348,7 +348,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
                 // checkBox1, checkBox2 and checkBox3 handlers are separate methods, and shimming
                 // one leaves the other two unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "checkBox1_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "checkBox1_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -359,7 +359,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs> uncurried =
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "checkBox2_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "checkBox2_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -370,7 +370,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs> uncurried =
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "checkBox3_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "checkBox3_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -383,7 +383,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
                 // SelectedIndexChanged handlers share the (object, EventArgs) signature with the
                 // click handlers. Only the name string tells them apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "comboBox1_SelectedIndexChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "comboBox1_SelectedIndexChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -396,7 +396,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
                 // This registers only the handler without the _1 suffix. The suffixed handler is
                 // covered by the next setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "numericUpDown1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "numericUpDown1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -410,7 +410,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // numericUpDown1_ValueChanged_1 is a different method from
                 // numericUpDown1_ValueChanged. The name string must match exactly, including the
                 // _1 suffix, and each handler needs its own setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "numericUpDown1_ValueChanged_1", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "numericUpDown1_ValueChanged_1", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -423,7 +423,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
                 // Registered for this.Instance only. The tabControl1 handler is distinct from
                 // comboBox1_SelectedIndexChanged despite the matching suffix.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "tabControl1_SelectedIndexChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "tabControl1_SelectedIndexChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -436,7 +436,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
                 // The trackBar1 and trackBar2 handlers each need their own setter. The trackBar2
                 // one follows.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "trackBar1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "trackBar1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -447,7 +447,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs> uncurried =
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "trackBar2_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "trackBar2_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -460,7 +460,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
                 // The udCenterXOffset and udCenterYOffset handlers are separate methods, and a
                 // detour on one leaves the other running its original code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "udCenterXOffset_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "udCenterXOffset_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -471,7 +471,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs> uncurried =
                     global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.GradientEditor, object, global::System.EventArgs>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "udCenterYOffset_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(uncurried, typeof(global::Steema.TeeChart.Editors.GradientEditor), this.Instance, "udCenterYOffset_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
             }
         }
         /// <summary>Provides access to static fakes.</summary>
@@ -488,7 +488,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // delegates already take the editor as their first parameter, so no Uncurrify
                     // step is needed. This DisposeBoolean covers all editors, while the one on a
                     // shim instance covers only its wrapped editor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "Dispose", typeof(void), new global::System.Type[]{typeof(bool)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "Dispose", typeof(void), new global::System.Type[]{typeof(bool)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -499,7 +499,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // EnableSigma takes no parameters, so the Type array is empty. The delegate's
                     // only argument is the editor it runs on.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "EnableSigma", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "EnableSigma", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -511,7 +511,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // This registers the getter for every editor, and the delegate receives the
                     // editor whose Gradient is being read. The return type must remain Gradient
                     // for the accessor to match.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient), new global::System.Type[0]);
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -522,7 +522,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // Setter detour for every editor. The delegate receives the target editor
                     // followed by the Gradient being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "set_Gradient", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "set_Gradient", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -533,7 +533,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // InitializeComponent is non-public and parameterless. A detour set here
                     // replaces it on every editor, and the delegate receives only that editor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "InitializeComponent", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "InitializeComponent", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -544,7 +544,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // This covers the non-public SetGradient method for every editor, not the
                     // Gradient property setter, which has its own entry above.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "SetGradient", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "SetGradient", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Drawing.Gradient)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -556,7 +556,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // Form event handlers are matched by method name plus the (object, EventArgs)
                     // parameter list. The delegate receives the editor, then the sender and the
                     // event arguments, in that order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "button1_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "button1_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -565,7 +565,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("button2_Click", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "button2_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "button2_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -574,7 +574,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("button4_Click", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "button4_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "button4_Click", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -585,7 +585,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // Every-instance detour for cbNoMiddle_CheckedChanged. The delegate receives
                     // the editor, the sender and the event arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "cbNoMiddle_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "cbNoMiddle_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -594,7 +594,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("checkBox1_CheckedChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "checkBox1_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "checkBox1_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -603,7 +603,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("checkBox2_CheckedChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "checkBox2_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "checkBox2_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -612,7 +612,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("checkBox3_CheckedChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "checkBox3_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "checkBox3_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -621,7 +621,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("comboBox1_SelectedIndexChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "comboBox1_SelectedIndexChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "comboBox1_SelectedIndexChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -630,7 +630,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("numericUpDown1_ValueChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "numericUpDown1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "numericUpDown1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -642,7 +642,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // The every-instance registration also keeps the _1 suffix distinct:
                     // numericUpDown1_ValueChanged and numericUpDown1_ValueChanged_1 are shimmed
                     // independently.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "numericUpDown1_ValueChanged_1", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "numericUpDown1_ValueChanged_1", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -651,7 +651,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("tabControl1_SelectedIndexChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "tabControl1_SelectedIndexChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "tabControl1_SelectedIndexChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -660,7 +660,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("trackBar1_ValueChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "trackBar1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "trackBar1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -669,7 +669,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("trackBar2_ValueChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "trackBar2_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "trackBar2_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -680,7 +680,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // The udCenterXOffset and udCenterYOffset handlers are registered separately
                     // for all instances, just as they are per instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "udCenterXOffset_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "udCenterXOffset_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>Sets all instances of the <see cref="ShimGradientEditor"/> type to be faked.</summary>
@@ -689,7 +689,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("udCenterYOffset_ValueChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "udCenterYOffset_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.GradientEditor), default(global::Steema.TeeChart.Editors.GradientEditor), "udCenterYOffset_ValueChanged", typeof(void), new global::System.Type[]{typeof(object), typeof(global::System.EventArgs)});
                 }
             }
         }

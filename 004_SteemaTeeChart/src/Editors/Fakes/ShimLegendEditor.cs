@@ -156,7 +156,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // this.Instance limits the detour to this one editor, while other editors keep the
                 // real CBBoxes_CheckedChanged. The type array must match the handler's parameters
                 // exactly, because the lookup goes by name and parameter types.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBBoxes_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBBoxes_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // This editor only: the control still raises its event, but the delegate runs
                 // instead of CBColWUnits_SelectedIndexChanged, with sender and event arguments
                 // passed through unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBColWUnits_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBColWUnits_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -185,7 +185,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces CBContinuous_CheckedChanged, and the
                 // (object, EventArgs) key must match the real handler's parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBContinuous_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBContinuous_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // This editor only: the delegate replaces CBCustPos_CheckedChanged. Any follow-up
                 // work the real handler would do for a custom position is skipped unless the
                 // delegate does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBCustPos_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBCustPos_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -214,7 +214,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces CBFontColor_CheckedChanged and receives
                 // the same sender and event arguments the control passes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBFontColor_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBFontColor_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -228,7 +228,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces CBInverted_CheckedChanged, and other
                 // editors keep the real handler.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBInverted_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBInverted_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -243,7 +243,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // This editor only: the delegate replaces CBLegStyle_SelectedIndexChanged. It is a
                 // separate method from CBLegendStyle_SelectedIndexChanged, and each needs its own
                 // detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBLegStyle_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBLegStyle_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -257,7 +257,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces CBLegendStyle_SelectedIndexChanged,
                 // which is distinct from CBLegStyle_SelectedIndexChanged despite the similar name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBLegendStyle_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBLegendStyle_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -271,7 +271,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces CBResizeChart_CheckedChanged, with
                 // sender and event arguments passed through.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBResizeChart_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBResizeChart_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -286,7 +286,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // This editor only: the delegate replaces CBShow_CheckedChanged. The name key is
                 // case-sensitive, so it does not cover cbVisible_CheckedChanged or any other
                 // handler.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBShow_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBShow_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -300,7 +300,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces CBSymbolPos_SelectedIndexChanged and
                 // runs each time the control raises that event.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBSymbolPos_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "CBSymbolPos_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -317,7 +317,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // also handle the latter, for example through Bind(IDisposable). While this detour
                 // is set, the real Dispose(bool) body does not run for this editor, so nothing it
                 // would release is released unless the delegate does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, bool>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, bool>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
                         typeof(bool)});
             }
         }
@@ -331,7 +331,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The empty type array selects the overload with no parameters. Uncurrify adds the
                 // editor as the first argument, so the detour matches an instance method, and it
                 // affects this editor only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "EnableCustomPosition", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "EnableCustomPosition", typeof(void), new global::System.Type[] {});
             }
         }
         
@@ -344,7 +344,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // This follows the same pattern as EnableCustomPosition: no parameters, this
                 // editor only, and the real EnableMarginControls body does not run while the
                 // detour is set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "EnableMarginControls", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "EnableMarginControls", typeof(void), new global::System.Type[] {});
             }
         }
         
@@ -356,7 +356,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This follows the same pattern for EnableWidthControls: no parameters, this
                 // editor only, and the real body is skipped while the detour is set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "EnableWidthControls", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "EnableWidthControls", typeof(void), new global::System.Type[] {});
             }
         }
         
@@ -371,7 +371,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // construction, use AllInstances.InitializeComponent or a constructor shim.
                 // Uncurrify adds the editor as the first argument, so the delegate fits an
                 // instance method with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[] {});
             }
         }
         
@@ -383,7 +383,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces MemoText_TextChanged. It runs on every
                 // text change the control reports, so it may fire many times in one test.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "MemoText_TextChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "MemoText_TextChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -397,7 +397,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces UDColWi_ValueChanged, and the real body
                 // does not run while the detour is set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDColWi_ValueChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDColWi_ValueChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -411,7 +411,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces UDLeft_ValueChanged. It is independent
                 // of UDTop_ValueChanged and UDTopPos_ValueChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDLeft_ValueChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDLeft_ValueChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -425,7 +425,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces UDMargin_ValueChanged, with sender and
                 // event arguments passed through.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDMargin_ValueChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDMargin_ValueChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -439,7 +439,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces UDTopPos_ValueChanged, which is a
                 // different method from UDTop_ValueChanged and needs its own detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDTopPos_ValueChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDTopPos_ValueChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -453,7 +453,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces UDTop_ValueChanged, and it does not
                 // cover UDTopPos_ValueChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDTop_ValueChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDTop_ValueChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -466,7 +466,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set 
             {
                 // This editor only: the delegate replaces UDVertSpacing_ValueChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDVertSpacing_ValueChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "UDVertSpacing_ValueChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -480,7 +480,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces the bShadow_Click handler, so any click
                 // routed to it runs the delegate instead.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "bShadow_Click", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "bShadow_Click", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -494,7 +494,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces cbSquared_CheckedChanged. The lowercase
                 // name must match exactly.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "cbSquared_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "cbSquared_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -507,7 +507,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set 
             {
                 // This editor only: the delegate replaces cbSymPen_CheckedChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "cbSymPen_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "cbSymPen_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -520,7 +520,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set 
             {
                 // This editor only: the delegate replaces cbTextAlign_SelectedIndexChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "cbTextAlign_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "cbTextAlign_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -534,7 +534,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces cbTitleVisible_Click. It is a Click
                 // handler, not a CheckedChanged one, so it runs on clicks only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "cbTitleVisible_Click", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "cbTitleVisible_Click", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -548,7 +548,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces cbVisible_CheckedChanged, which is
                 // separate from CBShow_CheckedChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "cbVisible_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "cbVisible_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -562,7 +562,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This editor only: the delegate replaces radioButton1_CheckedChanged. Each of the
                 // four radio handlers has its own key, so detouring one leaves the others real.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "radioButton1_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "radioButton1_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -575,7 +575,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set 
             {
                 // This editor only: the delegate replaces radioButton2_CheckedChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "radioButton2_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "radioButton2_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -588,7 +588,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set 
             {
                 // This editor only: the delegate replaces radioButton3_CheckedChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "radioButton3_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "radioButton3_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -601,7 +601,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set 
             {
                 // This editor only: the delegate replaces radioButton4_CheckedChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "radioButton4_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), this.Instance, "radioButton4_CheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(object),
                         typeof(global::System.EventArgs)});
             }
@@ -619,7 +619,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // point where the detour must already be in place. The empty type array selects
                 // the parameterless overload. The delegate receives the newly allocated editor as
                 // its only argument and runs in place of the real constructor body.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, ".ctor", typeof(void), new global::System.Type[] {});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, ".ctor", typeof(void), new global::System.Type[] {});
             }
         }
         
@@ -634,7 +634,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // tells them apart, and its order must stay (Chart, Control) to match the real
                 // signature. The delegate receives the new editor first, then the chart and the
                 // parent exactly as the caller passed them, null included.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Chart),
                         typeof(global::System.Windows.Forms.Control)});
             }
@@ -651,7 +651,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // Control) as the key. Changing or reordering any entry makes the lookup miss this
                 // overload. The delegate again gets the editor under construction first, followed
                 // by the three caller arguments in order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Chart),
                         typeof(global::Steema.TeeChart.Legend),
                         typeof(global::System.Windows.Forms.Control)});
@@ -675,7 +675,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // it is, without Uncurrify. The control still raises its event, and the
                     // delegate runs in place of the handler body with the original sender and
                     // event arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBBoxes_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBBoxes_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -690,7 +690,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces CBColWUnits_SelectedIndexChanged and
                     // receives the editor, the sender and the event arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBColWUnits_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBColWUnits_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -705,7 +705,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces CBContinuous_CheckedChanged, and its
                     // first argument says which editor raised it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBContinuous_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBContinuous_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -719,7 +719,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces CBCustPos_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBCustPos_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBCustPos_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -733,7 +733,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces CBFontColor_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBFontColor_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBFontColor_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -747,7 +747,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces CBInverted_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBInverted_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBInverted_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -762,7 +762,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces CBLegStyle_SelectedIndexChanged but not
                     // CBLegendStyle_SelectedIndexChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBLegStyle_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBLegStyle_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -777,7 +777,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces CBLegendStyle_SelectedIndexChanged but
                     // not CBLegStyle_SelectedIndexChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBLegendStyle_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBLegendStyle_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -791,7 +791,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces CBResizeChart_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBResizeChart_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBResizeChart_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -805,7 +805,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces CBShow_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBShow_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBShow_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -819,7 +819,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces CBSymbolPos_SelectedIndexChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBSymbolPos_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "CBSymbolPos_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -836,7 +836,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // makes it apply to every LegendEditor, including editors disposed by a parent
                     // form or container. The first delegate argument tells the test which editor
                     // is being disposed, and the bool is passed on exactly as the caller gave it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "Dispose", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "Dispose", typeof(void), new global::System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -850,7 +850,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // The null instance together with the empty type array replaces the
                     // parameterless EnableCustomPosition on every editor. The delegate receives
                     // the editor, so a test can still tell instances apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "EnableCustomPosition", typeof(void), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "EnableCustomPosition", typeof(void), new global::System.Type[] {});
                 }
             }
             
@@ -862,7 +862,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // This replaces EnableMarginControls on every editor. The delegate's only
                     // argument is the editor the call was made on.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "EnableMarginControls", typeof(void), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "EnableMarginControls", typeof(void), new global::System.Type[] {});
                 }
             }
             
@@ -874,7 +874,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // This replaces EnableWidthControls on every editor. The delegate's only
                     // argument is the editor the call was made on.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "EnableWidthControls", typeof(void), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "EnableWidthControls", typeof(void), new global::System.Type[] {});
                 }
             }
             
@@ -889,7 +889,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // constructed, which the per-instance form cannot reach. While it is set,
                     // whatever the real InitializeComponent body would set up is not done for any
                     // editor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "InitializeComponent", typeof(void), new global::System.Type[] {});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "InitializeComponent", typeof(void), new global::System.Type[] {});
                 }
             }
             
@@ -902,7 +902,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces MemoText_TextChanged and runs on each
                     // text change any editor reports.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "MemoText_TextChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "MemoText_TextChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -916,7 +916,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces UDColWi_ValueChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDColWi_ValueChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDColWi_ValueChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -930,7 +930,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces UDLeft_ValueChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDLeft_ValueChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDLeft_ValueChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -944,7 +944,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces UDMargin_ValueChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDMargin_ValueChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDMargin_ValueChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -959,7 +959,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces UDTopPos_ValueChanged but not
                     // UDTop_ValueChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDTopPos_ValueChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDTopPos_ValueChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -974,7 +974,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces UDTop_ValueChanged but not
                     // UDTopPos_ValueChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDTop_ValueChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDTop_ValueChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -988,7 +988,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces UDVertSpacing_ValueChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDVertSpacing_ValueChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "UDVertSpacing_ValueChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -1002,7 +1002,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces bShadow_Click.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "bShadow_Click", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "bShadow_Click", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -1016,7 +1016,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces cbSquared_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "cbSquared_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "cbSquared_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -1030,7 +1030,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces cbSymPen_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "cbSymPen_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "cbSymPen_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -1044,7 +1044,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces cbTextAlign_SelectedIndexChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "cbTextAlign_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "cbTextAlign_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -1058,7 +1058,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces cbTitleVisible_Click.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "cbTitleVisible_Click", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "cbTitleVisible_Click", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -1072,7 +1072,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces cbVisible_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "cbVisible_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "cbVisible_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -1087,7 +1087,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces radioButton1_CheckedChanged, and the
                     // other three radio handlers stay real unless detoured too.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "radioButton1_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "radioButton1_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -1101,7 +1101,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces radioButton2_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "radioButton2_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "radioButton2_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -1115,7 +1115,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces radioButton3_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "radioButton3_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "radioButton3_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }
@@ -1129,7 +1129,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.LegendEditor, object, global::System.EventArgs> value_ = value;
                     // Every editor: the delegate replaces radioButton4_CheckedChanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value_), typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "radioButton4_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value_, typeof(global::Steema.TeeChart.Editors.LegendEditor), null, "radioButton4_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
                 }

@@ -45,7 +45,7 @@ b[0] = typeof(global::System.Windows.Forms.TabControl);
 b[1] = typeof(Steema.TeeChart.Styles.SeriesMarks.Symbols);
 				// Add is static, so no instance is passed. The delegate replaces Add for every
 				// caller while the shim is active.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), c, e, f, b);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, c, e, f, b);
             }
         }
         
@@ -174,7 +174,7 @@ b[1] = typeof(Steema.TeeChart.Styles.SeriesMarks.Symbols);
                 // The empty type array selects the parameterless constructor only. The overload
                 // taking Symbols keeps its real body unless ConstructorSeriesMarksSymbols is also
                 // set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(Steema.TeeChart.Editors.MarkSymbolEditor), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.MarkSymbolEditor), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -194,7 +194,7 @@ b[1] = typeof(Steema.TeeChart.Styles.SeriesMarks.Symbols);
 d[0] = typeof(Steema.TeeChart.Styles.SeriesMarks.Symbols);
 				// Constructors are matched as ".ctor" with a void return type and a null instance,
 				// so this detour covers every editor built through this overload.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(e)), c, null, f, g, d);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(e, c, null, f, g, d);
             }
         }
         
@@ -218,7 +218,7 @@ d[0] = typeof(Steema.TeeChart.Styles.SeriesMarks.Symbols);
 h[0] = typeof(bool);
 				// Dispose(bool) is non-public, so it is registered through the non-public lookup
 				// rather than the public one used for constructors.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(e)), c, ((object)(d)), f, g, h);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(e, c, ((object)(d)), f, g, h);
             }
         }
         
@@ -228,7 +228,7 @@ h[0] = typeof(bool);
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.MarkSymbolEditor>())), typeof(Steema.TeeChart.Editors.MarkSymbolEditor), ((object)(this.Instance)), "InitializeComponent", typeof(void), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.MarkSymbolEditor>(), typeof(Steema.TeeChart.Editors.MarkSymbolEditor), ((object)(this.Instance)), "InitializeComponent", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -248,7 +248,7 @@ h[0] = typeof(bool);
 				global::System.Type[] h = new global::System.Type[2];
 h[0] = typeof(object);
 h[1] = typeof(global::System.EventArgs);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(e)), c, ((object)(d)), f, g, h);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(e, c, ((object)(d)), f, g, h);
             }
         }
         
@@ -271,7 +271,7 @@ h[1] = typeof(global::System.EventArgs);
 					global::System.Type g = typeof(void);
 					global::System.Type[] h = new global::System.Type[1];
 h[0] = typeof(bool);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(e)), c, ((object)(d)), f, g, h);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(e, c, ((object)(d)), f, g, h);
                 }
             }
             
@@ -289,7 +289,7 @@ h[0] = typeof(bool);
 					string e = "InitializeComponent";
 					global::System.Type f = typeof(void);
 					global::System.Type[] g = new global::System.Type[0];
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), c, ((object)(b)), e, f, g);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, c, ((object)(b)), e, f, g);
                 }
             }
             
@@ -309,7 +309,7 @@ h[0] = typeof(bool);
 					global::System.Type[] h = new global::System.Type[2];
 h[0] = typeof(object);
 h[1] = typeof(global::System.EventArgs);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(e)), c, ((object)(d)), f, g, h);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(e, c, ((object)(d)), f, g, h);
                 }
             }
         }

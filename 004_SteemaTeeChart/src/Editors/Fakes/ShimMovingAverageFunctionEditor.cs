@@ -33,7 +33,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // An empty type array, a null instance and a void return identify the
                 // parameterless constructor, for every editor built through it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(Steema.TeeChart.Editors.MovingAverageFunctionEditor), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.MovingAverageFunctionEditor), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -56,7 +56,7 @@ d[0] = typeof(Steema.TeeChart.Functions.Function);
 				// Constructors are public instance members, so they go through
 				// SetShimPublicInstance. The handlers, Changed and Dispose(bool) below use the
 				// non-public variant instead.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(e)), c, null, f, g, d);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(e, c, null, f, g, d);
             }
         }
         
@@ -194,7 +194,7 @@ h[0] = typeof(object);
 h[1] = typeof(global::System.EventArgs);
 				// CBStyle_SelectedIndexChanged is non-public, which is why it is registered with
 				// SetShimNonPublicInstance.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(e)), c, ((object)(d)), f, g, h);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(e, c, ((object)(d)), f, g, h);
             }
         }
         
@@ -206,7 +206,7 @@ h[1] = typeof(global::System.EventArgs);
             {
 				// Changed takes no arguments, so the parameter array is empty and the test
 				// delegate receives nothing. Only the wrapped editor's Changed is replaced.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.MovingAverageFunctionEditor>())), typeof(Steema.TeeChart.Editors.MovingAverageFunctionEditor), ((object)(this.Instance)), "Changed", typeof(void), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.MovingAverageFunctionEditor>(), typeof(Steema.TeeChart.Editors.MovingAverageFunctionEditor), ((object)(this.Instance)), "Changed", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -226,7 +226,7 @@ h[1] = typeof(global::System.EventArgs);
 				global::System.Type g = typeof(void);
 				global::System.Type[] h = new global::System.Type[1];
 h[0] = typeof(bool);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(e)), c, ((object)(d)), f, g, h);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(e, c, ((object)(d)), f, g, h);
             }
         }
         
@@ -238,7 +238,7 @@ h[0] = typeof(bool);
             {
 				// InitializeComponent takes no parameters. The empty array and void return pick
 				// that one signature, on the wrapped editor only.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.MovingAverageFunctionEditor>())), typeof(Steema.TeeChart.Editors.MovingAverageFunctionEditor), ((object)(this.Instance)), "InitializeComponent", typeof(void), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.MovingAverageFunctionEditor>(), typeof(Steema.TeeChart.Editors.MovingAverageFunctionEditor), ((object)(this.Instance)), "InitializeComponent", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -259,7 +259,7 @@ h[0] = typeof(bool);
 				global::System.Type[] h = new global::System.Type[2];
 h[0] = typeof(object);
 h[1] = typeof(global::System.EventArgs);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(e)), c, ((object)(d)), f, g, h);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(e, c, ((object)(d)), f, g, h);
             }
         }
         
@@ -284,7 +284,7 @@ h[1] = typeof(global::System.EventArgs);
 					global::System.Type[] h = new global::System.Type[2];
 h[0] = typeof(object);
 h[1] = typeof(global::System.EventArgs);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(e)), c, ((object)(d)), f, g, h);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(e, c, ((object)(d)), f, g, h);
                 }
             }
             
@@ -302,7 +302,7 @@ h[1] = typeof(global::System.EventArgs);
 					string e = "Changed";
 					global::System.Type f = typeof(void);
 					global::System.Type[] g = new global::System.Type[0];
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), c, ((object)(b)), e, f, g);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, c, ((object)(b)), e, f, g);
                 }
             }
             
@@ -321,7 +321,7 @@ h[1] = typeof(global::System.EventArgs);
 					global::System.Type g = typeof(void);
 					global::System.Type[] h = new global::System.Type[1];
 h[0] = typeof(bool);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(e)), c, ((object)(d)), f, g, h);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(e, c, ((object)(d)), f, g, h);
                 }
             }
             
@@ -339,7 +339,7 @@ h[0] = typeof(bool);
 					string e = "InitializeComponent";
 					global::System.Type f = typeof(void);
 					global::System.Type[] g = new global::System.Type[0];
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), c, ((object)(b)), e, f, g);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, c, ((object)(b)), e, f, g);
                 }
             }
             
@@ -359,7 +359,7 @@ h[0] = typeof(bool);
 					global::System.Type[] h = new global::System.Type[2];
 h[0] = typeof(object);
 h[1] = typeof(global::System.EventArgs);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(e)), c, ((object)(d)), f, g, h);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(e, c, ((object)(d)), f, g, h);
                 }
             }
         }

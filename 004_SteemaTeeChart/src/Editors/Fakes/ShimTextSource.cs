@@ -36,7 +36,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				// turns the test's parameterless delegate into one that takes the TextSource as
 				// its first argument, the form in which a detoured instance method is called. The
 				// test's own delegate never receives the dialog.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "ApplyChanges", typeof(void), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "ApplyChanges", typeof(void), new global::System.Type[0]);
 			}
 		}
 		
@@ -48,7 +48,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			{
 				// The type array selects the (object, EventArgs) handler. It must list the
 				// parameters in declaration order, or the lookup will not match this method.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, object, global::System.EventArgs>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "BBrowse_Click", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, object, global::System.EventArgs>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "BBrowse_Click", typeof(void), new global::System.Type[] {
 						typeof(object),
 						typeof(global::System.EventArgs)});
 			}
@@ -173,7 +173,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				// Constructor shims are static and pass null because no instance exists yet to
 				// bind to. The delegate receives the object under construction and runs in place
 				// of the constructor body.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, ".ctor", typeof(void), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, ".ctor", typeof(void), new global::System.Type[0]);
 			}
 		}
 		
@@ -187,7 +187,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				// entry in the type array separates this one from the parameterless one.
 				// Constructors are registered through the public variant, while the other members
 				// here use the non-public one.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, ".ctor", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, ".ctor", typeof(void), new global::System.Type[] {
 						typeof(global::Steema.TeeChart.Styles.Series)});
 			}
 		}
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			{
 				// typeof(int) has to match the return type of CountFields. The delegate's result
 				// stands in for the real count on this one dialog only.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, int>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "CountFields", typeof(int), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, int>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "CountFields", typeof(int), new global::System.Type[0]);
 			}
 		}
 		
@@ -213,7 +213,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				// Component.Dispose() forwards to Dispose(bool). This delegate therefore also runs
 				// when the dialog is disposed through Dispose() or by a container, not only on
 				// direct calls.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, bool>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "Dispose", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, bool>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "Dispose", typeof(void), new global::System.Type[] {
 						typeof(bool)});
 			}
 		}
@@ -224,7 +224,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EFile_TextChanged", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, object, global::System.EventArgs>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "EFile_TextChanged", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, object, global::System.EventArgs>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "EFile_TextChanged", typeof(void), new global::System.Type[] {
 						typeof(object),
 						typeof(global::System.EventArgs)});
 			}
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
 			}
 		}
 		
@@ -249,7 +249,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				// The parameter is Steema.TeeChart.Data.TextSource, a different type from the
 				// editor that happens to share its simple name. The fully qualified type in the
 				// array is what keeps the two apart.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, global::Steema.TeeChart.Data.TextSource>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "SetOptions", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, global::Steema.TeeChart.Data.TextSource>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "SetOptions", typeof(void), new global::System.Type[] {
 						typeof(global::Steema.TeeChart.Data.TextSource)});
 			}
 		}
@@ -260,7 +260,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetupControls", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "SetupControls", typeof(void), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "SetupControls", typeof(void), new global::System.Type[0]);
 			}
 		}
 		
@@ -270,7 +270,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TextSource_Load", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, object, global::System.EventArgs>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "TextSource_Load", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, object, global::System.EventArgs>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "TextSource_Load", typeof(void), new global::System.Type[] {
 						typeof(object),
 						typeof(global::System.EventArgs)});
 			}
@@ -282,7 +282,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("radioButton1_CheckedChanged", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, object, global::System.EventArgs>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "radioButton1_CheckedChanged", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, object, global::System.EventArgs>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "radioButton1_CheckedChanged", typeof(void), new global::System.Type[] {
 						typeof(object),
 						typeof(global::System.EventArgs)});
 			}
@@ -294,7 +294,7 @@ namespace Steema.TeeChart.Editors.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("textField_TextChanged", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, object, global::System.EventArgs>())), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "textField_TextChanged", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.TextSource, object, global::System.EventArgs>(), typeof(global::Steema.TeeChart.Editors.TextSource), base.Instance, "textField_TextChanged", typeof(void), new global::System.Type[] {
 						typeof(object),
 						typeof(global::System.EventArgs)});
 			}
@@ -314,7 +314,7 @@ namespace Steema.TeeChart.Editors.Fakes
 					// including dialogs created after this assignment. The delegate is not
 					// uncurried because it already takes the TextSource as its first argument, so
 					// one delegate can still tell the dialogs apart.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "ApplyChanges", typeof(void), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "ApplyChanges", typeof(void), new global::System.Type[0]);
 				}
 			}
 			
@@ -324,7 +324,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BBrowse_Click", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "BBrowse_Click", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "BBrowse_Click", typeof(void), new global::System.Type[] {
 							typeof(object),
 							typeof(global::System.EventArgs)});
 				}
@@ -338,7 +338,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				{
 					// Func's last type argument is the return value and its first is the dialog.
 					// Together they must line up with typeof(int) and the empty parameter array.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "CountFields", typeof(int), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "CountFields", typeof(int), new global::System.Type[0]);
 				}
 			}
 			
@@ -350,7 +350,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				{
 					// This affects the disposal of every dialog, including ones the test never
 					// created directly.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "Dispose", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "Dispose", typeof(void), new global::System.Type[] {
 							typeof(bool)});
 				}
 			}
@@ -361,7 +361,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EFile_TextChanged", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "EFile_TextChanged", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "EFile_TextChanged", typeof(void), new global::System.Type[] {
 							typeof(object),
 							typeof(global::System.EventArgs)});
 				}
@@ -373,7 +373,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "InitializeComponent", typeof(void), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "InitializeComponent", typeof(void), new global::System.Type[0]);
 				}
 			}
 			
@@ -383,7 +383,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetOptions", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "SetOptions", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "SetOptions", typeof(void), new global::System.Type[] {
 							typeof(global::Steema.TeeChart.Data.TextSource)});
 				}
 			}
@@ -394,7 +394,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetupControls", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "SetupControls", typeof(void), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "SetupControls", typeof(void), new global::System.Type[0]);
 				}
 			}
 			
@@ -404,7 +404,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TextSource_Load", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "TextSource_Load", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "TextSource_Load", typeof(void), new global::System.Type[] {
 							typeof(object),
 							typeof(global::System.EventArgs)});
 				}
@@ -416,7 +416,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("radioButton1_CheckedChanged", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "radioButton1_CheckedChanged", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "radioButton1_CheckedChanged", typeof(void), new global::System.Type[] {
 							typeof(object),
 							typeof(global::System.EventArgs)});
 				}
@@ -428,7 +428,7 @@ namespace Steema.TeeChart.Editors.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("textField_TextChanged", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.TextSource), null, "textField_TextChanged", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.TextSource), null, "textField_TextChanged", typeof(void), new global::System.Type[] {
 							typeof(object),
 							typeof(global::System.EventArgs)});
 				}

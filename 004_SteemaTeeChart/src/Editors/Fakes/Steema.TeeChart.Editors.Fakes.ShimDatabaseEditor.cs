@@ -40,7 +40,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // wrapped by this shim. Other DatabaseEditor objects keep running their own
                 // ApplyChanges. The empty type array selects the parameterless overload, so it
                 // must keep matching the real signature.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "ApplyChanges", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "ApplyChanges", typeof(void), new System.Type[0]);
             }
         }
         
@@ -159,7 +159,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The parameter types object and EventArgs match the standard Windows Forms
                 // handler signature. A handler with any other parameter list would not be found by
                 // this lookup.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Editors.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ClearMembers {
             [ShimMethod("ClearMembers", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "ClearMembers", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "ClearMembers", typeof(void), new System.Type[0]);
             }
         }
         
@@ -183,7 +183,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // when they are set. The delegate receives the editor under construction and runs
                 // in place of the constructor body, so anything that body would initialise is left
                 // to the delegate.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, ".ctor", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(DatabaseEditor), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -195,7 +195,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // one-element type array routes the delegate to the overload that takes a Series.
                 // With an empty array, this setter would target the parameterless constructor
                 // instead.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(DatabaseEditor), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series)});
             }
         }
@@ -204,7 +204,7 @@ namespace Steema.TeeChart.Editors.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CreateCombos {
             [ShimMethod("CreateCombos", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "CreateCombos", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "CreateCombos", typeof(void), new System.Type[0]);
             }
         }
         
@@ -215,7 +215,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // Handler shims receive the sender and EventArgs as passed to the handler. In the
                 // per-instance form, the editor itself is supplied through this.Instance rather
                 // than as a parameter.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "DatabaseEditor_Load", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "DatabaseEditor_Load", typeof(void), new Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set {
                 // Only the non-public Dispose overload that takes a bool is detoured here. The
                 // delegate receives that flag unchanged.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "Dispose", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "Dispose", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -239,7 +239,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The lookup matches name, return type and parameter types together. The return
                 // type must stay string and the single parameter must stay ComboBox for
                 // GetComboText to be found.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "GetComboText", typeof(string), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "GetComboText", typeof(string), new Type[] {
                             typeof(ComboBox)});
             }
         }
@@ -251,7 +251,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // A per-instance shim needs an existing object, so it cannot affect calls made
                 // before this shim was created for that object. The AllInstances form has no such
                 // limit.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "InitializeComponent", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "InitializeComponent", typeof(void), new System.Type[0]);
             }
         }
         
@@ -261,7 +261,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set {
                 // The bool returned by the delegate goes back to the caller in place of the result
                 // of the real IsValid. The single object parameter selects this overload.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "IsValid", typeof(bool), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "IsValid", typeof(bool), new Type[] {
                             typeof(object)});
             }
         }
@@ -272,7 +272,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set {
                 // The empty type array selects the overload without parameters. The same rule
                 // applies to every other setter that passes new System.Type[0].
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "SetCombosSelected", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "SetCombosSelected", typeof(void), new System.Type[0]);
             }
         }
         
@@ -280,7 +280,7 @@ namespace Steema.TeeChart.Editors.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action SetFields {
             [ShimMethod("SetFields", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "SetFields", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "SetFields", typeof(void), new System.Type[0]);
             }
         }
         
@@ -288,7 +288,7 @@ namespace Steema.TeeChart.Editors.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action SetNewMembers {
             [ShimMethod("SetNewMembers", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "SetNewMembers", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "SetNewMembers", typeof(void), new System.Type[0]);
             }
         }
         
@@ -299,7 +299,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // CheckedChanged and SelectedIndexChanged handlers share one delegate shape, so
                 // only the name string separates these detours. A wrong name sends the delegate to
                 // a different handler or to none.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "cbDate_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "cbDate_CheckedChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -309,7 +309,7 @@ namespace Steema.TeeChart.Editors.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> cbLabels_SelectedIndexChangedObjectEventArgs {
             [ShimMethod("cbLabels_SelectedIndexChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "cbLabels_SelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "cbLabels_SelectedIndexChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -319,7 +319,7 @@ namespace Steema.TeeChart.Editors.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> cbManda_SelectedIndexChangedObjectEventArgs {
             [ShimMethod("cbManda_SelectedIndexChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(DatabaseEditor), this.Instance, "cbManda_SelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(DatabaseEditor), this.Instance, "cbManda_SelectedIndexChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -337,7 +337,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // Uncurrify. The delegate already takes the DatabaseEditor as its first
                     // parameter, and the detour applies to every object of the type rather than to
                     // one wrapped instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "ApplyChanges", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "ApplyChanges", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -348,7 +348,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // The type array lists only the method's own parameters, sender and EventArgs.
                     // The editor that comes first in the delegate is the instance being called and
                     // is not part of the lookup.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -358,7 +358,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DatabaseEditor> ClearMembers {
                 [ShimMethod("ClearMembers", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "ClearMembers", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "ClearMembers", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -366,7 +366,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DatabaseEditor> CreateCombos {
                 [ShimMethod("CreateCombos", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "CreateCombos", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "CreateCombos", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -376,7 +376,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set {
                     // The all-instances handler delegate receives the editor first, followed by
                     // the sender and EventArgs in the order the handler gets them.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "DatabaseEditor_Load", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "DatabaseEditor_Load", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -388,7 +388,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set {
                     // The bool parameter is passed to the delegate as the handler received it. The
                     // editor being disposed arrives as the first argument.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "Dispose", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "Dispose", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -399,7 +399,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set {
                     // The return type and the ComboBox parameter type must match GetComboText
                     // exactly, as in the per-instance setter.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "GetComboText", typeof(string), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "GetComboText", typeof(string), new Type[] {
                                 typeof(ComboBox)});
                 }
             }
@@ -410,7 +410,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set {
                     // This form needs no existing object, so it also covers calls that happen
                     // while an editor is still being built.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "InitializeComponent", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "InitializeComponent", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -420,7 +420,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set {
                     // The result of the delegate replaces the result of the real IsValid for every
                     // editor, not only for one instance.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "IsValid", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "IsValid", typeof(bool), new Type[] {
                                 typeof(object)});
                 }
             }
@@ -429,7 +429,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DatabaseEditor> SetCombosSelected {
                 [ShimMethod("SetCombosSelected", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "SetCombosSelected", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "SetCombosSelected", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -437,7 +437,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DatabaseEditor> SetFields {
                 [ShimMethod("SetFields", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "SetFields", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "SetFields", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -445,7 +445,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DatabaseEditor> SetNewMembers {
                 [ShimMethod("SetNewMembers", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "SetNewMembers", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "SetNewMembers", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -453,7 +453,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DatabaseEditor, object, System.EventArgs> cbDate_CheckedChangedObjectEventArgs {
                 [ShimMethod("cbDate_CheckedChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "cbDate_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "cbDate_CheckedChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -463,7 +463,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DatabaseEditor, object, System.EventArgs> cbLabels_SelectedIndexChangedObjectEventArgs {
                 [ShimMethod("cbLabels_SelectedIndexChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "cbLabels_SelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "cbLabels_SelectedIndexChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -473,7 +473,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DatabaseEditor, object, System.EventArgs> cbManda_SelectedIndexChangedObjectEventArgs {
                 [ShimMethod("cbManda_SelectedIndexChanged", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DatabaseEditor), null, "cbManda_SelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DatabaseEditor), null, "cbManda_SelectedIndexChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }

@@ -191,7 +191,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // receives the editor, so a test that needs it must capture the shim's Instance
                 // when setting the hook. The name together with the empty Type array selects the
                 // overload with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "CheckCBSamples", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "CheckCBSamples", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -211,7 +211,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // new ShimSeriesEditor(editor) inside the delegate is how per-editor hooks reach
                 // objects that the code under test creates. The real constructor body does not
                 // run, so anything it would set up is absent unless the delegate provides it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The array order must follow the real signature, Series then Control. The same
                 // two types in the other order describe a different constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.Series),
                             typeof(global::System.Windows.Forms.Control)});
             }
@@ -243,7 +243,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This is per-instance like the other non-public hooks. Only calls on
                 // this.Instance reach the delegate, which gets no arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "CreateDataSourceForm", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "CreateDataSourceForm", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -259,7 +259,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // With this set, this editor's real cleanup does not run when it is disposed.
                 // Whatever the delegate does is all the cleanup that happens.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, bool>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, bool>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -275,7 +275,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The delegate gets the same IList reference the caller passed. Items it adds or
                 // removes are visible to that caller after the call, and nothing else fills the
                 // list.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, global::System.Collections.IList, bool>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "FillAxes", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, global::System.Collections.IList, bool>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "FillAxes", typeof(void), new global::System.Type[] {
                             typeof(global::System.Collections.IList),
                             typeof(bool)});
             }
@@ -293,7 +293,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Whatever int the delegate returns goes straight back to the caller in place of
                 // the real result. The string arrives exactly as passed, including null or empty.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, string, int>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "GetNumberFromString", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, string, int>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "GetNumberFromString", typeof(int), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -311,7 +311,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This hook is static, so it answers for every reader of HideSourceTab in the
                 // context, whichever editor is involved.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), "get_HideSourceTab", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), "get_HideSourceTab", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -325,7 +325,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This covers only set_HideSourceTab. Pair it with HideSourceTabGet if reads must
                 // see what the test wrote.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), "set_HideSourceTab", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), "set_HideSourceTab", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -341,7 +341,7 @@ namespace Steema.TeeChart.Editors.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -355,7 +355,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Replacing a handler's body does not unsubscribe it. Whatever raises it still
                 // calls in and reaches the delegate, which gets the same sender and EventArgs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "SeriesEditor_Load", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "SeriesEditor_Load", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -373,7 +373,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The delegate sees the Series and the Control but not the editor. Passing null
                 // for either reaches it unchecked.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, global::Steema.TeeChart.Styles.Series, global::System.Windows.Forms.Control>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "SetSeries", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, global::Steema.TeeChart.Styles.Series, global::System.Windows.Forms.Control>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "SetSeries", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.Series),
                             typeof(global::System.Windows.Forms.Control)});
             }
@@ -387,7 +387,7 @@ namespace Steema.TeeChart.Editors.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetTabSeriesGeneral", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "SetTabSeriesGeneral", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "SetTabSeriesGeneral", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -404,7 +404,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This is static, so it answers calls from every caller in the context. The bool
                 // the delegate returns is what the caller gets.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), "ShowEditor", typeof(bool), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), "ShowEditor", typeof(bool), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.Series)});
             }
         }
@@ -419,7 +419,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The (Series, ChartEditorTabs) pair selects the two-argument overload. The tab
                 // value arrives exactly as the caller passed it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), "ShowEditor", typeof(bool), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), "ShowEditor", typeof(bool), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.Series),
                             typeof(global::Steema.TeeChart.Editors.ChartEditorTabs)});
             }
@@ -435,7 +435,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This is static and public. The delegate's bool is returned to every caller of
                 // ShowModal(Series) in the context.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), "ShowModal", typeof(bool), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), "ShowModal", typeof(bool), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.Series)});
             }
         }
@@ -450,7 +450,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The flag reaches the delegate unchanged, and only calls on this.Instance are
                 // caught.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, bool>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "ShowSampleControls", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, bool>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "ShowSampleControls", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -465,7 +465,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // No range check happens here. The delegate gets whatever int the caller passed,
                 // negative or out of range included.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, int>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "ShowSeriesForm", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, int>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "ShowSeriesForm", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -479,7 +479,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set
             {
                 // ShowSeriesSource is public, so this uses SetShimPublicInstance with 20.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "ShowSeriesSource", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "ShowSeriesSource", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -494,7 +494,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // Like every event-handler hook below, this replaces the handler body for this
                 // editor only. Other editors, and other subscribers to the same event, are
                 // unaffected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "bApplyRandom_Click", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "bApplyRandom_Click", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -510,7 +510,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The EventArgs reaching the delegate are the caller's own object, not a copy made
                 // here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbCursor_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbCursor_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -526,7 +526,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This is per-instance. An editor not wrapped by this shim still runs the real
                 // handler.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbDataSource_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbDataSource_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -542,7 +542,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Only this.Instance is affected. Use
                 // AllInstances.cbDepth_CheckedChangedObjectEventArgs to cover every editor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbDepth_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbDepth_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -558,7 +558,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // SelectedIndexChanged and TextChanged on cbFormat are hooked apart. Setting one
                 // leaves the other's real handler running.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbFormat_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbFormat_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -574,7 +574,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This is the TextChanged counterpart of the hook above, and it is independent of
                 // it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbFormat_TextChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbFormat_TextChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -589,7 +589,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set
             {
                 // The vertical-axis handler has its own hook below and is not covered by this one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbHorizAxis_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbHorizAxis_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -604,7 +604,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set
             {
                 // The vertical-date handler is hooked separately, further down.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbHorizDate_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbHorizDate_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -620,7 +620,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The delegate replaces the body. Nothing here stops the handler from being raised
                 // again.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbSamplesDefault_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbSamplesDefault_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -634,7 +634,7 @@ namespace Steema.TeeChart.Editors.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbSort_SelectedIndexChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbSort_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbSort_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -650,7 +650,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This is independent of the horizontal-axis hook. Both must be set to silence
                 // both handlers.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbVertAxis_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbVertAxis_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -664,7 +664,7 @@ namespace Steema.TeeChart.Editors.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbVertDate_CheckedChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbVertDate_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "cbVertDate_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -680,7 +680,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Only this.Instance is affected. The name is used as it stands to find the
                 // method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "checkBox1_CheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "checkBox1_CheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -696,7 +696,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The sender passed to the delegate is whatever the raiser supplied, possibly not
                 // the editor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "dataGrid1_DataSourceChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "dataGrid1_DataSourceChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -710,7 +710,7 @@ namespace Steema.TeeChart.Editors.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ePercentFormat_TextChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "ePercentFormat_TextChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "ePercentFormat_TextChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -726,7 +726,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This is per-instance, and the delegate gets the same sender and EventArgs the
                 // real handler would.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "eSamples_TextChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "eSamples_TextChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -742,7 +742,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This replaces the handler for this editor only. Other editors switch tabs
                 // through their real handler.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "tabControl1_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "tabControl1_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -758,7 +758,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // This is the last per-instance hook. The AllInstances class below repeats the
                 // non-static ones for every editor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "udDepth_ValueChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.SeriesEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.SeriesEditor), this.Instance, "udDepth_ValueChanged", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -782,7 +782,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // The instance argument is null, which makes the hook type-wide. value is
                     // passed as is, without Uncurrify, because its first parameter already
                     // receives the editor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "CheckCBSamples", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "CheckCBSamples", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -796,7 +796,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // The delegate gets the editor the call was made on, so one hook can tell
                     // editors apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "CreateDataSourceForm", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "CreateDataSourceForm", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -810,7 +810,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // Every SeriesEditor disposed in the context runs the delegate instead of its
                     // real cleanup, whichever of Dispose() or the finalizer called in.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "Dispose", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "Dispose", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -825,7 +825,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // The list reference reaches the delegate unchanged for every editor, so
                     // additions show up at each caller.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "FillAxes", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "FillAxes", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Collections.IList),
                                 typeof(bool)});
                 }
@@ -841,7 +841,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // Every editor's GetNumberFromString now returns the delegate's int, with the
                     // editor passed first and the string second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "GetNumberFromString", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "GetNumberFromString", typeof(int), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -856,7 +856,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // This is type-wide, so calls made while an editor is still being built are
                     // caught too, provided the hook is set before construction.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "InitializeComponent", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "InitializeComponent", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -870,7 +870,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // Every editor's handler is replaced. The delegate receives the editor first,
                     // then sender and EventArgs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "SeriesEditor_Load", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "SeriesEditor_Load", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -886,7 +886,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // SetSeries is public, so this keeps SetShimPublicInstance with 20, and null
                     // makes it type-wide.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "SetSeries", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "SetSeries", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.Series),
                                 typeof(global::System.Windows.Forms.Control)});
                 }
@@ -901,7 +901,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set
                 {
                     // The editor arrives as the only argument, since the real method takes none.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "SetTabSeriesGeneral", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "SetTabSeriesGeneral", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -914,7 +914,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set
                 {
                     // The flag arrives second, after the editor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "ShowSampleControls", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "ShowSampleControls", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -928,7 +928,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set
                 {
                     // The int arrives after the editor, unchecked, as in the per-instance hook.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "ShowSeriesForm", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "ShowSeriesForm", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -942,7 +942,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set
                 {
                     // This is public and type-wide. Each call passes the editor it was made on.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "ShowSeriesSource", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "ShowSeriesSource", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -956,7 +956,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // From here on, each type-wide handler hook takes (editor, sender, EventArgs)
                     // and replaces that handler for every editor in the context.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "bApplyRandom_Click", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "bApplyRandom_Click", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -970,7 +970,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbCursor_SelectedIndexChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbCursor_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbCursor_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -984,7 +984,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbDataSource_SelectedIndexChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbDataSource_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbDataSource_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -998,7 +998,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbDepth_CheckedChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbDepth_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbDepth_CheckedChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1014,7 +1014,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // This is independent of the cbFormat TextChanged hook below. Set both to
                     // cover both handlers.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbFormat_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbFormat_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1028,7 +1028,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbFormat_TextChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbFormat_TextChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbFormat_TextChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1042,7 +1042,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbHorizAxis_SelectedIndexChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbHorizAxis_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbHorizAxis_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1056,7 +1056,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbHorizDate_CheckedChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbHorizDate_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbHorizDate_CheckedChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1070,7 +1070,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbSamplesDefault_CheckedChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbSamplesDefault_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbSamplesDefault_CheckedChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1084,7 +1084,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbSort_SelectedIndexChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbSort_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbSort_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1100,7 +1100,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 {
                     // This is independent of the horizontal-axis hook. Each axis handler needs its
                     // own.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbVertAxis_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbVertAxis_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1114,7 +1114,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cbVertDate_CheckedChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbVertDate_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "cbVertDate_CheckedChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1128,7 +1128,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("checkBox1_CheckedChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "checkBox1_CheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "checkBox1_CheckedChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1142,7 +1142,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("dataGrid1_DataSourceChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "dataGrid1_DataSourceChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "dataGrid1_DataSourceChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1156,7 +1156,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ePercentFormat_TextChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "ePercentFormat_TextChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "ePercentFormat_TextChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1170,7 +1170,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("eSamples_TextChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "eSamples_TextChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "eSamples_TextChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1184,7 +1184,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("tabControl1_SelectedIndexChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "tabControl1_SelectedIndexChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "tabControl1_SelectedIndexChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -1199,7 +1199,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set
                 {
                     // Once set, every editor's handler runs the delegate until the context ends.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "udDepth_ValueChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.SeriesEditor), null, "udDepth_ValueChanged", typeof(void), new global::System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }

@@ -92,7 +92,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // UpdateOptions is a non-public member, so it goes through the non-public setter,
                 // unlike Options. The one-element Type array selects the overload taking an
                 // ImageExportFormat and must follow any change to that parameter list.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(ac)), typeof(global::Steema.TeeChart.Editors.Export.BitmapEditor), base.Instance, "UpdateOptions", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ac, typeof(global::Steema.TeeChart.Editors.Export.BitmapEditor), base.Instance, "UpdateOptions", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Export.ImageExportFormat)});
             }
         }
@@ -120,7 +120,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateOptions", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.Export.BitmapEditor), null, "UpdateOptions", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.BitmapEditor), null, "UpdateOptions", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Export.ImageExportFormat)});
                 }
             }

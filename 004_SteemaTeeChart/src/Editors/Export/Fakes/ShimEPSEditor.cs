@@ -90,7 +90,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // The non-public setter is needed because UpdateOptions is not public. Its Type
                 // array picks the single ImageExportFormat overload, so a change to the signature
                 // means changing this array.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(ac)), typeof(global::Steema.TeeChart.Editors.Export.EPSEditor), base.Instance, "UpdateOptions", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ac, typeof(global::Steema.TeeChart.Editors.Export.EPSEditor), base.Instance, "UpdateOptions", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Export.ImageExportFormat)});
             }
         }
@@ -119,7 +119,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // Same overload selection as the per-instance setter, but type-wide, with no
                     // Uncurrify step.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.Export.EPSEditor), null, "UpdateOptions", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.EPSEditor), null, "UpdateOptions", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Export.ImageExportFormat)});
                 }
             }

@@ -51,7 +51,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // BMPOptions_Load is reached through the public setter here, as its 20 shows. The
                 // Type array must list object then EventArgs in that order to select the right
                 // overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(ac)), typeof(global::Steema.TeeChart.Editors.Export.EPSOptions), base.Instance, "BMPOptions_Load", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ac, typeof(global::Steema.TeeChart.Editors.Export.EPSOptions), base.Instance, "BMPOptions_Load", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -198,7 +198,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                     // Type-wide counterpart of the per-instance setter. The delegate already takes
                     // the form first, and the method-name string must match exactly, since it is
                     // looked up by name at run time.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.Export.EPSOptions), null, "BMPOptions_Load", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.EPSOptions), null, "BMPOptions_Load", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }

@@ -75,7 +75,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Export.EmfOptions, bool> ac = value.Uncurrify<global::Steema.TeeChart.Editors.Export.EmfOptions, bool>();
                 // Dispose(bool) is not public, so the non-public setter is used. The bool Type
                 // array separates it from the parameterless Dispose, which is left alone.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(ac)), typeof(global::Steema.TeeChart.Editors.Export.EmfOptions), base.Instance, "Dispose", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ac, typeof(global::Steema.TeeChart.Editors.Export.EmfOptions), base.Instance, "Dispose", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -218,7 +218,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // Passes null instead of base.Instance, so Dispose(bool) is replaced on every
                     // EmfOptions. The delegate already takes the form first.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.Export.EmfOptions), null, "Dispose", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.EmfOptions), null, "Dispose", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -242,7 +242,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 set
                 {
                     // Replaces InitializeComponent on every EmfOptions.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.Export.EmfOptions), null, "InitializeComponent", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.EmfOptions), null, "InitializeComponent", typeof(void), new System.Type[0]);
                 }
             }
         }

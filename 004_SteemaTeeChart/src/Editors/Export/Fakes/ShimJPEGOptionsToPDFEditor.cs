@@ -152,7 +152,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // The instance argument is null because no object exists before the constructor
                 // runs. The delegate instead receives the JPEGOptions being built. The empty type
                 // array matches only the parameterless public constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -181,7 +181,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 parameterTypes[0] = typeof(bool);
                 // Dispose(bool) is not public, so the non-public setter is used here, matching the
                 // NonPublic binding flags in the attribute above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)shim, type, instance, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -197,7 +197,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // The getter is found by its metadata name get_Grayscale, with no parameters and a
                 // bool return. Only reads of Grayscale on this one instance are replaced.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.JPEGOptions, bool>(value)), typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), this.Instance, "get_Grayscale", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.JPEGOptions, bool>(value), typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), this.Instance, "get_Grayscale", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -211,7 +211,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // While this is set, the real InitializeComponent does not run on this instance.
                 // Anything it would set up is absent unless the delegate does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.JPEGOptions>(value)), typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.JPEGOptions>(value), typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -228,7 +228,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // Reads of Quality on this instance return whatever int the delegate returns.
                 // Nothing here limits the range, so zero or negative values reach the caller
                 // unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.JPEGOptions, int>(value)), typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), this.Instance, "get_Quality", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.JPEGOptions, int>(value), typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), this.Instance, "get_Quality", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -253,7 +253,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                     parameterTypes[0] = typeof(bool);
                     // A null instance makes the detour apply to every JPEGOptions, including
                     // objects created after this call.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)shim, type, null, name, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -269,7 +269,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // With a null instance, every JPEGOptions reports the delegate's result for
                     // Grayscale, and the delegate receives the object being read.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), null, "get_Grayscale", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), null, "get_Grayscale", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -283,7 +283,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // This covers every instance. It also applies when InitializeComponent is
                     // called during construction.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), null, "InitializeComponent", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), null, "InitializeComponent", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -299,7 +299,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // Every JPEGOptions reports the delegate's int as Quality. The delegate can
                     // inspect the instance to give different objects different values.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), null, "get_Quality", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.JPEGOptions), null, "get_Quality", typeof(int), new global::System.Type[0]);
                 }
             }
         }
@@ -358,7 +358,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // Null instance, because there is no object before construction. The delegate
                 // receives the new MetafileEditor, and only the parameterless constructor is
                 // matched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.Editors.Export.MetafileEditor), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.MetafileEditor), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -372,7 +372,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // Options is public and returns a Form. Callers on this instance get whatever the
                 // delegate returns, including null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.MetafileEditor, global::System.Windows.Forms.Form>(value)), typeof(global::Steema.TeeChart.Editors.Export.MetafileEditor), this.Instance, "Options", typeof(global::System.Windows.Forms.Form), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.MetafileEditor, global::System.Windows.Forms.Form>(value), typeof(global::Steema.TeeChart.Editors.Export.MetafileEditor), this.Instance, "Options", typeof(global::System.Windows.Forms.Form), new global::System.Type[0]);
             }
         }
         
@@ -397,7 +397,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // entry must stay ImageExportFormat.
                 parameterTypes[0] = typeof(global::Steema.TeeChart.Export.ImageExportFormat);
                 // UpdateOptions is not public, which is why the non-public setter is used.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)shim, type, instance, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -414,7 +414,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // A null instance means every MetafileEditor's Options returns the delegate's
                     // Form.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.MetafileEditor), null, "Options", typeof(global::System.Windows.Forms.Form), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.MetafileEditor), null, "Options", typeof(global::System.Windows.Forms.Form), new global::System.Type[0]);
                 }
             }
             
@@ -436,7 +436,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                     parameterTypes[0] = typeof(global::Steema.TeeChart.Export.ImageExportFormat);
                     // A null instance applies the detour to every MetafileEditor, including ones
                     // created later.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)shim, type, null, name, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, name, returnType, parameterTypes);
                 }
             }
         }
@@ -590,7 +590,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // Null instance, because no object exists yet. The delegate receives the
                 // PCXOptions under construction, and only the parameterless constructor is
                 // matched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.Editors.Export.PCXOptions), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.PCXOptions), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -614,7 +614,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // The single bool entry selects Dispose(bool) and no other Dispose overload.
                 parameterTypes[0] = typeof(bool);
                 // Dispose(bool) is non-public, matching the NonPublic flags in the attribute.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)shim, type, instance, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -627,7 +627,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             set
             {
                 // While this is set, the real InitializeComponent of this instance is skipped.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.PCXOptions>(value)), typeof(global::Steema.TeeChart.Editors.Export.PCXOptions), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.PCXOptions>(value), typeof(global::Steema.TeeChart.Editors.Export.PCXOptions), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -650,7 +650,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                     global::System.Type[] parameterTypes = new global::System.Type[1];
                     parameterTypes[0] = typeof(bool);
                     // A null instance applies the detour to every PCXOptions.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)shim, type, null, name, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -664,7 +664,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // Every PCXOptions runs the delegate instead of its real InitializeComponent,
                     // including calls made during construction.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.PCXOptions), null, "InitializeComponent", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.PCXOptions), null, "InitializeComponent", typeof(void), new global::System.Type[0]);
                 }
             }
         }
@@ -722,7 +722,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // Null instance, because construction has not produced an object yet. The delegate
                 // receives the new PDFEditor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.Editors.Export.PDFEditor), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.PDFEditor), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -736,7 +736,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // Callers of Options on this instance receive the delegate's Form as is, including
                 // null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.PDFEditor, global::System.Windows.Forms.Form>(value)), typeof(global::Steema.TeeChart.Editors.Export.PDFEditor), this.Instance, "Options", typeof(global::System.Windows.Forms.Form), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Export.PDFEditor, global::System.Windows.Forms.Form>(value), typeof(global::Steema.TeeChart.Editors.Export.PDFEditor), this.Instance, "Options", typeof(global::System.Windows.Forms.Form), new global::System.Type[0]);
             }
         }
         
@@ -761,7 +761,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // UpdateOptions signature.
                 parameterTypes[0] = typeof(global::Steema.TeeChart.Export.ImageExportFormat);
                 // UpdateOptions is non-public, hence the non-public setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)shim, type, instance, name, returnType, parameterTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -778,7 +778,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // A null instance makes every PDFEditor's Options return the delegate's
                     // result.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.PDFEditor), null, "Options", typeof(global::System.Windows.Forms.Form), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.PDFEditor), null, "Options", typeof(global::System.Windows.Forms.Form), new global::System.Type[0]);
                 }
             }
             
@@ -799,7 +799,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                     parameterTypes[0] = typeof(global::Steema.TeeChart.Export.ImageExportFormat);
                     // A null instance applies the detour to every PDFEditor, including ones
                     // created later.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)shim, type, null, name, returnType, parameterTypes);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, name, returnType, parameterTypes);
                 }
             }
         }

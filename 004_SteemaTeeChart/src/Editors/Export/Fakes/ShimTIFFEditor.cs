@@ -59,7 +59,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // The instance is null, so the delegate runs for every TIFFEditor constructed
                 // while shims are active and receives the new object. The empty type array selects
                 // only the parameterless constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.TIFFEditor), null, ".ctor", typeof(void), new System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.TIFFEditor), null, ".ctor", typeof(void), new System.Type[] {});
             }
         }
 
@@ -72,7 +72,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // Uncurrify turns the parameterless delegate into one taking the TIFFEditor.
                 // Passing base.Instance limits the replacement to that one object, so other
                 // instances keep their behaviour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Steema.TeeChart.Editors.Export.TIFFEditor, global::System.Windows.Forms.Form>(), typeof(global::Steema.TeeChart.Editors.Export.TIFFEditor), base.Instance, "Options", typeof(global::System.Windows.Forms.Form), new System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Export.TIFFEditor, global::System.Windows.Forms.Form>(), typeof(global::Steema.TeeChart.Editors.Export.TIFFEditor), base.Instance, "Options", typeof(global::System.Windows.Forms.Form), new System.Type[] {});
             }
         }
 
@@ -89,7 +89,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // The single ImageExportFormat entry and the void return type must match the real
                 // signature exactly, because together they pick the member to replace.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<global::Steema.TeeChart.Editors.Export.TIFFEditor, global::Steema.TeeChart.Export.ImageExportFormat>(), typeof(global::Steema.TeeChart.Editors.Export.TIFFEditor), base.Instance, "UpdateOptions", typeof(void), new System.Type[] { typeof(global::Steema.TeeChart.Export.ImageExportFormat) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Export.TIFFEditor, global::Steema.TeeChart.Export.ImageExportFormat>(), typeof(global::Steema.TeeChart.Editors.Export.TIFFEditor), base.Instance, "UpdateOptions", typeof(void), new System.Type[] { typeof(global::Steema.TeeChart.Export.ImageExportFormat) });
             }
         }
 
@@ -104,7 +104,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // Passing a null instance applies this to every TIFFEditor. The delegate
                     // already takes the instance as its first argument, so no Uncurrify is needed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.TIFFEditor), null, "Options", typeof(global::System.Windows.Forms.Form), new System.Type[] {});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.TIFFEditor), null, "Options", typeof(global::System.Windows.Forms.Form), new System.Type[] {});
                 }
             }
 
@@ -119,7 +119,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // This is the same non-public lookup as the per-instance setter, but it
                     // reaches every TIFFEditor rather than one.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.TIFFEditor), null, "UpdateOptions", typeof(void), new System.Type[] { typeof(global::Steema.TeeChart.Export.ImageExportFormat) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.TIFFEditor), null, "UpdateOptions", typeof(void), new System.Type[] { typeof(global::Steema.TeeChart.Export.ImageExportFormat) });
                 }
             }
         }

@@ -182,7 +182,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // The bool the delegate returns becomes the value every read of CompressionLZW
                 // sees, but only on base.Instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Steema.TeeChart.Editors.Export.TIFFOptions, bool>(), typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), base.Instance, "get_CompressionLZW", typeof(bool), new System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Export.TIFFOptions, bool>(), typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), base.Instance, "get_CompressionLZW", typeof(bool), new System.Type[] {});
             }
         }
 
@@ -197,7 +197,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 // A null instance means every TIFFOptions constructed while shims are active runs
                 // this delegate in place of the real constructor, and the delegate receives the
                 // new object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), null, ".ctor", typeof(void), new System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), null, ".ctor", typeof(void), new System.Type[] {});
             }
         }
 
@@ -214,7 +214,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // The typeof(bool) entry is what separates Dispose(bool) from the parameterless
                 // Dispose(), so it must stay in the type array.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<global::Steema.TeeChart.Editors.Export.TIFFOptions, bool>(), typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), base.Instance, "Dispose", typeof(void), new System.Type[] { typeof(bool) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Export.TIFFOptions, bool>(), typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), base.Instance, "Dispose", typeof(void), new System.Type[] { typeof(bool) });
             }
         }
 
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // This only affects calls made on base.Instance after the setter runs. Any call
                 // made during construction is not intercepted; use AllInstances for that.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<global::Steema.TeeChart.Editors.Export.TIFFOptions>(), typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), base.Instance, "InitializeComponent", typeof(void), new System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Export.TIFFOptions>(), typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), base.Instance, "InitializeComponent", typeof(void), new System.Type[] {});
             }
         }
 
@@ -242,7 +242,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // A null instance applies the getter to every TIFFOptions, and the delegate
                     // receives the instance whose property is being read.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), null, "get_CompressionLZW", typeof(bool), new System.Type[] {});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), null, "get_CompressionLZW", typeof(bool), new System.Type[] {});
                 }
             }
 
@@ -257,7 +257,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // This applies to every TIFFOptions, and the bool argument reaching the
                     // delegate is the one passed to Dispose(bool).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), null, "Dispose", typeof(void), new System.Type[] { typeof(bool) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), null, "Dispose", typeof(void), new System.Type[] { typeof(bool) });
                 }
             }
 
@@ -269,7 +269,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // With a null instance, this also catches InitializeComponent calls made on
                     // objects still being constructed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), null, "InitializeComponent", typeof(void), new System.Type[] {});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.TIFFOptions), null, "InitializeComponent", typeof(void), new System.Type[] {});
                 }
             }
         }

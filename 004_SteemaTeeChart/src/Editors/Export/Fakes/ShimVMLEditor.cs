@@ -57,7 +57,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // A null instance makes the delegate replace construction of every VMLEditor; the
                 // empty type array restricts it to the parameterless constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.VMLEditor), null, ".ctor", typeof(void), new System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.VMLEditor), null, ".ctor", typeof(void), new System.Type[] {});
             }
         }
 
@@ -69,7 +69,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // base.Instance confines this Options replacement to one VMLEditor, and Uncurrify
                 // supplies that object as the hidden first argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Steema.TeeChart.Editors.Export.VMLEditor, global::System.Windows.Forms.Form>(), typeof(global::Steema.TeeChart.Editors.Export.VMLEditor), base.Instance, "Options", typeof(global::System.Windows.Forms.Form), new System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Export.VMLEditor, global::System.Windows.Forms.Form>(), typeof(global::Steema.TeeChart.Editors.Export.VMLEditor), base.Instance, "Options", typeof(global::System.Windows.Forms.Form), new System.Type[] {});
             }
         }
 
@@ -86,7 +86,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // ImageExportFormat in the type array and the void return type must match the real
                 // method, or the lookup will not pick it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<global::Steema.TeeChart.Editors.Export.VMLEditor, global::Steema.TeeChart.Export.ImageExportFormat>(), typeof(global::Steema.TeeChart.Editors.Export.VMLEditor), base.Instance, "UpdateOptions", typeof(void), new System.Type[] { typeof(global::Steema.TeeChart.Export.ImageExportFormat) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Export.VMLEditor, global::Steema.TeeChart.Export.ImageExportFormat>(), typeof(global::Steema.TeeChart.Editors.Export.VMLEditor), base.Instance, "UpdateOptions", typeof(void), new System.Type[] { typeof(global::Steema.TeeChart.Export.ImageExportFormat) });
             }
         }
 
@@ -101,7 +101,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // Passing a null instance replaces Options on every VMLEditor, and the
                     // delegate is handed the instance it was called on.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.VMLEditor), null, "Options", typeof(global::System.Windows.Forms.Form), new System.Type[] {});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.VMLEditor), null, "Options", typeof(global::System.Windows.Forms.Form), new System.Type[] {});
                 }
             }
 
@@ -116,7 +116,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                 {
                     // This is the non-public UpdateOptions, replaced for all instances; the
                     // delegate gets the instance and then the format.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.VMLEditor), null, "UpdateOptions", typeof(void), new System.Type[] { typeof(global::Steema.TeeChart.Export.ImageExportFormat) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.VMLEditor), null, "UpdateOptions", typeof(void), new System.Type[] { typeof(global::Steema.TeeChart.Export.ImageExportFormat) });
                 }
             }
         }

@@ -34,7 +34,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // Uncurrify adds the VMLOptions as the first argument. The object and EventArgs
                 // entries must stay in this order to match the real signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Steema.TeeChart.Editors.Export.VMLOptions, object, global::System.EventArgs>(), typeof(global::Steema.TeeChart.Editors.Export.VMLOptions), base.Instance, "BMPOptions_Load", typeof(void), new System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Export.VMLOptions, object, global::System.EventArgs>(), typeof(global::Steema.TeeChart.Editors.Export.VMLOptions), base.Instance, "BMPOptions_Load", typeof(void), new System.Type[] { typeof(object), typeof(global::System.EventArgs) });
             }
         }
 
@@ -195,7 +195,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
             {
                 // A null instance makes this apply to every VMLOptions constructed while shims are
                 // active, and the delegate receives the new object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.VMLOptions), null, ".ctor", typeof(void), new System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.VMLOptions), null, ".ctor", typeof(void), new System.Type[] {});
             }
         }
 
@@ -214,7 +214,7 @@ namespace Steema.TeeChart.Editors.Export.Fakes
                     // A null instance replaces BMPOptions_Load on every VMLOptions. The delegate
                     // takes the instance first, then the object and EventArgs arguments in that
                     // order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Export.VMLOptions), null, "BMPOptions_Load", typeof(void), new System.Type[] { typeof(object), typeof(global::System.EventArgs) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Export.VMLOptions), null, "BMPOptions_Load", typeof(void), new System.Type[] { typeof(object), typeof(global::System.EventArgs) });
                 }
             }
         }

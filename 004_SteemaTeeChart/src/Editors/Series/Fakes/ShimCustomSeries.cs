@@ -40,7 +40,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                     // up at run time by its name and its exact parameter list. Renaming a handler
                     // in CustomSeries, or changing its parameters, compiles fine here and only
                     // fails when a test sets this shim.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "BBrush_Click", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "BBrush_Click", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
 
@@ -49,7 +49,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("BLineColor_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "BLineColor_Click", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "BLineColor_Click", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
 
@@ -58,7 +58,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBClick_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "CBClick_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "CBClick_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
 
@@ -67,7 +67,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBColorEach_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "CBColorEach_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "CBColorEach_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
 
@@ -76,7 +76,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBDark3D_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "CBDark3D_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "CBDark3D_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
 
@@ -85,7 +85,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBInvStairs_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "CBInvStairs_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "CBInvStairs_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
 
@@ -96,7 +96,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 {
                     // CBStack_SelectedIndexChanged shares the Object and EventArgs parameter list
                     // with the check handlers. Only its name tells it apart.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "CBStack_SelectedIndexChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "CBStack_SelectedIndexChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
 
@@ -105,7 +105,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBStairs_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "CBStairs_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "CBStairs_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
 
@@ -120,7 +120,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("Dispose", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Boolean>)(value)))), typeof(CustomSeries), null, "Dispose", typeof(void), (typeof(System.Boolean)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Boolean>)(value)), typeof(CustomSeries), null, "Dispose", typeof(void), (typeof(System.Boolean)));
                 }
             }
 
@@ -129,7 +129,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("EHeight_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "EHeight_ValueChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "EHeight_ValueChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
 
@@ -143,7 +143,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("InitializeComponent", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries>)(value)))), typeof(CustomSeries), null, "InitializeComponent", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries>)(value)), typeof(CustomSeries), null, "InitializeComponent", typeof(void));
                 }
             }
 
@@ -159,7 +159,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                     // As with the handlers, null applies the replacement to every panel. The
                     // TabPage type must match the real parameter type exactly for the lookup to
                     // succeed.
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Windows.Forms.TabPage>)(value)))), typeof(CustomSeries), null, "SetParent", typeof(void), (typeof(System.Windows.Forms.TabPage)));
+                    ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Windows.Forms.TabPage>)(value)), typeof(CustomSeries), null, "SetParent", typeof(void), (typeof(System.Windows.Forms.TabPage)));
                 }
             }
 
@@ -170,7 +170,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 {
                     // Lookup by name is case-sensitive, so this string must keep the handler's
                     // exact casing.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "checkBox1_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "checkBox1_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
 
@@ -179,7 +179,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("numericUpDown1_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)))), typeof(CustomSeries), null, "numericUpDown1_ValueChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                    ShimRuntime.SetShimNonPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, System.Object, System.EventArgs>)(value)), typeof(CustomSeries), null, "numericUpDown1_ValueChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The parameterless constructor is registered with only typeof(void). No parameter
                 // types follow, so it cannot collide with the Series overloads.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries>)(value)))), typeof(CustomSeries), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries>)(value)), typeof(CustomSeries), null, ".ctor", typeof(void));
             }
         }
 
@@ -214,7 +214,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, Steema.TeeChart.Styles.Series>)(value)))), typeof(CustomSeries), null, ".ctor", typeof(void), (typeof(Steema.TeeChart.Styles.Series)));
+                ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, Steema.TeeChart.Styles.Series>)(value)), typeof(CustomSeries), null, ".ctor", typeof(void), (typeof(Steema.TeeChart.Styles.Series)));
             }
         }
 
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, Steema.TeeChart.Styles.Series, System.Windows.Forms.Control>)(value)))), typeof(CustomSeries), null, ".ctor", typeof(void), (typeof(Steema.TeeChart.Styles.Series)), (typeof(System.Windows.Forms.Control)));
+                ShimRuntime.SetShimPublicInstance(((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomSeries, Steema.TeeChart.Styles.Series, System.Windows.Forms.Control>)(value)), typeof(CustomSeries), null, ".ctor", typeof(void), (typeof(Steema.TeeChart.Styles.Series)), (typeof(System.Windows.Forms.Control)));
             }
         }
 
@@ -406,7 +406,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // CustomSeries receiver and passes it over. Passing Instance instead of null
                 // limits the replacement to the one panel this shim wraps, so other panels keep
                 // whatever behaviour applies to them.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "BBrush_Click", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "BBrush_Click", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion
@@ -423,7 +423,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // Same per-instance registration as BBrush_Click. The name and parameter types
                 // must match the handler in CustomSeries exactly.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "BLineColor_Click", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "BLineColor_Click", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion
@@ -438,7 +438,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("CBClick_CheckedChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "CBClick_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "CBClick_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion
@@ -453,7 +453,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("CBColorEach_CheckedChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "CBColorEach_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "CBColorEach_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion
@@ -468,7 +468,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("CBDark3D_CheckedChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "CBDark3D_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "CBDark3D_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion
@@ -483,7 +483,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("CBInvStairs_CheckedChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "CBInvStairs_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "CBInvStairs_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion
@@ -500,7 +500,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // This handler is for a selection change rather than a check change, but it is
                 // registered with the same Object and EventArgs parameter list.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "CBStack_SelectedIndexChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "CBStack_SelectedIndexChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion
@@ -515,7 +515,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("CBStairs_CheckedChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "CBStairs_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "CBStairs_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion
@@ -532,7 +532,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // This replaces Dispose(bool) for this panel only. Other panels still run the
                 // original, or the AllInstances replacement if one is set.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Boolean>(value))), typeof(CustomSeries), Instance, "Dispose", typeof(void), (typeof(System.Boolean)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Boolean>(value), typeof(CustomSeries), Instance, "Dispose", typeof(void), (typeof(System.Boolean)));
             }
         }
         #endregion
@@ -549,7 +549,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // Per-instance only. Setting it does not change EHeight_ValueChanged on other
                 // panels.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "EHeight_ValueChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "EHeight_ValueChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion
@@ -566,7 +566,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // InitializeComponent takes no arguments, so Uncurrify only adds the CustomSeries
                 // receiver before registration on this instance.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries>(value))), typeof(CustomSeries), Instance, "InitializeComponent", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries>(value), typeof(CustomSeries), Instance, "InitializeComponent", typeof(void));
             }
         }
         #endregion
@@ -583,7 +583,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // This uses the public path with flags 20, like the AllInstances version, but is
                 // limited to Instance.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Windows.Forms.TabPage>(value))), typeof(CustomSeries), Instance, "SetParent", typeof(void), (typeof(System.Windows.Forms.TabPage)));
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Windows.Forms.TabPage>(value), typeof(CustomSeries), Instance, "SetParent", typeof(void), (typeof(System.Windows.Forms.TabPage)));
             }
         }
         #endregion
@@ -600,7 +600,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The handler name is lower camel case. The string must keep that exact casing,
                 // because the lookup by name is case-sensitive.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "checkBox1_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "checkBox1_CheckedChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion
@@ -616,7 +616,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             set
             {
                 // The lower camel case name must match exactly, as with checkBox1_CheckedChanged.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value))), typeof(CustomSeries), Instance, "numericUpDown1_ValueChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CustomSeries, System.Object, System.EventArgs>(value), typeof(CustomSeries), Instance, "numericUpDown1_ValueChanged", typeof(void), (typeof(System.Object)), (typeof(System.EventArgs)));
             }
         }
         #endregion

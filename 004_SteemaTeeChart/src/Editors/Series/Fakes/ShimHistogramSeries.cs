@@ -42,7 +42,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				// its first argument, which is the shape the runtime calls. Passing this.Instance
 				// limits the detour to the bound editor. The name and the type array together pick
 				// the target, so both must match the handler's exact signature.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "BAreaLinePen_Click", typeof(void), new System.Type[2]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "BAreaLinePen_Click", typeof(void), new System.Type[2]
 				{
 					typeof(object),
 					typeof(global::System.EventArgs)
@@ -61,7 +61,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("BAreaLinesPen_Click", 36)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "BAreaLinesPen_Click", typeof(void), new System.Type[2]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "BAreaLinesPen_Click", typeof(void), new System.Type[2]
 				{
 					typeof(object),
 					typeof(global::System.EventArgs)
@@ -209,7 +209,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Button1_Click", 36)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "Button1_Click", typeof(void), new System.Type[2]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "Button1_Click", typeof(void), new System.Type[2]
 				{
 					typeof(object),
 					typeof(global::System.EventArgs)
@@ -228,7 +228,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// The name string is matched exactly, so it must keep the
 				// CBColorEach_CheckedChanged spelling the editor uses.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "CBColorEach_CheckedChanged", typeof(void), new System.Type[2]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "CBColorEach_CheckedChanged", typeof(void), new System.Type[2]
 				{
 					typeof(object),
 					typeof(global::System.EventArgs)
@@ -249,7 +249,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// The empty type array selects the parameterless constructor. The delegate
 				// receives the object under construction and runs in place of that constructor.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, ".ctor", typeof(void), new System.Type[0]);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, ".ctor", typeof(void), new System.Type[0]);
 			}
         }
 
@@ -263,7 +263,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// Both constructor setters register ".ctor". Only this one-element array holding
 				// Styles.Series tells this overload apart from the parameterless one.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, ".ctor", typeof(void), new System.Type[1]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, ".ctor", typeof(void), new System.Type[1]
 				{
 					typeof(global::Steema.TeeChart.Styles.Series)
 				});
@@ -281,7 +281,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// The delegate runs in place of Dispose(bool) for the bound editor. Anything that
 				// method would release stays held unless the delegate releases it.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, bool>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "Dispose", typeof(void), new System.Type[1]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, bool>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "Dispose", typeof(void), new System.Type[1]
 				{
 					typeof(bool)
 				});
@@ -300,7 +300,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				// Uncurrify with no argument types turns the parameterless delegate into one
 				// taking the editor. The replacement stands in for the whole setup step, so
 				// nothing that method would create exists unless the delegate creates it.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "InitializeComponent", typeof(void), new System.Type[0]);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "InitializeComponent", typeof(void), new System.Type[0]);
 			}
         }
 
@@ -315,7 +315,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// The per-instance delegate gets only the sender and EventArgs, not the editor. If
 				// the delegate needs the editor, it has to capture the bound instance itself.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "UDTransp_ValueChanged", typeof(void), new System.Type[2]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.HistogramSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), this.Instance, "UDTransp_ValueChanged", typeof(void), new System.Type[2]
 				{
 					typeof(object),
 					typeof(global::System.EventArgs)
@@ -340,7 +340,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 					// AllInstances delegates already take the editor as their first argument, so
 					// they are passed without Uncurrify. The null instance makes them apply to
 					// every HistogramSeries.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "BAreaLinePen_Click", typeof(void), new System.Type[2]
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "BAreaLinePen_Click", typeof(void), new System.Type[2]
 					{
 						typeof(object),
 						typeof(global::System.EventArgs)
@@ -357,7 +357,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("BAreaLinesPen_Click", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "BAreaLinesPen_Click", typeof(void), new System.Type[2]
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "BAreaLinesPen_Click", typeof(void), new System.Type[2]
 					{
 						typeof(object),
 						typeof(global::System.EventArgs)
@@ -374,7 +374,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Button1_Click", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "Button1_Click", typeof(void), new System.Type[2]
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "Button1_Click", typeof(void), new System.Type[2]
 					{
 						typeof(object),
 						typeof(global::System.EventArgs)
@@ -391,7 +391,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CBColorEach_CheckedChanged", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "CBColorEach_CheckedChanged", typeof(void), new System.Type[2]
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "CBColorEach_CheckedChanged", typeof(void), new System.Type[2]
 					{
 						typeof(object),
 						typeof(global::System.EventArgs)
@@ -410,7 +410,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				{
 					// This replaces Dispose(bool) on every editor. The delegate gets the editor
 					// first and the bool flag second.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "Dispose", typeof(void), new System.Type[1]
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "Dispose", typeof(void), new System.Type[1]
 					{
 						typeof(bool)
 					});
@@ -429,7 +429,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 					// This replaces layout setup for every HistogramSeries, including editors
 					// built through either constructor. The delegate receives the editor being set
 					// up.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "InitializeComponent", typeof(void), new System.Type[0]);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "InitializeComponent", typeof(void), new System.Type[0]);
 				}
             }
   
@@ -442,7 +442,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("UDTransp_ValueChanged", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "UDTransp_ValueChanged", typeof(void), new System.Type[2]
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.HistogramSeries), null, "UDTransp_ValueChanged", typeof(void), new System.Type[2]
 					{
 						typeof(object),
 						typeof(global::System.EventArgs)

@@ -166,7 +166,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
 			set
 			{
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, ".ctor", typeof(void), new System.Type[0]);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, ".ctor", typeof(void), new System.Type[0]);
 			}
         }
 
@@ -180,7 +180,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// The single Styles.Series entry is the only thing separating this ".ctor"
 				// registration from the parameterless one above.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, ".ctor", typeof(void), new System.Type[1]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, ".ctor", typeof(void), new System.Type[1]
 				{
 					typeof(global::Steema.TeeChart.Styles.Series)
 				});
@@ -198,7 +198,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// The delegate replaces Dispose(bool) for the bound editor only. Other
 				// ImageBarSeries instances keep their own disposal.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.ImageBarSeries, bool>(value), typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), this.Instance, "Dispose", typeof(void), new System.Type[1]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.ImageBarSeries, bool>(value), typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), this.Instance, "Dispose", typeof(void), new System.Type[1]
 				{
 					typeof(bool)
 				});
@@ -216,7 +216,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// The replacement runs instead of the editor's layout setup. Nothing that method
 				// would create exists unless the delegate creates it.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.ImageBarSeries>(value), typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), this.Instance, "InitializeComponent", typeof(void), new System.Type[0]);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.ImageBarSeries>(value), typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), this.Instance, "InitializeComponent", typeof(void), new System.Type[0]);
 			}
         }
 
@@ -231,7 +231,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// The names in this class start in lower case, as in button1_Click. The string
 				// must keep that exact case to match the handler.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.ImageBarSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), this.Instance, "button1_Click", typeof(void), new System.Type[2]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.ImageBarSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), this.Instance, "button1_Click", typeof(void), new System.Type[2]
 				{
 					typeof(object),
 					typeof(global::System.EventArgs)
@@ -250,7 +250,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// This targets the checkBox1_Click handler. The delegate receives only the sender
 				// and EventArgs, not the editor.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.ImageBarSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), this.Instance, "checkBox1_Click", typeof(void), new System.Type[2]
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.ImageBarSeries, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), this.Instance, "checkBox1_Click", typeof(void), new System.Type[2]
 				{
 					typeof(object),
 					typeof(global::System.EventArgs)
@@ -274,7 +274,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				{
 					// The value already takes the editor as its first argument, so it is passed
 					// without Uncurrify. The null instance applies it to every ImageBarSeries.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, "Dispose", typeof(void), new System.Type[1]
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, "Dispose", typeof(void), new System.Type[1]
 					{
 						typeof(bool)
 					});
@@ -290,7 +290,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("InitializeComponent", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, "InitializeComponent", typeof(void), new System.Type[0]);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, "InitializeComponent", typeof(void), new System.Type[0]);
 				}
             }
   
@@ -305,7 +305,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				{
 					// This applies to every editor's button1_Click. The delegate gets the editor
 					// first, then the sender and EventArgs.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, "button1_Click", typeof(void), new System.Type[2]
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, "button1_Click", typeof(void), new System.Type[2]
 					{
 						typeof(object),
 						typeof(global::System.EventArgs)
@@ -322,7 +322,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("checkBox1_Click", 36)]
 				set
 				{
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, "checkBox1_Click", typeof(void), new System.Type[2]
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.ImageBarSeries), null, "checkBox1_Click", typeof(void), new System.Type[2]
 					{
 						typeof(object),
 						typeof(global::System.EventArgs)

@@ -45,7 +45,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // this shim wraps, so every other MapSeries keeps its real BBrush_Click. The
                 // detour only has effect while a ShimsContext is open.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "BBrush_Click", 
@@ -69,7 +69,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // receives the MapSeries itself, so a test that needs the receiver should use
                 // AllInstances.BGradient_ClickObjectEventArgs instead.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "BGradient_Click", 
@@ -93,7 +93,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // has no getter, so a test cannot read back or chain onto a detour that is already
                 // set.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "BMapBrush_Click", 
@@ -266,7 +266,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // This is instance-scoped, so the detour applies only to the wrapped object and
                 // ends when the ShimsContext is disposed.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "ButtonPen1_Click", 
@@ -286,7 +286,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBClosed_Click", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "CBClosed_Click", 
@@ -305,7 +305,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBDefaultColor_Click", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "CBDefaultColor_Click", 
@@ -324,7 +324,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBGlobalBrush_Click", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "CBGlobalBrush_Click", 
@@ -343,7 +343,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBGlobalPen_Click", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "CBGlobalPen_Click", 
@@ -362,7 +362,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBVisible_Click", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "CBVisible_Click", 
@@ -385,7 +385,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // If only one of these three spots used EventArgs, the Type array would not match
                 // the handler's signature and the detour would not attach.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::Steema.TeeChart.NotifySeriesEventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::Steema.TeeChart.NotifySeriesEventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "ChartListBox1_ChangeColor", 
@@ -404,7 +404,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ChartListBox1_SelectedIndexChanged", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "ChartListBox1_SelectedIndexChanged", 
@@ -428,7 +428,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // receives the object being built. The empty Type array selects the parameterless
                 // constructor. The delegate runs in place of the constructor body, so fields that
                 // body would set stay at their defaults unless the delegate sets them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.Editors.Series.MapSeries), null, ".ctor", typeof(void), new global::System.Type[] {});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.MapSeries), null, ".ctor", typeof(void), new global::System.Type[] {});
             }
         }
         
@@ -442,7 +442,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             set {
                 // The single Series entry selects the overload that takes a series. Assigning here
                 // leaves the parameterless constructor untouched, and the reverse also holds.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.Series.MapSeries), null, ".ctor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.MapSeries), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.Series)});
             }
         }
@@ -458,7 +458,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // This detours the protected Dispose(bool) for this instance only. Other MapSeries
                 // objects still run their real Dispose(bool).
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, bool>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, bool>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "Dispose", 
@@ -476,7 +476,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EText_TextChanged", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "EText_TextChanged", 
@@ -495,7 +495,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EditZ_TextChanged", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "EditZ_TextChanged", 
@@ -516,7 +516,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             set {
                 // The empty Type array picks the overload of EnableTabs that takes no arguments.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "EnableTabs", 
@@ -533,7 +533,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FillShapes", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "FillShapes", 
@@ -552,7 +552,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "InitializeComponent", 
@@ -569,7 +569,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SBAdd_Click", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "SBAdd_Click", 
@@ -592,7 +592,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // declared return type for the detour to attach. A delegate that returns null is
                 // passed straight back to the caller.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, global::Steema.TeeChart.Styles.Polygon>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, global::Steema.TeeChart.Styles.Polygon>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "SelectedShape", 
@@ -609,7 +609,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetCustomBrush", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "SetCustomBrush", 
@@ -626,7 +626,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetCustomPen", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "SetCustomPen", 
@@ -643,7 +643,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetDefaultBrush", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "SetDefaultBrush", 
@@ -660,7 +660,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetDefaultPen", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "SetDefaultPen", 
@@ -679,7 +679,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             set {
                 // This is per-instance, and the TabPage entry in the Type array selects the
                 // overload that takes a tab page.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, global::System.Windows.Forms.TabPage>(value))), typeof(global::Steema.TeeChart.Editors.Series.MapSeries), Instance, "SetParent", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, global::System.Windows.Forms.TabPage>(value), typeof(global::Steema.TeeChart.Editors.Series.MapSeries), Instance, "SetParent", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.TabPage)});
             }
         }
@@ -692,7 +692,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UDTransp_ValueChanged", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "UDTransp_ValueChanged", 
@@ -712,7 +712,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("buttonColor1_Click", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "buttonColor1_Click", 
@@ -731,7 +731,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("buttonPen2_Click", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "buttonPen2_Click", 
@@ -750,7 +750,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("tabControl1_SelectedIndexChanged", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value))), 
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.MapSeries, object, global::System.EventArgs>(value), 
                    typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                     Instance, 
                     "tabControl1_SelectedIndexChanged", 
@@ -777,7 +777,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                     // The null instance makes the detour apply to every MapSeries in the context,
                     // including objects created after it is set.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "BBrush_Click", 
@@ -797,7 +797,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BGradient_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "BGradient_Click", 
@@ -816,7 +816,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BMapBrush_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "BMapBrush_Click", 
@@ -835,7 +835,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ButtonPen1_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "ButtonPen1_Click", 
@@ -854,7 +854,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBClosed_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "CBClosed_Click", 
@@ -873,7 +873,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBDefaultColor_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "CBDefaultColor_Click", 
@@ -892,7 +892,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBGlobalBrush_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "CBGlobalBrush_Click", 
@@ -911,7 +911,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBGlobalPen_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "CBGlobalPen_Click", 
@@ -930,7 +930,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CBVisible_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "CBVisible_Click", 
@@ -950,7 +950,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ChartListBox1_ChangeColor", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "ChartListBox1_ChangeColor", 
@@ -969,7 +969,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ChartListBox1_SelectedIndexChanged", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "ChartListBox1_SelectedIndexChanged", 
@@ -991,7 +991,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                     // This replaces Dispose(bool) for every instance. The real cleanup then runs
                     // for none of them unless the delegate does it.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "Dispose", 
@@ -1009,7 +1009,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EText_TextChanged", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "EText_TextChanged", 
@@ -1028,7 +1028,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EditZ_TextChanged", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "EditZ_TextChanged", 
@@ -1048,7 +1048,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnableTabs", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "EnableTabs", 
@@ -1065,7 +1065,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FillShapes", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "FillShapes", 
@@ -1083,7 +1083,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("InitializeComponent", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "InitializeComponent", 
@@ -1100,7 +1100,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SBAdd_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "SBAdd_Click", 
@@ -1121,7 +1121,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                     // As in the per-instance version, the return type must be given as Polygon for
                     // the lookup to match.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "SelectedShape", 
@@ -1138,7 +1138,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetCustomBrush", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "SetCustomBrush", 
@@ -1155,7 +1155,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetCustomPen", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "SetCustomPen", 
@@ -1172,7 +1172,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetDefaultBrush", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "SetDefaultBrush", 
@@ -1189,7 +1189,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetDefaultPen", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "SetDefaultPen", 
@@ -1208,7 +1208,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 set {
                     // The null instance together with the TabPage Type array applies the detour to
                     // every call to SetParent(TabPage).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Editors.Series.MapSeries), null, "SetParent", typeof(void), new global::System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Series.MapSeries), null, "SetParent", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.TabPage)});
                 }
             }
@@ -1221,7 +1221,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UDTransp_ValueChanged", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "UDTransp_ValueChanged", 
@@ -1240,7 +1240,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("buttonColor1_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "buttonColor1_Click", 
@@ -1259,7 +1259,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("buttonPen2_Click", 36)]
                 set {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "buttonPen2_Click", 
@@ -1280,7 +1280,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                     // Like every AllInstances setter, this one has no getter. Assigning again
                     // replaces the earlier detour for the whole type.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                        ((global::System.Delegate)(value)), 
+                        value, 
                        typeof(global::Steema.TeeChart.Editors.Series.MapSeries), 
                         null, 
                         "tabControl1_SelectedIndexChanged", 

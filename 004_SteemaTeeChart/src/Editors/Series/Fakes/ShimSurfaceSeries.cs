@@ -179,98 +179,98 @@ namespace Steema.TeeChart.Editors.Series.Fakes
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.Button1_Click(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> Button1_ClickObjectEventArgs { [ShimMethod("Button1_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "Button1_Click", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> Button1_ClickObjectEventArgs { [ShimMethod("Button1_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "Button1_Click", typeof(void), new System.Type[] {
                         typeof(object),
                         typeof(System.EventArgs)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.Button2_Click(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> Button2_ClickObjectEventArgs { [ShimMethod("Button2_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "Button2_Click", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> Button2_ClickObjectEventArgs { [ShimMethod("Button2_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "Button2_Click", typeof(void), new System.Type[] {
                         typeof(object),
                         typeof(System.EventArgs)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.Button3_Click(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> Button3_ClickObjectEventArgs { [ShimMethod("Button3_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "Button3_Click", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> Button3_ClickObjectEventArgs { [ShimMethod("Button3_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "Button3_Click", typeof(void), new System.Type[] {
                         typeof(object),
                         typeof(System.EventArgs)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.CBSmooth_CheckedChanged(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> CBSmooth_CheckedChangedObjectEventArgs { [ShimMethod("CBSmooth_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "CBSmooth_CheckedChanged", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> CBSmooth_CheckedChangedObjectEventArgs { [ShimMethod("CBSmooth_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "CBSmooth_CheckedChanged", typeof(void), new System.Type[] {
                         typeof(object),
                         typeof(System.EventArgs)}); } }
 
         /// <summary>
         /// 请参见构造函数 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.SurfaceSeries()"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries> Constructor { [ShimMethod(".ctor", 20)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, ".ctor", typeof(void), new System.Type[0]); } }
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries> Constructor { [ShimMethod(".ctor", 20)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, ".ctor", typeof(void), new System.Type[0]); } }
 
         /// <summary>
         /// 请参见构造函数 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.SurfaceSeries(Steema.TeeChart.Styles.Series)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, Steema.TeeChart.Styles.Series> ConstructorSeries { [ShimMethod(".ctor", 20)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, Steema.TeeChart.Styles.Series>)(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, ".ctor", typeof(void), new System.Type[] {
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, Steema.TeeChart.Styles.Series> ConstructorSeries { [ShimMethod(".ctor", 20)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, Steema.TeeChart.Styles.Series>)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, ".ctor", typeof(void), new System.Type[] {
                         typeof(Steema.TeeChart.Styles.Series)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.Dispose(System.Boolean)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean { [ShimMethod("Dispose", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, bool>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "Dispose", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean { [ShimMethod("Dispose", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, bool>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "Dispose", typeof(void), new System.Type[] {
                         typeof(bool)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.InitializeComponent()"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action InitializeComponent { [ShimMethod("InitializeComponent", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "InitializeComponent", typeof(void), new System.Type[0]); } }
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action InitializeComponent { [ShimMethod("InitializeComponent", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "InitializeComponent", typeof(void), new System.Type[0]); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.SetParent(System.Windows.Forms.TabPage)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.TabPage> SetParentTabPage { [ShimMethod("SetParent", 20)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, System.Windows.Forms.TabPage>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "SetParent", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.TabPage> SetParentTabPage { [ShimMethod("SetParent", 20)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, System.Windows.Forms.TabPage>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "SetParent", typeof(void), new System.Type[] {
                         typeof(System.Windows.Forms.TabPage)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.button4_Click(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> button4_ClickObjectEventArgs { [ShimMethod("button4_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "button4_Click", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> button4_ClickObjectEventArgs { [ShimMethod("button4_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "button4_Click", typeof(void), new System.Type[] {
                         typeof(object),
                         typeof(System.EventArgs)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.cbHideCells_Click(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> cbHideCells_ClickObjectEventArgs { [ShimMethod("cbHideCells_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "cbHideCells_Click", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> cbHideCells_ClickObjectEventArgs { [ShimMethod("cbHideCells_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "cbHideCells_Click", typeof(void), new System.Type[] {
                         typeof(object),
                         typeof(System.EventArgs)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.radioButton1_CheckedChanged(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> radioButton1_CheckedChangedObjectEventArgs { [ShimMethod("radioButton1_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "radioButton1_CheckedChanged", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> radioButton1_CheckedChangedObjectEventArgs { [ShimMethod("radioButton1_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "radioButton1_CheckedChanged", typeof(void), new System.Type[] {
                         typeof(object),
                         typeof(System.EventArgs)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.radioButton2_CheckedChanged(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> radioButton2_CheckedChangedObjectEventArgs { [ShimMethod("radioButton2_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "radioButton2_CheckedChanged", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> radioButton2_CheckedChangedObjectEventArgs { [ShimMethod("radioButton2_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "radioButton2_CheckedChanged", typeof(void), new System.Type[] {
                         typeof(object),
                         typeof(System.EventArgs)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.radioButton3_CheckedChanged(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> radioButton3_CheckedChangedObjectEventArgs { [ShimMethod("radioButton3_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "radioButton3_CheckedChanged", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> radioButton3_CheckedChangedObjectEventArgs { [ShimMethod("radioButton3_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "radioButton3_CheckedChanged", typeof(void), new System.Type[] {
                         typeof(object),
                         typeof(System.EventArgs)}); } }
         
         /// <summary>
         /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.udTransparency_ValueChanged(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> udTransparency_ValueChangedObjectEventArgs { [ShimMethod("udTransparency_ValueChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value)), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "udTransparency_ValueChanged", typeof(void), new System.Type[] {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> udTransparency_ValueChangedObjectEventArgs { [ShimMethod("udTransparency_ValueChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs>(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), base.Instance, "udTransparency_ValueChanged", typeof(void), new System.Type[] {
                         typeof(object),
                         typeof(System.EventArgs)}); } }
         
@@ -282,87 +282,87 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.Button1_Click(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> Button1_ClickObjectEventArgs { [ShimMethod("Button1_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "Button1_Click", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> Button1_ClickObjectEventArgs { [ShimMethod("Button1_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "Button1_Click", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)}); } }
 
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.Button2_Click(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> Button2_ClickObjectEventArgs { [ShimMethod("Button2_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "Button2_Click", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> Button2_ClickObjectEventArgs { [ShimMethod("Button2_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "Button2_Click", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)}); } }
 
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.Button3_Click(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> Button3_ClickObjectEventArgs { [ShimMethod("Button3_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "Button3_Click", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> Button3_ClickObjectEventArgs { [ShimMethod("Button3_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "Button3_Click", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)}); } }
 
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.CBSmooth_CheckedChanged(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> CBSmooth_CheckedChangedObjectEventArgs { [ShimMethod("CBSmooth_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "CBSmooth_CheckedChanged", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> CBSmooth_CheckedChangedObjectEventArgs { [ShimMethod("CBSmooth_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "CBSmooth_CheckedChanged", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)}); } }
             
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.Dispose(System.Boolean)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, bool> DisposeBoolean { [ShimMethod("Dispose", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "Dispose", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, bool> DisposeBoolean { [ShimMethod("Dispose", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "Dispose", typeof(void), new System.Type[] {
                             typeof(bool)}); } }
 
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.InitializeComponent()"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries> InitializeComponent { [ShimMethod("InitializeComponent", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "InitializeComponent", typeof(void), new System.Type[0]); } }
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries> InitializeComponent { [ShimMethod("InitializeComponent", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "InitializeComponent", typeof(void), new System.Type[0]); } }
 
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.SetParent(System.Windows.Forms.TabPage)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, System.Windows.Forms.TabPage> SetParentTabPage { [ShimMethod("SetParent", 20)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "SetParent", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, System.Windows.Forms.TabPage> SetParentTabPage { [ShimMethod("SetParent", 20)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "SetParent", typeof(void), new System.Type[] {
                             typeof(System.Windows.Forms.TabPage)}); } }
             
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.button4_Click(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> button4_ClickObjectEventArgs { [ShimMethod("button4_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "button4_Click", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> button4_ClickObjectEventArgs { [ShimMethod("button4_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "button4_Click", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)}); } }
             
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.cbHideCells_Click(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> cbHideCells_ClickObjectEventArgs { [ShimMethod("cbHideCells_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "cbHideCells_Click", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> cbHideCells_ClickObjectEventArgs { [ShimMethod("cbHideCells_Click", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "cbHideCells_Click", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)}); } }
             
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.radioButton1_CheckedChanged(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> radioButton1_CheckedChangedObjectEventArgs { [ShimMethod("radioButton1_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "radioButton1_CheckedChanged", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> radioButton1_CheckedChangedObjectEventArgs { [ShimMethod("radioButton1_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "radioButton1_CheckedChanged", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)}); } }
 
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.radioButton2_CheckedChanged(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> radioButton2_CheckedChangedObjectEventArgs { [ShimMethod("radioButton2_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "radioButton2_CheckedChanged", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> radioButton2_CheckedChangedObjectEventArgs { [ShimMethod("radioButton2_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "radioButton2_CheckedChanged", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)}); } }
             
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.radioButton3_CheckedChanged(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> radioButton3_CheckedChangedObjectEventArgs { [ShimMethod("radioButton3_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "radioButton3_CheckedChanged", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> radioButton3_CheckedChangedObjectEventArgs { [ShimMethod("radioButton3_CheckedChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "radioButton3_CheckedChanged", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)}); } }
 
             /// <summary>
             /// 请参见方法 <see cref="Steema.TeeChart.Editors.Series.SurfaceSeries.udTransparency_ValueChanged(System.Object, System.EventArgs)"/> 的 Set/Get 挂钩内容
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> udTransparency_ValueChangedObjectEventArgs { [ShimMethod("udTransparency_ValueChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "udTransparency_ValueChanged", typeof(void), new System.Type[] {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Series.SurfaceSeries, object, System.EventArgs> udTransparency_ValueChangedObjectEventArgs { [ShimMethod("udTransparency_ValueChanged", 36)] set { Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Series.SurfaceSeries), null, "udTransparency_ValueChanged", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(System.EventArgs)}); } }
         }

@@ -153,7 +153,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // replacement runs for every AxisArrowEditor built with the parameterless
                 // constructor. The delegate receives the new object, and the editor's own
                 // constructor does not run.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, ".ctor", typeof(void));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, ".ctor", typeof(void));;
             }
         }
         
@@ -164,7 +164,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // The extra Tool parameter type selects the other constructor, so this is
                 // independent of Constructor and setting one leaves the other unchanged. The Tool
                 // given to new arrives as the delegate's second argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, ".ctor", typeof(void), typeof(Steema.TeeChart.Tools.Tool));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, ".ctor", typeof(void), typeof(Steema.TeeChart.Tools.Tool));;
             }
         }
         
@@ -175,7 +175,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // Uncurrify turns the delegate without a receiver into one that takes the editor
                 // first. Passing Instance limits the replacement to the wrapped object.
                 // Component.Dispose() reaches this with true, and a finalizer passes false.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "Dispose", typeof(void), typeof(bool));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "Dispose", typeof(void), typeof(bool));;
             }
         }
         
@@ -185,7 +185,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             set {
                 // The non-generic Action gives no receiver type to infer, so AxisArrowEditor is
                 // named explicitly for Uncurrify. Lookup is by name and an empty parameter list.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Tools.AxisArrowEditor>(value))), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "InitializeComponent", typeof(void));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Tools.AxisArrowEditor>(value), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "InitializeComponent", typeof(void));;
             }
         }
         
@@ -196,7 +196,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // The name string and the (object, EventArgs) types must match the editor's
                 // handler exactly. Renaming the handler breaks this lookup only when the shim is
                 // set, not at compile time.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "button1_Click", typeof(void), typeof(object), typeof(System.EventArgs));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "button1_Click", typeof(void), typeof(object), typeof(System.EventArgs));;
             }
         }
         
@@ -206,7 +206,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             set {
                 // Same string-based lookup as button1_Click. The delegate gets the sender and
                 // EventArgs that the event raised.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "cbInverted_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "cbInverted_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
             }
         }
         
@@ -216,7 +216,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             set {
                 // String-based lookup; the name and parameter types must stay in step with the
                 // editor's handler.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "cbPosition_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "cbPosition_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
             }
         }
         
@@ -226,7 +226,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             set {
                 // String-based lookup; the name and parameter types must stay in step with the
                 // editor's handler.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "ndLength_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "ndLength_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
             }
         }
         
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             set {
                 // String-based lookup; the name and parameter types must stay in step with the
                 // editor's handler.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), Instance, "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
             }
         }
         
@@ -250,7 +250,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                     // AllInstances shims pass a null instance, so they apply to every
                     // AxisArrowEditor, including ones created after the shim is set. The delegate
                     // receives the editor explicitly, so no Uncurrify is needed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "Dispose", typeof(void), typeof(bool));;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "Dispose", typeof(void), typeof(bool));;
                 }
             }
             
@@ -260,7 +260,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 set {
                     // Applies to every instance. The delegate's only argument is the editor whose
                     // layout setup is being replaced.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "InitializeComponent", typeof(void));;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "InitializeComponent", typeof(void));;
                 }
             }
             
@@ -270,7 +270,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 set {
                     // Applies to every instance. The editor comes first, then the event's sender
                     // and EventArgs.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "button1_Click", typeof(void), typeof(object), typeof(System.EventArgs));;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "button1_Click", typeof(void), typeof(object), typeof(System.EventArgs));;
                 }
             }
             
@@ -280,7 +280,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 set {
                     // Applies to every instance, with the editor first, then the event's sender
                     // and EventArgs.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "cbInverted_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "cbInverted_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
                 }
             }
             
@@ -290,7 +290,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 set {
                     // Applies to every instance, with the editor first, then the event's sender
                     // and EventArgs.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "cbPosition_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "cbPosition_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
                 }
             }
             
@@ -300,7 +300,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 set {
                     // Applies to every instance, with the editor first, then the event's sender
                     // and EventArgs.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "ndLength_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "ndLength_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
                 }
             }
             
@@ -310,7 +310,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 set {
                     // Applies to every instance, with the editor first, then the event's sender
                     // and EventArgs.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisArrowEditor), null, "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(System.EventArgs));;
                 }
             }
         }

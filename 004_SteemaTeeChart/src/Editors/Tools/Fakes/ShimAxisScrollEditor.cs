@@ -146,7 +146,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // Static with a null instance, so this covers every AxisScrollEditor built with
                 // the parameterless constructor while the ShimsContext lasts. The editor's own
                 // constructor does not run.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), null, ".ctor", typeof(void));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), null, ".ctor", typeof(void));;
             }
         }
         
@@ -156,7 +156,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             set {
                 // The Tool parameter type selects the other constructor, independent of
                 // Constructor. The Tool arrives as the second argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), null, ".ctor", typeof(void), typeof(Steema.TeeChart.Tools.Tool));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), null, ".ctor", typeof(void), typeof(Steema.TeeChart.Tools.Tool));;
             }
         }
         
@@ -167,7 +167,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // Uncurrify adds the editor as the first argument, and Instance limits the
                 // replacement to the wrapped object. The bool is true from Component.Dispose() and
                 // false from a finalizer.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Tools.AxisScrollEditor, bool>(value))), typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), Instance, "Dispose", typeof(void), typeof(bool));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Tools.AxisScrollEditor, bool>(value), typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), Instance, "Dispose", typeof(void), typeof(bool));;
             }
         }
         
@@ -177,7 +177,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             set {
                 // The non-generic Action gives no receiver type to infer, so AxisScrollEditor is
                 // named explicitly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Tools.AxisScrollEditor>(value))), typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), Instance, "InitializeComponent", typeof(void));;
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Editors.Tools.AxisScrollEditor>(value), typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), Instance, "InitializeComponent", typeof(void));;
             }
         }
         
@@ -190,7 +190,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 set {
                     // A null instance applies this to every AxisScrollEditor. The editor is passed
                     // explicitly, so no Uncurrify is needed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), null, "Dispose", typeof(void), typeof(bool));;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), null, "Dispose", typeof(void), typeof(bool));;
                 }
             }
             
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 set {
                     // Applies to every instance. For this type, only disposal and layout setup can
                     // be replaced, either here or per instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), null, "InitializeComponent", typeof(void));;
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.AxisScrollEditor), null, "InitializeComponent", typeof(void));;
                 }
             }
         }

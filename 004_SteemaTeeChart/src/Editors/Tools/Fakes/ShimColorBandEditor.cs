@@ -192,7 +192,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // The delegate takes only the handler's arguments. Uncurrify turns it into one
                 // that takes the instance first, as the runtime expects. Passing this.Instance
                 // limits the replacement to the editor this shim was created for.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "CBEnd_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "CBEnd_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
             }
         }
         /// <summary>
@@ -207,7 +207,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // Same pattern as CBEnd_Click. The method is found by its name and its parameter
                 // type array together, so changing the handler's parameters breaks the match as
                 // surely as renaming it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "CBStart_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "CBStart_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
             }
         }
         /// <summary>
@@ -223,7 +223,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // Null as the instance makes this apply to every construction. The delegate
                 // already takes the object under construction as its only parameter, so no
                 // Uncurrify is needed. The empty type array selects the parameterless constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, ".ctor", typeof(void), new global::System.Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, ".ctor", typeof(void), new global::System.Type[]{});
             }
         }
         /// <summary>
@@ -239,7 +239,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // Selects the constructor that takes a Tool. The delegate receives the new editor
                 // first and the Tool argument second.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, ".ctor", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Tools.Tool)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, ".ctor", typeof(void), new global::System.Type[]{typeof(global::Steema.TeeChart.Tools.Tool)});
             }
         }
         /// <summary>
@@ -254,7 +254,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // Only Dispose(bool) is matched, through the single bool in the type array. While
                 // a delegate is set, the editor's own Dispose(bool) body does not run for this
                 // instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "Dispose", typeof(void), new global::System.Type[]{typeof(bool)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "Dispose", typeof(void), new global::System.Type[]{typeof(bool)});
             }
         }
         /// <summary>
@@ -269,7 +269,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // The empty type array matches only a parameterless InitializeComponent. A
                 // delegate set here runs instead of the editor's own layout setup for this
                 // instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "InitializeComponent", typeof(void), new global::System.Type[]{});
             }
         }
         /// <summary>
@@ -283,7 +283,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // button1, button2 and button3 each need their own delegate. Setting one leaves
                 // the other two handlers running their own code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "button1_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "button1_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
             }
         }
         /// <summary>
@@ -295,7 +295,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("button2_Click", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "button2_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "button2_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
             }
         }
         /// <summary>
@@ -307,7 +307,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("button3_Click", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "button3_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "button3_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
             }
         }
         /// <summary>
@@ -321,7 +321,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // Replaces the handler, not the event subscription. Raising CheckedChanged still
                 // reaches this method and runs the delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "cbBehind_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "cbBehind_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
             }
         }
         /// <summary>
@@ -335,7 +335,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // The type array for this handler and the others is object and EventArgs. A
                 // handler declared with a more specific EventArgs type would not match it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "eEnd_TextChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "eEnd_TextChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
             }
         }
         /// <summary>
@@ -347,7 +347,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("eStart_TextChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "eStart_TextChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "eStart_TextChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
             }
         }
         /// <summary>
@@ -361,7 +361,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // Same per-instance pattern. Without Uncurrify, the delegate's shape would not
                 // match what SetShimNonPublicInstance expects.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "numericUpDown1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), this.Instance, "numericUpDown1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
             }
         }
         /// <summary>
@@ -382,7 +382,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // The null instance makes this replacement apply to every ColorBandEditor
                     // rather than to one editor.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "CBEnd_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "CBEnd_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>
@@ -394,7 +394,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CBStart_Click", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "CBStart_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "CBStart_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>
@@ -409,7 +409,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                     // Replaces Dispose(bool) on every editor. While it is set, no editor runs its
                     // own Dispose(bool) body, including editors created and disposed inside the
                     // test.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "Dispose", typeof(void), new global::System.Type[]{typeof(bool)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "Dispose", typeof(void), new global::System.Type[]{typeof(bool)});
                 }
             }
             /// <summary>
@@ -423,7 +423,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // Replaces InitializeComponent on every editor. This also covers editors built
                     // by code under test, not only by the test itself.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "InitializeComponent", typeof(void), new global::System.Type[]{});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "InitializeComponent", typeof(void), new global::System.Type[]{});
                 }
             }
             /// <summary>
@@ -438,7 +438,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                     // The three button handlers are still separate entries here. Setting
                     // all-instance delegates for one button leaves the others running their own
                     // code.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "button1_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "button1_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>
@@ -450,7 +450,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("button2_Click", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "button2_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "button2_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>
@@ -462,7 +462,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("button3_Click", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "button3_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "button3_Click", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>
@@ -474,7 +474,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("cbBehind_CheckedChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "cbBehind_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "cbBehind_CheckedChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>
@@ -488,7 +488,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // eEnd_TextChanged and eStart_TextChanged are matched by name only against the
                     // same object and EventArgs type array. Each one needs its own delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "eEnd_TextChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "eEnd_TextChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>
@@ -500,7 +500,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("eStart_TextChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "eStart_TextChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "eStart_TextChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
                 }
             }
             /// <summary>
@@ -514,7 +514,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // Same all-instances pattern as the other handlers. The name string must keep
                     // matching the editor's method if either one is renamed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "numericUpDown1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.ColorBandEditor), null, "numericUpDown1_ValueChanged", typeof(void), new global::System.Type[]{typeof(object),typeof(global::System.EventArgs)});
                 }
             }
         }

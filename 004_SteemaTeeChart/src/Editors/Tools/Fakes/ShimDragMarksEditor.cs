@@ -173,7 +173,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 // DragMarksEditor made while the ShimsContext is open. The delegate already takes
                 // the new instance as its only argument, so it is passed without Uncurrify. The
                 // empty type list after ".ctor" selects the parameterless constructor.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), null, ".ctor", typeof(void));
             }
         }
         
@@ -185,7 +185,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // The extra Tool type selects the one-argument constructor. The delegate receives
                 // the instance first and the Tool second.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), null, ".ctor", typeof(void), typeof(Steema.TeeChart.Tools.Tool));
+                ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), null, ".ctor", typeof(void), typeof(Steema.TeeChart.Tools.Tool));
             }
         }
         #endregion
@@ -201,7 +201,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 // Dispose(bool) as an instance method. @Instance limits the detour to this one
                 // editor, and the non-public variant is needed because Dispose(bool) is not
                 // public. While set, the real disposal does not run for this editor.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragMarksEditor, bool>())), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), @Instance, "Dispose", typeof(void), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragMarksEditor, bool>(), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), @Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -212,7 +212,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             [ShimMethod("InitializeComponent", 36)]
             set {
                 // The replacement runs instead of the real layout setup, for this instance only.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragMarksEditor>())), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), @Instance, "InitializeComponent", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragMarksEditor>(), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), @Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -222,7 +222,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.EventArgs> button1_ClickObjectEventArgs {
             [ShimMethod("button1_Click", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragMarksEditor, object, System.EventArgs>())), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), @Instance, "button1_Click", typeof(void), typeof(object), typeof(System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragMarksEditor, object, System.EventArgs>(), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), @Instance, "button1_Click", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         #endregion
@@ -244,7 +244,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                     // Passing null instead of an instance makes the detour apply to every
                     // DragMarksEditor. The delegate already takes the instance as its first
                     // argument, so no Uncurrify is needed.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), null, "Dispose", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
@@ -254,7 +254,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Editors.Tools.DragMarksEditor> InitializeComponent {
                 [ShimMethod("InitializeComponent", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), null, "InitializeComponent", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), null, "InitializeComponent", typeof(void));
                 }
             }
             
@@ -266,7 +266,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 set {
                     // The typeof list must stay object then EventArgs, in the handler's order, or
                     // no method matches.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), null, "button1_Click", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragMarksEditor), null, "button1_Click", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
             #endregion

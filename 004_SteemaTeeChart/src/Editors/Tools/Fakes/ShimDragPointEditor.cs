@@ -173,7 +173,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 // Replaces the parameterless constructor for every DragPointEditor created while
                 // the ShimsContext is open. The delegate gets the instance under construction, not
                 // one bound to this shim object.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, ".ctor", typeof(void));
             }
         }
         
@@ -185,7 +185,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // The Tool parameter type must match exactly, or the one-argument constructor is
                 // not found.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, ".ctor", typeof(void), typeof(Steema.TeeChart.Tools.Tool));
+                ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, ".ctor", typeof(void), typeof(Steema.TeeChart.Tools.Tool));
             }
         }
         #endregion
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // @Instance ties the detour to the instance this shim was made for. Shims made
                 // with the parameterless shim constructor get their own instance from ShimBase.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, bool>())), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "Dispose", typeof(void), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, bool>(), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -211,7 +211,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // The detour replaces the method body itself, so it applies both when the Load
                 // event raises the handler and when the handler is called directly.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>())), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "DragPointEditor_Load", typeof(void), typeof(object), typeof(System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>(), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "DragPointEditor_Load", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -223,7 +223,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // Only this instance skips its real layout setup; other DragPointEditor objects
                 // still run theirs unless AllInstances.InitializeComponent is set.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor>())), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "InitializeComponent", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor>(), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 // Lets a test change the cbButton selection while the handler's real body is
                 // replaced by the given delegate. The sender and EventArgs are passed through
                 // unchanged.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>())), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "cbButton_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>(), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "cbButton_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -248,7 +248,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // The same rule applies to cbCursor. Each combo box handler has its own detour, so
                 // shimming one leaves the other real.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>())), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "cbCursor_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>(), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "cbCursor_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -260,7 +260,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // Each radio button handler is a separate method with its own detour. Setting this
                 // one does not affect radioButton2 or radioButton3.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>())), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "radioButton1_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>(), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "radioButton1_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -272,7 +272,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // The signature after the method name must stay void (object, EventArgs), matching
                 // the real handler, or registration finds no method.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>())), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "radioButton2_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>(), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "radioButton2_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         
@@ -284,7 +284,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // Like the other handler shims, this uses the non-public variant because the
                 // handlers are not public.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>())), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "radioButton3_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Editors.Tools.DragPointEditor, object, System.EventArgs>(), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), @Instance, "radioButton3_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
             }
         }
         #endregion
@@ -306,7 +306,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                     // Null for the instance makes this apply to every DragPointEditor. The
                     // delegate receives that instance as its first argument, so it needs no
                     // Uncurrify.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "Dispose", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
             
@@ -318,7 +318,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 set {
                     // Replaces the load handler for all instances at once, which is useful when a
                     // test cannot reach the editor object before it loads.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "DragPointEditor_Load", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "DragPointEditor_Load", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
             
@@ -329,7 +329,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 [ShimMethod("InitializeComponent", 36)]
                 set {
                     // Every DragPointEditor skips its real layout setup while this is set.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "InitializeComponent", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "InitializeComponent", typeof(void));
                 }
             }
             
@@ -341,7 +341,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 set {
                     // The instance comes first in the delegate, followed by the sender and
                     // EventArgs the handler would have received.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "cbButton_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "cbButton_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
             
@@ -353,7 +353,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 set {
                     // The delegate's parameter order must follow the typeof list: instance,
                     // object, then EventArgs.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "cbCursor_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "cbCursor_SelectedIndexChanged", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
             
@@ -365,7 +365,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 set {
                     // Registered per type, so it also covers instances the test never holds a
                     // reference to.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "radioButton1_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "radioButton1_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
             
@@ -377,7 +377,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 set {
                     // This is independent of the radioButton1 and radioButton3 detours. Each must
                     // be set on its own.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "radioButton2_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "radioButton2_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
             
@@ -389,7 +389,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 set {
                     // Like the other AllInstances shims, this only takes effect while a
                     // ShimsContext is open.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "radioButton3_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Editors.Tools.DragPointEditor), null, "radioButton3_CheckedChanged", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
             #endregion

@@ -158,7 +158,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // Constructors are shimmed with a null instance because no object is bound yet
                 // when one runs. The delegate replaces the constructor body, so whatever that body
                 // would set up does not happen unless the delegate does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, ".ctor", typeof(void));
             }
         }
         
@@ -174,7 +174,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // The extra Tool type in the signature list is the only thing separating this
                 // overload from the parameterless one. A mismatch here would attach the detour to
                 // no constructor at all.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Tools.Tool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Tools.Tool));
             }
         }
         
@@ -191,7 +191,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // their real or type-level behavior. The trailing type list picks the protected
                 // Dispose(bool) overload and leaves the public parameterless Dispose() unshimmed,
                 // although the real Dispose() may still reach this overload.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor, bool>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "Dispose", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor, bool>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
         
@@ -205,7 +205,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // Replacing this method on a Windows Forms editor means its designer-built
                 // controls are not created for this instance, so later handlers that touch them
                 // need detours too.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "InitializeComponent", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "InitializeComponent", typeof(void));
             }
         }
         
@@ -219,7 +219,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // The object and EventArgs types in the list must match the handler's signature
                 // exactly, or no method is matched. The sender and event arguments are passed
                 // through unchanged to the delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "checkBox1_CheckedChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "checkBox1_CheckedChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -233,7 +233,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // This detour is scoped to this instance, as with the other per-instance setters.
                 // It stays independent of the comboBox2 handler even though both share one
                 // delegate shape.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "comboBox1_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "comboBox1_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -246,7 +246,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // Same signature as the comboBox1 handler, so only the method name string tells
                 // the two detours apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "comboBox2_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "comboBox2_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -259,7 +259,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // The handler name string must match the method name exactly, including case, or
                 // the detour attaches to nothing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "udSpeed_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), Instance, "udSpeed_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
             }
         }
         
@@ -289,7 +289,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // The target is passed as the delegate's only argument, so one delegate can
                     // tell apart the objects it replaces setup for.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "InitializeComponent", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "InitializeComponent", typeof(void));
                 }	
             }
             
