@@ -37,7 +37,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 // The delegate receives the newly allocated EPSData and the stream, and runs in
                 // place of the constructor body, so anything that body would set up stays unset
                 // unless the delegate does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData), null, ".ctor", typeof(void), new global::System.Type[0 + 1] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData), null, ".ctor", typeof(void), new global::System.Type[0 + 1] {
                             typeof(global::System.IO.Stream)});
             }
         }
@@ -52,7 +52,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 // which is the shape the runtime calls. Passing base.Instance limits the redirect
                 // to the object this shim wraps, so other EPSData objects keep their own
                 // behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::Steema.TeeChart.Export.EPSData.EPSFonts>(value))), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "get_Fonts", typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), new global::System.Type[0 + 0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::Steema.TeeChart.Export.EPSData.EPSFonts>(value), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "get_Fonts", typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), new global::System.Type[0 + 0]);
             }
         }
         
@@ -64,7 +64,7 @@ namespace Steema.TeeChart.Export.Fakes {
             set {
                 // The single-entry type array and the void return type together identify the
                 // setter, so set_Fonts has to be declared with exactly one EPSFonts parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::Steema.TeeChart.Export.EPSData.EPSFonts>(value))), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "set_Fonts", typeof(void), new global::System.Type[0 + 1] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::Steema.TeeChart.Export.EPSData.EPSFonts>(value), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "set_Fonts", typeof(void), new global::System.Type[0 + 1] {
                             typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts)});
             }
         }
@@ -78,7 +78,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 // The return type is part of the lookup. The delegate has to produce a
                 // GraphicsImages, and returning a subtype instance is how a test can substitute
                 // its own.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::Steema.TeeChart.Drawing.GraphicsImages>(value))), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "get_Images", typeof(global::Steema.TeeChart.Drawing.GraphicsImages), new global::System.Type[0 + 0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::Steema.TeeChart.Drawing.GraphicsImages>(value), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "get_Images", typeof(global::Steema.TeeChart.Drawing.GraphicsImages), new global::System.Type[0 + 0]);
             }
         }
         
@@ -90,7 +90,7 @@ namespace Steema.TeeChart.Export.Fakes {
             set {
                 // A one-parameter setter with a void return type, matched by the GraphicsImages
                 // parameter type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::Steema.TeeChart.Drawing.GraphicsImages>(value))), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "set_Images", typeof(void), new global::System.Type[0 + 1] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::Steema.TeeChart.Drawing.GraphicsImages>(value), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "set_Images", typeof(void), new global::System.Type[0 + 1] {
                             typeof(global::Steema.TeeChart.Drawing.GraphicsImages)});
             }
         }
@@ -103,7 +103,7 @@ namespace Steema.TeeChart.Export.Fakes {
             set {
                 // The getter is matched by name, by an int return type and by an empty parameter
                 // list. A delegate returning any other numeric type would not fit the Func of int.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, int>(value))), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "get_Position", typeof(int), new global::System.Type[0 + 0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, int>(value), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "get_Position", typeof(int), new global::System.Type[0 + 0]);
             }
         }
         
@@ -115,7 +115,7 @@ namespace Steema.TeeChart.Export.Fakes {
             set {
                 // The setter takes an int. The delegate sees the value before EPSData does, and
                 // EPSData never sees it unless the delegate calls on.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, int>(value))), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "set_Position", typeof(void), new global::System.Type[0 + 1] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, int>(value), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "set_Position", typeof(void), new global::System.Type[0 + 1] {
                             typeof(int)});
             }
         }
@@ -128,7 +128,7 @@ namespace Steema.TeeChart.Export.Fakes {
             set {
                 // This replaces only the property getter. Code reading a stream field directly
                 // inside EPSData is not redirected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::System.IO.Stream>(value))), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "get_Stream", typeof(global::System.IO.Stream), new global::System.Type[0 + 0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::System.IO.Stream>(value), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "get_Stream", typeof(global::System.IO.Stream), new global::System.Type[0 + 0]);
             }
         }
         
@@ -140,7 +140,7 @@ namespace Steema.TeeChart.Export.Fakes {
             set {
                 // The setter is matched by its Stream parameter. The constructor taking a Stream
                 // is shimmed separately through ConstructorStream.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::System.IO.Stream>(value))), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "set_Stream", typeof(void), new global::System.Type[0 + 1] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData, global::System.IO.Stream>(value), typeof(global::Steema.TeeChart.Export.EPSData), base.Instance, "set_Stream", typeof(void), new global::System.Type[0 + 1] {
                             typeof(global::System.IO.Stream)});
             }
         }
@@ -190,7 +190,7 @@ namespace Steema.TeeChart.Export.Fakes {
                     // A null instance registers the delegate for every EPSData. The delegate
                     // itself takes the object as its first argument, so no Uncurrify step is
                     // needed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData), null, "get_Fonts", typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), new global::System.Type[0 + 0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData), null, "get_Fonts", typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), new global::System.Type[0 + 0]);
                 }
             }
             
@@ -202,7 +202,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // The all-instances setter delegate takes the EPSData first and the new
                     // EPSFonts second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData), null, "set_Fonts", typeof(void), new global::System.Type[0 + 1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData), null, "set_Fonts", typeof(void), new global::System.Type[0 + 1] {
                                 typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts)});
                 }
             }
@@ -215,7 +215,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // This replaces the Images getter for every EPSData, which includes objects
                     // created before the delegate was set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData), null, "get_Images", typeof(global::Steema.TeeChart.Drawing.GraphicsImages), new global::System.Type[0 + 0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData), null, "get_Images", typeof(global::Steema.TeeChart.Drawing.GraphicsImages), new global::System.Type[0 + 0]);
                 }
             }
             
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // The delegate receives the target object first and then the GraphicsImages
                     // value being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData), null, "set_Images", typeof(void), new global::System.Type[0 + 1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData), null, "set_Images", typeof(void), new global::System.Type[0 + 1] {
                                 typeof(global::Steema.TeeChart.Drawing.GraphicsImages)});
                 }
             }
@@ -240,7 +240,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // The delegate takes the EPSData and returns the int that every caller of
                     // Position will see.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData), null, "get_Position", typeof(int), new global::System.Type[0 + 0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData), null, "get_Position", typeof(int), new global::System.Type[0 + 0]);
                 }
             }
             
@@ -252,7 +252,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // The delegate receives the object and the int being assigned, for every
                     // EPSData.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData), null, "set_Position", typeof(void), new global::System.Type[0 + 1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData), null, "set_Position", typeof(void), new global::System.Type[0 + 1] {
                                 typeof(int)});
                 }
             }
@@ -264,7 +264,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Stream", 20)]
                 set {
                     // The Stream getter for all instances takes the EPSData as its only argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData), null, "get_Stream", typeof(global::System.IO.Stream), new global::System.Type[0 + 0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData), null, "get_Stream", typeof(global::System.IO.Stream), new global::System.Type[0 + 0]);
                 }
             }
             
@@ -276,7 +276,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // The delegate receives the object and the Stream being assigned, for all
                     // instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData), null, "set_Stream", typeof(void), new global::System.Type[0 + 1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData), null, "set_Stream", typeof(void), new global::System.Type[0 + 1] {
                                 typeof(global::System.IO.Stream)});
                 }
             }
@@ -314,7 +314,7 @@ namespace Steema.TeeChart.Export.Fakes {
                     // The parameter types must be listed in declaration order, owner first and
                     // then font. If they are swapped or one is dropped, the runtime looks for a
                     // constructor with a signature that does not exist.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), null, ".ctor", typeof(void), new global::System.Type[0 + 2] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), null, ".ctor", typeof(void), new global::System.Type[0 + 2] {
                                 typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), 
                                 typeof(global::Steema.TeeChart.Drawing.ChartFont)});
                 }
@@ -328,7 +328,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // The property is matched through its getter name, get_EPSFontName, with no
                     // parameters and a string return type.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData.EPSFont, string>(value))), typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), base.Instance, "get_EPSFontName", typeof(string), new global::System.Type[0 + 0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData.EPSFont, string>(value), typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), base.Instance, "get_EPSFontName", typeof(string), new global::System.Type[0 + 0]);
                 }
             }
             
@@ -340,7 +340,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // DictFontName is a method, not a property, so the name carries no get_
                     // prefix. It is matched by an empty parameter list and a string return type.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData.EPSFont, string>(value))), typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), base.Instance, "DictFontName", typeof(string), new global::System.Type[0 + 0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData.EPSFont, string>(value), typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), base.Instance, "DictFontName", typeof(string), new global::System.Type[0 + 0]);
                 }
             }
             
@@ -354,7 +354,7 @@ namespace Steema.TeeChart.Export.Fakes {
                     // members here, because the method being replaced is not public. The
                     // ShimMethod attribute value above also differs for this member, and the two
                     // should be changed together if the member's visibility changes.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData.EPSFont, global::Steema.TeeChart.Drawing.ChartFont, string>(value))), typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), base.Instance, "GetFontName", typeof(string), new global::System.Type[0 + 1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData.EPSFont, global::Steema.TeeChart.Drawing.ChartFont, string>(value), typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), base.Instance, "GetFontName", typeof(string), new global::System.Type[0 + 1] {
                                 typeof(global::Steema.TeeChart.Drawing.ChartFont)});
                 }
             }
@@ -401,7 +401,7 @@ namespace Steema.TeeChart.Export.Fakes {
                     set {
                         // The delegate receives each EPSFont in turn, so a test can still return a
                         // different name per object.
-                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), null, "get_EPSFontName", typeof(string), new global::System.Type[0 + 0]);
+                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), null, "get_EPSFontName", typeof(string), new global::System.Type[0 + 0]);
                     }
                 }
                 
@@ -413,7 +413,7 @@ namespace Steema.TeeChart.Export.Fakes {
                     set {
                         // This replaces the DictFontName method for every EPSFont and is matched
                         // by name, an empty parameter list and a string return type.
-                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), null, "DictFontName", typeof(string), new global::System.Type[0 + 0]);
+                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), null, "DictFontName", typeof(string), new global::System.Type[0 + 0]);
                     }
                 }
                 
@@ -426,7 +426,7 @@ namespace Steema.TeeChart.Export.Fakes {
                         // This uses the same non-public lookup as the per-instance GetFontName
                         // shim, but with a null instance. The delegate therefore takes the EPSFont
                         // as its first argument and applies to every object of that type.
-                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), null, "GetFontName", typeof(string), new global::System.Type[0 + 1] {
+                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), null, "GetFontName", typeof(string), new global::System.Type[0 + 1] {
                                     typeof(global::Steema.TeeChart.Drawing.ChartFont)});
                     }
                 }
@@ -464,7 +464,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // An empty type array selects the parameterless constructor, and the delegate
                     // receives only the new EPSFonts.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), null, ".ctor", typeof(void), new global::System.Type[0 + 0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), null, ".ctor", typeof(void), new global::System.Type[0 + 0]);
                 }
             }
             
@@ -476,7 +476,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // Add returns an int, so the delegate must return one. Code that uses the
                     // result sees whatever number the delegate chooses.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData.EPSFonts, global::Steema.TeeChart.Drawing.ChartFont, int>(value))), typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), base.Instance, "Add", typeof(int), new global::System.Type[0 + 1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData.EPSFonts, global::Steema.TeeChart.Drawing.ChartFont, int>(value), typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), base.Instance, "Add", typeof(int), new global::System.Type[0 + 1] {
                                 typeof(global::Steema.TeeChart.Drawing.ChartFont)});
                 }
             }
@@ -489,7 +489,7 @@ namespace Steema.TeeChart.Export.Fakes {
                 set {
                     // The indexer is matched as get_Item with one int parameter. The delegate
                     // receives the index unchecked, so range handling is up to the test.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData.EPSFonts, int, global::Steema.TeeChart.Export.EPSData.EPSFont>(value))), typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), new global::System.Type[0 + 1] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Export.EPSData.EPSFonts, int, global::Steema.TeeChart.Export.EPSData.EPSFont>(value), typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), new global::System.Type[0 + 1] {
                                 typeof(int)});
                 }
             }
@@ -590,7 +590,7 @@ namespace Steema.TeeChart.Export.Fakes {
                     set {
                         // The delegate receives the EPSFonts and the ChartFont being added, and
                         // must return the int that Add would return.
-                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), null, "Add", typeof(int), new global::System.Type[0 + 1] {
+                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), null, "Add", typeof(int), new global::System.Type[0 + 1] {
                                     typeof(global::Steema.TeeChart.Drawing.ChartFont)});
                     }
                 }
@@ -603,7 +603,7 @@ namespace Steema.TeeChart.Export.Fakes {
                     set {
                         // The delegate receives the collection and the index, and must return an
                         // EPSFont for every index it is asked for.
-                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), null, "get_Item", typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), new global::System.Type[0 + 1] {
+                        global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Export.EPSData.EPSFonts), null, "get_Item", typeof(global::Steema.TeeChart.Export.EPSData.EPSFont), new global::System.Type[0 + 1] {
                                     typeof(int)});
                     }
                 }

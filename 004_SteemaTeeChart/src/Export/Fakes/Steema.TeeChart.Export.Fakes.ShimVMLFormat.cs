@@ -67,7 +67,7 @@ namespace Steema.TeeChart.Export.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FilterFiles", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<VMLFormat, System.String>(), typeof(Steema.TeeChart.Export.VMLFormat), base.Instance, "FilterFiles", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<VMLFormat, System.String>(), typeof(Steema.TeeChart.Export.VMLFormat), base.Instance, "FilterFiles", typeof(string), new System.Type[] {
                     });
             }
         }
@@ -104,7 +104,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FilterFiles", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Export.VMLFormat), null, "FilterFiles", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Export.VMLFormat), null, "FilterFiles", typeof(string), new System.Type[] {
                         });
                 }
             }

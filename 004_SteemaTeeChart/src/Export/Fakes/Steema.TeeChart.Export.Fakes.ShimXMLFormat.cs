@@ -67,7 +67,7 @@ namespace Steema.TeeChart.Export.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FilterFiles", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<XMLFormat, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "FilterFiles", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<XMLFormat, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "FilterFiles", typeof(string), new System.Type[] {
                     });
             }
         }
@@ -78,7 +78,7 @@ namespace Steema.TeeChart.Export.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetContent", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<XMLFormat, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "GetContent", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<XMLFormat, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "GetContent", typeof(string), new System.Type[] {
                     });
             }
         }
@@ -89,7 +89,7 @@ namespace Steema.TeeChart.Export.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetPointString", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<XMLFormat, System.Int32, Steema.TeeChart.Styles.Series, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "GetPointString", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<XMLFormat, System.Int32, Steema.TeeChart.Styles.Series, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "GetPointString", typeof(string), new System.Type[] {
                         typeof(int),
                         typeof(Steema.TeeChart.Styles.Series)});
             }
@@ -101,7 +101,7 @@ namespace Steema.TeeChart.Export.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Get", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<XMLFormat, Steema.TeeChart.Styles.ValueList, System.Int32, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "Get", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<XMLFormat, Steema.TeeChart.Styles.ValueList, System.Int32, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "Get", typeof(string), new System.Type[] {
                         typeof(Steema.TeeChart.Styles.ValueList),
                         typeof(int)});
             }
@@ -113,7 +113,7 @@ namespace Steema.TeeChart.Export.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SeriesPoints", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<XMLFormat, Steema.TeeChart.Styles.Series, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "SeriesPoints", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<XMLFormat, Steema.TeeChart.Styles.Series, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "SeriesPoints", typeof(string), new System.Type[] {
                         typeof(Steema.TeeChart.Styles.Series)});
             }
         }
@@ -124,7 +124,7 @@ namespace Steema.TeeChart.Export.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("XMLSeries", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value.Uncurrify<XMLFormat, Steema.TeeChart.Styles.Series, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "XMLSeries", typeof(string), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<XMLFormat, Steema.TeeChart.Styles.Series, System.String>(), typeof(Steema.TeeChart.Export.XMLFormat), base.Instance, "XMLSeries", typeof(string), new System.Type[] {
                         typeof(Steema.TeeChart.Styles.Series)});
             }
         }
@@ -138,7 +138,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FilterFiles", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Export.XMLFormat), null, "FilterFiles", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Export.XMLFormat), null, "FilterFiles", typeof(string), new System.Type[] {
                         });
                 }
             }
@@ -149,7 +149,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetContent", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Export.XMLFormat), null, "GetContent", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Export.XMLFormat), null, "GetContent", typeof(string), new System.Type[] {
                         });
                 }
             }
@@ -160,7 +160,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetPointString", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Export.XMLFormat), null, "GetPointString", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Export.XMLFormat), null, "GetPointString", typeof(string), new System.Type[] {
                             typeof(int),
                             typeof(Steema.TeeChart.Styles.Series)});
                 }
@@ -172,7 +172,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Get", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Export.XMLFormat), null, "Get", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Export.XMLFormat), null, "Get", typeof(string), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.ValueList),
                             typeof(int)});
                 }
@@ -184,7 +184,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SeriesPoints", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Export.XMLFormat), null, "SeriesPoints", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Export.XMLFormat), null, "SeriesPoints", typeof(string), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series)});
                 }
             }
@@ -195,7 +195,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("XMLSeries", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Steema.TeeChart.Export.XMLFormat), null, "XMLSeries", typeof(string), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Export.XMLFormat), null, "XMLSeries", typeof(string), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series)});
                 }
             }
