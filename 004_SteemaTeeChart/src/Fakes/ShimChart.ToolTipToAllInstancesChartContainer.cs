@@ -38,7 +38,7 @@ namespace Steema.TeeChart.Fakes
                 // real getter. The trailing types are the return type followed by the parameter
                 // types; here there is only the return type, because the getter takes no
                 // arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Chart.ChartToolTip>(value))), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_ToolTip", typeof(global::Steema.TeeChart.Chart.ChartToolTip));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Chart.ChartToolTip>(value), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_ToolTip", typeof(global::Steema.TeeChart.Chart.ChartToolTip));
             }
         }
         
@@ -53,7 +53,7 @@ namespace Steema.TeeChart.Fakes
                 // As with ToolTip, only the chart wrapped by this shim is affected. The
                 // ToolsCollection type must match the getter's declared return type exactly, or no
                 // member is found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Tools.ToolsCollection>(value))), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Tools", typeof(global::Steema.TeeChart.Tools.ToolsCollection));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Tools.ToolsCollection>(value), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Tools", typeof(global::Steema.TeeChart.Tools.ToolsCollection));
             }
         }
         
@@ -68,7 +68,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Top", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value))), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Top", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Top", typeof(int));
             }
         }
         
@@ -83,7 +83,7 @@ namespace Steema.TeeChart.Fakes
                 // UndoZoom returns nothing, yet typeof(void) is still passed, because the first
                 // type in the list is always the return type. Uncurrify here yields an Action that
                 // takes only the Chart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart>(value))), typeof(global::Steema.TeeChart.Chart), this.Instance, "UndoZoom", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart>(value), typeof(global::Steema.TeeChart.Chart), this.Instance, "UndoZoom", typeof(void));
             }
         }
         
@@ -95,7 +95,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Walls", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Walls>(value))), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Walls", typeof(global::Steema.TeeChart.Walls));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Walls>(value), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Walls", typeof(global::Steema.TeeChart.Walls));
             }
         }
         
@@ -109,7 +109,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Getter and setter of Width are detoured independently. Replacing get_Width
                 // leaves set_Width running the real code, and the reverse is also true.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value))), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Width", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Width", typeof(int));
             }
         }
         
@@ -123,7 +123,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Uncurrify<Chart, int> produces an Action taking the chart and the new width. The
                 // type list is void for the return, then int for the single parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value))), typeof(global::Steema.TeeChart.Chart), this.Instance, "set_Width", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), this.Instance, "set_Width", typeof(void), typeof(int));
             }
         }
         
@@ -140,7 +140,7 @@ namespace Steema.TeeChart.Fakes
                 // The parameter types must follow the declared order Axis, double, double.
                 // Reordering them, or dropping one, describes a different signature and no method
                 // would be matched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, double, double>(value))), typeof(global::Steema.TeeChart.Chart), this.Instance, "ZoomAxis", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(double), typeof(double));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, double, double>(value), typeof(global::Steema.TeeChart.Chart), this.Instance, "ZoomAxis", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(double), typeof(double));
             }
         }
         
@@ -152,7 +152,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Zoom", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Zoom>(value))), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Zoom", typeof(global::Steema.TeeChart.Zoom));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Zoom>(value), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Zoom", typeof(global::Steema.TeeChart.Zoom));
             }
         }
         
@@ -172,7 +172,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // Passing null as the instance is what makes this detour apply to all charts.
                     // The type list is the Series return type followed by the int parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "ActiveSeriesLegend", typeof(global::Steema.TeeChart.Styles.Series), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "ActiveSeriesLegend", typeof(global::Steema.TeeChart.Styles.Series), typeof(int));
                 }
             }
             
@@ -186,7 +186,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // A non-public member (flag 36) must go through SetShimNonPublicInstance. The
                     // bool here is the return type, because the method takes no parameters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "ActiveSeriesUseAxis", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "ActiveSeriesUseAxis", typeof(bool));
                 }
             }
             
@@ -198,7 +198,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ApplyMaxMinOffsets", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "ApplyMaxMinOffsets", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(global::System.Drawing.Rectangle));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "ApplyMaxMinOffsets", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(global::System.Drawing.Rectangle));
                 }
             }
             
@@ -213,7 +213,7 @@ namespace Steema.TeeChart.Fakes
                     // Both int parameters are ref, so they are described with MakeByRefType. The
                     // RefRefAction delegate receives them by reference, and values it writes reach
                     // the caller.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "ApplyOffsets", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(int).MakeByRefType(), typeof(int).MakeByRefType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "ApplyOffsets", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(int).MakeByRefType(), typeof(int).MakeByRefType());
                 }
             }
             
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Aspect", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "get_Aspect", typeof(global::Steema.TeeChart.Drawing.Aspect));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "get_Aspect", typeof(global::Steema.TeeChart.Drawing.Aspect));
                 }
             }
             
@@ -237,7 +237,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Axes", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "get_Axes", typeof(global::Steema.TeeChart.Axes));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "get_Axes", typeof(global::Steema.TeeChart.Axes));
                 }
             }
             
@@ -252,7 +252,7 @@ namespace Steema.TeeChart.Fakes
                     // The Rectangle is passed by ref, so a replacement can change the rectangle
                     // the caller holds. Without MakeByRefType the list would describe a by-value
                     // Rectangle and would not match this method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "AxisRect", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(global::System.Drawing.Rectangle).MakeByRefType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "AxisRect", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(global::System.Drawing.Rectangle).MakeByRefType());
                 }
             }
             
@@ -266,7 +266,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Bitmap", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "Bitmap", typeof(global::System.Drawing.Bitmap));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "Bitmap", typeof(global::System.Drawing.Bitmap));
                 }
             }
             
@@ -279,7 +279,7 @@ namespace Steema.TeeChart.Fakes
                 set
                 {
                     // This entry selects the overload taking width and height as two ints.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "Bitmap", typeof(global::System.Drawing.Bitmap), typeof(int), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "Bitmap", typeof(global::System.Drawing.Bitmap), typeof(int), typeof(int));
                 }
             }
             
@@ -293,7 +293,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // This entry selects the overload with two ints and a PixelFormat. Dropping
                     // the last type would retarget the two-int overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "Bitmap", typeof(global::System.Drawing.Bitmap), typeof(int), typeof(int), typeof(global::System.Drawing.Imaging.PixelFormat));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "Bitmap", typeof(global::System.Drawing.Bitmap), typeof(int), typeof(int), typeof(global::System.Drawing.Imaging.PixelFormat));
                 }
             }
             
@@ -307,7 +307,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // BroadcastEvent is overloaded. This entry selects the void overload taking a
                     // Series and a SeriesEventStyle.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "BroadcastEvent", typeof(void), typeof(global::Steema.TeeChart.Styles.Series), typeof(global::Steema.TeeChart.Styles.SeriesEventStyle));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "BroadcastEvent", typeof(void), typeof(global::Steema.TeeChart.Styles.Series), typeof(global::Steema.TeeChart.Styles.SeriesEventStyle));
                 }
             }
             
@@ -322,7 +322,7 @@ namespace Steema.TeeChart.Fakes
                     // This entry selects the other BroadcastEvent overload, which returns a
                     // TeeEvent and takes one. The leading return type is part of what separates it
                     // from the void overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "BroadcastEvent", typeof(TeeEvent), typeof(TeeEvent));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "BroadcastEvent", typeof(TeeEvent), typeof(TeeEvent));
                 }
             }
             
@@ -334,7 +334,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BroadcastKeyEvent", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "BroadcastKeyEvent", typeof(void), typeof(global::System.Windows.Forms.KeyEventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "BroadcastKeyEvent", typeof(void), typeof(global::System.Windows.Forms.KeyEventArgs));
                 }
             }
             
@@ -348,7 +348,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The Cursor parameter is by ref, so a replacement may hand back a different
                     // cursor to the caller.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "BroadcastMouseEvent", typeof(void), typeof(MouseEventKinds), typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Cursor).MakeByRefType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "BroadcastMouseEvent", typeof(void), typeof(MouseEventKinds), typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Cursor).MakeByRefType());
                 }
             }
             
@@ -363,7 +363,7 @@ namespace Steema.TeeChart.Fakes
                     // This entry differs from the Cursor overload only in the last parameter, Keys
                     // by value. Both are bound under the same name, so the final type decides
                     // which one is detoured.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "BroadcastMouseEvent", typeof(void), typeof(MouseEventKinds), typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Keys));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "BroadcastMouseEvent", typeof(void), typeof(MouseEventKinds), typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Keys));
                 }
             }
             
@@ -375,7 +375,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BroadcastToolEvent", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "BroadcastToolEvent", typeof(void), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "BroadcastToolEvent", typeof(void), typeof(global::System.EventArgs));
                 }
             }
             
@@ -387,7 +387,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcAxisRect", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcAxisRect", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcAxisRect", typeof(void));
                 }
             }
             
@@ -402,7 +402,7 @@ namespace Steema.TeeChart.Fakes
                     // An out parameter is described with MakeByRefType, the same as ref, because
                     // the runtime has no separate out type. The OutAction delegate must assign the
                     // ChartClickedPart before returning, as C# requires of any out parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcClickedPart", typeof(void), typeof(global::System.Drawing.Point), typeof(ChartClickedPart).MakeByRefType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcClickedPart", typeof(void), typeof(global::System.Drawing.Point), typeof(ChartClickedPart).MakeByRefType());
                 }
             }
             
@@ -414,7 +414,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcInvertedRotation", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcInvertedRotation", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcInvertedRotation", typeof(void));
                 }
             }
             
@@ -428,7 +428,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The return type ChartClickedPart comes first, then Point and bool in
                     // declared order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcNeedClickedPart", typeof(ChartClickedPart), typeof(global::System.Drawing.Point), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcNeedClickedPart", typeof(ChartClickedPart), typeof(global::System.Drawing.Point), typeof(bool));
                 }
             }
             
@@ -440,7 +440,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcNumPages", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcNumPages", typeof(int), typeof(global::Steema.TeeChart.Axis));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcNumPages", typeof(int), typeof(global::Steema.TeeChart.Axis));
                 }
             }
             
@@ -455,7 +455,7 @@ namespace Steema.TeeChart.Fakes
                     // Only the last two parameters are by ref, a double and a bool. The first
                     // double and bool are passed by value, and the RefRefAction delegate keeps
                     // that split.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcResult", typeof(void), typeof(double), typeof(bool), typeof(double).MakeByRefType(), typeof(bool).MakeByRefType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcResult", typeof(void), typeof(double), typeof(bool), typeof(double).MakeByRefType(), typeof(bool).MakeByRefType());
                 }
             }
             
@@ -467,7 +467,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcSeriesAxisRect", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcSeriesAxisRect", typeof(void), typeof(global::Steema.TeeChart.Axis));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcSeriesAxisRect", typeof(void), typeof(global::Steema.TeeChart.Axis));
                 }
             }
             
@@ -479,7 +479,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcSeriesRect", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcSeriesRect", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcSeriesRect", typeof(void));
                 }
             }
             
@@ -491,7 +491,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcSize3DWalls", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcSize3DWalls", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcSize3DWalls", typeof(void));
                 }
             }
             
@@ -505,7 +505,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // CalcString returns an int and takes a trailing ref int. A replacement
                     // supplies the return value and may also write the ref argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcString", typeof(int), typeof(int), typeof(string), typeof(int).MakeByRefType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcString", typeof(int), typeof(int), typeof(string), typeof(int).MakeByRefType());
                 }
             }
             
@@ -519,7 +519,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The Rectangle is by ref, so a replacement can adjust the walls rectangle in
                     // place for the caller.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CalcWallsRect", typeof(void), typeof(global::System.Drawing.Rectangle).MakeByRefType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CalcWallsRect", typeof(void), typeof(global::System.Drawing.Rectangle).MakeByRefType());
                 }
             }
             
@@ -531,7 +531,7 @@ namespace Steema.TeeChart.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CanClip", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "CanClip", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "CanClip", typeof(bool));
                 }
             }
             
@@ -545,7 +545,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // ChartBounds is bound as public (20), while ChartContainer below is
                     // non-public (36). Each flag must stay paired with its matching SetShim call.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "get_ChartBounds", typeof(global::System.Drawing.Rectangle));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "get_ChartBounds", typeof(global::System.Drawing.Rectangle));
                 }
             }
             
@@ -559,7 +559,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The getter returns an IContainer, and that must be the exact declared return
                     // type for the non-public getter to be found.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Chart), null, "get_ChartContainer", typeof(global::System.ComponentModel.IContainer));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, "get_ChartContainer", typeof(global::System.ComponentModel.IContainer));
                 }
             }
         }

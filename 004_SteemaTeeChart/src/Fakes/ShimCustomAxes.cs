@@ -45,7 +45,7 @@ namespace Steema.TeeChart.Fakes {
                 // the CustomAxes first. Passing base.Instance limits the detour to the shadowed
                 // object. The return type and the Type array select the Add(Axis) overload, so
                 // changing either would point the shim at a different member or at none.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Add", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Axis>(value), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Add", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Axis)});
             }
         }
@@ -145,7 +145,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // The empty Type array selects the parameterless Clear. A bool entry here would
                 // redirect the shim to Clear(bool).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Clear", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes>(value), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Clear", typeof(void), new global::System.Type[0]);
             }
         }
 
@@ -164,7 +164,7 @@ namespace Steema.TeeChart.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Clear", 20)]
             set {
                 // The single bool entry selects Clear(bool) rather than Clear().
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, bool>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Clear", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, bool>(value), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Clear", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -187,7 +187,7 @@ namespace Steema.TeeChart.Fakes {
                 // through the parameterless constructor. The delegate already takes the receiver
                 // first, so no Uncurrify is needed. It runs in place of the original constructor
                 // body.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
 
@@ -204,7 +204,7 @@ namespace Steema.TeeChart.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("IndexOf", 20)]
             set {
                 // The return type int is part of the lookup key, as are the parameter types.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, int>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "IndexOf", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, int>(value), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "IndexOf", typeof(int), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Axis)});
             }
         }
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // The delegate receives only the index. Uncurrify supplies the shadowed CustomAxes
                 // as the receiver.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>(value), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -246,7 +246,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // The Type array must list int before Axis, matching the accessor's parameter
                 // order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "set_Item", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>(value), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "set_Item", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(global::Steema.TeeChart.Axis)});
             }
@@ -266,7 +266,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // The parameterless New is matched by the empty Type array and the Axis return
                 // type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "New", typeof(global::Steema.TeeChart.Axis), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>(value), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "New", typeof(global::Steema.TeeChart.Axis), new global::System.Type[0]);
             }
         }
 
@@ -287,7 +287,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // The second parameter is declared as object, not Axis, so the lookup lists
                 // typeof(object). Using Axis would fail to match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, int, object>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "OnInsertComplete", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, int, object>(value), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "OnInsertComplete", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(object)});
             }
@@ -306,7 +306,7 @@ namespace Steema.TeeChart.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAll", 20)]
             set {
                 // The parameterless RemoveAll is selected by its name and the empty Type array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "RemoveAll", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes>(value), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "RemoveAll", typeof(void), new global::System.Type[0]);
             }
         }
 
@@ -323,7 +323,7 @@ namespace Steema.TeeChart.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Remove", 20)]
             set {
                 // Remove(Axis) returns void, and the lookup uses typeof(void) to match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>(value))), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Remove", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>(value), typeof(global::Steema.TeeChart.CustomAxes), base.Instance, "Remove", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Axis)});
             }
         }
@@ -348,7 +348,7 @@ namespace Steema.TeeChart.Fakes {
                     // A null instance applies the detour to every CustomAxes. The receiver arrives
                     // as the delegate's first parameter, so the value is only cast, not
                     // uncurrified.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "Add", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Axis>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, "Add", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Axis)});
                 }
             }
@@ -367,7 +367,7 @@ namespace Steema.TeeChart.Fakes {
                 set {
                     // Applies to all instances. The empty Type array keeps this on Clear() and off
                     // Clear(bool).
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "Clear", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, "Clear", typeof(void), new global::System.Type[0]);
                 }
             }
 
@@ -384,7 +384,7 @@ namespace Steema.TeeChart.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Clear", 20)]
                 set {
                     // Applies to all instances. The bool entry selects Clear(bool).
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, bool>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "Clear", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, bool>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, "Clear", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -403,7 +403,7 @@ namespace Steema.TeeChart.Fakes {
                 set {
                     // Applies to all instances. The delegate receives the collection, then the
                     // Axis to look up.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, int>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "IndexOf", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis, int>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, "IndexOf", typeof(int), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Axis)});
                 }
             }
@@ -422,7 +422,7 @@ namespace Steema.TeeChart.Fakes {
                 set {
                     // Applies to all instances. The delegate receives the collection, then the
                     // index.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "get_Item", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, "get_Item", typeof(global::Steema.TeeChart.Axis), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -441,7 +441,7 @@ namespace Steema.TeeChart.Fakes {
                 set {
                     // Applies to all instances. The delegate receives the collection, the index
                     // and the new Axis, in that order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "set_Item", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, int, global::Steema.TeeChart.Axis>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, "set_Item", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(global::Steema.TeeChart.Axis)});
                 }
@@ -461,7 +461,7 @@ namespace Steema.TeeChart.Fakes {
                 set {
                     // Applies to all instances. The delegate's only parameter is the receiving
                     // collection.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "New", typeof(global::Steema.TeeChart.Axis), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, "New", typeof(global::Steema.TeeChart.Axis), new global::System.Type[0]);
                 }
             }
 
@@ -481,7 +481,7 @@ namespace Steema.TeeChart.Fakes {
                 set {
                     // The non-public setter and typeof(object) must both match the hidden member's
                     // declaration, or no member is found.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, int, object>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "OnInsertComplete", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, int, object>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, "OnInsertComplete", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(object)});
                 }
@@ -501,7 +501,7 @@ namespace Steema.TeeChart.Fakes {
                 set {
                     // Applies to all instances. The parameterless RemoveAll is selected by the
                     // empty Type array.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "RemoveAll", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, "RemoveAll", typeof(void), new global::System.Type[0]);
                 }
             }
 
@@ -519,7 +519,7 @@ namespace Steema.TeeChart.Fakes {
                 set {
                     // Applies to all instances. The delegate receives the collection, then the
                     // Axis to remove.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>)(value)))), typeof(global::Steema.TeeChart.CustomAxes), null, "Remove", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.CustomAxes, global::Steema.TeeChart.Axis>)(value)), typeof(global::Steema.TeeChart.CustomAxes), null, "Remove", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Axis)});
                 }
             }

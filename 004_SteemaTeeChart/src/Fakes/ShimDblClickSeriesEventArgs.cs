@@ -70,7 +70,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // A null instance redirects every construction through the (int) constructor. The
                 // Type array ties the shim to that single overload.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.DblClickSeriesEventArgs, int>)(value)))), typeof(global::Steema.TeeChart.DblClickSeriesEventArgs), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.DblClickSeriesEventArgs, int>)(value)), typeof(global::Steema.TeeChart.DblClickSeriesEventArgs), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -91,7 +91,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // Uncurrify adds the shadowed object as the receiver, and base.Instance limits the
                 // override to that one object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.DblClickSeriesEventArgs, int>(value))), typeof(global::Steema.TeeChart.DblClickSeriesEventArgs), base.Instance, "get_Index", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.DblClickSeriesEventArgs, int>(value), typeof(global::Steema.TeeChart.DblClickSeriesEventArgs), base.Instance, "get_Index", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -114,7 +114,7 @@ namespace Steema.TeeChart.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Index", 20)]
                 set {
                     // A null instance makes this override apply to every DblClickSeriesEventArgs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.DblClickSeriesEventArgs, int>)(value)))), typeof(global::Steema.TeeChart.DblClickSeriesEventArgs), null, "get_Index", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.DblClickSeriesEventArgs, int>)(value)), typeof(global::Steema.TeeChart.DblClickSeriesEventArgs), null, "get_Index", typeof(int), new global::System.Type[0]);
                 }
             }
 

@@ -119,7 +119,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // A null instance applies the shim to every construction through this overload.
                 // The Type array order bool, bool, Chart must match the constructor exactly.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.DepthAxis, bool, bool, global::Steema.TeeChart.Chart>)(value)))), typeof(global::Steema.TeeChart.Styles.DepthAxis), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.DepthAxis, bool, bool, global::Steema.TeeChart.Chart>)(value)), typeof(global::Steema.TeeChart.Styles.DepthAxis), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(bool),
                             typeof(bool),
                             typeof(global::Steema.TeeChart.Chart)});
@@ -142,7 +142,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // The lookup includes the AxisLabelStyle return type and an empty parameter list.
                 // Uncurrify adds the shadowed DepthAxis as the receiver.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.DepthAxis, global::Steema.TeeChart.Styles.AxisLabelStyle>(value))), typeof(global::Steema.TeeChart.Styles.DepthAxis), base.Instance, "InternalCalcLabelStyle", typeof(global::Steema.TeeChart.Styles.AxisLabelStyle), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.DepthAxis, global::Steema.TeeChart.Styles.AxisLabelStyle>(value), typeof(global::Steema.TeeChart.Styles.DepthAxis), base.Instance, "InternalCalcLabelStyle", typeof(global::Steema.TeeChart.Styles.AxisLabelStyle), new global::System.Type[0]);
             }
         }
 
@@ -161,7 +161,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // The bool entry selects SetInverted(bool). The override applies only to
                 // base.Instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.DepthAxis, bool>(value))), typeof(global::Steema.TeeChart.Styles.DepthAxis), base.Instance, "SetInverted", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.DepthAxis, bool>(value), typeof(global::Steema.TeeChart.Styles.DepthAxis), base.Instance, "SetInverted", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -181,7 +181,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // The delegate's bool result replaces what Visible reports, but only for the
                 // shadowed DepthAxis.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.DepthAxis, bool>(value))), typeof(global::Steema.TeeChart.Styles.DepthAxis), base.Instance, "get_Visible", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.DepthAxis, bool>(value), typeof(global::Steema.TeeChart.Styles.DepthAxis), base.Instance, "get_Visible", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Visible", 20)]
             set {
                 // The delegate receives the value being assigned. Uncurrify supplies the receiver.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.DepthAxis, bool>(value))), typeof(global::Steema.TeeChart.Styles.DepthAxis), base.Instance, "set_Visible", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.DepthAxis, bool>(value), typeof(global::Steema.TeeChart.Styles.DepthAxis), base.Instance, "set_Visible", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Fakes {
                 set {
                     // A null instance applies the shim to every DepthAxis. The non-public setter
                     // matches the member's visibility.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.DepthAxis, global::Steema.TeeChart.Styles.AxisLabelStyle>)(value)))), typeof(global::Steema.TeeChart.Styles.DepthAxis), null, "InternalCalcLabelStyle", typeof(global::Steema.TeeChart.Styles.AxisLabelStyle), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.DepthAxis, global::Steema.TeeChart.Styles.AxisLabelStyle>)(value)), typeof(global::Steema.TeeChart.Styles.DepthAxis), null, "InternalCalcLabelStyle", typeof(global::Steema.TeeChart.Styles.AxisLabelStyle), new global::System.Type[0]);
                 }
             }
 
@@ -245,7 +245,7 @@ namespace Steema.TeeChart.Fakes {
                 set {
                     // Applies to all instances. The delegate receives the DepthAxis and then the
                     // bool argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.DepthAxis, bool>)(value)))), typeof(global::Steema.TeeChart.Styles.DepthAxis), null, "SetInverted", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.DepthAxis, bool>)(value)), typeof(global::Steema.TeeChart.Styles.DepthAxis), null, "SetInverted", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -265,7 +265,7 @@ namespace Steema.TeeChart.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Visible", 20)]
                 set {
                     // A null instance means the override is not tied to any single object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.DepthAxis, bool>)(value)))), typeof(global::Steema.TeeChart.Styles.DepthAxis), null, "get_Visible", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.DepthAxis, bool>)(value)), typeof(global::Steema.TeeChart.Styles.DepthAxis), null, "get_Visible", typeof(bool), new global::System.Type[0]);
                 }
             }
 
@@ -284,7 +284,7 @@ namespace Steema.TeeChart.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Visible", 20)]
                 set {
                     // The Type array holds one bool, matching the setter's single value parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.DepthAxis, bool>)(value)))), typeof(global::Steema.TeeChart.Styles.DepthAxis), null, "set_Visible", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.DepthAxis, bool>)(value)), typeof(global::Steema.TeeChart.Styles.DepthAxis), null, "set_Visible", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }

@@ -116,7 +116,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 // Parameter types are matched exactly, and in order, so a zero-length array
                 // selects the overload that takes no arguments.
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -133,7 +133,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(Steema.TeeChart.LegendAlignments);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -151,7 +151,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(Steema.TeeChart.Drawing.Shape);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -166,7 +166,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(int);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -180,7 +180,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "CalcHorizontalPositions";
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -194,7 +194,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "CalcItemHeight";
                 System.Type returnType = typeof(int);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -208,7 +208,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "CalcLegendStyle";
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -225,7 +225,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 parameters[0] = typeof(int);
                 parameters[1] = typeof(int);
                 parameters[2] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -246,7 +246,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 parameters[2] = typeof(int);
                 parameters[3] = typeof(int);
                 parameters[4] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -261,7 +261,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -275,7 +275,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "CalcTotalItems";
                 System.Type returnType = typeof(int);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -289,7 +289,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "CalcVerticalPositions";
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -303,7 +303,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "CalcWidths";
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -317,7 +317,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_CheckBoxes";
                 System.Type returnType = typeof(bool);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -332,7 +332,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -351,7 +351,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type[] parameters = new System.Type[2];
                 parameters[0] = typeof(int);
                 parameters[1] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -367,7 +367,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type[] parameters = new System.Type[2];
                 parameters[0] = typeof(int);
                 parameters[1] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -381,7 +381,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_Color";
                 System.Type returnType = typeof(System.Drawing.Color);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -396,7 +396,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(System.Drawing.Color);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -414,7 +414,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 // A null instance makes the constructor replacement apply to every Legend built
                 // through this overload. That is why the property is static rather than tied to
                 // one ShimLegend.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
             }
         }
 
@@ -431,7 +431,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 // would attach to a different constructor or to none.
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(Steema.TeeChart.Chart);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
             }
         }
 
@@ -445,7 +445,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_CurrentPage";
                 System.Type returnType = typeof(bool);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -460,7 +460,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -474,7 +474,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_DividingLines";
                 System.Type returnType = typeof(Steema.TeeChart.Drawing.ChartPen);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -489,7 +489,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(Steema.TeeChart.Drawing.ChartPen);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -505,7 +505,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type[] parameters = new System.Type[2];
                 parameters[0] = typeof(int);
                 parameters[1] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -519,7 +519,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "DrawItems";
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -535,7 +535,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type[] parameters = new System.Type[2];
                 parameters[0] = typeof(int);
                 parameters[1] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -554,7 +554,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 parameters[0] = typeof(Steema.TeeChart.Styles.Series);
                 parameters[1] = typeof(int);
                 parameters[2] = typeof(System.Drawing.Rectangle);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -568,7 +568,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "FirstItemTop";
                 System.Type returnType = typeof(int);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -582,7 +582,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_FirstValue";
                 System.Type returnType = typeof(int);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -597,7 +597,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -611,7 +611,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_FontSeriesColor";
                 System.Type returnType = typeof(bool);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -626,7 +626,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -641,7 +641,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(string);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -657,7 +657,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type[] parameters = new System.Type[2];
                 parameters[0] = typeof(Steema.TeeChart.Styles.Series);
                 parameters[1] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -674,7 +674,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_Frame";
                 System.Type returnType = typeof(Steema.TeeChart.Drawing.ChartPen);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -688,7 +688,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "GetItems";
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -702,7 +702,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "GetLegendBounds";
                 System.Type returnType = typeof(System.Drawing.Rectangle);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -716,7 +716,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "GetLegendSeries";
                 System.Type returnType = typeof(Steema.TeeChart.Styles.Series);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -730,7 +730,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "HasCheckBoxes";
                 System.Type returnType = typeof(bool);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -744,7 +744,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_HorizMargin";
                 System.Type returnType = typeof(int);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -759,7 +759,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -773,7 +773,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_Inverted";
                 System.Type returnType = typeof(bool);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -788,7 +788,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -802,7 +802,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_LegendStyle";
                 System.Type returnType = typeof(Steema.TeeChart.LegendStyles);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -817,7 +817,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(Steema.TeeChart.LegendStyles);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -833,7 +833,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 // MakeArrayType. typeof(string) would describe a getter returning a single string.
                 System.Type returnType = typeof(string).MakeArrayType();
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -849,7 +849,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type[] parameters = new System.Type[2];
                 parameters[0] = typeof(int);
                 parameters[1] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -863,7 +863,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_MaxNumRows";
                 System.Type returnType = typeof(int);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -878,7 +878,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -896,7 +896,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type[] parameters = new System.Type[2];
                 parameters[0] = typeof(Steema.TeeChart.Drawing.Graphics3D);
                 parameters[1] = typeof(System.Drawing.Rectangle);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -910,7 +910,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "PrepareSymbolPen";
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -929,7 +929,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 // alone describes a by-value parameter, and the lookup would not resolve. The
                 // RefAction delegate lets the replacement write back to the caller's string.
                 parameters[1] = typeof(string).MakeByRefType();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -943,7 +943,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_ResizeChart";
                 System.Type returnType = typeof(bool);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -961,7 +961,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 // MakeByRefType. Through the RefAction argument, the replacement can change the
                 // caller's rectangle.
                 parameters[0] = typeof(System.Drawing.Rectangle).MakeByRefType();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -976,7 +976,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -990,7 +990,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "ResizeVertical";
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1004,7 +1004,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_Series";
                 System.Type returnType = typeof(Steema.TeeChart.Styles.Series);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1019,7 +1019,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(Steema.TeeChart.Styles.Series);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1035,7 +1035,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type[] parameters = new System.Type[2];
                 parameters[0] = typeof(int);
                 parameters[1] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1051,7 +1051,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type[] parameters = new System.Type[2];
                 parameters[0] = typeof(int);
                 parameters[1] = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1065,7 +1065,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "SetShapeWidthHeight";
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1079,7 +1079,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_Symbol";
                 System.Type returnType = typeof(Steema.TeeChart.LegendSymbol);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1094,7 +1094,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(Steema.TeeChart.LegendSymbol);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1108,7 +1108,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_Text";
                 System.Type returnType = typeof(string);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1123,7 +1123,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(string);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1137,7 +1137,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_TextStyle";
                 System.Type returnType = typeof(Steema.TeeChart.LegendTextStyles);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1152,7 +1152,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(Steema.TeeChart.LegendTextStyles);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1166,7 +1166,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_Title";
                 System.Type returnType = typeof(Steema.TeeChart.LegendTitle);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1181,7 +1181,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(Steema.TeeChart.LegendTitle);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1195,7 +1195,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_TopLeftPos";
                 System.Type returnType = typeof(int);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1210,7 +1210,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1224,7 +1224,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_VertMargin";
                 System.Type returnType = typeof(int);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1239,7 +1239,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1253,7 +1253,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_VertSpacing";
                 System.Type returnType = typeof(int);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1268,7 +1268,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 System.Type returnType = typeof(void);
                 System.Type[] parameters = new System.Type[1];
                 parameters[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1282,7 +1282,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                 string method = "get_Vertical";
                 System.Type returnType = typeof(bool);
                 System.Type[] parameters = new System.Type[0];
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, method, returnType, parameters);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
 
@@ -1307,7 +1307,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     // Null in place of an instance is what makes this replacement type-wide. The
                     // delegate already receives the Legend as its first argument, so no Uncurrify
                     // is needed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1322,7 +1322,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(Steema.TeeChart.LegendAlignments);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1337,7 +1337,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(Steema.TeeChart.Drawing.Shape);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1352,7 +1352,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(int);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1366,7 +1366,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "CalcHorizontalPositions";
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1380,7 +1380,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "CalcItemHeight";
                     System.Type returnType = typeof(int);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1394,7 +1394,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "CalcLegendStyle";
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1411,7 +1411,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     parameters[0] = typeof(int);
                     parameters[1] = typeof(int);
                     parameters[2] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1430,7 +1430,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     parameters[2] = typeof(int);
                     parameters[3] = typeof(int);
                     parameters[4] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1445,7 +1445,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1459,7 +1459,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "CalcTotalItems";
                     System.Type returnType = typeof(int);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1473,7 +1473,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "CalcVerticalPositions";
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1487,7 +1487,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "CalcWidths";
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1501,7 +1501,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_CheckBoxes";
                     System.Type returnType = typeof(bool);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1516,7 +1516,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1532,7 +1532,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type[] parameters = new System.Type[2];
                     parameters[0] = typeof(int);
                     parameters[1] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1548,7 +1548,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type[] parameters = new System.Type[2];
                     parameters[0] = typeof(int);
                     parameters[1] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1562,7 +1562,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_Color";
                     System.Type returnType = typeof(System.Drawing.Color);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1577,7 +1577,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(System.Drawing.Color);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1591,7 +1591,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_CurrentPage";
                     System.Type returnType = typeof(bool);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1606,7 +1606,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1620,7 +1620,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_DividingLines";
                     System.Type returnType = typeof(Steema.TeeChart.Drawing.ChartPen);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1635,7 +1635,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(Steema.TeeChart.Drawing.ChartPen);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1651,7 +1651,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type[] parameters = new System.Type[2];
                     parameters[0] = typeof(int);
                     parameters[1] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1665,7 +1665,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "DrawItems";
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1681,7 +1681,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type[] parameters = new System.Type[2];
                     parameters[0] = typeof(int);
                     parameters[1] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1700,7 +1700,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     parameters[0] = typeof(Steema.TeeChart.Styles.Series);
                     parameters[1] = typeof(int);
                     parameters[2] = typeof(System.Drawing.Rectangle);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1714,7 +1714,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "FirstItemTop";
                     System.Type returnType = typeof(int);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1728,7 +1728,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_FirstValue";
                     System.Type returnType = typeof(int);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1743,7 +1743,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1757,7 +1757,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_FontSeriesColor";
                     System.Type returnType = typeof(bool);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1772,7 +1772,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1787,7 +1787,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(string);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1803,7 +1803,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type[] parameters = new System.Type[2];
                     parameters[0] = typeof(Steema.TeeChart.Styles.Series);
                     parameters[1] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1819,7 +1819,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_Frame";
                     System.Type returnType = typeof(Steema.TeeChart.Drawing.ChartPen);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1833,7 +1833,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "GetItems";
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1847,7 +1847,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "GetLegendBounds";
                     System.Type returnType = typeof(System.Drawing.Rectangle);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1861,7 +1861,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "GetLegendSeries";
                     System.Type returnType = typeof(Steema.TeeChart.Styles.Series);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1875,7 +1875,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "HasCheckBoxes";
                     System.Type returnType = typeof(bool);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1889,7 +1889,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_HorizMargin";
                     System.Type returnType = typeof(int);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1904,7 +1904,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1918,7 +1918,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_Inverted";
                     System.Type returnType = typeof(bool);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1933,7 +1933,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1947,7 +1947,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_LegendStyle";
                     System.Type returnType = typeof(Steema.TeeChart.LegendStyles);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1962,7 +1962,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(Steema.TeeChart.LegendStyles);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1978,7 +1978,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     // get_Lines shim. A plain string return type would not match the getter.
                     System.Type returnType = typeof(string).MakeArrayType();
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -1994,7 +1994,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type[] parameters = new System.Type[2];
                     parameters[0] = typeof(int);
                     parameters[1] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2008,7 +2008,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_MaxNumRows";
                     System.Type returnType = typeof(int);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2023,7 +2023,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2041,7 +2041,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type[] parameters = new System.Type[2];
                     parameters[0] = typeof(Steema.TeeChart.Drawing.Graphics3D);
                     parameters[1] = typeof(System.Drawing.Rectangle);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2055,7 +2055,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "PrepareSymbolPen";
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2073,7 +2073,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     // The second parameter is a ref string, so it needs MakeByRefType just as in
                     // the per-instance RemoveChar shim.
                     parameters[1] = typeof(string).MakeByRefType();
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2088,7 +2088,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2102,7 +2102,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_ResizeChart";
                     System.Type returnType = typeof(bool);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2120,7 +2120,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     // Without MakeByRefType, the registration would describe a by-value Rectangle
                     // and match nothing.
                     parameters[0] = typeof(System.Drawing.Rectangle).MakeByRefType();
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2134,7 +2134,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "ResizeVertical";
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2148,7 +2148,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_Series";
                     System.Type returnType = typeof(Steema.TeeChart.Styles.Series);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2163,7 +2163,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(Steema.TeeChart.Styles.Series);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2179,7 +2179,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type[] parameters = new System.Type[2];
                     parameters[0] = typeof(int);
                     parameters[1] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2195,7 +2195,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type[] parameters = new System.Type[2];
                     parameters[0] = typeof(int);
                     parameters[1] = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2209,7 +2209,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "SetShapeWidthHeight";
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2223,7 +2223,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_Symbol";
                     System.Type returnType = typeof(Steema.TeeChart.LegendSymbol);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2238,7 +2238,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(Steema.TeeChart.LegendSymbol);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2252,7 +2252,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_Text";
                     System.Type returnType = typeof(string);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2267,7 +2267,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(string);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2281,7 +2281,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_TextStyle";
                     System.Type returnType = typeof(Steema.TeeChart.LegendTextStyles);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2296,7 +2296,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(Steema.TeeChart.LegendTextStyles);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2310,7 +2310,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_Title";
                     System.Type returnType = typeof(Steema.TeeChart.LegendTitle);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2325,7 +2325,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(Steema.TeeChart.LegendTitle);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2339,7 +2339,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_TopLeftPos";
                     System.Type returnType = typeof(int);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2354,7 +2354,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2368,7 +2368,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_VertMargin";
                     System.Type returnType = typeof(int);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2383,7 +2383,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2397,7 +2397,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_VertSpacing";
                     System.Type returnType = typeof(int);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2412,7 +2412,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     System.Type returnType = typeof(void);
                     System.Type[] parameters = new System.Type[1];
                     parameters[0] = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -2426,7 +2426,7 @@ Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<Legend, ShimLegend, 
                     string method = "get_Vertical";
                     System.Type returnType = typeof(bool);
                     System.Type[] parameters = new System.Type[0];
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, method, returnType, parameters);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
         }

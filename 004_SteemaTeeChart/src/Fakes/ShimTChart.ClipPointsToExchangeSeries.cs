@@ -32,7 +32,7 @@ namespace Steema.TeeChart.Fakes
                 // parameter is the TChart, which is the form the runtime calls. Passing
                 // this.Instance limits the detour to the wrapped chart. The empty Type array
                 // selects the getter with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Boolean>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_ClipPoints", typeof(global::System.Boolean), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Boolean>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_ClipPoints", typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         
@@ -43,7 +43,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The typeof(void) return type and the single Boolean parameter identify
                 // set_ClipPoints by its full signature, alongside the name.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Boolean>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "set_ClipPoints", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Boolean>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "set_ClipPoints", typeof(void), new global::System.Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -59,7 +59,7 @@ namespace Steema.TeeChart.Fakes
                 // The detour replaces the accessor body and receives the handler being subscribed.
                 // The real subscription runs only if the delegate forwards it, so chart clicks
                 // reach the handler only in that case.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_ClickBackground", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_ClickBackground", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventHandler)});
             }
         }
@@ -69,7 +69,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_ClickBackground", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_ClickBackground", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_ClickBackground", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventHandler)});
             }
         }
@@ -79,7 +79,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_ClickLegend", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_ClickLegend", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_ClickLegend", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventHandler)});
             }
         }
@@ -89,7 +89,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_ClickLegend", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_ClickLegend", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_ClickLegend", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventHandler)});
             }
         }
@@ -102,7 +102,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_ClickSeries", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.TChart.SeriesEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_ClickSeries", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.TChart.SeriesEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_ClickSeries", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.TChart.SeriesEventHandler)});
             }
         }
@@ -112,7 +112,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_ClickSeries", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.TChart.SeriesEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_ClickSeries", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.TChart.SeriesEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_ClickSeries", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.TChart.SeriesEventHandler)});
             }
         }
@@ -122,7 +122,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_ClickTitle", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_ClickTitle", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_ClickTitle", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventHandler)});
             }
         }
@@ -132,7 +132,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_ClickTitle", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_ClickTitle", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_ClickTitle", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventHandler)});
             }
         }
@@ -150,7 +150,7 @@ namespace Steema.TeeChart.Fakes
                 // applies to every TChart constructed while the shims context is active, not to
                 // one object. The delegate already takes the new TChart as its first argument,
                 // which is why it is passed on without Uncurrify.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.TChart), null, ".ctor", typeof(void), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.TChart), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Fakes
                 // The non-public form of the registration call is used because get_DefaultSize is
                 // not public. Switching it to the public form would change how the member is
                 // looked up.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Size>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_DefaultSize", typeof(global::System.Drawing.Size), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Size>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_DefaultSize", typeof(global::System.Drawing.Size), new global::System.Type[0]);
             }
         }
         
@@ -177,7 +177,7 @@ namespace Steema.TeeChart.Fakes
                 // Both constructors share the name ".ctor". Only this parameter list
                 // (SerializationInfo, then StreamingContext) tells the runtime which overload to
                 // replace, so it must stay in step with the delegate's argument types and order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.TChart), null, ".ctor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.TChart), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Runtime.Serialization.SerializationInfo),
                             typeof(global::System.Runtime.Serialization.StreamingContext)});
             }
@@ -191,7 +191,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Dispose", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Boolean>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Boolean>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
                             typeof(global::System.Boolean)});
             }
         }
@@ -215,7 +215,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Replacing Draw(Graphics) lets a test skip real painting. The Graphics object is
                 // the caller's, and the detour decides whether to draw on it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Graphics>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "Draw", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Graphics>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "Draw", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Graphics)});
             }
         }
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Whatever the delegate returns becomes the value of the chart's Export property
                 // for this instance, including null if the delegate returns null.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Export.Exports>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_Export", typeof(global::Steema.TeeChart.Export.Exports), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Export.Exports>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_Export", typeof(global::Steema.TeeChart.Export.Exports), new global::System.Type[0]);
             }
         }
         
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Font", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Font>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_Font", typeof(global::System.Drawing.Font), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Font>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_Font", typeof(global::System.Drawing.Font), new global::System.Type[0]);
             }
         }
         
@@ -245,7 +245,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Footer", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Footer>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_Footer", typeof(global::Steema.TeeChart.Footer), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Footer>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_Footer", typeof(global::Steema.TeeChart.Footer), new global::System.Type[0]);
             }
         }
         
@@ -254,7 +254,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ForeColor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Color>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_ForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Color>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_ForeColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -263,7 +263,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Frame", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Drawing.ChartPen>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_Frame", typeof(global::Steema.TeeChart.Drawing.ChartPen), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Drawing.ChartPen>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_Frame", typeof(global::Steema.TeeChart.Drawing.ChartPen), new global::System.Type[0]);
             }
         }
         
@@ -274,7 +274,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // get_GetCursorPos is a property getter despite its name. A test can return a
                 // fixed Point here in place of the live value the real getter would give.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Point>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_GetCursorPos", typeof(global::System.Drawing.Point), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Point>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "get_GetCursorPos", typeof(global::System.Drawing.Point), new global::System.Type[0]);
             }
         }
         
@@ -286,7 +286,7 @@ namespace Steema.TeeChart.Fakes
                 // The GetAxisLabel handler passed to add_ is handed to the detour instead of being
                 // stored by the chart. Axis label events then reach it only if the delegate keeps
                 // and invokes it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetAxisLabelEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_GetAxisLabel", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetAxisLabelEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_GetAxisLabel", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.GetAxisLabelEventHandler)});
             }
         }
@@ -296,7 +296,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_GetAxisLabel", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetAxisLabelEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_GetAxisLabel", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetAxisLabelEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_GetAxisLabel", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.GetAxisLabelEventHandler)});
             }
         }
@@ -310,7 +310,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_GetLegendPos", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendPosEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_GetLegendPos", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendPosEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_GetLegendPos", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.GetLegendPosEventHandler)});
             }
         }
@@ -320,7 +320,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_GetLegendPos", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendPosEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_GetLegendPos", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendPosEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_GetLegendPos", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.GetLegendPosEventHandler)});
             }
         }
@@ -330,7 +330,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_GetLegendRect", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendRectEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_GetLegendRect", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendRectEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_GetLegendRect", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.GetLegendRectEventHandler)});
             }
         }
@@ -340,7 +340,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_GetLegendRect", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendRectEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_GetLegendRect", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendRectEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_GetLegendRect", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.GetLegendRectEventHandler)});
             }
         }
@@ -350,7 +350,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_GetLegendText", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendTextEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_GetLegendText", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendTextEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_GetLegendText", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.GetLegendTextEventHandler)});
             }
         }
@@ -360,7 +360,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_GetLegendText", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendTextEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_GetLegendText", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetLegendTextEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_GetLegendText", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.GetLegendTextEventHandler)});
             }
         }
@@ -370,7 +370,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_GetNextAxisLabel", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetNextAxisLabelEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_GetNextAxisLabel", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetNextAxisLabelEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "add_GetNextAxisLabel", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.GetNextAxisLabelEventHandler)});
             }
         }
@@ -380,7 +380,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_GetNextAxisLabel", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetNextAxisLabelEventHandler>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_GetNextAxisLabel", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.GetNextAxisLabelEventHandler>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "remove_GetNextAxisLabel", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.GetNextAxisLabelEventHandler)});
             }
         }
@@ -393,7 +393,7 @@ namespace Steema.TeeChart.Fakes
                 // The two Int32 values reach the delegate in the order the caller passes them to
                 // ExchangeSeries. The Type array lists two Int32 entries to match that exact
                 // overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Int32, global::System.Int32>(value))), typeof(global::Steema.TeeChart.TChart), this.Instance, "ExchangeSeries", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Int32, global::System.Int32>(value), typeof(global::Steema.TeeChart.TChart), this.Instance, "ExchangeSeries", typeof(void), new global::System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Int32)});
             }

@@ -23,7 +23,7 @@ namespace Steema.TeeChart.Fakes
                 // Action<SerializationInfo, StreamingContext> fits an instance method. Binding to
                 // base.Instance limits the detour to this one chart. The member is matched by
                 // name, return type and parameter types, and the return type given here is void.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "GetObjectData", typeof(void), new global::System.Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "GetObjectData", typeof(void), new global::System.Type[] { typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext) });
             }
         }
 
@@ -37,7 +37,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Graphics3D", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Drawing.Graphics3D>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Graphics3D", typeof(global::Steema.TeeChart.Drawing.Graphics3D), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Drawing.Graphics3D>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Graphics3D", typeof(global::Steema.TeeChart.Drawing.Graphics3D), new global::System.Type[] {  });
             }
         }
 
@@ -51,7 +51,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Graphics3D", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Drawing.Graphics3D>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "set_Graphics3D", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Drawing.Graphics3D>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "set_Graphics3D", typeof(void), new global::System.Type[] { typeof(global::Steema.TeeChart.Drawing.Graphics3D) });
             }
         }
 
@@ -63,7 +63,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Header", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Header>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Header", typeof(global::Steema.TeeChart.Header), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Header>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Header", typeof(global::Steema.TeeChart.Header), new global::System.Type[] {  });
             }
         }
 
@@ -75,7 +75,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Import", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Import.Imports>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Import", typeof(global::Steema.TeeChart.Import.Imports), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Import.Imports>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Import", typeof(global::Steema.TeeChart.Import.Imports), new global::System.Type[] {  });
             }
         }
 
@@ -92,7 +92,7 @@ namespace Steema.TeeChart.Fakes
                 // This uses SetShimNonPublicInstance to pair with the 36 flags. The empty Type
                 // array selects the parameterless method, so the delegate takes nothing but the
                 // receiver once Uncurrify has added it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "InitializeComponent", typeof(void), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "InitializeComponent", typeof(void), new global::System.Type[] {  });
             }
         }
 
@@ -106,7 +106,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Item", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, int, global::Steema.TeeChart.Styles.Series>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Styles.Series), new global::System.Type[] { typeof(int) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, int, global::Steema.TeeChart.Styles.Series>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Styles.Series), new global::System.Type[] { typeof(int) });
             }
         }
 
@@ -120,7 +120,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Item", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, int, global::Steema.TeeChart.Styles.Series>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "set_Item", typeof(void), new global::System.Type[] { typeof(int), typeof(global::Steema.TeeChart.Styles.Series) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, int, global::Steema.TeeChart.Styles.Series>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "set_Item", typeof(void), new global::System.Type[] { typeof(int), typeof(global::Steema.TeeChart.Styles.Series) });
             }
         }
 
@@ -132,7 +132,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Legend", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Legend>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Legend", typeof(global::Steema.TeeChart.Legend), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Legend>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Legend", typeof(global::Steema.TeeChart.Legend), new global::System.Type[] {  });
             }
         }
 
@@ -144,7 +144,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Metafile", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Imaging.Metafile>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Metafile", typeof(global::System.Drawing.Imaging.Metafile), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Drawing.Imaging.Metafile>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Metafile", typeof(global::System.Drawing.Imaging.Metafile), new global::System.Type[] {  });
             }
         }
 
@@ -158,7 +158,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Metafiling", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Metafiling", typeof(bool), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Metafiling", typeof(bool), new global::System.Type[] {  });
             }
         }
 
@@ -173,7 +173,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnDoubleClick", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnDoubleClick", typeof(void), new global::System.Type[] { typeof(global::System.EventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnDoubleClick", typeof(void), new global::System.Type[] { typeof(global::System.EventArgs) });
             }
         }
 
@@ -185,7 +185,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnKeyDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.KeyEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnKeyDown", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.KeyEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.KeyEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnKeyDown", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.KeyEventArgs) });
             }
         }
 
@@ -197,7 +197,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnMouseDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnMouseDown", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.MouseEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnMouseDown", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.MouseEventArgs) });
             }
         }
 
@@ -211,7 +211,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnMouseLeave", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnMouseLeave", typeof(void), new global::System.Type[] { typeof(global::System.EventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnMouseLeave", typeof(void), new global::System.Type[] { typeof(global::System.EventArgs) });
             }
         }
 
@@ -223,7 +223,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnMouseMove", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnMouseMove", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.MouseEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnMouseMove", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.MouseEventArgs) });
             }
         }
 
@@ -235,7 +235,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnMouseUp", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnMouseUp", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.MouseEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnMouseUp", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.MouseEventArgs) });
             }
         }
 
@@ -249,7 +249,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnMouseWheel", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnMouseWheel", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.MouseEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.MouseEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnMouseWheel", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.MouseEventArgs) });
             }
         }
 
@@ -263,7 +263,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnPaint", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnPaint", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.PaintEventArgs) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "OnPaint", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.PaintEventArgs) });
             }
         }
 
@@ -275,7 +275,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Page", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Page>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Page", typeof(global::Steema.TeeChart.Page), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Page>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Page", typeof(global::Steema.TeeChart.Page), new global::System.Type[] {  });
             }
         }
 
@@ -287,7 +287,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Panel", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Panel>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Panel", typeof(global::Steema.TeeChart.Panel), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Panel>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Panel", typeof(global::Steema.TeeChart.Panel), new global::System.Type[] {  });
             }
         }
 
@@ -299,7 +299,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Panning", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Scroll>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Panning", typeof(global::Steema.TeeChart.Scroll), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Scroll>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Panning", typeof(global::Steema.TeeChart.Scroll), new global::System.Type[] {  });
             }
         }
 
@@ -313,7 +313,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("PrepareGraphics", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "PrepareGraphics", typeof(void), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "PrepareGraphics", typeof(void), new global::System.Type[] {  });
             }
         }
 
@@ -325,7 +325,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Printer", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Printer>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Printer", typeof(global::Steema.TeeChart.Printer), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Printer>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Printer", typeof(global::Steema.TeeChart.Printer), new global::System.Type[] {  });
             }
         }
 
@@ -337,7 +337,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Printing", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Printing", typeof(bool), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Printing", typeof(bool), new global::System.Type[] {  });
             }
         }
 
@@ -351,7 +351,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Printing", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "set_Printing", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "set_Printing", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -365,7 +365,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAllSeries", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "RemoveAllSeries", typeof(void), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "RemoveAllSeries", typeof(void), new global::System.Type[] {  });
             }
         }
 
@@ -379,7 +379,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_Scroll", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.EventHandler>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "add_Scroll", typeof(void), new global::System.Type[] { typeof(global::System.EventHandler) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.EventHandler>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "add_Scroll", typeof(void), new global::System.Type[] { typeof(global::System.EventHandler) });
             }
         }
 
@@ -393,7 +393,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_Scroll", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.EventHandler>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "remove_Scroll", typeof(void), new global::System.Type[] { typeof(global::System.EventHandler) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.EventHandler>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "remove_Scroll", typeof(void), new global::System.Type[] { typeof(global::System.EventHandler) });
             }
         }
 
@@ -407,7 +407,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SeriesCount", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, int>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_SeriesCount", typeof(int), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, int>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_SeriesCount", typeof(int), new global::System.Type[] {  });
             }
         }
 
@@ -419,7 +419,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Series", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Styles.SeriesCollection>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Series", typeof(global::Steema.TeeChart.Styles.SeriesCollection), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::Steema.TeeChart.Styles.SeriesCollection>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Series", typeof(global::Steema.TeeChart.Styles.SeriesCollection), new global::System.Type[] {  });
             }
         }
 
@@ -433,7 +433,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShouldSerializeText", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "ShouldSerializeText", typeof(bool), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "ShouldSerializeText", typeof(bool), new global::System.Type[] {  });
             }
         }
 
@@ -447,7 +447,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShowEditor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "ShowEditor", typeof(bool), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "ShowEditor", typeof(bool), new global::System.Type[] {  });
             }
         }
 
@@ -461,7 +461,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ShowEditor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.ComponentModel.ITypeDescriptorContext, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "ShowEditor", typeof(bool), new global::System.Type[] { typeof(global::System.ComponentModel.ITypeDescriptorContext) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.ComponentModel.ITypeDescriptorContext, bool>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "ShowEditor", typeof(bool), new global::System.Type[] { typeof(global::System.ComponentModel.ITypeDescriptorContext) });
             }
         }
 
@@ -475,7 +475,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Site", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.ComponentModel.ISite>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Site", typeof(global::System.ComponentModel.ISite), new global::System.Type[] {  });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.ComponentModel.ISite>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "get_Site", typeof(global::System.ComponentModel.ISite), new global::System.Type[] {  });
             }
         }
 
@@ -487,7 +487,7 @@ namespace Steema.TeeChart.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Site", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.ComponentModel.ISite>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "set_Site", typeof(void), new global::System.Type[] { typeof(global::System.ComponentModel.ISite) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.TChart, global::System.ComponentModel.ISite>(value), typeof(global::Steema.TeeChart.TChart), base.Instance, "set_Site", typeof(void), new global::System.Type[] { typeof(global::System.ComponentModel.ISite) });
             }
         }
     }

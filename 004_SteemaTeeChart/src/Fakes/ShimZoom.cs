@@ -43,7 +43,7 @@ namespace Steema.TeeChart.Fakes
                 // instances keep the real getter. The first type after the name is the return type
                 // and any further types are the parameters, in order. Together with the name they
                 // select the member to replace, so they must match its signature exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Allow", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Allow", typeof(bool));
             }
         }
         
@@ -55,7 +55,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // For a setter the return type is void and the only parameter type is the property
                 // type. The per-instance delegate receives just the new value, not the Zoom.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_Allow", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_Allow", typeof(void), typeof(bool));
             }
         }
         
@@ -65,7 +65,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Animated", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Animated", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Animated", typeof(bool));
             }
         }
         
@@ -75,7 +75,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Animated", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_Animated", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_Animated", typeof(void), typeof(bool));
             }
         }
         
@@ -87,7 +87,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The int here has to match AnimatedSteps. If the property type changes, both the
                 // type argument of Uncurrify and this typeof must change with it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, int>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_AnimatedSteps", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, int>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_AnimatedSteps", typeof(int));
             }
         }
         
@@ -97,7 +97,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AnimatedSteps", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, int>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_AnimatedSteps", typeof(void), typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, int>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_AnimatedSteps", typeof(void), typeof(int));
             }
         }
         
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Only reading Brush is replaceable, because this class offers no member for a
                 // Brush setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, global::Steema.TeeChart.Drawing.ChartBrush>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, global::Steema.TeeChart.Drawing.ChartBrush>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush));
             }
         }
         
@@ -181,7 +181,7 @@ namespace Steema.TeeChart.Fakes
                 // Without them the lookup would describe a signature of Axis and three plain
                 // doubles, which is a different method. The OutOutAction delegate must assign both
                 // out values, as C# requires for out parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, global::Steema.TeeChart.Axis, double, double, double>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "CalcAxisScale", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(double), typeof(double).MakeByRefType(), typeof(double).MakeByRefType());
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, global::Steema.TeeChart.Axis, double, double, double>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "CalcAxisScale", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(double), typeof(double).MakeByRefType(), typeof(double).MakeByRefType());
             }
         }
         
@@ -193,7 +193,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // This method takes no parameters, so only typeof(void) follows the name. If a
                 // parameter is added to the method, this description no longer matches it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "CalcZoomPoints", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "CalcZoomPoints", typeof(void));
             }
         }
         
@@ -205,7 +205,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The replacement must return a Rectangle. That is a struct, so the delegate
                 // cannot return null and has to produce some value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, System.Drawing.Rectangle>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "ClipZoomReversibleRectangle", typeof(System.Drawing.Rectangle));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "ClipZoomReversibleRectangle", typeof(System.Drawing.Rectangle));
             }
         }
         
@@ -221,7 +221,7 @@ namespace Steema.TeeChart.Fakes
                 // under construction and the Chart argument. It runs for every Zoom built with a
                 // Chart, in place of the real constructor body. Anything that body would set up
                 // stays unset unless the delegate does it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Chart));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Chart));
             }
         }
         
@@ -231,7 +231,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Direction", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, Steema.TeeChart.ZoomDirections>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Direction", typeof(global::Steema.TeeChart.ZoomDirections));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, Steema.TeeChart.ZoomDirections>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Direction", typeof(global::Steema.TeeChart.ZoomDirections));
             }
         }
         
@@ -241,7 +241,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Direction", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, Steema.TeeChart.ZoomDirections>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_Direction", typeof(void), typeof(Steema.TeeChart.ZoomDirections));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, Steema.TeeChart.ZoomDirections>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_Direction", typeof(void), typeof(Steema.TeeChart.ZoomDirections));
             }
         }
         
@@ -253,7 +253,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Draw takes no arguments, so this delegate receives nothing. A test that needs
                 // the Zoom inside the replacement has to use the AllInstances form.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "Draw", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "Draw", typeof(void));
             }
         }
         
@@ -263,7 +263,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MinPixels", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, int>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_MinPixels", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, int>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_MinPixels", typeof(int));
             }
         }
         
@@ -273,7 +273,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MinPixels", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, int>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_MinPixels", typeof(void), typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, int>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_MinPixels", typeof(void), typeof(int));
             }
         }
         
@@ -285,7 +285,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // MouseButtons is a flags enum in Windows Forms, so a replacement getter may
                 // return a combination of buttons as well as a single one.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, System.Windows.Forms.MouseButtons>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_MouseButton", typeof(System.Windows.Forms.MouseButtons));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, System.Windows.Forms.MouseButtons>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_MouseButton", typeof(System.Windows.Forms.MouseButtons));
             }
         }
         
@@ -295,7 +295,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MouseButton", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, System.Windows.Forms.MouseButtons>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_MouseButton", typeof(void), typeof(System.Windows.Forms.MouseButtons));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, System.Windows.Forms.MouseButtons>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_MouseButton", typeof(void), typeof(System.Windows.Forms.MouseButtons));
             }
         }
         
@@ -306,7 +306,7 @@ namespace Steema.TeeChart.Fakes
             set
             {
                 // As with Brush, only reading Pen can be replaced here.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, global::Steema.TeeChart.Drawing.ChartPen>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, global::Steema.TeeChart.Drawing.ChartPen>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen));
             }
         }
         
@@ -318,7 +318,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // SetChart is non-public and takes a Chart, so both the NonPublic call and the
                 // Chart parameter type are needed to find it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, global::Steema.TeeChart.Chart>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "SetChart", typeof(void), typeof(global::Steema.TeeChart.Chart));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, global::Steema.TeeChart.Chart>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "SetChart", typeof(void), typeof(global::Steema.TeeChart.Chart));
             }
         }
         
@@ -333,7 +333,7 @@ namespace Steema.TeeChart.Fakes
                 // This replaces the type initializer of Zoom. A static constructor runs at most
                 // once per type, so the replacement only has an effect if it is installed before
                 // anything touches Zoom for the first time.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), ".cctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Steema.TeeChart.Zoom), ".cctor", typeof(void));
             }
         }
         
@@ -343,7 +343,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Undo", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "Undo", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "Undo", typeof(void));
             }
         }
         
@@ -355,7 +355,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The delegate receives the percent value exactly as the caller passed it, with no
                 // checking or scaling in between.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, double>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "ZoomPercent", typeof(void), typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, double>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "ZoomPercent", typeof(void), typeof(double));
             }
         }
         
@@ -367,7 +367,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The Rectangle arrives by value, so changes the delegate makes to it are not seen
                 // by the caller.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, System.Drawing.Rectangle>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "ZoomRect", typeof(void), typeof(System.Drawing.Rectangle));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "ZoomRect", typeof(void), typeof(System.Drawing.Rectangle));
             }
         }
         
@@ -377,7 +377,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Zoomed", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Zoomed", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "get_Zoomed", typeof(bool));
             }
         }
         
@@ -387,7 +387,7 @@ namespace Steema.TeeChart.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Zoomed", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value))), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_Zoomed", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Zoom, bool>(value), typeof(global::Steema.TeeChart.Zoom), this.Instance, "set_Zoomed", typeof(void), typeof(bool));
             }
         }
         
@@ -405,7 +405,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The instance is null because the replacement is not tied to one object. No
                     // Uncurrify is needed, since the delegate already takes the Zoom first.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "get_Allow", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "get_Allow", typeof(bool));
                 }
             }
             
@@ -417,7 +417,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The delegate takes the Zoom first, then the new value, matching the void
                     // return and bool parameter listed after the name.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "set_Allow", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "set_Allow", typeof(void), typeof(bool));
                 }
             }
             
@@ -427,7 +427,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Animated", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "get_Animated", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "get_Animated", typeof(bool));
                 }
             }
             
@@ -437,7 +437,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Animated", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "set_Animated", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "set_Animated", typeof(void), typeof(bool));
                 }
             }
             
@@ -447,7 +447,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AnimatedSteps", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "get_AnimatedSteps", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "get_AnimatedSteps", typeof(int));
                 }
             }
             
@@ -457,7 +457,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AnimatedSteps", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "set_AnimatedSteps", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "set_AnimatedSteps", typeof(void), typeof(int));
                 }
             }
             
@@ -467,7 +467,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Brush", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush));
                 }
             }
             
@@ -479,7 +479,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The delegate order is the Zoom, the Axis, the double, then the two out
                     // doubles. The two by-ref types below must stay last to match that order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "CalcAxisScale", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(double), typeof(double).MakeByRefType(), typeof(double).MakeByRefType());
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "CalcAxisScale", typeof(void), typeof(global::Steema.TeeChart.Axis), typeof(double), typeof(double).MakeByRefType(), typeof(double).MakeByRefType());
                 }
             }
             
@@ -491,7 +491,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The replacement receives only the Zoom, because the method has no parameters
                     // of its own.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "CalcZoomPoints", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "CalcZoomPoints", typeof(void));
                 }
             }
             
@@ -503,7 +503,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // This is a non-public member, so it uses SetShimNonPublicInstance even for
                     // all instances. A public lookup would not find it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "ClipZoomReversibleRectangle", typeof(System.Drawing.Rectangle));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "ClipZoomReversibleRectangle", typeof(System.Drawing.Rectangle));
                 }
             }
             
@@ -513,7 +513,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Direction", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "get_Direction", typeof(global::Steema.TeeChart.ZoomDirections));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "get_Direction", typeof(global::Steema.TeeChart.ZoomDirections));
                 }
             }
             
@@ -523,7 +523,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Direction", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "set_Direction", typeof(void), typeof(Steema.TeeChart.ZoomDirections));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "set_Direction", typeof(void), typeof(Steema.TeeChart.ZoomDirections));
                 }
             }
             
@@ -535,7 +535,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // This runs for every Zoom, so a no-op delegate here suppresses drawing of the
                     // zoom on all charts in the test.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "Draw", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "Draw", typeof(void));
                 }
             }
             
@@ -545,7 +545,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MinPixels", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "get_MinPixels", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "get_MinPixels", typeof(int));
                 }
             }
             
@@ -555,7 +555,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MinPixels", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "set_MinPixels", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "set_MinPixels", typeof(void), typeof(int));
                 }
             }
             
@@ -565,7 +565,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MouseButton", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "get_MouseButton", typeof(System.Windows.Forms.MouseButtons));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "get_MouseButton", typeof(System.Windows.Forms.MouseButtons));
                 }
             }
             
@@ -575,7 +575,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MouseButton", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "set_MouseButton", typeof(void), typeof(System.Windows.Forms.MouseButtons));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "set_MouseButton", typeof(void), typeof(System.Windows.Forms.MouseButtons));
                 }
             }
             
@@ -585,7 +585,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pen", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen));
                 }
             }
             
@@ -597,7 +597,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // SetChart is reached through the non-public lookup. The delegate gets the
                     // Zoom and the Chart in that order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "SetChart", typeof(void), typeof(global::Steema.TeeChart.Chart));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "SetChart", typeof(void), typeof(global::Steema.TeeChart.Chart));
                 }
             }
             
@@ -609,7 +609,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // Undo is replaced for every Zoom. Only the per-instance form limits it to one
                     // object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "Undo", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "Undo", typeof(void));
                 }
             }
             
@@ -621,7 +621,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The delegate gets the Zoom and then the percent, with the double passed
                     // through unchanged.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "ZoomPercent", typeof(void), typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "ZoomPercent", typeof(void), typeof(double));
                 }
             }
             
@@ -633,7 +633,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The Rectangle is passed by value after the Zoom, so the delegate's changes
                     // to it stay local.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "ZoomRect", typeof(void), typeof(System.Drawing.Rectangle));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "ZoomRect", typeof(void), typeof(System.Drawing.Rectangle));
                 }
             }
             
@@ -645,7 +645,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The getter shows the replaced value for every instance, whatever the real
                     // state of each Zoom is.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "get_Zoomed", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "get_Zoomed", typeof(bool));
                 }
             }
             
@@ -655,7 +655,7 @@ namespace Steema.TeeChart.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Zoomed", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Zoom), null, "set_Zoomed", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Zoom), null, "set_Zoomed", typeof(void), typeof(bool));
                 }
             }
         }

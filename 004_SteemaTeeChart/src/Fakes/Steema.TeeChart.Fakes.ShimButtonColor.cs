@@ -114,7 +114,7 @@ namespace Steema.TeeChart.Fakes
                 // ButtonColor, which is the form the runtime calls. Passing this.Instance keeps
                 // the detour on that one control, so other ButtonColor objects keep their real
                 // getter.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.Drawing.Color>(value))), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "get_Color", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.Drawing.Color>(value), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "get_Color", typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         /// <summary>Sets the stub of ButtonColor.set_Color(Color value)</summary>
@@ -126,7 +126,7 @@ namespace Steema.TeeChart.Fakes
                 // The Type array picks the setter by its exact parameter list, one Color, and
                 // typeof(void) must match its return type; both must agree with the real signature
                 // for the method to be found.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.Drawing.Color>(value))), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "set_Color", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.Drawing.Color>(value), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "set_Color", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Color)});
             }
         }
@@ -139,7 +139,7 @@ namespace Steema.TeeChart.Fakes
                 // Constructor detours are static and pass a null instance because no object exists
                 // yet. The delegate receives the ButtonColor under construction as its first
                 // argument, and the empty Type array matches only the parameterless constructor.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.ButtonColor), null, ".ctor", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.ButtonColor), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>Sets the stub of ButtonColor.ButtonColor(Color)</summary>
@@ -150,7 +150,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Both constructors share the name ".ctor", so only this one-element Color array
                 // keeps them apart.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.ButtonColor), null, ".ctor", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.ButtonColor), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Color)});
             }
         }
@@ -162,7 +162,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The return type passed here must be FlatStyle, matching the real getter, or the
                 // detour is not attached to it.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.Windows.Forms.FlatStyle>(value))), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "get_FlatStyle", typeof(global::System.Windows.Forms.FlatStyle), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.Windows.Forms.FlatStyle>(value), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "get_FlatStyle", typeof(global::System.Windows.Forms.FlatStyle), new global::System.Type[0]);
             }
         }
         /// <summary>Sets the stub of ButtonColor.set_FlatStyle(FlatStyle value)</summary>
@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("set_FlatStyle", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.Windows.Forms.FlatStyle>(value))), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "set_FlatStyle", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.Windows.Forms.FlatStyle>(value), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "set_FlatStyle", typeof(void), new global::System.Type[] {
                         typeof(global::System.Windows.Forms.FlatStyle)});
             }
         }
@@ -185,7 +185,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // OnClick is a protected handler, so it is found through the non-public lookup and
                 // not through the public one used for Color and FlatStyle.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "OnClick", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "OnClick", typeof(void), new global::System.Type[] {
                         typeof(global::System.EventArgs)});
             }
         }
@@ -196,7 +196,7 @@ namespace Steema.TeeChart.Fakes
             set
             {
                 // Same non-public lookup as OnClick, because OnPaint is protected too.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.Windows.Forms.PaintEventArgs>(value))), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "OnPaint", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonColor, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::Steema.TeeChart.ButtonColor), this.Instance, "OnPaint", typeof(void), new global::System.Type[] {
                         typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -219,7 +219,7 @@ namespace Steema.TeeChart.Fakes
                     // A null instance applies the detour to every ButtonColor. The delegate
                     // already takes the receiver as its first argument, so it is passed as is
                     // without Uncurrify.
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.ButtonColor), null, "get_Color", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.ButtonColor), null, "get_Color", typeof(global::System.Drawing.Color), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -230,7 +230,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("set_Color", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.ButtonColor), null, "set_Color", typeof(void), new global::System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.ButtonColor), null, "set_Color", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
                 }
             }
@@ -242,7 +242,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("get_FlatStyle", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.ButtonColor), null, "get_FlatStyle", typeof(global::System.Windows.Forms.FlatStyle), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.ButtonColor), null, "get_FlatStyle", typeof(global::System.Windows.Forms.FlatStyle), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -253,7 +253,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("set_FlatStyle", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.ButtonColor), null, "set_FlatStyle", typeof(void), new global::System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.ButtonColor), null, "set_FlatStyle", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.FlatStyle)});
                 }
             }
@@ -267,7 +267,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // This is the all-instance form of the OnClick detour and uses the same
                     // non-public lookup, because the handler is protected.
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.ButtonColor), null, "OnClick", typeof(void), new global::System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.ButtonColor), null, "OnClick", typeof(void), new global::System.Type[] {
                             typeof(global::System.EventArgs)});
                 }
             }
@@ -279,7 +279,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("OnPaint", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.ButtonColor), null, "OnPaint", typeof(void), new global::System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.ButtonColor), null, "OnPaint", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.PaintEventArgs)});
                 }
             }

@@ -112,7 +112,7 @@ namespace Steema.TeeChart.Fakes
                 // The detour is static and passes a null instance, and the delegate gets the
                 // ButtonPen under construction as its first argument. The empty Type array matches
                 // only the parameterless constructor.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.ButtonPen), null, ".ctor", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.ButtonPen), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>Sets the stub of ButtonPen.ButtonPen(ChartPen p)</summary>
@@ -123,7 +123,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The single ChartPen entry is the only thing that separates this constructor from
                 // the parameterless one, since both are named ".ctor".
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.ButtonPen), null, ".ctor", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.ButtonPen), null, ".ctor", typeof(void), new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Drawing.ChartPen)});
             }
         }
@@ -137,7 +137,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // OnClick is protected, hence the non-public lookup. Uncurrify adds the ButtonPen
                 // receiver, and this.Instance limits the detour to one control.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonPen, global::System.EventArgs>(value))), typeof(global::Steema.TeeChart.ButtonPen), this.Instance, "OnClick", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonPen, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.ButtonPen), this.Instance, "OnClick", typeof(void), new global::System.Type[] {
                         typeof(global::System.EventArgs)});
             }
         }
@@ -147,7 +147,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("OnPaint", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonPen, global::System.Windows.Forms.PaintEventArgs>(value))), typeof(global::Steema.TeeChart.ButtonPen), this.Instance, "OnPaint", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonPen, global::System.Windows.Forms.PaintEventArgs>(value), typeof(global::Steema.TeeChart.ButtonPen), this.Instance, "OnPaint", typeof(void), new global::System.Type[] {
                         typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -159,7 +159,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The return type ChartPen and the empty parameter list must match the real getter
                 // for the detour to attach.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonPen, global::Steema.TeeChart.Drawing.ChartPen>(value))), typeof(global::Steema.TeeChart.ButtonPen), this.Instance, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonPen, global::Steema.TeeChart.Drawing.ChartPen>(value), typeof(global::Steema.TeeChart.ButtonPen), this.Instance, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new global::System.Type[0]);
             }
         }
         /// <summary>Sets the stub of ButtonPen.set_Pen(ChartPen value)</summary>
@@ -170,7 +170,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // One ChartPen parameter and a void return select the setter; the getter of the
                 // same property is shimmed separately.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonPen, global::Steema.TeeChart.Drawing.ChartPen>(value))), typeof(global::Steema.TeeChart.ButtonPen), this.Instance, "set_Pen", typeof(void), new global::System.Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.ButtonPen, global::Steema.TeeChart.Drawing.ChartPen>(value), typeof(global::Steema.TeeChart.ButtonPen), this.Instance, "set_Pen", typeof(void), new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Drawing.ChartPen)});
             }
         }
@@ -192,7 +192,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // A null instance applies this to every ButtonPen. The delegate already takes
                     // the receiver first, so no Uncurrify is needed.
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.ButtonPen), null, "OnClick", typeof(void), new global::System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.ButtonPen), null, "OnClick", typeof(void), new global::System.Type[] {
                             typeof(global::System.EventArgs)});
                 }
             }
@@ -204,7 +204,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("OnPaint", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.ButtonPen), null, "OnPaint", typeof(void), new global::System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.ButtonPen), null, "OnPaint", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.PaintEventArgs)});
                 }
             }
@@ -218,7 +218,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // This replaces the Pen getter for all ButtonPen objects, with a return type
                     // that must remain ChartPen.
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.ButtonPen), null, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.ButtonPen), null, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -229,7 +229,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("set_Pen", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Steema.TeeChart.ButtonPen), null, "set_Pen", typeof(void), new global::System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.ButtonPen), null, "set_Pen", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.ChartPen)});
                 }
             }
