@@ -42,7 +42,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // parameter is BaseTrend, and passing this.Instance limits the replacement to that
                 // one object. The name, return type and type list pick which AddPoint overload is
                 // replaced, so they must match its signature exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, double, double, double, Steema.TeeChart.Styles.Series>(value))), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "AddPoint", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, double, double, double, Steema.TeeChart.Styles.Series>(value), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "AddPoint", typeof(void), new System.Type[] {
                             typeof(double),
                             typeof(double),
                             typeof(double),
@@ -118,7 +118,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CalculateAllPoints", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, Steema.TeeChart.Styles.ValueList>(value))), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "CalculateAllPoints", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, Steema.TeeChart.Styles.ValueList>(value), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "CalculateAllPoints", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series),
                             typeof(Steema.TeeChart.Styles.ValueList)});
             }
@@ -133,7 +133,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CalculateMany", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, System.Collections.ArrayList, int, double>(value))), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "CalculateMany", typeof(double), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, System.Collections.ArrayList, int, double>(value), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "CalculateMany", typeof(double), new System.Type[] {
                             typeof(System.Collections.ArrayList),
                             typeof(int)});
             }
@@ -148,7 +148,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CalculatePeriod", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, double, int, int>(value))), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "CalculatePeriod", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, double, int, int>(value), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "CalculatePeriod", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series),
                             typeof(double),
                             typeof(int),
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Calculate", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, int, int, double>(value))), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "Calculate", typeof(double), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, int, int, double>(value), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "Calculate", typeof(double), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series),
                             typeof(int),
                             typeof(int)});
@@ -184,7 +184,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // The last two doubles are passed by reference, so MakeByRefType is needed for the
                 // type list to match CalculateTrend. A replacement delegate can assign them to
                 // hand values back to the caller, alongside its bool result.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, int, int, double, double, bool>(value))), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "CalculateTrend", typeof(bool), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, int, int, double, double, bool>(value), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "CalculateTrend", typeof(bool), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series),
                             typeof(int),
                             typeof(int),
@@ -201,7 +201,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CalculateValues", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, int, int, bool>(value))), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "CalculateValues", typeof(bool), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, int, int, bool>(value), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "CalculateValues", typeof(bool), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series),
                             typeof(int),
                             typeof(int)});
@@ -217,7 +217,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Coefficient", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, int, int, double>(value))), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "Coefficient", typeof(double), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Styles.Series, int, int, double>(value), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "Coefficient", typeof(double), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series),
                             typeof(int),
                             typeof(int)});
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // Constructor shims are static and register with a null instance because there is
                 // no object to wrap yet. The delegate receives the object under construction, and
                 // the empty type array selects the parameterless constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -250,7 +250,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // The single Chart entry selects the constructor that takes a chart, so it is
                 // replaced separately from the parameterless one.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Chart)});
             }
         }
@@ -262,7 +262,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // Property getters are replaced through their accessor name and take no
                 // parameters, which is why the type list is empty.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Functions.TrendStyles>(value))), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "get_TrendStyle", typeof(Steema.TeeChart.Functions.TrendStyles), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Functions.TrendStyles>(value), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "get_TrendStyle", typeof(Steema.TeeChart.Functions.TrendStyles), new System.Type[0]);
             }
         }
         
@@ -273,7 +273,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // The setter is registered under set_TrendStyle with one TrendStyles parameter, so
                 // the getter and setter are replaced independently.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Functions.TrendStyles>(value))), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "set_TrendStyle", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.BaseTrend, Steema.TeeChart.Functions.TrendStyles>(value), typeof(Steema.TeeChart.Functions.BaseTrend), this.Instance, "set_TrendStyle", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Functions.TrendStyles)});
             }
         }
@@ -293,7 +293,7 @@ namespace Steema.TeeChart.Functions.Fakes
                     // A null instance applies the replacement to every BaseTrend. The delegate
                     // already takes the object as its first parameter, so it is registered as
                     // given, without Uncurrify.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, "AddPoint", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, "AddPoint", typeof(void), new System.Type[] {
                                 typeof(double),
                                 typeof(double),
                                 typeof(double),
@@ -306,7 +306,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CalculateAllPoints", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, "CalculateAllPoints", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, "CalculateAllPoints", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Styles.Series),
                                 typeof(Steema.TeeChart.Styles.ValueList)});
                 }
@@ -317,7 +317,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CalculateMany", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, "CalculateMany", typeof(double), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, "CalculateMany", typeof(double), new System.Type[] {
                                 typeof(System.Collections.ArrayList),
                                 typeof(int)});
                 }
@@ -328,7 +328,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CalculatePeriod", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, "CalculatePeriod", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, "CalculatePeriod", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Styles.Series),
                                 typeof(double),
                                 typeof(int),
@@ -341,7 +341,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Calculate", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, "Calculate", typeof(double), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, "Calculate", typeof(double), new System.Type[] {
                                 typeof(Steema.TeeChart.Styles.Series),
                                 typeof(int),
                                 typeof(int)});
@@ -357,7 +357,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CalculateTrend", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, "CalculateTrend", typeof(bool), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, "CalculateTrend", typeof(bool), new System.Type[] {
                                 typeof(Steema.TeeChart.Styles.Series),
                                 typeof(int),
                                 typeof(int),
@@ -371,7 +371,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("CalculateValues", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, "CalculateValues", typeof(bool), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, "CalculateValues", typeof(bool), new System.Type[] {
                                 typeof(Steema.TeeChart.Styles.Series),
                                 typeof(int),
                                 typeof(int)});
@@ -383,7 +383,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Coefficient", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, "Coefficient", typeof(double), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, "Coefficient", typeof(double), new System.Type[] {
                                 typeof(Steema.TeeChart.Styles.Series),
                                 typeof(int),
                                 typeof(int)});
@@ -397,7 +397,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 {
                     // The getter again has an empty type list, and the null instance makes it
                     // type-wide.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, "get_TrendStyle", typeof(Steema.TeeChart.Functions.TrendStyles), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, "get_TrendStyle", typeof(Steema.TeeChart.Functions.TrendStyles), new System.Type[0]);
                 }
             }
             
@@ -407,7 +407,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 set
                 {
                     // The setter is replaced for all instances, independently of the getter above.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.BaseTrend), null, "set_TrendStyle", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.BaseTrend), null, "set_TrendStyle", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Functions.TrendStyles)});
                 }
             }

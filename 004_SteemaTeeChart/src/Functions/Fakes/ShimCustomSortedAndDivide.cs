@@ -44,7 +44,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                 global::System.Type[] a = new global::System.Type[2];
                 a[0] = typeof(double);
                 a[1] = typeof(int);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(b)), c, d, e, f, a);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
             }
         }
         
@@ -101,7 +101,7 @@ namespace Steema.TeeChart.Functions.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> CalcResult {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcResult", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Functions.CustomSorted, double>(value))), typeof(global::Steema.TeeChart.Functions.CustomSorted), this.Instance, "CalcResult", typeof(double), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Functions.CustomSorted, double>(value), typeof(global::Steema.TeeChart.Functions.CustomSorted), this.Instance, "CalcResult", typeof(double), new global::System.Type[0]);
             }
         }
         
@@ -120,7 +120,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                 global::System.Type[] a = new global::System.Type[2];
                 a[0] = typeof(global::System.Collections.ArrayList);
                 a[1] = typeof(int);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, d, e, f, a);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
             }
         }
         
@@ -140,7 +140,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                 a[0] = typeof(global::Steema.TeeChart.Styles.Series);
                 a[1] = typeof(int);
                 a[2] = typeof(int);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, d, e, f, a);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
             }
         }
         
@@ -152,7 +152,7 @@ namespace Steema.TeeChart.Functions.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Functions.CustomSorted> Constructor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.CustomSorted), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Functions.CustomSorted), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                 global::System.Type e = typeof(void);
                 global::System.Type[] a = new global::System.Type[1];
                 a[0] = typeof(global::Steema.TeeChart.Chart);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, null, d, e, a);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
             }
         }
         
@@ -182,7 +182,7 @@ namespace Steema.TeeChart.Functions.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IncludeNullsGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IncludeNulls", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Functions.CustomSorted, bool>(value))), typeof(global::Steema.TeeChart.Functions.CustomSorted), this.Instance, "get_IncludeNulls", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Functions.CustomSorted, bool>(value), typeof(global::Steema.TeeChart.Functions.CustomSorted), this.Instance, "get_IncludeNulls", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                 global::System.Type f = typeof(void);
                 global::System.Type[] a = new global::System.Type[1];
                 a[0] = typeof(bool);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, d, e, f, a);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
             }
         }
         
@@ -223,7 +223,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                     a[1] = typeof(int);
                     // Non-public registration, matching the per-instance AddValueDoubleInt32
                     // above. Both must use the same variant to reach the same member.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(b)), c, null, d, e, a);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
                 }
             }
             
@@ -232,7 +232,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                 set {
                     // Same empty parameter list as the per-instance CalcResult. Both detours
                     // target the same method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.CustomSorted), null, "CalcResult", typeof(double), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Functions.CustomSorted), null, "CalcResult", typeof(double), new global::System.Type[0]);
                 }
             }
             
@@ -246,7 +246,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                     global::System.Type[] a = new global::System.Type[2];
                     a[0] = typeof(global::System.Collections.ArrayList);
                     a[1] = typeof(int);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, null, d, e, a);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
                 }
             }
             
@@ -261,14 +261,14 @@ namespace Steema.TeeChart.Functions.Fakes {
                     a[0] = typeof(global::Steema.TeeChart.Styles.Series);
                     a[1] = typeof(int);
                     a[2] = typeof(int);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, null, d, e, a);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
                 }
             }
             
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Functions.CustomSorted, bool> IncludeNullsGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IncludeNulls", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.CustomSorted), null, "get_IncludeNulls", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Functions.CustomSorted), null, "get_IncludeNulls", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -281,7 +281,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                     global::System.Type e = typeof(void);
                     global::System.Type[] a = new global::System.Type[1];
                     a[0] = typeof(bool);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(b)), c, null, d, e, a);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
                 }
             }
         }
@@ -364,7 +364,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                 global::System.Type[] a = new global::System.Type[2];
                 a[0] = typeof(double);
                 a[1] = typeof(double);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(b)), c, d, e, f, a);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
             }
         }
         
@@ -373,7 +373,7 @@ namespace Steema.TeeChart.Functions.Fakes {
             set {
                 // The null instance makes this apply to every parameterless construction of
                 // Divide. The delegate gets the new object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.Divide), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Functions.Divide), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -384,7 +384,7 @@ namespace Steema.TeeChart.Functions.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> Description {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Description", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Functions.Divide, string>(value))), typeof(global::Steema.TeeChart.Functions.Divide), this.Instance, "Description", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Functions.Divide, string>(value), typeof(global::Steema.TeeChart.Functions.Divide), this.Instance, "Description", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -406,7 +406,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                     a[1] = typeof(double);
                     // Non-public, like the per-instance CalculateValueDoubleDouble. Both variants
                     // must agree to hit the same method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(b)), c, null, d, e, a);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
                 }
             }
             
@@ -415,7 +415,7 @@ namespace Steema.TeeChart.Functions.Fakes {
                 set {
                     // Uses the same member name as the per-instance Description, so both target
                     // the same parameterless method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.Divide), null, "Description", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Functions.Divide), null, "Description", typeof(string), new global::System.Type[0]);
                 }
             }
         }

@@ -94,7 +94,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.ExpMovAverage), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Functions.ExpMovAverage), null, ".ctor", typeof(void));
             }
         }
 
@@ -107,7 +107,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.ExpMovAverage), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Chart));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Functions.ExpMovAverage), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Chart));
             }
         }
 
@@ -118,7 +118,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // Uncurrify turns the argument-free delegate into one that takes the object.
                 // Passing this.Instance limits the detour to that one object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<Steema.TeeChart.Functions.ExpMovAverage, string>())), typeof(global::Steema.TeeChart.Functions.ExpMovAverage), this.Instance, "Description", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Functions.ExpMovAverage, string>(), typeof(global::Steema.TeeChart.Functions.ExpMovAverage), this.Instance, "Description", typeof(string));
             }
         }
 
@@ -129,7 +129,7 @@ namespace Steema.TeeChart.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("DoCalculation", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<Steema.TeeChart.Functions.ExpMovAverage, global::Steema.TeeChart.Styles.Series, global::Steema.TeeChart.Styles.ValueList>())), typeof(global::Steema.TeeChart.Functions.ExpMovAverage), this.Instance, "DoCalculation", typeof(void), typeof(global::Steema.TeeChart.Styles.Series), typeof(global::Steema.TeeChart.Styles.ValueList));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Steema.TeeChart.Functions.ExpMovAverage, global::Steema.TeeChart.Styles.Series, global::Steema.TeeChart.Styles.ValueList>(), typeof(global::Steema.TeeChart.Functions.ExpMovAverage), this.Instance, "DoCalculation", typeof(void), typeof(global::Steema.TeeChart.Styles.Series), typeof(global::Steema.TeeChart.Styles.ValueList));
             }
         }
 
@@ -145,7 +145,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Description", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.ExpMovAverage), null, "Description", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Functions.ExpMovAverage), null, "Description", typeof(string));
                 }
             }
 
@@ -156,7 +156,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 {
                     // The delegate receives the object first, then the series and value list
                     // passed to DoCalculation.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.ExpMovAverage), null, "DoCalculation", typeof(void), typeof(global::Steema.TeeChart.Styles.Series), typeof(global::Steema.TeeChart.Styles.ValueList));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Functions.ExpMovAverage), null, "DoCalculation", typeof(void), typeof(global::Steema.TeeChart.Styles.Series), typeof(global::Steema.TeeChart.Styles.ValueList));
                 }
             }
         }

@@ -86,7 +86,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // The null instance makes this replace the parameterless constructor for every
                 // object. The delegate gets the object under construction.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.ExpTrendFunction), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Functions.ExpTrendFunction), null, ".ctor", typeof(void));
             }
         }
 
@@ -97,7 +97,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // Replaces the constructor taking a Chart. The delegate gets the new object and
                 // the chart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.ExpTrendFunction), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Chart));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Functions.ExpTrendFunction), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Chart));
             }
         }
 
@@ -108,7 +108,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // Uncurrify adds the object parameter, and this.Instance confines the detour to
                 // that object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<Steema.TeeChart.Functions.ExpTrendFunction, string>())), typeof(global::Steema.TeeChart.Functions.ExpTrendFunction), this.Instance, "Description", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Steema.TeeChart.Functions.ExpTrendFunction, string>(), typeof(global::Steema.TeeChart.Functions.ExpTrendFunction), this.Instance, "Description", typeof(string));
             }
         }
 
@@ -122,7 +122,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 {
                     // The null instance applies this to every ExpTrendFunction, and the delegate
                     // receives each object as its argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Functions.ExpTrendFunction), null, "Description", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Functions.ExpTrendFunction), null, "Description", typeof(string));
                 }
             }
         }

@@ -47,7 +47,7 @@ namespace Steema.TeeChart.Functions.Fakes
 	            // mirrored here or no method is found.
 	            System.Type[] parameterTypes = new System.Type[1];
                 parameterTypes[0] = typeof(System.Array);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, name, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -116,7 +116,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // This is static with a null instance because a constructor detour covers every
                 // construction. The delegate receives the object being built as its first
                 // argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.PerimeterFunction), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.PerimeterFunction), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -134,7 +134,7 @@ namespace Steema.TeeChart.Functions.Fakes
 	            // parameterless constructor above.
 	            System.Type[] parameterTypes = new System.Type[1];
                 parameterTypes[0] = typeof(Steema.TeeChart.Chart);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, name, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
             }
         }
         
@@ -146,7 +146,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // Same Uncurrify step as AddPoints. The empty type list selects the parameterless
                 // Description, and the return type must stay string.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.PerimeterFunction, string>(value))), typeof(Steema.TeeChart.Functions.PerimeterFunction), this.Instance, "Description", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.PerimeterFunction, string>(value), typeof(Steema.TeeChart.Functions.PerimeterFunction), this.Instance, "Description", typeof(string), new System.Type[0]);
             }
         }
         
@@ -168,7 +168,7 @@ namespace Steema.TeeChart.Functions.Fakes
                     System.Type returnType = typeof(void);
 	                System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(System.Array);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, name, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -180,7 +180,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 {
                     // Same as the per-instance Description, except that a null instance makes it
                     // apply to all objects.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.PerimeterFunction), null, "Description", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.PerimeterFunction), null, "Description", typeof(string), new System.Type[0]);
                 }
             }
         }

@@ -58,7 +58,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // There is no receiver to filter on, so every Poly construction runs the delegate
                 // with the new object as its first argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.Poly), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.Poly), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -82,7 +82,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 parameterTypes[1] = typeof(double).MakeArrayType().MakeByRefType();
                 // FKT is non-public, so it is registered through the non-public variant. The
                 // public lookup used elsewhere would not find it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, instance, name, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -94,7 +94,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // A property getter is shimmed through its accessor method name, get_PolyDegree,
                 // with no parameters and an int return.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.Poly, int>(value))), typeof(Steema.TeeChart.Functions.Poly), this.Instance, "get_PolyDegree", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Functions.Poly, int>(value), typeof(Steema.TeeChart.Functions.Poly), this.Instance, "get_PolyDegree", typeof(int), new System.Type[0]);
             }
         }
         
@@ -113,7 +113,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 System.Type returnType = typeof(void);
 	            System.Type[] parameterTypes = new System.Type[1];
                 parameterTypes[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, name, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -132,7 +132,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 System.Type returnType = typeof(double);
 	            System.Type[] parameterTypes = new System.Type[1];
                 parameterTypes[0] = typeof(double);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, name, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -153,7 +153,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 // yArray, and swapping entries would look for a different signature.
                 parameterTypes[1] = typeof(double).MakeArrayType();
                 parameterTypes[2] = typeof(double).MakeArrayType();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, instance, name, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Functions.Fakes
             {
                 // A static constructor has no receiver, hence no instance argument. Detouring it
                 // replaces Poly's own type initialization for the test.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.Poly), ".cctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(Steema.TeeChart.Functions.Poly), ".cctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -191,7 +191,7 @@ namespace Steema.TeeChart.Functions.Fakes
                     // double[].
                     parameterTypes[1] = typeof(double).MakeArrayType().MakeByRefType();
                     // This uses the non-public lookup, as FKT is not public.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, name, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -214,7 +214,7 @@ namespace Steema.TeeChart.Functions.Fakes
                     parameterTypes[1] = typeof(double).MakeArrayType().MakeArrayType().MakeByRefType();
                     parameterTypes[2] = typeof(double).MakeArrayType().MakeByRefType();
                     parameterTypes[3] = typeof(double).MakeArrayType().MakeByRefType();
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), type, null, name, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -226,7 +226,7 @@ namespace Steema.TeeChart.Functions.Fakes
                 {
                     // This covers the getter for every Poly. The setter is shimmed separately
                     // through set_PolyDegree.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Functions.Poly), null, "get_PolyDegree", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Functions.Poly), null, "get_PolyDegree", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -243,7 +243,7 @@ namespace Steema.TeeChart.Functions.Fakes
 	                System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(int);
                     // A null instance detours assignments to PolyDegree on all Poly objects.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, name, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -261,7 +261,7 @@ namespace Steema.TeeChart.Functions.Fakes
                     parameterTypes[0] = typeof(double);
                     // This applies to every Poly. The single double parameter and the double
                     // return must both match PolyEval.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, name, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -281,7 +281,7 @@ namespace Steema.TeeChart.Functions.Fakes
                     // Both arrays are plain double[], listed in the order xOrder, xArray, yArray,
                     // as in the per-instance version.
                     parameterTypes[2] = typeof(double).MakeArrayType();
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), type, null, name, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, name, returnType, parameterTypes);
                 }
             }
         }
