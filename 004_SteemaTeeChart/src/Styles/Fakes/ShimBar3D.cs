@@ -290,7 +290,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // being built. No Uncurrify is needed because Action<Bar3D> already takes the
                 // receiver first.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate) (value)),
+                    value,
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     null,
                     ".ctor",
@@ -310,7 +310,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // The single Chart entry selects the constructor that takes a Chart. The
                 // parameterless constructor keeps its own, separate shim.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate) (value)),
+                    value,
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     null,
                     ".ctor",
@@ -537,7 +537,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // receiver, which lets a test tell objects apart.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "Add",
@@ -563,7 +563,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // with the receiver passed as the first delegate argument.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "Add",
@@ -590,7 +590,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // per-instance form.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "Add",
@@ -617,7 +617,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // per-instance Type array.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "Add",
@@ -645,7 +645,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // is, because it already carries the Bar3D parameter.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimNonPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "AddSampleValues",
@@ -669,7 +669,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // return a different description for each object.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "get_Description",
@@ -690,7 +690,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // receiver and the int argument in that order.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimNonPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "GetOriginValue",
@@ -714,7 +714,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // allows a different value per object.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "MaxYValue",
@@ -735,7 +735,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // all instances.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "MinYValue",
@@ -755,7 +755,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // The getter detour for all instances. It does not affect set_OffsetValues.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "get_OffsetValues",
@@ -776,7 +776,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // then the ValueList being assigned.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "set_OffsetValues",
@@ -800,7 +800,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // the Type array after the receiver.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "PointOrigin",
@@ -824,7 +824,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // Non-public with no parameters, so the delegate receives only the Bar3D.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                         .SetShimNonPublicInstance(
-                        ((global::System.Delegate) (value)),
+                        value,
                         typeof (global::Steema.TeeChart.Styles.Bar3D),
                         null,
                         "SubGalleryStack",

@@ -30,7 +30,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // A null instance registers the shim for every object of the type. No
                     // Uncurrify is needed, because the delegate's first parameter already is the
                     // palette.
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "AddPalette", (global::System.Type)typeof(int), (global::System.Type)typeof(double), (global::System.Type)typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "AddPalette", (global::System.Type)typeof(int), (global::System.Type)typeof(double), (global::System.Type)typeof(global::System.Drawing.Color));
                 }
             }
 
@@ -44,7 +44,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Passed as it is, because its first parameter already matches the receiver
                     // the runtime supplies.
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_BlueFactor", (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_BlueFactor", (global::System.Type)typeof(double));
                 }
             }
 
@@ -57,7 +57,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_BlueFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_BlueFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
                 }
             }
 
@@ -69,7 +69,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_Brush", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_Brush", (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartBrush));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_Brush", (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartBrush));
                 }
             }
 
@@ -81,7 +81,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Drawing.ChartBrush> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_Brush", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartBrush));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_Brush", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartBrush));
                 }
             }
 
@@ -96,7 +96,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette> shimDelegate = value;
                     // Non-public registration with a null instance, matched as a parameterless
                     // method returning void.
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "CalcColorRange", (global::System.Type)typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "CalcColorRange", (global::System.Type)typeof(void));
                 }
             }
 
@@ -109,7 +109,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "CheckPaletteEmpty", (global::System.Type)typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "CheckPaletteEmpty", (global::System.Type)typeof(void));
                 }
             }
 
@@ -121,7 +121,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "ClearPalette", (global::System.Type)typeof(void));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "ClearPalette", (global::System.Type)typeof(void));
                 }
             }
 
@@ -134,7 +134,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "CountLegendItems", (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "CountLegendItems", (global::System.Type)typeof(int));
                 }
             }
 
@@ -147,7 +147,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, int> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "CreateDefaultPalette", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "CreateDefaultPalette", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
                 }
             }
 
@@ -159,7 +159,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "DoBeforeDrawChart", (global::System.Type)typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "DoBeforeDrawChart", (global::System.Type)typeof(void));
                 }
             }
 
@@ -173,7 +173,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Drawing.Graphics3D, int, global::System.Drawing.Rectangle> shimDelegate = value;
                     // Parameter types are listed in declaration order to select this overload.
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "DrawLegendShape", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.Graphics3D), (global::System.Type)typeof(int), (global::System.Type)typeof(global::System.Drawing.Rectangle));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "DrawLegendShape", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.Graphics3D), (global::System.Type)typeof(int), (global::System.Type)typeof(global::System.Drawing.Rectangle));
                 }
             }
 
@@ -184,7 +184,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_EndColor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_EndColor", (global::System.Type)typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_EndColor", (global::System.Type)typeof(global::System.Drawing.Color));
                 }
             }
 
@@ -197,7 +197,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_EndColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_EndColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
                 }
             }
 
@@ -209,7 +209,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "GalleryChanged3D", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "GalleryChanged3D", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
                 }
             }
 
@@ -221,7 +221,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int, int> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "GetComponentValue", (global::System.Type)typeof(int), (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "GetComponentValue", (global::System.Type)typeof(int), (global::System.Type)typeof(int));
                 }
             }
 
@@ -233,7 +233,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double, global::System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "GetSurfacePaletteColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "GetSurfacePaletteColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
                 }
             }
 
@@ -246,7 +246,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, Custom3DPalette.GetColorEventHandler> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "add_GetValueColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventHandler));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "add_GetValueColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventHandler));
                 }
             }
 
@@ -259,7 +259,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, Custom3DPalette.GetColorEventHandler> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "remove_GetValueColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventHandler));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "remove_GetValueColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventHandler));
                 }
             }
 
@@ -272,7 +272,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double, global::System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "GetValueColorValue", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "GetValueColorValue", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
                 }
             }
 
@@ -283,7 +283,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_GreenFactor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_GreenFactor", (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_GreenFactor", (global::System.Type)typeof(double));
                 }
             }
 
@@ -295,7 +295,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_GreenFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_GreenFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
                 }
             }
 
@@ -307,7 +307,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int, global::System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "LegendItemColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "LegendItemColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
                 }
             }
 
@@ -319,7 +319,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int, global::Steema.TeeChart.LegendTextStyles, string> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "LegendString", (global::System.Type)typeof(string), (global::System.Type)typeof(int), (global::System.Type)typeof(global::Steema.TeeChart.LegendTextStyles));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "LegendString", (global::System.Type)typeof(string), (global::System.Type)typeof(int), (global::System.Type)typeof(global::Steema.TeeChart.LegendTextStyles));
                 }
             }
 
@@ -330,7 +330,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_MidColor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_MidColor", (global::System.Type)typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_MidColor", (global::System.Type)typeof(global::System.Drawing.Color));
                 }
             }
 
@@ -342,7 +342,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_MidColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_MidColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
                 }
             }
 
@@ -355,7 +355,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int, global::System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "OriginalValueColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "OriginalValueColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
                 }
             }
 
@@ -367,7 +367,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_Palette", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_Palette", (global::System.Type)typeof(global::System.Collections.Generic.List<global::Steema.TeeChart.Styles.GridPalette>));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_Palette", (global::System.Type)typeof(global::System.Collections.Generic.List<global::Steema.TeeChart.Styles.GridPalette>));
                 }
             }
 
@@ -378,7 +378,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_PaletteMin", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_PaletteMin", (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_PaletteMin", (global::System.Type)typeof(double));
                 }
             }
 
@@ -390,7 +390,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_PaletteMin", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_PaletteMin", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
                 }
             }
 
@@ -401,7 +401,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_PaletteRange", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_PaletteRange", (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_PaletteRange", (global::System.Type)typeof(double));
                 }
             }
 
@@ -413,7 +413,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_PaletteRange", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_PaletteRange", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
                 }
             }
 
@@ -424,7 +424,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_PaletteStep", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_PaletteStep", (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_PaletteStep", (global::System.Type)typeof(double));
                 }
             }
 
@@ -436,7 +436,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_PaletteStep", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_PaletteStep", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
                 }
             }
 
@@ -447,7 +447,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_PaletteSteps", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_PaletteSteps", (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_PaletteSteps", (global::System.Type)typeof(int));
                 }
             }
 
@@ -460,7 +460,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, int> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_PaletteSteps", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_PaletteSteps", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
                 }
             }
 
@@ -471,7 +471,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_PaletteStyle", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_PaletteStyle", (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_PaletteStyle", (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
                 }
             }
 
@@ -483,7 +483,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Styles.PaletteStyles> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_PaletteStyle", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_PaletteStyle", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
                 }
             }
 
@@ -494,7 +494,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_Pen", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_Pen", (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_Pen", (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartPen));
                 }
             }
 
@@ -506,7 +506,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Drawing.ChartPen> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_Pen", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_Pen", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartPen));
                 }
             }
 
@@ -518,7 +518,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "PrepareForGallery", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "PrepareForGallery", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
                 }
             }
 
@@ -530,7 +530,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double, global::System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "RangePercent", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "RangePercent", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
                 }
             }
 
@@ -541,7 +541,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_RedFactor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_RedFactor", (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_RedFactor", (global::System.Type)typeof(double));
                 }
             }
 
@@ -553,7 +553,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_RedFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_RedFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
                 }
             }
 
@@ -565,7 +565,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Chart> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetChart", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Chart));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetChart", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Chart));
                 }
             }
 
@@ -577,7 +577,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, int> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetPaletteSteps", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetPaletteSteps", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
                 }
             }
 
@@ -589,7 +589,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Styles.PaletteStyles> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetPaletteStyle", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetPaletteStyle", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
                 }
             }
 
@@ -602,7 +602,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, bool> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetSameBrush", (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetSameBrush", (global::System.Type)typeof(bool));
                 }
             }
 
@@ -614,7 +614,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, int> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetSubGallery", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetSubGallery", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
                 }
             }
 
@@ -626,7 +626,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetUseColorRange", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetUseColorRange", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
                 }
             }
 
@@ -638,7 +638,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = value;
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetUsePalette", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "SetUsePalette", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
                 }
             }
 
@@ -649,7 +649,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_StartColor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_StartColor", (global::System.Type)typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_StartColor", (global::System.Type)typeof(global::System.Drawing.Color));
                 }
             }
 
@@ -661,7 +661,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_StartColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_StartColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
                 }
             }
 
@@ -672,7 +672,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_UseColorRange", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_UseColorRange", (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_UseColorRange", (global::System.Type)typeof(bool));
                 }
             }
 
@@ -684,7 +684,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_UseColorRange", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_UseColorRange", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
                 }
             }
 
@@ -695,7 +695,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_UsePalette", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_UsePalette", (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_UsePalette", (global::System.Type)typeof(bool));
                 }
             }
 
@@ -707,7 +707,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_UsePaletteMin", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_UsePaletteMin", (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "get_UsePaletteMin", (global::System.Type)typeof(bool));
                 }
             }
 
@@ -719,7 +719,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_UsePaletteMin", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_UsePaletteMin", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
                 }
             }
 
@@ -731,7 +731,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_UsePalette", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "set_UsePalette", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
                 }
             }
 
@@ -743,7 +743,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int, global::System.Drawing.Color> shimDelegate = value;
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "ValueColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), "ValueColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
                 }
             }
         }

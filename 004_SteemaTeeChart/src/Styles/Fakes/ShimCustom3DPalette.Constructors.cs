@@ -18,7 +18,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), ".ctor", (global::System.Type)typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), ".ctor", (global::System.Type)typeof(void));
             }
         }
 
@@ -31,7 +31,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Chart> shimDelegate = value;
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), ".ctor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Chart));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), ((object)(null)), ".ctor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Chart));
             }
         }
     }

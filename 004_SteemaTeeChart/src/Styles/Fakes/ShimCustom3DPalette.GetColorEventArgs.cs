@@ -62,7 +62,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette.GetColorEventArgs, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette.GetColorEventArgs,global::System.Drawing.Color>(value);
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), base.Instance, "get_Color", (global::System.Type)typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), base.Instance, "get_Color", (global::System.Type)typeof(global::System.Drawing.Color));
                 }
             }
 
@@ -75,7 +75,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette.GetColorEventArgs, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette.GetColorEventArgs,global::System.Drawing.Color>(value);
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), base.Instance, "set_Color", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), base.Instance, "set_Color", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
                 }
             }
 
@@ -93,7 +93,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // A null instance means every GetColorEventArgs built with (int, Color) while
                     // the context is open runs the delegate instead of the original constructor
                     // body.
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), ((object)(null)), ".ctor", (global::System.Type)typeof(void), (global::System.Type)typeof(int), (global::System.Type)typeof(global::System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), ((object)(null)), ".ctor", (global::System.Type)typeof(void), (global::System.Type)typeof(int), (global::System.Type)typeof(global::System.Drawing.Color));
                 }
             }
 
@@ -105,7 +105,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette.GetColorEventArgs, int> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette.GetColorEventArgs,int>(value);
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), base.Instance, "get_ValueIndex", (global::System.Type)typeof(int));
+                    ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), base.Instance, "get_ValueIndex", (global::System.Type)typeof(int));
                 }
             }
 
@@ -121,7 +121,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     [ShimMethod("get_Color", 20)]
                     set
                     {
-                        ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), ((object)(null)), "get_Color", (global::System.Type)typeof(global::System.Drawing.Color));
+                        ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), ((object)(null)), "get_Color", (global::System.Type)typeof(global::System.Drawing.Color));
                     }
                 }
 
@@ -134,7 +134,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     set
                     {
                         Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette.GetColorEventArgs, global::System.Drawing.Color> shimDelegate = value;
-                        ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), ((object)(null)), "set_Color", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
+                        ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), ((object)(null)), "set_Color", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
                     }
                 }
 
@@ -146,7 +146,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     {
                         // ValueIndex for all instances. The value is passed as it is, because its
                         // first parameter is already the receiver.
-                        ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), ((object)(null)), "get_ValueIndex", (global::System.Type)typeof(int));
+                        ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventArgs), ((object)(null)), "get_ValueIndex", (global::System.Type)typeof(int));
                     }
                 }
             }

@@ -41,7 +41,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Custom3DPalette keeps its own code. The type list gives the return type first,
                 // then the parameters: int AddPalette(double, Color). Nothing changes outside an
                 // open ShimsContext.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "AddPalette", (global::System.Type)typeof(int), (global::System.Type)typeof(double), (global::System.Type)typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "AddPalette", (global::System.Type)typeof(int), (global::System.Type)typeof(double), (global::System.Type)typeof(global::System.Drawing.Color));
             }
         }
 
@@ -83,7 +83,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
                 // A getter's type list holds only its return type, double, with no parameter types
                 // after it.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_BlueFactor", (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_BlueFactor", (global::System.Type)typeof(double));
             }
         }
 
@@ -98,7 +98,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
                 // Setters list void as the return type, followed by the value type, to match
                 // set_BlueFactor(double).
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_BlueFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_BlueFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
             }
         }
 
@@ -111,7 +111,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, global::Steema.TeeChart.Drawing.ChartBrush> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::Steema.TeeChart.Drawing.ChartBrush>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_Brush", (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartBrush));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_Brush", (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartBrush));
             }
         }
 
@@ -124,7 +124,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Drawing.ChartBrush> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::Steema.TeeChart.Drawing.ChartBrush>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_Brush", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartBrush));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_Brush", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartBrush));
             }
         }
 
@@ -139,7 +139,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette>(value);
                 // Matched by name and signature: a parameterless CalcColorRange returning void, on
                 // this palette only.
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "CalcColorRange", (global::System.Type)typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "CalcColorRange", (global::System.Type)typeof(void));
             }
         }
 
@@ -152,7 +152,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "CheckPaletteEmpty", (global::System.Type)typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "CheckPaletteEmpty", (global::System.Type)typeof(void));
             }
         }
 
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "ClearPalette", (global::System.Type)typeof(void));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "ClearPalette", (global::System.Type)typeof(void));
             }
         }
 
@@ -178,7 +178,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "CountLegendItems", (global::System.Type)typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "CountLegendItems", (global::System.Type)typeof(int));
             }
         }
 
@@ -191,7 +191,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, int> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "CreateDefaultPalette", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "CreateDefaultPalette", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
             }
         }
 
@@ -204,7 +204,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "DoBeforeDrawChart", (global::System.Type)typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "DoBeforeDrawChart", (global::System.Type)typeof(void));
             }
         }
 
@@ -219,7 +219,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Drawing.Graphics3D, int, global::System.Drawing.Rectangle> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::Steema.TeeChart.Drawing.Graphics3D,int,global::System.Drawing.Rectangle>(value);
                 // The parameter types must be listed in declaration order, Graphics3D, int,
                 // Rectangle, for this overload to be found.
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "DrawLegendShape", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.Graphics3D), (global::System.Type)typeof(int), (global::System.Type)typeof(global::System.Drawing.Rectangle));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "DrawLegendShape", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.Graphics3D), (global::System.Type)typeof(int), (global::System.Type)typeof(global::System.Drawing.Rectangle));
             }
         }
 
@@ -231,7 +231,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_EndColor", (global::System.Type)typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_EndColor", (global::System.Type)typeof(global::System.Drawing.Color));
             }
         }
 
@@ -244,7 +244,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_EndColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_EndColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
             }
         }
 
@@ -257,7 +257,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "GalleryChanged3D", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "GalleryChanged3D", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
             }
         }
 
@@ -270,7 +270,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int, int> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int,int>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "GetComponentValue", (global::System.Type)typeof(int), (global::System.Type)typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "GetComponentValue", (global::System.Type)typeof(int), (global::System.Type)typeof(int));
             }
         }
 
@@ -282,7 +282,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "GetSurfacePaletteColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "GetSurfacePaletteColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
             }
         }
 
@@ -295,7 +295,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, Custom3DPalette.GetColorEventHandler> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,Custom3DPalette.GetColorEventHandler>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "add_GetValueColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventHandler));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "add_GetValueColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventHandler));
             }
         }
 
@@ -308,7 +308,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, Custom3DPalette.GetColorEventHandler> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,Custom3DPalette.GetColorEventHandler>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "remove_GetValueColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventHandler));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "remove_GetValueColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.Custom3DPalette.GetColorEventHandler));
             }
         }
 
@@ -321,7 +321,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "GetValueColorValue", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "GetValueColorValue", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
             }
         }
 
@@ -334,7 +334,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_GreenFactor", (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_GreenFactor", (global::System.Type)typeof(double));
             }
         }
 
@@ -346,7 +346,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_GreenFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_GreenFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
             }
         }
 
@@ -358,7 +358,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "LegendItemColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "LegendItemColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
             }
         }
 
@@ -373,7 +373,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int, global::Steema.TeeChart.LegendTextStyles, string> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int,global::Steema.TeeChart.LegendTextStyles,string>(value);
                 // The return type string comes first, then int and LegendTextStyles in declaration
                 // order.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "LegendString", (global::System.Type)typeof(string), (global::System.Type)typeof(int), (global::System.Type)typeof(global::Steema.TeeChart.LegendTextStyles));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "LegendString", (global::System.Type)typeof(string), (global::System.Type)typeof(int), (global::System.Type)typeof(global::Steema.TeeChart.LegendTextStyles));
             }
         }
 
@@ -385,7 +385,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_MidColor", (global::System.Type)typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_MidColor", (global::System.Type)typeof(global::System.Drawing.Color));
             }
         }
 
@@ -398,7 +398,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_MidColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_MidColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
             }
         }
 
@@ -411,7 +411,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "OriginalValueColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "OriginalValueColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
             }
         }
 
@@ -424,7 +424,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, global::System.Collections.Generic.List<global::Steema.TeeChart.Styles.GridPalette>> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::System.Collections.Generic.List<global::Steema.TeeChart.Styles.GridPalette>>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_Palette", (global::System.Type)typeof(global::System.Collections.Generic.List<global::Steema.TeeChart.Styles.GridPalette>));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_Palette", (global::System.Type)typeof(global::System.Collections.Generic.List<global::Steema.TeeChart.Styles.GridPalette>));
             }
         }
 
@@ -436,7 +436,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_PaletteMin", (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_PaletteMin", (global::System.Type)typeof(double));
             }
         }
 
@@ -448,7 +448,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_PaletteMin", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_PaletteMin", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
             }
         }
 
@@ -460,7 +460,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_PaletteRange", (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_PaletteRange", (global::System.Type)typeof(double));
             }
         }
 
@@ -472,7 +472,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_PaletteRange", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_PaletteRange", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
             }
         }
 
@@ -485,7 +485,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_PaletteStep", (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_PaletteStep", (global::System.Type)typeof(double));
             }
         }
 
@@ -497,7 +497,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_PaletteStep", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_PaletteStep", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
             }
         }
 
@@ -509,7 +509,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_PaletteSteps", (global::System.Type)typeof(int));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_PaletteSteps", (global::System.Type)typeof(int));
             }
         }
 
@@ -522,7 +522,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, int> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_PaletteSteps", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_PaletteSteps", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
             }
         }
 
@@ -534,7 +534,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, global::Steema.TeeChart.Styles.PaletteStyles> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::Steema.TeeChart.Styles.PaletteStyles>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_PaletteStyle", (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_PaletteStyle", (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
             }
         }
 
@@ -547,7 +547,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Styles.PaletteStyles> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::Steema.TeeChart.Styles.PaletteStyles>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_PaletteStyle", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_PaletteStyle", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
             }
         }
 
@@ -559,7 +559,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, global::Steema.TeeChart.Drawing.ChartPen> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::Steema.TeeChart.Drawing.ChartPen>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_Pen", (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_Pen", (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartPen));
             }
         }
 
@@ -571,7 +571,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Drawing.ChartPen> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::Steema.TeeChart.Drawing.ChartPen>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_Pen", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_Pen", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Drawing.ChartPen));
             }
         }
 
@@ -583,7 +583,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "PrepareForGallery", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "PrepareForGallery", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
             }
         }
 
@@ -595,7 +595,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "RangePercent", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "RangePercent", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(double));
             }
         }
 
@@ -607,7 +607,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_RedFactor", (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_RedFactor", (global::System.Type)typeof(double));
             }
         }
 
@@ -619,7 +619,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, double> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,double>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_RedFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_RedFactor", (global::System.Type)typeof(void), (global::System.Type)typeof(double));
             }
         }
 
@@ -632,7 +632,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Chart> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::Steema.TeeChart.Chart>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetChart", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Chart));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetChart", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Chart));
             }
         }
 
@@ -645,7 +645,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, int> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetPaletteSteps", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetPaletteSteps", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
             }
         }
 
@@ -657,7 +657,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::Steema.TeeChart.Styles.PaletteStyles> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::Steema.TeeChart.Styles.PaletteStyles>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetPaletteStyle", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetPaletteStyle", (global::System.Type)typeof(void), (global::System.Type)typeof(global::Steema.TeeChart.Styles.PaletteStyles));
             }
         }
 
@@ -669,7 +669,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetSameBrush", (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetSameBrush", (global::System.Type)typeof(bool));
             }
         }
 
@@ -681,7 +681,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, int> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetSubGallery", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetSubGallery", (global::System.Type)typeof(void), (global::System.Type)typeof(int));
             }
         }
 
@@ -694,7 +694,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetUseColorRange", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetUseColorRange", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
             }
         }
 
@@ -706,7 +706,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetUsePalette", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "SetUsePalette", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
             }
         }
 
@@ -718,7 +718,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_StartColor", (global::System.Type)typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_StartColor", (global::System.Type)typeof(global::System.Drawing.Color));
             }
         }
 
@@ -730,7 +730,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_StartColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_StartColor", (global::System.Type)typeof(void), (global::System.Type)typeof(global::System.Drawing.Color));
             }
         }
 
@@ -742,7 +742,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_UseColorRange", (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_UseColorRange", (global::System.Type)typeof(bool));
             }
         }
 
@@ -754,7 +754,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_UseColorRange", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_UseColorRange", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
             }
         }
 
@@ -766,7 +766,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_UsePalette", (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_UsePalette", (global::System.Type)typeof(bool));
             }
         }
 
@@ -778,7 +778,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_UsePaletteMin", (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "get_UsePaletteMin", (global::System.Type)typeof(bool));
             }
         }
 
@@ -790,7 +790,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_UsePaletteMin", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_UsePaletteMin", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
             }
         }
 
@@ -802,7 +802,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Custom3DPalette, bool> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,bool>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_UsePalette", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "set_UsePalette", (global::System.Type)typeof(void), (global::System.Type)typeof(bool));
             }
         }
 
@@ -814,7 +814,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Custom3DPalette, int, global::System.Drawing.Color> shimDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Custom3DPalette,int,global::System.Drawing.Color>(value);
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(object)shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "ValueColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
+                ShimRuntime.SetShimPublicInstance(shimDelegate, typeof(global::Steema.TeeChart.Styles.Custom3DPalette), base.Instance, "ValueColor", (global::System.Type)typeof(global::System.Drawing.Color), (global::System.Type)typeof(int));
             }
         }
     }

@@ -63,7 +63,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // null instance covers every construction. The delegate receives the newly
                 // allocated object, and while the shim is set the library constructor body does
                 // not run, so fields it would initialise keep their default values.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, ".ctor", typeof(void));
             }
         }
         
@@ -86,7 +86,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(global::Steema.TeeChart.Chart)};
                 // The null instance makes every CustomBar(Chart) construction inside the context
                 // run the delegate instead of the library constructor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, ".ctor", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, ".ctor", typeof(void), paramTypes);
             }
         }
         
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(int)};
                 // this.Instance limits the detour to the object this shim wraps. The return type
                 // typeof(int) is part of the lookup together with the name and the parameter list.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "ApplyBarOffset", typeof(int), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "ApplyBarOffset", typeof(int), paramTypes);
             }
         }
         
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(int)};
                 // Both BarRectangle shims register under the same name "BarRectangle", so each can
                 // be set on its own without disturbing the other overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "BarRectangle", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "BarRectangle", typeof(void), paramTypes);
             }
         }
         
@@ -249,7 +249,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(global::System.Drawing.Rectangle)};
                 // Scoped to this.Instance. A test that must catch every bar drawn by this series
                 // has to set both BarRectangle shims, one for each overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "BarRectangle", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "BarRectangle", typeof(void), paramTypes);
             }
         }
 
@@ -276,7 +276,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // The detour is attached to this.Instance only. Every other CustomBar keeps
                 // running the library version of InternalApplyBarMargin unless the AllInstances
                 // shim of the same name is set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "InternalApplyBarMargin", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "InternalApplyBarMargin", typeof(void), paramTypes);
             }
         }
         
@@ -298,7 +298,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(global::System.Drawing.Point)};
                 // Return type typeof(bool) is part of the lookup. Clicked, the public method,
                 // returns int and has a separate shim.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "InternalClicked", typeof(bool), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "InternalClicked", typeof(bool), paramTypes);
             }
         }
         
@@ -320,7 +320,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(bool)};
                 // Non-public registration. Setting this shim does not change PointOrigin, which
                 // has its own entry below.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "InternalPointOrigin", typeof(double), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "InternalPointOrigin", typeof(double), paramTypes);
             }
         }
         
@@ -342,7 +342,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(global::System.Drawing.Rectangle)};
                 // Only legend shapes drawn by this.Instance are replaced. Other series still draw
                 // their own legend shapes.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DrawLegendShape", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DrawLegendShape", typeof(void), paramTypes);
             }
         }
         
@@ -361,7 +361,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(int)};
                 // The int return type and the single int parameter, together with the name,
                 // identify the target.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "InternalCalcMarkLength", typeof(int), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "InternalCalcMarkLength", typeof(int), paramTypes);
             }
         }
         
@@ -379,7 +379,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(int),
                         typeof(int)};
                 // Scoped to this.Instance. The two int entries above must stay in signature order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "InternalGetOriginPos", typeof(int), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "InternalGetOriginPos", typeof(int), paramTypes);
             }
         }
         
@@ -399,7 +399,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(bool)};
                 // Setting this shim leaves InternalPointOrigin on the library code. A test that
                 // needs both replaced must set both.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "PointOrigin", typeof(double), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "PointOrigin", typeof(double), paramTypes);
             }
         }
         
@@ -415,7 +415,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar>(value);
                 // Without a parameter list, the name, return type and visibility must be enough to
                 // pick the method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DoBeforeDrawChart", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DoBeforeDrawChart", typeof(void));
             }
         }
         
@@ -432,7 +432,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar>(value);
                 // The FakesDelegates.Action a test supplies is widened to take the CustomBar,
                 // which the detour then ignores.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DoCalcBarWidth", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DoCalcBarWidth", typeof(void));
             }
         }
         
@@ -450,7 +450,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(int)};
                 // Non-public, scoped to this.Instance, with int as the return type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "CalcMarkLength", typeof(int), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "CalcMarkLength", typeof(int), paramTypes);
             }
         }
         
@@ -466,7 +466,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar>(value);
                 // The void return type is passed explicitly, even for parameterless methods, as
                 // part of the lookup.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "CalcDepthPositions", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "CalcDepthPositions", typeof(void));
             }
         }
         
@@ -482,7 +482,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar>(value);
                 // Only this.Instance is affected. Other series keep the library behaviour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "CalcRelativeGradient", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "CalcRelativeGradient", typeof(void));
             }
         }
         
@@ -498,7 +498,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar>(value);
                 // Scoped to this.Instance like the other parameterless detours in this class.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "CalcZOrder", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "CalcZOrder", typeof(void));
             }
         }
         
@@ -518,7 +518,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(int)};
                 // Two ints in, int out. This detour does not catch calls that go straight to
                 // InternalClicked.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "Clicked", typeof(int), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "Clicked", typeof(int), paramTypes);
             }
         }
         
@@ -538,7 +538,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(global::Steema.TeeChart.Styles.BarStyles)};
                 // Non-public and scoped to this.Instance. The BarStyles entry must be the enum
                 // type itself.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DrawTickLine", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DrawTickLine", typeof(void), paramTypes);
             }
         }
         
@@ -559,7 +559,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(int),
                         typeof(global::Steema.TeeChart.Styles.BarStyles)};
                 // Setting this shim leaves DrawTickLine on the library code for this instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DrawTickLines", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DrawTickLines", typeof(void), paramTypes);
             }
         }
         
@@ -577,7 +577,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(int)};
                 // Non-public and scoped to this.Instance. Changing the BarStyles returned here
                 // affects only this series.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DoGetBarStyle", typeof(global::Steema.TeeChart.Styles.BarStyles), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "DoGetBarStyle", typeof(global::Steema.TeeChart.Styles.BarStyles), paramTypes);
             }
         }
 
@@ -603,7 +603,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(int)};
                     // Passing null instead of an instance attaches the detour to every CustomBar,
                     // not just to one object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "ApplyBarOffset", typeof(int), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "ApplyBarOffset", typeof(int), paramTypes);
                 }
             }
             
@@ -626,7 +626,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(int)};
                     // The null instance combined with the five-entry list affects only the
                     // coordinate overload, on every series.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "BarRectangle", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "BarRectangle", typeof(void), paramTypes);
                 }
             }
             
@@ -646,7 +646,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(global::System.Drawing.Rectangle)};
                     // Every series drawing through the Rectangle overload reaches this delegate
                     // while the shim is set.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "BarRectangle", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "BarRectangle", typeof(void), paramTypes);
                 }
             }
             
@@ -672,7 +672,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(int).MakeByRefType()};
                     // The null instance spreads the detour to every CustomBar, including ones
                     // created after this line runs, for as long as the context stays open.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "InternalApplyBarMargin", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "InternalApplyBarMargin", typeof(void), paramTypes);
                 }
             }
             
@@ -691,7 +691,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(int),
                             typeof(global::System.Drawing.Point)};
                     // The bool return type is part of the match, as in the instance-level setter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "InternalClicked", typeof(bool), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "InternalClicked", typeof(bool), paramTypes);
                 }
             }
             
@@ -710,7 +710,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(int),
                             typeof(bool)};
                     // Non-public registration with a null instance and a double return type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "InternalPointOrigin", typeof(double), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "InternalPointOrigin", typeof(double), paramTypes);
                 }
             }
             
@@ -731,7 +731,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(global::System.Drawing.Rectangle)};
                     // Three entries in declared order. A Graphics3D passed to the delegate is the
                     // one the library is drawing with.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DrawLegendShape", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DrawLegendShape", typeof(void), paramTypes);
                 }
             }
             
@@ -748,7 +748,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(int)};
                     // Int in, int out, non-public, null instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "InternalCalcMarkLength", typeof(int), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "InternalCalcMarkLength", typeof(int), paramTypes);
                 }
             }
             
@@ -766,7 +766,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(int),
                             typeof(int)};
                     // The two int entries must keep the order the method declares.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "InternalGetOriginPos", typeof(int), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "InternalGetOriginPos", typeof(int), paramTypes);
                 }
             }
             
@@ -784,7 +784,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(int),
                             typeof(bool)};
                     // InternalPointOrigin is not covered by this detour.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "PointOrigin", typeof(double), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "PointOrigin", typeof(double), paramTypes);
                 }
             }
             
@@ -800,7 +800,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar> @__action = value;
                     // Parameterless, so no type list. The name, return type and visibility
                     // identify it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DoBeforeDrawChart", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DoBeforeDrawChart", typeof(void));
                 }
             }
             
@@ -815,7 +815,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar> @__action = value;
                     // The delegate receives the series whose width is being calculated.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DoCalcBarWidth", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DoCalcBarWidth", typeof(void));
                 }
             }
             
@@ -832,7 +832,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(int)};
                     // Registered with int as both parameter and return type, null instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "CalcMarkLength", typeof(int), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "CalcMarkLength", typeof(int), paramTypes);
                 }
             }
             
@@ -846,7 +846,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar> @__action = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "CalcDepthPositions", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "CalcDepthPositions", typeof(void));
                 }
             }
             
@@ -860,7 +860,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar> @__action = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "CalcRelativeGradient", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "CalcRelativeGradient", typeof(void));
                 }
             }
             
@@ -874,7 +874,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar> @__action = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "CalcZOrder", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "CalcZOrder", typeof(void));
                 }
             }
             
@@ -892,7 +892,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(int),
                             typeof(int)};
                     // Two int entries and an int return type identify the method.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "Clicked", typeof(int), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "Clicked", typeof(int), paramTypes);
                 }
             }
             
@@ -910,7 +910,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(int),
                             typeof(global::Steema.TeeChart.Styles.BarStyles)};
                     // Non-public registration. DrawTickLines is not covered.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DrawTickLine", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DrawTickLine", typeof(void), paramTypes);
                 }
             }
             
@@ -929,7 +929,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(int),
                             typeof(global::Steema.TeeChart.Styles.BarStyles)};
                     // Three-entry list, null instance. DrawTickLine keeps its own behaviour.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DrawTickLines", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DrawTickLines", typeof(void), paramTypes);
                 }
             }
             
@@ -946,7 +946,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(int)};
                     // The return type typeof(BarStyles) is part of the lookup.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DoGetBarStyle", typeof(global::Steema.TeeChart.Styles.BarStyles), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "DoGetBarStyle", typeof(global::Steema.TeeChart.Styles.BarStyles), paramTypes);
                 }
             }
             
@@ -963,7 +963,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Getter delegates already take the CustomBar and return bool, so value is
                     // registered as given.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_AutoMarkPosition", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_AutoMarkPosition", typeof(bool));
                 }
             }
             
@@ -982,7 +982,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(bool)};
                     // Takes one bool and returns void. A null instance makes it apply to every
                     // series.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_AutoMarkPosition", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_AutoMarkPosition", typeof(void), paramTypes);
                 }
             }
             
@@ -997,7 +997,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Returns a Rectangle, which is a value type, so the caller gets its own copy
                     // of what the delegate returns.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_BarBounds", typeof(global::System.Drawing.Rectangle));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_BarBounds", typeof(global::System.Drawing.Rectangle));
                 }
             }
             
@@ -1011,7 +1011,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     // Getter with no parameters, registered by name and int return type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_BarBoundsMidX", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_BarBoundsMidX", typeof(int));
                 }
             }
             
@@ -1025,7 +1025,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     // Public, parameterless, int return, for every series.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "BarMargin", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "BarMargin", typeof(int));
                 }
             }
             
@@ -1038,7 +1038,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarStyle", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_BarStyle", typeof(global::Steema.TeeChart.Styles.BarStyles));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_BarStyle", typeof(global::Steema.TeeChart.Styles.BarStyles));
                 }
             }
             
@@ -1055,7 +1055,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.BarStyles)};
                     // The single enum entry matches the setter's value parameter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_BarStyle", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_BarStyle", typeof(void), paramTypes);
                 }
             }
             
@@ -1070,7 +1070,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Whatever object the delegate returns is what callers of Brush receive and
                     // may change.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush));
                 }
             }
             
@@ -1083,7 +1083,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CustomBarWidth", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_CustomBarWidth", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_CustomBarWidth", typeof(int));
                 }
             }
             
@@ -1100,7 +1100,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(int)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_CustomBarWidth", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_CustomBarWidth", typeof(void), paramTypes);
                 }
             }
             
@@ -1113,7 +1113,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dark3D", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_Dark3D", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_Dark3D", typeof(bool));
                 }
             }
             
@@ -1129,7 +1129,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(bool)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_Dark3D", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_Dark3D", typeof(void), paramTypes);
                 }
             }
             
@@ -1142,7 +1142,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DepthPercent", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_DepthPercent", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_DepthPercent", typeof(int));
                 }
             }
             
@@ -1158,7 +1158,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(int)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_DepthPercent", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_DepthPercent", typeof(void), paramTypes);
                 }
             }
             
@@ -1180,7 +1180,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventHandler)};
                     // Applies to every CustomBar. Handlers subscribed before this line ran are
                     // already stored by the library and are not passed to the delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "add_GetBarStyle", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "add_GetBarStyle", typeof(void), paramTypes);
                 }
             }
             
@@ -1200,7 +1200,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventHandler)};
                     // If add is shimmed and remove is not, removing a handler the shim swallowed
                     // goes to the library, which never stored it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "remove_GetBarStyle", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "remove_GetBarStyle", typeof(void), paramTypes);
                 }
             }
             
@@ -1213,7 +1213,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Gradient", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient));
                 }
             }
             
@@ -1226,7 +1226,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GradientRelative", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_GradientRelative", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_GradientRelative", typeof(bool));
                 }
             }
             
@@ -1242,7 +1242,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(bool)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_GradientRelative", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_GradientRelative", typeof(void), paramTypes);
                 }
             }
             
@@ -1260,7 +1260,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.Gradient)};
                     // One Gradient entry. The null instance covers every series.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_Gradient", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_Gradient", typeof(void), paramTypes);
                 }
             }
             
@@ -1278,7 +1278,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(double)};
                     // Both parameter and return are double. MinMandatoryValue is a separate
                     // member.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "MaxMandatoryValue", typeof(double), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "MaxMandatoryValue", typeof(double), paramTypes);
                 }
             }
             
@@ -1296,7 +1296,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(double)};
                     // Non-public registration with a null instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "MinMandatoryValue", typeof(double), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "MinMandatoryValue", typeof(double), paramTypes);
                 }
             }
             
@@ -1309,7 +1309,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MultiBar", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_MultiBar", typeof(global::Steema.TeeChart.Styles.MultiBars));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_MultiBar", typeof(global::Steema.TeeChart.Styles.MultiBars));
                 }
             }
             
@@ -1325,7 +1325,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Styles.MultiBars> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.MultiBars)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_MultiBar", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_MultiBar", typeof(void), paramTypes);
                 }
             }
             
@@ -1342,7 +1342,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(int)};
                     // The bool return type is part of the match.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "NewGroup", typeof(bool), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "NewGroup", typeof(bool), paramTypes);
                 }
             }
             
@@ -1357,7 +1357,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Without a parameter list, name, return type and visibility must single it
                     // out.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "NumSampleValues", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "NumSampleValues", typeof(int));
                 }
             }
             
@@ -1370,7 +1370,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OffsetPercent", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_OffsetPercent", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_OffsetPercent", typeof(int));
                 }
             }
             
@@ -1386,7 +1386,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(int)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_OffsetPercent", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_OffsetPercent", typeof(void), paramTypes);
                 }
             }
             
@@ -1399,7 +1399,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Origin", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_Origin", typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_Origin", typeof(double));
                 }
             }
             
@@ -1416,7 +1416,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, double> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(double)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_Origin", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_Origin", typeof(void), paramTypes);
                 }
             }
             
@@ -1429,7 +1429,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pen", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen));
                 }
             }
             
@@ -1445,7 +1445,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(bool)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "PrepareForGallery", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "PrepareForGallery", typeof(void), paramTypes);
                 }
             }
             
@@ -1471,7 +1471,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(global::Steema.TeeChart.Drawing.ChartBrush).MakeByRefType()};
                     // Registered as non-public, so a test can replace legend preparation for every
                     // series even though test code cannot call PrepareLegendCanvas directly.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "PrepareLegendCanvas", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "PrepareLegendCanvas", typeof(void), paramTypes);
                 }
             }
             
@@ -1487,7 +1487,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(int)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetBarSizePercent", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetBarSizePercent", typeof(void), paramTypes);
                 }
             }
             
@@ -1505,7 +1505,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)};
                     // One Chart entry. The null instance covers all series.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetChart", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetChart", typeof(void), paramTypes);
                 }
             }
             
@@ -1524,7 +1524,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(global::System.Drawing.Color),
                             typeof(global::System.Drawing.Drawing2D.LinearGradientMode)};
                     // Two entries in declared order, non-public, null instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetDefaultCylinderGradient", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetDefaultCylinderGradient", typeof(void), paramTypes);
                 }
             }
             
@@ -1540,7 +1540,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(bool)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetOtherBars", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetOtherBars", typeof(void), paramTypes);
                 }
             }
             
@@ -1558,7 +1558,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Color> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(global::System.Drawing.Color)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetPenBar", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetPenBar", typeof(void), paramTypes);
                 }
             }
             
@@ -1580,7 +1580,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(bool)};
                     // Same method name as the one-parameter registration above. The type list
                     // decides which overload gets the detour for all instances.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetPenBar", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetPenBar", typeof(void), paramTypes);
                 }
             }
             
@@ -1596,7 +1596,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Color> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(global::System.Drawing.Color)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetPenBrushBar", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetPenBrushBar", typeof(void), paramTypes);
                 }
             }
             
@@ -1612,7 +1612,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Color> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(global::System.Drawing.Color)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetSeriesColor", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetSeriesColor", typeof(void), paramTypes);
                 }
             }
             
@@ -1628,7 +1628,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(int)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetSubGallery", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SetSubGallery", typeof(void), paramTypes);
                 }
             }
             
@@ -1642,7 +1642,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     // Registered by name and return type only. There are no parameters to list.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "ShouldSerializeYOrigin", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "ShouldSerializeYOrigin", typeof(bool));
                 }
             }
             
@@ -1655,7 +1655,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SideMargins", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_SideMargins", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_SideMargins", typeof(bool));
                 }
             }
             
@@ -1670,7 +1670,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(bool)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_SideMargins", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_SideMargins", typeof(void), paramTypes);
                 }
             }
             
@@ -1683,7 +1683,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StackGroup", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_StackGroup", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_StackGroup", typeof(int));
                 }
             }
             
@@ -1699,7 +1699,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(int)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_StackGroup", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_StackGroup", typeof(void), paramTypes);
                 }
             }
             
@@ -1712,7 +1712,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SubGalleryStack", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SubGalleryStack", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "SubGalleryStack", typeof(bool));
                 }
             }
             
@@ -1725,7 +1725,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TickLines", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_TickLines", typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_TickLines", typeof(global::Steema.TeeChart.Drawing.ChartPen));
                 }
             }
             
@@ -1738,7 +1738,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UseOrigin", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_UseOrigin", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_UseOrigin", typeof(bool));
                 }
             }
             
@@ -1754,7 +1754,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(bool)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_UseOrigin", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_UseOrigin", typeof(void), paramTypes);
                 }
             }
             
@@ -1768,7 +1768,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_YOrigin", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_YOrigin", typeof(double));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "get_YOrigin", typeof(double));
                 }
             }
             
@@ -1784,7 +1784,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, double> @__action = value;
                     global::System.Type[] paramTypes = new global::System.Type[] {
                             typeof(double)};
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_YOrigin", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), null, "set_YOrigin", typeof(void), paramTypes);
                 }
             }
         }
@@ -1801,7 +1801,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // The receiver-less Func<bool> is widened inline and registered for this.Instance
                 // alone.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_AutoMarkPosition", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_AutoMarkPosition", typeof(bool));
             }
         }
 
@@ -1817,7 +1817,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(bool)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_AutoMarkPosition", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_AutoMarkPosition", typeof(void), paramTypes);
             }
         }
 
@@ -1831,7 +1831,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarBounds", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Rectangle>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_BarBounds", typeof(global::System.Drawing.Rectangle));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_BarBounds", typeof(global::System.Drawing.Rectangle));
             }
         }
 
@@ -1845,7 +1845,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 // Only get_BarBoundsMidX on this.Instance is replaced.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_BarBoundsMidX", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_BarBoundsMidX", typeof(int));
             }
         }
 
@@ -1859,7 +1859,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 // Parameterless with an int return, scoped to this.Instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "BarMargin", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "BarMargin", typeof(int));
             }
         }
 
@@ -1872,7 +1872,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BarStyle", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Styles.BarStyles>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_BarStyle", typeof(global::Steema.TeeChart.Styles.BarStyles));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Styles.BarStyles>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_BarStyle", typeof(global::Steema.TeeChart.Styles.BarStyles));
             }
         }
 
@@ -1889,7 +1889,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Styles.BarStyles> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Styles.BarStyles>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Styles.BarStyles)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_BarStyle", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_BarStyle", typeof(void), paramTypes);
             }
         }
         
@@ -1911,7 +1911,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventHandler)};
                 // Only subscriptions made on this.Instance are intercepted. GetBarStyle
                 // subscriptions on other series go to the library.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "add_GetBarStyle", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "add_GetBarStyle", typeof(void), paramTypes);
             }
         }
         
@@ -1930,7 +1930,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventHandler)};
                 // Scoped to this.Instance, like the add registration, so both accessors of one
                 // series can be replaced together.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "remove_GetBarStyle", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "remove_GetBarStyle", typeof(void), paramTypes);
             }
         }
         
@@ -1943,7 +1943,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Gradient", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Drawing.Gradient>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Drawing.Gradient>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient));
             }
         }
         
@@ -1959,7 +1959,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Drawing.Gradient> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Drawing.Gradient>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Drawing.Gradient)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_Gradient", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_Gradient", typeof(void), paramTypes);
             }
         }
         
@@ -1972,7 +1972,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GradientRelative", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_GradientRelative", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_GradientRelative", typeof(bool));
             }
         }
         
@@ -1987,7 +1987,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(bool)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_GradientRelative", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_GradientRelative", typeof(void), paramTypes);
             }
         }
 
@@ -2000,7 +2000,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MultiBar", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Styles.MultiBars>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_MultiBar", typeof(global::Steema.TeeChart.Styles.MultiBars));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Styles.MultiBars>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_MultiBar", typeof(global::Steema.TeeChart.Styles.MultiBars));
             }
         }
 
@@ -2015,7 +2015,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Styles.MultiBars> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Styles.MultiBars>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Styles.MultiBars)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_MultiBar", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_MultiBar", typeof(void), paramTypes);
             }
         }
         
@@ -2028,7 +2028,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Origin", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, double>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_Origin", typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, double>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_Origin", typeof(double));
             }
         }
         
@@ -2044,7 +2044,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, double> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, double>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_Origin", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_Origin", typeof(void), paramTypes);
             }
         }
         
@@ -2057,7 +2057,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UseOrigin", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_UseOrigin", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_UseOrigin", typeof(bool));
             }
         }
         
@@ -2072,7 +2072,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(bool)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_UseOrigin", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_UseOrigin", typeof(void), paramTypes);
             }
         }
         
@@ -2085,7 +2085,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_YOrigin", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, double>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_YOrigin", typeof(double));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, double>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_YOrigin", typeof(double));
             }
         }
         
@@ -2100,7 +2100,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, double> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, double>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_YOrigin", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_YOrigin", typeof(void), paramTypes);
             }
         }
         
@@ -2113,7 +2113,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SideMargins", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_SideMargins", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_SideMargins", typeof(bool));
             }
         }
         
@@ -2128,7 +2128,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(bool)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_SideMargins", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_SideMargins", typeof(void), paramTypes);
             }
         }
         
@@ -2141,7 +2141,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StackGroup", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_StackGroup", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_StackGroup", typeof(int));
             }
         }
         
@@ -2156,7 +2156,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(int)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_StackGroup", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_StackGroup", typeof(void), paramTypes);
             }
         }
         
@@ -2171,7 +2171,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 // Parameterless bool method, widened inline and scoped to this.Instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SubGalleryStack", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SubGalleryStack", typeof(bool));
             }
         }
         
@@ -2184,7 +2184,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TickLines", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Drawing.ChartPen>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_TickLines", typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Drawing.ChartPen>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_TickLines", typeof(global::Steema.TeeChart.Drawing.ChartPen));
             }
         }
         
@@ -2197,7 +2197,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Brush", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Drawing.ChartBrush>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Drawing.ChartBrush>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush));
             }
         }
         
@@ -2210,7 +2210,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CustomBarWidth", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_CustomBarWidth", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_CustomBarWidth", typeof(int));
             }
         }
         
@@ -2225,7 +2225,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(int)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_CustomBarWidth", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_CustomBarWidth", typeof(void), paramTypes);
             }
         }
         
@@ -2238,7 +2238,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dark3D", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_Dark3D", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_Dark3D", typeof(bool));
             }
         }
         
@@ -2253,7 +2253,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(bool)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_Dark3D", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_Dark3D", typeof(void), paramTypes);
             }
         }
         
@@ -2266,7 +2266,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DepthPercent", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_DepthPercent", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_DepthPercent", typeof(int));
             }
         }
         
@@ -2281,7 +2281,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(int)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_DepthPercent", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_DepthPercent", typeof(void), paramTypes);
             }
         }
         
@@ -2297,7 +2297,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CustomBar, double, double> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, double, double>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "MaxMandatoryValue", typeof(double), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "MaxMandatoryValue", typeof(double), paramTypes);
             }
         }
         
@@ -2314,7 +2314,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CustomBar, double, double> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, double, double>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "MinMandatoryValue", typeof(double), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "MinMandatoryValue", typeof(double), paramTypes);
             }
         }
         
@@ -2330,7 +2330,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.CustomBar, int, bool> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int, bool>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(int)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "NewGroup", typeof(bool), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "NewGroup", typeof(bool), paramTypes);
             }
         }
         
@@ -2344,7 +2344,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 // Widened inline. The int return type is part of the lookup.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "NumSampleValues", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "NumSampleValues", typeof(int));
             }
         }
         
@@ -2357,7 +2357,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OffsetPercent", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_OffsetPercent", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_OffsetPercent", typeof(int));
             }
         }
         
@@ -2372,7 +2372,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(int)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_OffsetPercent", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "set_OffsetPercent", typeof(void), paramTypes);
             }
         }
         
@@ -2385,7 +2385,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pen", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Drawing.ChartPen>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::Steema.TeeChart.Drawing.ChartPen>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen));
             }
         }
         
@@ -2401,7 +2401,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(bool)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "PrepareForGallery", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "PrepareForGallery", typeof(void), paramTypes);
             }
         }
         
@@ -2427,7 +2427,7 @@ namespace Steema.TeeChart.Styles.Fakes
                         typeof(global::Steema.TeeChart.Drawing.ChartBrush).MakeByRefType()};
                 // Scoped to this.Instance, so only this series gets the replaced legend
                 // preparation. Other series in the same chart keep the library behaviour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "PrepareLegendCanvas", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "PrepareLegendCanvas", typeof(void), paramTypes);
             }
         }
         
@@ -2443,7 +2443,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(int)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetBarSizePercent", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetBarSizePercent", typeof(void), paramTypes);
             }
         }
         
@@ -2460,7 +2460,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(global::Steema.TeeChart.Chart)};
                 // Only SetChart calls on this.Instance reach the delegate.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetChart", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetChart", typeof(void), paramTypes);
             }
         }
         
@@ -2478,7 +2478,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(global::System.Drawing.Color),
                         typeof(global::System.Drawing.Drawing2D.LinearGradientMode)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetDefaultCylinderGradient", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetDefaultCylinderGradient", typeof(void), paramTypes);
             }
         }
         
@@ -2494,7 +2494,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, bool> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(bool)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetOtherBars", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetOtherBars", typeof(void), paramTypes);
             }
         }
         
@@ -2511,7 +2511,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Color> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Color>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(global::System.Drawing.Color)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetPenBar", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetPenBar", typeof(void), paramTypes);
             }
         }
         
@@ -2529,7 +2529,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(global::System.Drawing.Color),
                         typeof(bool)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetPenBar", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetPenBar", typeof(void), paramTypes);
             }
         }
         
@@ -2545,7 +2545,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Color> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Color>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(global::System.Drawing.Color)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetPenBrushBar", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetPenBrushBar", typeof(void), paramTypes);
             }
         }
         
@@ -2561,7 +2561,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Color> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, global::System.Drawing.Color>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(global::System.Drawing.Color)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetSeriesColor", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetSeriesColor", typeof(void), paramTypes);
             }
         }
         
@@ -2577,7 +2577,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.CustomBar, int> @__action = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, int>(value);
                 global::System.Type[] paramTypes = new global::System.Type[] {
                         typeof(int)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetSubGallery", typeof(void), paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "SetSubGallery", typeof(void), paramTypes);
             }
         }
         
@@ -2591,7 +2591,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 // Registered by name and bool return type for this.Instance only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "ShouldSerializeYOrigin", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar, bool>(value), typeof(global::Steema.TeeChart.Styles.CustomBar), this.Instance, "ShouldSerializeYOrigin", typeof(bool));
             }
         }
 
@@ -2636,7 +2636,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // The null instance makes every GetBarStyleEventArgs construction in the
                     // context run the delegate instead of the library constructor. Values the
                     // constructor would store are then not stored.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), null, ".ctor", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), null, ".ctor", typeof(void), paramTypes);
                 }
             }
             
@@ -2685,7 +2685,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // The receiver-less Func is widened inline and then scoped to this.Instance.
                     // Other event-argument objects report their own Style.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs, global::Steema.TeeChart.Styles.BarStyles>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), this.Instance, "get_Style", typeof(global::Steema.TeeChart.Styles.BarStyles));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs, global::Steema.TeeChart.Styles.BarStyles>(value), typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), this.Instance, "get_Style", typeof(global::Steema.TeeChart.Styles.BarStyles));
                 }
             }
 
@@ -2706,7 +2706,7 @@ namespace Steema.TeeChart.Styles.Fakes
                             typeof(global::Steema.TeeChart.Styles.BarStyles)};
                     // Scoped to this.Instance. Because the library creates its own event-argument
                     // objects, a test needs a handle on that object for this scope to matter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), this.Instance, "set_Style", typeof(void), paramTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), this.Instance, "set_Style", typeof(void), paramTypes);
                 }
             }
             
@@ -2722,7 +2722,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Returns int and takes no parameters, so only the name and return type
                     // identify get_ValueIndex.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), this.Instance, "get_ValueIndex", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs, int>(value), typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), this.Instance, "get_ValueIndex", typeof(int));
                 }
             }
 
@@ -2743,7 +2743,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     {
                         // The delegate already takes the GetBarStyleEventArgs as its first
                         // parameter, so value is registered unchanged with a null instance.
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), null, "get_Style", typeof(global::Steema.TeeChart.Styles.BarStyles));
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), null, "get_Style", typeof(global::Steema.TeeChart.Styles.BarStyles));
                     }
                 }
                 
@@ -2762,7 +2762,7 @@ namespace Steema.TeeChart.Styles.Fakes
                                 typeof(global::Steema.TeeChart.Styles.BarStyles)};
                         // The single BarStyles entry matches the setter's one value parameter. The
                         // receiver is not listed in paramTypes.
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@__action)), typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), null, "set_Style", typeof(void), paramTypes);
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__action, typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), null, "set_Style", typeof(void), paramTypes);
                     }
                 }
                 
@@ -2778,7 +2778,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     {
                         // Null instance with no parameter list: every get_ValueIndex call in the
                         // context is answered by the delegate.
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), null, "get_ValueIndex", typeof(int));
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomBar.GetBarStyleEventArgs), null, "get_ValueIndex", typeof(int));
                     }
                 }
             }

@@ -58,7 +58,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				// that one object. Four overloads share the name "Add", so only the Type[] and the
 				// typeof(int) return type select this one. They must match the target's parameters
 				// exactly and in order.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double, double, double, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "Add", typeof(int), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double, double, double, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "Add", typeof(int), new global::System.Type[] {
                             typeof(double),
                             typeof(double),
                             typeof(double)});
@@ -74,7 +74,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double, double, double, global::System.Drawing.Color, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "Add", typeof(int), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double, double, double, global::System.Drawing.Color, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "Add", typeof(int), new global::System.Type[] {
                             typeof(double),
                             typeof(double),
                             typeof(double),
@@ -90,7 +90,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double, double, double, string, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "Add", typeof(int), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double, double, double, string, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "Add", typeof(int), new global::System.Type[] {
                             typeof(double),
                             typeof(double),
                             typeof(double),
@@ -107,7 +107,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double, double, double, string, global::System.Drawing.Color, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "Add", typeof(int), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double, double, double, string, global::System.Drawing.Color, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "Add", typeof(int), new global::System.Type[] {
                             typeof(double),
                             typeof(double),
                             typeof(double),
@@ -124,7 +124,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				// AddSampleValues is registered through the non-public call, in line with the 36
 				// in its attribute. The return type is typeof(void) because the delegate is an
 				// Action.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "AddSampleValues", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "AddSampleValues", typeof(void), new global::System.Type[] {
                             typeof(int)});
 			}
 		}
@@ -137,7 +137,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddValue", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double, double, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "AddValue", typeof(int), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double, double, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "AddValue", typeof(int), new global::System.Type[] {
                             typeof(double),
                             typeof(double)});
 			}
@@ -229,7 +229,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				// MakeByRefType is needed because both target parameters are passed by ref. A
 				// plain typeof(int) would describe a different signature. RefRefAction lets the
 				// replacement assign both values back to the caller.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "CalcHorizMargins", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "CalcHorizMargins", typeof(void), new global::System.Type[] {
                             typeof(int).MakeByRefType(),
                             typeof(int).MakeByRefType()});
 			}
@@ -244,7 +244,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcVerticalMargins", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "CalcVerticalMargins", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "CalcVerticalMargins", typeof(void), new global::System.Type[] {
                             typeof(int).MakeByRefType(),
                             typeof(int).MakeByRefType()});
 			}
@@ -263,7 +263,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				// exists to bind to before construction. The delegate already takes the
 				// CustomError being built as its first argument, so it is registered as it is,
 				// without Uncurrify. The empty Type[] selects the parameterless constructor.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, ".ctor", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, ".ctor", typeof(void), new global::System.Type[] {
                             });
 			}
 		}
@@ -275,7 +275,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			{
 				// The single Chart entry in the array selects the constructor overload that takes
 				// a Chart. The parameterless constructor is replaced only through Constructor.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, ".ctor", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
 			}
 		}
@@ -288,7 +288,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawBar", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int, int, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "DrawBar", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int, int, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "DrawBar", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int)});
@@ -304,7 +304,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawError", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, int, bool>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "DrawError", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Drawing.Graphics3D, int, int, int, int, bool>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "DrawError", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                             typeof(int),
                             typeof(int),
@@ -322,7 +322,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawLegendShape", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Drawing.Graphics3D, int, global::System.Drawing.Rectangle>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "DrawLegendShape", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Drawing.Graphics3D, int, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "DrawLegendShape", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                             typeof(int),
                             typeof(global::System.Drawing.Rectangle)});
@@ -337,7 +337,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorPen", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Drawing.ChartPen>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "get_ErrorPen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Drawing.ChartPen>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "get_ErrorPen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new global::System.Type[] {
                             });
 			}
 		}
@@ -351,7 +351,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorStyle", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Styles.ErrorStyles>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "get_ErrorStyle", typeof(global::Steema.TeeChart.Styles.ErrorStyles), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Styles.ErrorStyles>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "get_ErrorStyle", typeof(global::Steema.TeeChart.Styles.ErrorStyles), new global::System.Type[] {
                             });
 			}
 		}
@@ -365,7 +365,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorStyle", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Styles.ErrorStyles>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "set_ErrorStyle", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Styles.ErrorStyles>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "set_ErrorStyle", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.ErrorStyles)});
 			}
 		}
@@ -379,7 +379,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorValues", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Styles.ValueList>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "get_ErrorValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Styles.ValueList>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "get_ErrorValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
                             });
 			}
 		}
@@ -393,7 +393,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorWidth", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "get_ErrorWidth", typeof(int), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "get_ErrorWidth", typeof(int), new global::System.Type[] {
                             });
 			}
 		}
@@ -406,7 +406,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorWidth", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "set_ErrorWidth", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "set_ErrorWidth", typeof(void), new global::System.Type[] {
                             typeof(int)});
 			}
 		}
@@ -419,7 +419,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorWidthUnits", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Styles.ErrorWidthUnits>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "get_ErrorWidthUnits", typeof(global::Steema.TeeChart.Styles.ErrorWidthUnits), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Styles.ErrorWidthUnits>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "get_ErrorWidthUnits", typeof(global::Steema.TeeChart.Styles.ErrorWidthUnits), new global::System.Type[] {
                             });
 			}
 		}
@@ -429,7 +429,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorWidthUnits", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Styles.ErrorWidthUnits>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "set_ErrorWidthUnits", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Styles.ErrorWidthUnits>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "set_ErrorWidthUnits", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.ErrorWidthUnits)});
 			}
 		}
@@ -443,7 +443,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MaxYValue", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "MaxYValue", typeof(double), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "MaxYValue", typeof(double), new global::System.Type[] {
                             });
 			}
 		}
@@ -453,7 +453,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MinYValue", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "MinYValue", typeof(double), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, double>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "MinYValue", typeof(double), new global::System.Type[] {
                             });
 			}
 		}
@@ -466,7 +466,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareErrorPen", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Drawing.Graphics3D, int>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "PrepareErrorPen", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::Steema.TeeChart.Drawing.Graphics3D, int>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "PrepareErrorPen", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                             typeof(int)});
 			}
@@ -480,7 +480,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareForGallery", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, bool>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "PrepareForGallery", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, bool>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "PrepareForGallery", typeof(void), new global::System.Type[] {
                             typeof(bool)});
 			}
 		}
@@ -494,7 +494,7 @@ namespace Steema.TeeChart.Styles.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSeriesColor", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::System.Drawing.Color>(value))), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "SetSeriesColor", typeof(void), new global::System.Type[] {
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.CustomError, global::System.Drawing.Color>(value), typeof(global::Steema.TeeChart.Styles.CustomError), base.Instance, "SetSeriesColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
 			}
 		}
@@ -516,7 +516,7 @@ namespace Steema.TeeChart.Styles.Fakes
 					// an explicit first argument, which is why none of them goes through
 					// Uncurrify. The Type[] still picks the Add overload, as in the per-instance
 					// setter.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "Add", typeof(int), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "Add", typeof(int), new global::System.Type[] {
                                 typeof(double),
                                 typeof(double),
                                 typeof(double)});
@@ -528,7 +528,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "Add", typeof(int), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "Add", typeof(int), new global::System.Type[] {
                                 typeof(double),
                                 typeof(double),
                                 typeof(double),
@@ -541,7 +541,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "Add", typeof(int), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "Add", typeof(int), new global::System.Type[] {
                                 typeof(double),
                                 typeof(double),
                                 typeof(double),
@@ -554,7 +554,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "Add", typeof(int), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "Add", typeof(int), new global::System.Type[] {
                                 typeof(double),
                                 typeof(double),
                                 typeof(double),
@@ -572,7 +572,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddSampleValues", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "AddSampleValues", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "AddSampleValues", typeof(void), new global::System.Type[] {
                                 typeof(int)});
 				}
 			}
@@ -582,7 +582,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddValue", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "AddValue", typeof(int), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "AddValue", typeof(int), new global::System.Type[] {
                                 typeof(double),
                                 typeof(double)});
 				}
@@ -597,7 +597,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcHorizMargins", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "CalcHorizMargins", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "CalcHorizMargins", typeof(void), new global::System.Type[] {
                                 typeof(int).MakeByRefType(),
                                 typeof(int).MakeByRefType()});
 				}
@@ -608,7 +608,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcVerticalMargins", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "CalcVerticalMargins", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "CalcVerticalMargins", typeof(void), new global::System.Type[] {
                                 typeof(int).MakeByRefType(),
                                 typeof(int).MakeByRefType()});
 				}
@@ -619,7 +619,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawBar", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "DrawBar", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "DrawBar", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(int),
                                 typeof(int)});
@@ -635,7 +635,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawError", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "DrawError", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "DrawError", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                                 typeof(int),
                                 typeof(int),
@@ -650,7 +650,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawLegendShape", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "DrawLegendShape", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "DrawLegendShape", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                                 typeof(int),
                                 typeof(global::System.Drawing.Rectangle)});
@@ -665,7 +665,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorPen", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "get_ErrorPen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "get_ErrorPen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new global::System.Type[] {
                                 });
 				}
 			}
@@ -675,7 +675,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorStyle", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "get_ErrorStyle", typeof(global::Steema.TeeChart.Styles.ErrorStyles), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "get_ErrorStyle", typeof(global::Steema.TeeChart.Styles.ErrorStyles), new global::System.Type[] {
                                 });
 				}
 			}
@@ -685,7 +685,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorStyle", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "set_ErrorStyle", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "set_ErrorStyle", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.ErrorStyles)});
 				}
 			}
@@ -695,7 +695,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorValues", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "get_ErrorValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "get_ErrorValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
                                 });
 				}
 			}
@@ -705,7 +705,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorWidth", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "get_ErrorWidth", typeof(int), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "get_ErrorWidth", typeof(int), new global::System.Type[] {
                                 });
 				}
 			}
@@ -715,7 +715,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorWidth", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "set_ErrorWidth", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "set_ErrorWidth", typeof(void), new global::System.Type[] {
                                 typeof(int)});
 				}
 			}
@@ -725,7 +725,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ErrorWidthUnits", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "get_ErrorWidthUnits", typeof(global::Steema.TeeChart.Styles.ErrorWidthUnits), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "get_ErrorWidthUnits", typeof(global::Steema.TeeChart.Styles.ErrorWidthUnits), new global::System.Type[] {
                                 });
 				}
 			}
@@ -735,7 +735,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ErrorWidthUnits", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "set_ErrorWidthUnits", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "set_ErrorWidthUnits", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.ErrorWidthUnits)});
 				}
 			}
@@ -748,7 +748,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MaxYValue", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "MaxYValue", typeof(double), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "MaxYValue", typeof(double), new global::System.Type[] {
                                 });
 				}
 			}
@@ -758,7 +758,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MinYValue", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "MinYValue", typeof(double), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "MinYValue", typeof(double), new global::System.Type[] {
                                 });
 				}
 			}
@@ -768,7 +768,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareErrorPen", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "PrepareErrorPen", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "PrepareErrorPen", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                                 typeof(int)});
 				}
@@ -779,7 +779,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareForGallery", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "PrepareForGallery", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "PrepareForGallery", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
 				}
 			}
@@ -789,7 +789,7 @@ namespace Steema.TeeChart.Styles.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSeriesColor", 36)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.CustomError), null, "SetSeriesColor", typeof(void), new global::System.Type[] {
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.CustomError), null, "SetSeriesColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
 				}
 			}

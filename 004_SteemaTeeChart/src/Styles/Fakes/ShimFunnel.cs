@@ -35,7 +35,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // as its first argument, which is the form the runtime calls. Passing
                 // this.Instance limits the detour to that one object, so every other Funnel keeps
                 // the real getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_AboveColor", typeof(System.Drawing.Color), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_AboveColor", typeof(System.Drawing.Color), new Type[0]);
             }
         }
         
@@ -46,7 +46,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> AboveColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AboveColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_AboveColor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_AboveColor", typeof(void), new Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -61,7 +61,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // The name "Add" alone does not pick a method. The four parameter types, in this
                 // order, together with the int return type select the overload. If any of them is
                 // changed or reordered, a different signature is named.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double, double, string, System.Drawing.Color, int>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "Add", typeof(int), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double, double, string, System.Drawing.Color, int>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "Add", typeof(int), new Type[] {
                             typeof(double),
                             typeof(double),
                             typeof(string),
@@ -75,7 +75,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // AddSampleValues is not public, so the setter goes through
                 // SetShimNonPublicInstance. The name string and the type list are matched only at
                 // run time, so a renamed or re-typed member is not caught when compiling.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "AddSampleValues", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "AddSampleValues", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -87,7 +87,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> AutoUpdateGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoUpdate", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, bool>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_AutoUpdate", typeof(bool), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, bool>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_AutoUpdate", typeof(bool), new Type[0]);
             }
         }
         
@@ -98,7 +98,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> AutoUpdateSetBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoUpdate", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, bool>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_AutoUpdate", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, bool>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_AutoUpdate", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -137,7 +137,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> BelowColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BelowColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_BelowColor", typeof(System.Drawing.Color), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_BelowColor", typeof(System.Drawing.Color), new Type[0]);
             }
         }
         
@@ -148,7 +148,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> BelowColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BelowColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_BelowColor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_BelowColor", typeof(void), new Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.ChartBrush> BrushGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Brush", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Drawing.ChartBrush>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_Brush", typeof(Steema.TeeChart.Drawing.ChartBrush), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Drawing.ChartBrush>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_Brush", typeof(Steema.TeeChart.Drawing.ChartBrush), new Type[0]);
             }
         }
         
@@ -213,7 +213,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // Both constructor shims register under ".ctor". Only this empty type list, and
                 // the Chart list in ConstructorChart, tell the two overloads apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, ".ctor", typeof(void), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
@@ -224,7 +224,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Chart> ConstructorChart {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, ".ctor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, ".ctor", typeof(void), new Type[] {
                             typeof(Steema.TeeChart.Chart)});
             }
         }
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CountLegendItems {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CountLegendItems", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "CountLegendItems", typeof(int), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "CountLegendItems", typeof(int), new Type[0]);
             }
         }
         
@@ -247,7 +247,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, System.Drawing.Color> DefineFunnelRegionInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DefineFunnelRegion", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, System.Drawing.Color>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "DefineFunnelRegion", typeof(System.Drawing.Color), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, System.Drawing.Color>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "DefineFunnelRegion", typeof(System.Drawing.Color), new Type[] {
                             typeof(int)});
             }
         }
@@ -259,7 +259,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> DescriptionGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, string>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_Description", typeof(string), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, string>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_Description", typeof(string), new Type[0]);
             }
         }
         
@@ -270,7 +270,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> DifferenceLimitGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DifferenceLimit", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_DifferenceLimit", typeof(double), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_DifferenceLimit", typeof(double), new Type[0]);
             }
         }
         
@@ -281,7 +281,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> DifferenceLimitSetDouble {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DifferenceLimit", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_DifferenceLimit", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_DifferenceLimit", typeof(void), new Type[] {
                             typeof(double)});
             }
         }
@@ -293,7 +293,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DoBeforeDrawChart {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoBeforeDrawChart", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "DoBeforeDrawChart", typeof(void), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "DoBeforeDrawChart", typeof(void), new Type[0]);
             }
         }
         
@@ -304,7 +304,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Draw {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Draw", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "Draw", typeof(void), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "Draw", typeof(void), new Type[0]);
             }
         }
         
@@ -315,7 +315,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, string, Steema.TeeChart.Styles.SeriesMarks.Position> DrawMarkInt32StringSeriesMarksPosition {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawMark", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, string, Steema.TeeChart.Styles.SeriesMarks.Position>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "DrawMark", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, string, Steema.TeeChart.Styles.SeriesMarks.Position>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "DrawMark", typeof(void), new Type[] {
                             typeof(int),
                             typeof(string),
                             typeof(Steema.TeeChart.Styles.SeriesMarks.Position)});
@@ -329,7 +329,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> DrawValueInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "DrawValue", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "DrawValue", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -345,7 +345,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // MakeByRefType is what lets the lookup match the ref parameter. Listing the plain
                 // PolygonStyle type here would describe a different signature and would not match
                 // this one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, Steema.TeeChart.Styles.PolygonStyle, int[]>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "GetBounds", typeof(int[]), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, Steema.TeeChart.Styles.PolygonStyle, int[]>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "GetBounds", typeof(int[]), new Type[] {
                             typeof(int),
                             typeof(Steema.TeeChart.Styles.PolygonStyle).MakeByRefType()});
             }
@@ -358,7 +358,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, string> GetMarkTextInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMarkText", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, string>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "GetMarkText", typeof(string), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, string>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "GetMarkText", typeof(string), new Type[] {
                             typeof(int)});
             }
         }
@@ -370,7 +370,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, System.Drawing.Color> LegendItemColorInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LegendItemColor", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, System.Drawing.Color>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "LegendItemColor", typeof(System.Drawing.Color), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, System.Drawing.Color>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "LegendItemColor", typeof(System.Drawing.Color), new Type[] {
                             typeof(int)});
             }
         }
@@ -382,7 +382,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, Steema.TeeChart.LegendTextStyles, string> LegendStringInt32LegendTextStyles {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LegendString", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, Steema.TeeChart.LegendTextStyles, string>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "LegendString", typeof(string), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, int, Steema.TeeChart.LegendTextStyles, string>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "LegendString", typeof(string), new Type[] {
                             typeof(int),
                             typeof(Steema.TeeChart.LegendTextStyles)});
             }
@@ -395,7 +395,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.ChartPen> LinesPenGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LinesPen", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Drawing.ChartPen>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_LinesPen", typeof(Steema.TeeChart.Drawing.ChartPen), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Drawing.ChartPen>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_LinesPen", typeof(Steema.TeeChart.Drawing.ChartPen), new Type[0]);
             }
         }
         
@@ -406,7 +406,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> MaxXValue {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MaxXValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "MaxXValue", typeof(double), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "MaxXValue", typeof(double), new Type[0]);
             }
         }
         
@@ -416,7 +416,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> MinXValue {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MinXValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "MinXValue", typeof(double), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "MinXValue", typeof(double), new Type[0]);
             }
         }
         
@@ -426,7 +426,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> MinYValue {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MinYValue", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "MinYValue", typeof(double), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, double>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "MinYValue", typeof(double), new Type[0]);
             }
         }
         
@@ -436,7 +436,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.ValueList> OpportunityValuesGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OpportunityValues", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Styles.ValueList>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_OpportunityValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Styles.ValueList>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_OpportunityValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
             }
         }
         
@@ -446,7 +446,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.ChartPen> PenGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pen", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Drawing.ChartPen>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_Pen", typeof(Steema.TeeChart.Drawing.ChartPen), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Drawing.ChartPen>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_Pen", typeof(Steema.TeeChart.Drawing.ChartPen), new Type[0]);
             }
         }
         
@@ -457,7 +457,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.ValueList> QuoteValuesGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_QuoteValues", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Styles.ValueList>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_QuoteValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Styles.ValueList>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_QuoteValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
             }
         }
         
@@ -468,7 +468,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> QuotesSortedGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_QuotesSorted", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, bool>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_QuotesSorted", typeof(bool), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, bool>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_QuotesSorted", typeof(bool), new Type[0]);
             }
         }
         
@@ -479,7 +479,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> QuotesSortedSetBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_QuotesSorted", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, bool>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_QuotesSorted", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, bool>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_QuotesSorted", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -491,7 +491,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Recalc {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Recalc", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "Recalc", typeof(void), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "Recalc", typeof(void), new Type[0]);
             }
         }
         
@@ -502,7 +502,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Chart> SetChartChart {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetChart", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Chart>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "SetChart", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Chart>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "SetChart", typeof(void), new Type[] {
                             typeof(Steema.TeeChart.Chart)});
             }
         }
@@ -514,7 +514,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> WithinColorGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_WithinColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_WithinColor", typeof(System.Drawing.Color), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "get_WithinColor", typeof(System.Drawing.Color), new Type[0]);
             }
         }
         
@@ -524,7 +524,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> WithinColorSetColor {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_WithinColor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>())), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_WithinColor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Styles.Funnel, System.Drawing.Color>(), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), this.Instance, "set_WithinColor", typeof(void), new Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -543,14 +543,14 @@ namespace Steema.TeeChart.Styles.Fakes {
                     // A null instance makes the detour apply to every Funnel. This delegate
                     // already takes the Funnel as its first argument, so it is passed on as it
                     // stands, without Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_AboveColor", typeof(System.Drawing.Color), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_AboveColor", typeof(System.Drawing.Color), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel, System.Drawing.Color> AboveColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AboveColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_AboveColor", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_AboveColor", typeof(void), new Type[] {
                                 typeof(System.Drawing.Color)});
                 }
             }
@@ -562,7 +562,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, double, double, string, System.Drawing.Color, int> AddDoubleDoubleStringColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "Add", typeof(int), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "Add", typeof(int), new Type[] {
                                 typeof(double),
                                 typeof(double),
                                 typeof(string),
@@ -576,7 +576,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                     // Non-public members registered for every instance use
                     // SetShimNonPublicInstance with a null instance. The name and the type list
                     // must match exactly.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "AddSampleValues", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "AddSampleValues", typeof(void), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -584,14 +584,14 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, bool> AutoUpdateGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoUpdate", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_AutoUpdate", typeof(bool), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_AutoUpdate", typeof(bool), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel, bool> AutoUpdateSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoUpdate", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_AutoUpdate", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_AutoUpdate", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -599,14 +599,14 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, System.Drawing.Color> BelowColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_BelowColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_BelowColor", typeof(System.Drawing.Color), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_BelowColor", typeof(System.Drawing.Color), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel, System.Drawing.Color> BelowColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BelowColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_BelowColor", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_BelowColor", typeof(void), new Type[] {
                                 typeof(System.Drawing.Color)});
                 }
             }
@@ -614,7 +614,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Drawing.ChartBrush> BrushGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Brush", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_Brush", typeof(Steema.TeeChart.Drawing.ChartBrush), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_Brush", typeof(Steema.TeeChart.Drawing.ChartBrush), new Type[0]);
                 }
             }
             
@@ -625,14 +625,14 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, int> CountLegendItems {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CountLegendItems", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "CountLegendItems", typeof(int), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "CountLegendItems", typeof(int), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, int, System.Drawing.Color> DefineFunnelRegionInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DefineFunnelRegion", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "DefineFunnelRegion", typeof(System.Drawing.Color), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "DefineFunnelRegion", typeof(System.Drawing.Color), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -640,21 +640,21 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, string> DescriptionGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_Description", typeof(string), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_Description", typeof(string), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, double> DifferenceLimitGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DifferenceLimit", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_DifferenceLimit", typeof(double), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_DifferenceLimit", typeof(double), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel, double> DifferenceLimitSetDouble {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DifferenceLimit", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_DifferenceLimit", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_DifferenceLimit", typeof(void), new Type[] {
                                 typeof(double)});
                 }
             }
@@ -666,7 +666,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel> DoBeforeDrawChart {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoBeforeDrawChart", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "DoBeforeDrawChart", typeof(void), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "DoBeforeDrawChart", typeof(void), new Type[0]);
                 }
             }
             
@@ -677,7 +677,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel> Draw {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Draw", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "Draw", typeof(void), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "Draw", typeof(void), new Type[0]);
                 }
             }
             
@@ -688,7 +688,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel, int, string, Steema.TeeChart.Styles.SeriesMarks.Position> DrawMarkInt32StringSeriesMarksPosition {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawMark", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "DrawMark", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "DrawMark", typeof(void), new Type[] {
                                 typeof(int),
                                 typeof(string),
                                 typeof(Steema.TeeChart.Styles.SeriesMarks.Position)});
@@ -698,7 +698,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel, int> DrawValueInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "DrawValue", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "DrawValue", typeof(void), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -710,7 +710,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<Steema.TeeChart.Styles.Funnel, int, Steema.TeeChart.Styles.PolygonStyle, int[]> GetBoundsInt32PolygonStyleRef {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetBounds", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "GetBounds", typeof(int[]), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "GetBounds", typeof(int[]), new Type[] {
                                 typeof(int),
                                 typeof(Steema.TeeChart.Styles.PolygonStyle).MakeByRefType()});
                 }
@@ -719,7 +719,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, int, string> GetMarkTextInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMarkText", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "GetMarkText", typeof(string), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "GetMarkText", typeof(string), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -727,7 +727,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, int, System.Drawing.Color> LegendItemColorInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LegendItemColor", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "LegendItemColor", typeof(System.Drawing.Color), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "LegendItemColor", typeof(System.Drawing.Color), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -739,7 +739,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, int, Steema.TeeChart.LegendTextStyles, string> LegendStringInt32LegendTextStyles {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LegendString", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "LegendString", typeof(string), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "LegendString", typeof(string), new Type[] {
                                 typeof(int),
                                 typeof(Steema.TeeChart.LegendTextStyles)});
                 }
@@ -748,63 +748,63 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Drawing.ChartPen> LinesPenGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LinesPen", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_LinesPen", typeof(Steema.TeeChart.Drawing.ChartPen), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_LinesPen", typeof(Steema.TeeChart.Drawing.ChartPen), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, double> MaxXValue {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MaxXValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "MaxXValue", typeof(double), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "MaxXValue", typeof(double), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, double> MinXValue {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MinXValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "MinXValue", typeof(double), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "MinXValue", typeof(double), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, double> MinYValue {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MinYValue", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "MinYValue", typeof(double), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "MinYValue", typeof(double), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Styles.ValueList> OpportunityValuesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OpportunityValues", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_OpportunityValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_OpportunityValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Drawing.ChartPen> PenGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pen", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_Pen", typeof(Steema.TeeChart.Drawing.ChartPen), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_Pen", typeof(Steema.TeeChart.Drawing.ChartPen), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Styles.ValueList> QuoteValuesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_QuoteValues", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_QuoteValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_QuoteValues", typeof(Steema.TeeChart.Styles.ValueList), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, bool> QuotesSortedGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_QuotesSorted", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_QuotesSorted", typeof(bool), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_QuotesSorted", typeof(bool), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel, bool> QuotesSortedSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_QuotesSorted", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_QuotesSorted", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_QuotesSorted", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -816,7 +816,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel> Recalc {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Recalc", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "Recalc", typeof(void), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "Recalc", typeof(void), new Type[0]);
                 }
             }
             
@@ -826,7 +826,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel, Steema.TeeChart.Chart> SetChartChart {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetChart", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "SetChart", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "SetChart", typeof(void), new Type[] {
                                 typeof(Steema.TeeChart.Chart)});
                 }
             }
@@ -834,14 +834,14 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Funnel, System.Drawing.Color> WithinColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_WithinColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_WithinColor", typeof(System.Drawing.Color), new Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "get_WithinColor", typeof(System.Drawing.Color), new Type[0]);
                 }
             }
             
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Styles.Funnel, System.Drawing.Color> WithinColorSetColor {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_WithinColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_WithinColor", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, ((global::System.Type)(typeof(global::Steema.TeeChart.Styles.Funnel))), null, "set_WithinColor", typeof(void), new Type[] {
                                 typeof(System.Drawing.Color)});
                 }
             }

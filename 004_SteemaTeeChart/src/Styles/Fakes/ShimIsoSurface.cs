@@ -37,7 +37,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // Passing this.Instance limits the detour to that one object, so other IsoSurface
                 // objects still run the real getter. The empty Type array and the ChartPen return
                 // type must match the real getter's signature exactly, or no method is matched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, global::Steema.TeeChart.Drawing.ChartPen>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "get_BandPen", typeof(Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, global::Steema.TeeChart.Drawing.ChartPen>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "get_BandPen", typeof(Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
             }
         }
         
@@ -48,7 +48,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // One ChartPen parameter and a void return identify the setter. The delegate
                 // receives the value being assigned, and the original setter does not run for this
                 // instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, global::Steema.TeeChart.Drawing.ChartPen>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "set_BandPen", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, global::Steema.TeeChart.Drawing.ChartPen>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "set_BandPen", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Drawing.ChartPen)});
             }
         }
@@ -134,7 +134,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // CalcFirstLevel takes no arguments, so the Type array is empty. The int the
                 // detour returns is what the caller of CalcFirstLevel receives on this instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "CalcFirstLevel", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "CalcFirstLevel", typeof(int), new System.Type[0]);
             }
         }
         
@@ -146,7 +146,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // Type entries use MakeByRefType. RefRefAction exposes those two as ref
                 // parameters. Whatever the detour writes to them is what the caller of CalcLR
                 // holds afterwards.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int, int>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "CalcLR", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int, int>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "CalcLR", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int).MakeByRefType(),
                             typeof(int).MakeByRefType()});
@@ -159,7 +159,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // The single int in the Type array matches the one argument of CalcOposite. The
                 // detour's int result replaces the real return value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "CalcOposite", typeof(int), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "CalcOposite", typeof(int), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -170,7 +170,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // CalcPoint is matched by two int parameters and a Point3D return. Point3D comes
                 // back from the detour by value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int, Steema.TeeChart.Drawing.Point3D>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "CalcPoint", typeof(Steema.TeeChart.Drawing.Point3D), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int, Steema.TeeChart.Drawing.Point3D>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "CalcPoint", typeof(Steema.TeeChart.Drawing.Point3D), new System.Type[] {
                             typeof(int),
                             typeof(int)});
             }
@@ -183,7 +183,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // The Point3D parameter is passed by reference. A detour that assigns to it
                 // replaces the point the caller gets back, because RefAction hands the same
                 // variable through rather than a copy.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int, Steema.TeeChart.Drawing.Point3D>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "CalcXZ", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int, Steema.TeeChart.Drawing.Point3D>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "CalcXZ", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(Steema.TeeChart.Drawing.Point3D).MakeByRefType()});
@@ -198,7 +198,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // bind to, so the instance argument is null and the property is static. The
                 // delegate receives the object under construction. The empty Type array selects
                 // the parameterless constructor, not the one taking a Chart.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -209,7 +209,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // The single Chart entry in the Type array is the only thing that separates this
                 // overload from the parameterless constructor. Both share the name .ctor and the
                 // same attribute flags.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -220,7 +220,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // get_Description is public, so this uses SetShimPublicInstance with flag 20. The
                 // string the detour returns is what callers see for this one object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, string>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "get_Description", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, string>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "get_Description", typeof(string), new System.Type[0]);
             }
         }
         
@@ -230,7 +230,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // Draw takes nothing and returns nothing, so a plain Action is enough. Uncurrify
                 // still adds the instance parameter the runtime expects.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "Draw", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "Draw", typeof(void), new System.Type[0]);
             }
         }
         
@@ -239,7 +239,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawCell", 36)]
             set {
                 // The two ints of DrawCell arrive in the delegate in declaration order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "DrawCell", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "DrawCell", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int)});
             }
@@ -251,7 +251,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // MakeArrayType builds the Point[] type used for matching. Array length is not
                 // part of the signature, so any length reaches the detour.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[], int, int>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "DrawLine", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[], int, int>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "DrawLine", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Point).MakeArrayType(),
                             typeof(int),
                             typeof(int)});
@@ -265,7 +265,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // DrawPenLessPolygon has two overloads with the same name and flags, and this one
                 // is chosen by its Point3D[] parameter. A detour set here has no effect on calls
                 // that pass Point[].
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Drawing.Point3D[]>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "DrawPenLessPolygon", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Drawing.Point3D[]>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "DrawPenLessPolygon", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Drawing.Point3D).MakeArrayType()});
             }
         }
@@ -277,7 +277,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // This overload is matched by its Point[] parameter and is independent of the
                 // Point3D[] overload. A test that needs to intercept both must set both
                 // properties.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[]>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "DrawPenLessPolygon", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "DrawPenLessPolygon", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Point).MakeArrayType()});
             }
         }
@@ -288,7 +288,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // DrawSidePortion has the same Point[], int, int parameter list as DrawLine, so
                 // only the method name keeps the two detours apart.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[], int, int>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "DrawSidePortion", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Point[], int, int>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "DrawSidePortion", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Point).MakeArrayType(),
                             typeof(int),
                             typeof(int)});
@@ -302,7 +302,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // The five Type entries must follow the real Fill parameter order: bool, int,
                 // Point[], int, int. The delegate receives the arguments in that same order, after
                 // the instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, bool, int, System.Drawing.Point[], int, int>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "Fill", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, bool, int, System.Drawing.Point[], int, int>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "Fill", typeof(void), new System.Type[] {
                             typeof(bool),
                             typeof(int),
                             typeof(System.Drawing.Point).MakeArrayType(),
@@ -316,7 +316,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GeneratePalette", 36)]
             set {
                 // The empty Type array and void return select the parameterless GeneratePalette.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "GeneratePalette", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "GeneratePalette", typeof(void), new System.Type[0]);
             }
         }
         
@@ -326,7 +326,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // InternalColor maps an int to a Color. Color is a struct, so the detour's result
                 // is copied to the caller.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, System.Drawing.Color>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "InternalColor", typeof(System.Drawing.Color), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, System.Drawing.Color>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "InternalColor", typeof(System.Drawing.Color), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -336,7 +336,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoopLevels", 36)]
             set {
                 // LoopLevels is matched by one int parameter and a void return.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "LoopLevels", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "LoopLevels", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -348,7 +348,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // The array itself is passed by reference, hence MakeArrayType followed by
                 // MakeByRefType. A detour may substitute a different Point[] instance, not just
                 // change its elements, and the caller then holds the substituted array.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int, System.Drawing.Point[]>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "PointsTo2D", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int, int, System.Drawing.Point[]>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "PointsTo2D", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(System.Drawing.Point).MakeArrayType().MakeByRefType()});
@@ -361,7 +361,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // The Color argument is a struct passed by value. Changing it inside the detour
                 // does not alter the caller's copy.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Color>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "PrepareBrush", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, System.Drawing.Color>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "PrepareBrush", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -374,7 +374,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             {
                 // The bool parameter is the only signature element that identifies
                 // PrepareForGallery.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, bool>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "PrepareForGallery", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, bool>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "PrepareForGallery", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -385,7 +385,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // The bool the detour returns is exactly what the caller of SetSameBrush receives
                 // on this instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, bool>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "SetSameBrush", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, bool>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "SetSameBrush", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -394,7 +394,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSubGallery", 36)]
             set {
                 // SetSubGallery is matched by a single int and a void return.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "SetSubGallery", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, int>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "SetSubGallery", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -405,7 +405,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // Whatever bool the detour returns is what callers of ShouldDrawFast see for this
                 // object only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, bool>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "ShouldDrawFast", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, bool>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "ShouldDrawFast", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -415,7 +415,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // Detouring ShouldDrawSides on one instance leaves every other IsoSurface on the
                 // real method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, bool>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "ShouldDrawSides", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, bool>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "ShouldDrawSides", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -424,7 +424,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Sides", 20)]
             set {
                 // get_Sides is public, hence flag 20, and it returns SurfaceSides.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Styles.SurfaceSides>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "get_Sides", typeof(Steema.TeeChart.Styles.SurfaceSides), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Styles.SurfaceSides>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "get_Sides", typeof(Steema.TeeChart.Styles.SurfaceSides), new System.Type[0]);
             }
         }
         
@@ -434,7 +434,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // The setter is matched by its SurfaceSides parameter. The assigned value goes to
                 // the detour instead of the real setter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Styles.SurfaceSides>(value))), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "set_Sides", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.IsoSurface, Steema.TeeChart.Styles.SurfaceSides>(value), typeof(global::Steema.TeeChart.Styles.IsoSurface), this.Instance, "set_Sides", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.SurfaceSides)});
             }
         }
@@ -451,7 +451,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                     // after this assignment. Because no instance is fixed, the delegate already
                     // declares the IsoSurface as its first parameter and is handed over without
                     // Uncurrify.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "get_BandPen", typeof(Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "get_BandPen", typeof(Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
                 }
             }
             
@@ -461,7 +461,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // The Type array must list the ChartPen parameter even for all instances,
                     // because the runtime locates set_BandPen by name plus parameter types.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "set_BandPen", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "set_BandPen", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Drawing.ChartPen)});
                 }
             }
@@ -472,7 +472,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // With a null instance, every IsoSurface's CalcFirstLevel goes to this
                     // delegate, which receives the object as its first argument.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcFirstLevel", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcFirstLevel", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -483,7 +483,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                     // The local only holds value under its full delegate type. It is cast to
                     // Delegate and passed on unchanged, so assigning through it behaves the same
                     // as passing value directly.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcLR", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcLR", typeof(void), new System.Type[] {
                                 typeof(int),
                                 typeof(int).MakeByRefType(),
                                 typeof(int).MakeByRefType()});
@@ -496,7 +496,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // The delegate's first int after the instance is the argument passed to
                     // CalcOposite.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcOposite", typeof(int), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcOposite", typeof(int), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -507,7 +507,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // Every instance's CalcPoint is detoured. The two ints follow the instance in
                     // the delegate's argument list.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcPoint", typeof(Steema.TeeChart.Drawing.Point3D), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcPoint", typeof(Steema.TeeChart.Drawing.Point3D), new System.Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -519,7 +519,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // The ref Point3D still has to be declared with MakeByRefType when applied to
                     // all instances, or the runtime will not match the method.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcXZ", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "CalcXZ", typeof(void), new System.Type[] {
                                 typeof(int),
                                 typeof(int),
                                 typeof(Steema.TeeChart.Drawing.Point3D).MakeByRefType()});
@@ -531,7 +531,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
                 set {
                     // Every IsoSurface returns the detour's string from get_Description.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "get_Description", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "get_Description", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -541,7 +541,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // Draw on any IsoSurface runs this delegate instead. Only the object itself is
                     // passed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "Draw", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "Draw", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -551,7 +551,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // DrawCell on every instance is routed here, with its two ints after the
                     // object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawCell", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawCell", typeof(void), new System.Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -562,7 +562,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawLine", 36)]
                 set {
                     // The Point[] and two ints keep their declared order after the instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawLine", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawLine", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Point).MakeArrayType(),
                                 typeof(int),
                                 typeof(int)});
@@ -575,7 +575,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // Only the Point3D[] overload is affected for all instances. The Point[]
                     // overload needs the next property.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawPenLessPolygon", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawPenLessPolygon", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Drawing.Point3D).MakeArrayType()});
                 }
             }
@@ -586,7 +586,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // This covers the Point[] overload for every object and leaves the Point3D[]
                     // one alone.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawPenLessPolygon", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawPenLessPolygon", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Point).MakeArrayType()});
                 }
             }
@@ -596,7 +596,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawSidePortion", 36)]
                 set {
                     // All instances' DrawSidePortion calls reach this delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawSidePortion", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "DrawSidePortion", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Point).MakeArrayType(),
                                 typeof(int),
                                 typeof(int)});
@@ -609,7 +609,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // Fill's five parameters follow the instance in the order bool, int, Point[],
                     // int, int.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "Fill", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "Fill", typeof(void), new System.Type[] {
                                 typeof(bool),
                                 typeof(int),
                                 typeof(System.Drawing.Point).MakeArrayType(),
@@ -624,7 +624,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // GeneratePalette on every object is replaced. The delegate takes only the
                     // instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "GeneratePalette", typeof(void), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "GeneratePalette", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -634,7 +634,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // The int after the instance is InternalColor's own argument, and the returned
                     // Color goes back to each caller.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "InternalColor", typeof(System.Drawing.Color), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "InternalColor", typeof(System.Drawing.Color), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -644,7 +644,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("LoopLevels", 36)]
                 set {
                     // LoopLevels for every object passes its int after the instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "LoopLevels", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "LoopLevels", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -655,7 +655,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // The Point[] reference may be replaced by the detour for whichever instance
                     // made the call.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PointsTo2D", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PointsTo2D", typeof(void), new System.Type[] {
                                 typeof(int),
                                 typeof(int),
                                 typeof(System.Drawing.Point).MakeArrayType().MakeByRefType()});
@@ -667,7 +667,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareBrush", 36)]
                 set {
                     // The Color reaches the detour by value for every instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PrepareBrush", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PrepareBrush", typeof(void), new System.Type[] {
                                 typeof(System.Drawing.Color)});
                 }
             }
@@ -679,7 +679,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // PrepareForGallery on any IsoSurface runs this delegate with its bool after
                     // the object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PrepareForGallery", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "PrepareForGallery", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -689,7 +689,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSameBrush", 36)]
                 set {
                     // Every IsoSurface's SetSameBrush returns whatever this delegate gives back.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "SetSameBrush", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "SetSameBrush", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -698,7 +698,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSubGallery", 36)]
                 set {
                     // SetSubGallery for all objects passes its int after the instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "SetSubGallery", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "SetSubGallery", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -708,7 +708,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldDrawFast", 36)]
                 set {
                     // ShouldDrawFast on every instance returns this delegate's bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "ShouldDrawFast", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "ShouldDrawFast", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -717,7 +717,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldDrawSides", 36)]
                 set {
                     // ShouldDrawSides on every instance returns this delegate's bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "ShouldDrawSides", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "ShouldDrawSides", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -726,7 +726,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Sides", 20)]
                 set {
                     // get_Sides uses flag 20 and the public call, as it does for a single object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "get_Sides", typeof(Steema.TeeChart.Styles.SurfaceSides), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "get_Sides", typeof(Steema.TeeChart.Styles.SurfaceSides), new System.Type[0]);
                 }
             }
             
@@ -736,7 +736,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // set_Sides for every instance passes the assigned SurfaceSides after the
                     // object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "set_Sides", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.IsoSurface), null, "set_Sides", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Styles.SurfaceSides)});
                 }
             }

@@ -38,7 +38,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // maps keep their current behaviour. The member name, the return type and the Type
                 // array together pick the exact member, so all three must stay in step with the
                 // indexer's real signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Item", typeof(global::Steema.TeeChart.Styles.Polygon), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Item", typeof(global::Steema.TeeChart.Styles.Polygon), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -52,7 +52,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.StringList> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.StringList>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "set_Labels", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "set_Labels", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.StringList)});
             }
         }
@@ -65,7 +65,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // The cast to Delegate is needed because the runtime takes the base delegate type.
                 // The empty Type array means the parameterless getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Transparency", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Transparency", typeof(int), new global::System.Type[] {
                             });
             }
         }
@@ -79,7 +79,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "set_Transparency", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "set_Transparency", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -90,7 +90,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Shapes", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.PolygonList>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Shapes", typeof(global::Steema.TeeChart.Styles.PolygonList), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.PolygonList>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Shapes", typeof(global::Steema.TeeChart.Styles.PolygonList), new global::System.Type[] {
                             });
             }
         }
@@ -104,7 +104,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.PolygonList> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.PolygonList>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "set_Shapes", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "set_Shapes", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.PolygonList)});
             }
         }
@@ -115,7 +115,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LabelMember", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, string>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_LabelMember", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, string>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_LabelMember", typeof(string), new global::System.Type[] {
                             });
             }
         }
@@ -126,7 +126,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LabelMember", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, string>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "set_LabelMember", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, string>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "set_LabelMember", typeof(void), new global::System.Type[] {
                             typeof(string)});
             }
         }
@@ -137,7 +137,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Labels", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.StringList>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Labels", typeof(global::Steema.TeeChart.Styles.StringList), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.StringList>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Labels", typeof(global::Steema.TeeChart.Styles.StringList), new global::System.Type[] {
                             });
             }
         }
@@ -156,7 +156,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // plain typeof(int) would describe a different signature. Whatever the detour
                 // assigns is what the caller holds after the call. For example, setting them to 4
                 // and 6 leaves the caller's two variables at 4 and 6.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "CalcVerticalMargins", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "CalcVerticalMargins", typeof(void), new global::System.Type[] {
                             typeof(int).MakeByRefType(),
                             typeof(int).MakeByRefType()});
             }
@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefRefAction<global::Steema.TeeChart.Styles.Map, int, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int, int>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "CalcHorizMargins", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "CalcHorizMargins", typeof(void), new global::System.Type[] {
                             typeof(int).MakeByRefType(),
                             typeof(int).MakeByRefType()});
             }
@@ -184,7 +184,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Draw is non-public on Map, so this uses the non-public registration, as does
                 // every member in this file whose attribute carries 36. Those marked 20 go through
                 // SetShimPublicInstance. The attribute and the call must agree.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Draw", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Draw", typeof(void), new global::System.Type[] {
                             });
             }
         }
@@ -195,7 +195,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawAllSorted", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "DrawAllSorted", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "DrawAllSorted", typeof(void), new global::System.Type[] {
                             });
             }
         }
@@ -209,7 +209,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, int, string, global::Steema.TeeChart.Styles.SeriesMarks.Position> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int, string, global::Steema.TeeChart.Styles.SeriesMarks.Position>(value);
                 // The three types must appear in declaration order. SeriesMarks.Position is a type
                 // nested in SeriesMarks, so it is written with that qualifier.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "DrawMark", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "DrawMark", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(string),
                             typeof(global::Steema.TeeChart.Styles.SeriesMarks.Position)});
@@ -224,7 +224,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int>(value);
                 // Unlike Draw, DrawValue is public, so it goes through the public registration.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "DrawValue", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "DrawValue", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -235,7 +235,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_XValues", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.ValueList>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_XValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.ValueList>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_XValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
                             });
             }
         }
@@ -249,7 +249,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, int[], int[], string> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int[], int[], string>(value);
                 // Both point arrays are typed int[], and the label string comes last. Swapping any
                 // entry names a different signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "AddShape", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "AddShape", typeof(void), new global::System.Type[] {
                             typeof(int[]),
                             typeof(int[]),
                             typeof(string)});
@@ -265,7 +265,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Map, int, int, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int, int, int>(value);
                 // The detour's int result is returned to the caller in place of the real
                 // comparison for the two indices.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "CompareOrder", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "CompareOrder", typeof(int), new global::System.Type[] {
                             typeof(int),
                             typeof(int)});
             }
@@ -280,7 +280,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, bool>(value);
                 // This is the non-public Dispose taking a bool, a separate signature from the
                 // parameterless IDisposable.Dispose. The Type array with one bool selects it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -291,7 +291,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_YValues", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.ValueList>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_YValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.ValueList>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_YValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
                             });
             }
         }
@@ -302,7 +302,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ZValues", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.ValueList>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_ZValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.ValueList>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_ZValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
                             });
             }
         }
@@ -319,7 +319,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Only the second parameter is by reference; the int index stays a plain int. The
                 // detour returns the int[] and may also replace the PolygonStyle the caller passed
                 // in.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "GetBounds", typeof(int[]), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "GetBounds", typeof(int[]), new global::System.Type[] {
                             typeof(int),
                             typeof(global::Steema.TeeChart.Styles.PolygonStyle).MakeByRefType()});
             }
@@ -334,7 +334,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Map, int, global::Steema.TeeChart.Styles.Polygon> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int, global::Steema.TeeChart.Styles.Polygon>(value);
                 // GetPolygon has the same int-to-Polygon shape as the indexer shim but is a
                 // separate, non-public member. Detouring one leaves the other untouched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "GetPolygon", typeof(global::Steema.TeeChart.Styles.Polygon), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "GetPolygon", typeof(global::Steema.TeeChart.Styles.Polygon), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -347,7 +347,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // NumSampleValues takes no arguments, so the Type array is empty. The int the
                 // detour returns replaces the real count.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "NumSampleValues", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "NumSampleValues", typeof(int), new global::System.Type[] {
                             });
             }
         }
@@ -361,7 +361,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.PolygonList> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.PolygonList>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "SetShapes", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "SetShapes", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.PolygonList)});
             }
         }
@@ -373,7 +373,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "SetSubGallery", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "SetSubGallery", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -385,7 +385,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 // Clear takes no arguments, so the empty Type array is its whole signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Clear", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Clear", typeof(void), new global::System.Type[] {
                             });
             }
         }
@@ -399,7 +399,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Map, int, int, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int, int, int>(value);
                 // Clicked takes two ints and returns an int, which the detour supplies in place of
                 // the real result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Clicked", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Clicked", typeof(int), new global::System.Type[] {
                             typeof(int),
                             typeof(int)});
             }
@@ -414,7 +414,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.PolygonSeries, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, global::Steema.TeeChart.Styles.PolygonSeries, bool>(value);
                 // The single parameter is a PolygonSeries, and the bool the detour returns
                 // replaces the real visibility answer.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "IsShapeVisible", typeof(bool), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "IsShapeVisible", typeof(bool), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.PolygonSeries)});
             }
         }
@@ -427,7 +427,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // Only the getter of Description is shimmed here; there is no setter shim for it
                 // in this class.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, string>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Description", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, string>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "get_Description", typeof(string), new global::System.Type[] {
                             });
             }
         }
@@ -440,7 +440,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // MaxXValue is a method, not a property, so its name has no get_ prefix. The same
                 // holds for the other three bounds below.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, double>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "MaxXValue", typeof(double), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, double>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "MaxXValue", typeof(double), new global::System.Type[] {
                             });
             }
         }
@@ -451,7 +451,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MaxYValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, double>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "MaxYValue", typeof(double), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, double>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "MaxYValue", typeof(double), new global::System.Type[] {
                             });
             }
         }
@@ -462,7 +462,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MinXValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, double>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "MinXValue", typeof(double), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, double>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "MinXValue", typeof(double), new global::System.Type[] {
                             });
             }
         }
@@ -473,7 +473,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MinYValue", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, double>(value))), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "MinYValue", typeof(double), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, double>(value), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "MinYValue", typeof(double), new global::System.Type[] {
                             });
             }
         }
@@ -485,7 +485,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "PrepareForGallery", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "PrepareForGallery", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -499,7 +499,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, int, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int, int>(value);
                 // SwapValueIndex and SwapPolygon share the (int, int) signature. Their names alone
                 // keep the two detours apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "SwapValueIndex", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "SwapValueIndex", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int)});
             }
@@ -512,7 +512,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "GalleryChanged3D", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "GalleryChanged3D", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -524,7 +524,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, int, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int, int>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "SwapPolygon", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "SwapPolygon", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int)});
             }
@@ -539,7 +539,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int>(value);
                 // AddSampleValues takes the count as an int. Detouring it does not change what
                 // NumSampleValues returns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "AddSampleValues", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "AddSampleValues", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -554,7 +554,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // to every Map built while shims are active. Its delegate already receives the Map
                 // under construction, so it goes to the runtime without Uncurrify. The empty Type
                 // array selects the parameterless constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, ".ctor", typeof(void), new global::System.Type[] {
                             });
             }
         }
@@ -567,7 +567,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // This shares the ".ctor" name with the parameterless shim. The one-element Type
                 // array holding Chart is what routes this delegate to the Chart overload only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -581,7 +581,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int>(value);
                 // Two public members share the name "Delete". Only this one-int Type array tells
                 // this shim apart from the three-argument overload below.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Delete", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Delete", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -595,7 +595,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Map, int, int, bool> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Map, int, int, bool>(value);
                 // The int, int, bool entries must follow the real overload's parameter order. A
                 // different order names a signature Map does not declare.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Delete", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Styles.Map), this.Instance, "Delete", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(bool)});
@@ -687,7 +687,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // Passing null where the per-instance form passes this.Instance makes the
                     // detour apply to every Map. The delegate already has the receiver parameter,
                     // so it is handed over unchanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_Item", typeof(global::Steema.TeeChart.Styles.Polygon), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "get_Item", typeof(global::Steema.TeeChart.Styles.Polygon), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -700,7 +700,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Type-wide setter detour for Labels. The getter is registered separately
                     // under "get_Labels".
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "set_Labels", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "set_Labels", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.StringList)});
                 }
             }
@@ -711,7 +711,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Transparency", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_Transparency", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "get_Transparency", typeof(int), new global::System.Type[] {
                                 });
                 }
             }
@@ -722,7 +722,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Transparency", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "set_Transparency", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "set_Transparency", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -733,7 +733,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Shapes", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_Shapes", typeof(global::Steema.TeeChart.Styles.PolygonList), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "get_Shapes", typeof(global::Steema.TeeChart.Styles.PolygonList), new global::System.Type[] {
                                 });
                 }
             }
@@ -744,7 +744,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Shapes", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "set_Shapes", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "set_Shapes", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.PolygonList)});
                 }
             }
@@ -755,7 +755,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LabelMember", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_LabelMember", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "get_LabelMember", typeof(string), new global::System.Type[] {
                                 });
                 }
             }
@@ -766,7 +766,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LabelMember", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "set_LabelMember", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "set_LabelMember", typeof(void), new global::System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -777,7 +777,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Labels", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_Labels", typeof(global::Steema.TeeChart.Styles.StringList), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "get_Labels", typeof(global::Steema.TeeChart.Styles.StringList), new global::System.Type[] {
                                 });
                 }
             }
@@ -790,7 +790,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Like the per-instance form, both ints are by reference. The delegate's first
                     // parameter receives the Map whose margins are being computed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "CalcVerticalMargins", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "CalcVerticalMargins", typeof(void), new global::System.Type[] {
                                 typeof(int).MakeByRefType(),
                                 typeof(int).MakeByRefType()});
                 }
@@ -802,7 +802,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcHorizMargins", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "CalcHorizMargins", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "CalcHorizMargins", typeof(void), new global::System.Type[] {
                                 typeof(int).MakeByRefType(),
                                 typeof(int).MakeByRefType()});
                 }
@@ -814,7 +814,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Draw", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "Draw", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "Draw", typeof(void), new global::System.Type[] {
                                 });
                 }
             }
@@ -825,7 +825,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawAllSorted", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "DrawAllSorted", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "DrawAllSorted", typeof(void), new global::System.Type[] {
                                 });
                 }
             }
@@ -838,7 +838,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Parameter order int, string, SeriesMarks.Position must match the real
                     // DrawMark here as in the per-instance form.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "DrawMark", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "DrawMark", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(string),
                                 typeof(global::Steema.TeeChart.Styles.SeriesMarks.Position)});
@@ -851,7 +851,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "DrawValue", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "DrawValue", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -862,7 +862,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_XValues", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_XValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "get_XValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
                                 });
                 }
             }
@@ -873,7 +873,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddShape", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "AddShape", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "AddShape", typeof(void), new global::System.Type[] {
                                 typeof(int[]),
                                 typeof(int[]),
                                 typeof(string)});
@@ -886,7 +886,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CompareOrder", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "CompareOrder", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "CompareOrder", typeof(int), new global::System.Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -900,7 +900,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // This targets the non-public Dispose(bool) on every Map, not the
                     // parameterless interface method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "Dispose", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "Dispose", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -911,7 +911,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_YValues", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_YValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "get_YValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
                                 });
                 }
             }
@@ -922,7 +922,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ZValues", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_ZValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "get_ZValues", typeof(global::Steema.TeeChart.Styles.ValueList), new global::System.Type[] {
                                 });
                 }
             }
@@ -935,7 +935,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // The index stays by value and the PolygonStyle is by reference, matching the
                     // per-instance registration.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "GetBounds", typeof(int[]), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "GetBounds", typeof(int[]), new global::System.Type[] {
                                 typeof(int),
                                 typeof(global::Steema.TeeChart.Styles.PolygonStyle).MakeByRefType()});
                 }
@@ -947,7 +947,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetPolygon", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "GetPolygon", typeof(global::Steema.TeeChart.Styles.Polygon), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "GetPolygon", typeof(global::Steema.TeeChart.Styles.Polygon), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -958,7 +958,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NumSampleValues", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "NumSampleValues", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "NumSampleValues", typeof(int), new global::System.Type[] {
                                 });
                 }
             }
@@ -971,7 +971,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // This is the non-public SetShapes method, not the Shapes property setter
                     // registered as "set_Shapes".
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "SetShapes", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "SetShapes", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.PolygonList)});
                 }
             }
@@ -982,7 +982,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSubGallery", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "SetSubGallery", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "SetSubGallery", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -993,7 +993,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "Clear", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "Clear", typeof(void), new global::System.Type[] {
                                 });
                 }
             }
@@ -1004,7 +1004,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clicked", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "Clicked", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "Clicked", typeof(int), new global::System.Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -1016,7 +1016,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsShapeVisible", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "IsShapeVisible", typeof(bool), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "IsShapeVisible", typeof(bool), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.PolygonSeries)});
                 }
             }
@@ -1027,7 +1027,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "get_Description", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "get_Description", typeof(string), new global::System.Type[] {
                                 });
                 }
             }
@@ -1038,7 +1038,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MaxXValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "MaxXValue", typeof(double), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "MaxXValue", typeof(double), new global::System.Type[] {
                                 });
                 }
             }
@@ -1049,7 +1049,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MaxYValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "MaxYValue", typeof(double), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "MaxYValue", typeof(double), new global::System.Type[] {
                                 });
                 }
             }
@@ -1060,7 +1060,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MinXValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "MinXValue", typeof(double), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "MinXValue", typeof(double), new global::System.Type[] {
                                 });
                 }
             }
@@ -1071,7 +1071,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MinYValue", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "MinYValue", typeof(double), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "MinYValue", typeof(double), new global::System.Type[] {
                                 });
                 }
             }
@@ -1082,7 +1082,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareForGallery", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "PrepareForGallery", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "PrepareForGallery", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1093,7 +1093,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SwapValueIndex", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "SwapValueIndex", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "SwapValueIndex", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -1105,7 +1105,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GalleryChanged3D", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "GalleryChanged3D", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "GalleryChanged3D", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1116,7 +1116,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SwapPolygon", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "SwapPolygon", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "SwapPolygon", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -1128,7 +1128,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddSampleValues", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "AddSampleValues", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "AddSampleValues", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -1141,7 +1141,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // The same name and one-int Type array as the per-instance Delete shim. It
                     // applies to every Map instead of one.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "Delete", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "Delete", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -1154,7 +1154,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Selects the three-argument Delete for every Map. The single-int overload
                     // keeps its own detour.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Styles.Map), null, "Delete", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.Map), null, "Delete", typeof(void), new global::System.Type[] {
                                 typeof(int),
                                 typeof(int),
                                 typeof(bool)});

@@ -30,7 +30,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                     // parameters passed here. The null in the instance position matches this
                     // class's scope: the behaviour applies to every Series, not to one object. As
                     // with all Fakes shims, it takes effect only while a ShimsContext is open.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -50,7 +50,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(global::System.Data.DataSet)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)func, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(func, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -67,7 +67,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(int)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -91,7 +91,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                             typeof(ValueList),
                             typeof(ValueList)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -101,7 +101,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // Parameterless members pass an empty Type array, which selects the overload
                     // with no arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "ShouldSerializeColors",  typeof(bool),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "ShouldSerializeColors",  typeof(bool),  new System.Type[0]);
                 }
             }
             
@@ -109,7 +109,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, bool> ShouldSerializeLabels {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ShouldSerializeLabels", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "ShouldSerializeLabels",  typeof(bool),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "ShouldSerializeLabels",  typeof(bool),  new System.Type[0]);
                 }
             }
             
@@ -119,7 +119,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // for the getter and set_ for the setter. Each accessor is separate.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowInLegend", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_ShowInLegend",  typeof(bool),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_ShowInLegend",  typeof(bool),  new System.Type[0]);
                 }
             }
             
@@ -139,7 +139,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(bool)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -149,7 +149,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // This is the parameterless SortByLabels overload. It shares its name and
                     // flags with the overload below.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "SortByLabels",  typeof(void),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "SortByLabels",  typeof(void),  new System.Type[0]);
                 }
             }
             
@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(global::Steema.TeeChart.Styles.ValueListOrder)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -179,7 +179,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, int> StartZGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_StartZ", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_StartZ",  typeof(int),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_StartZ",  typeof(int),  new System.Type[0]);
                 }
             }
             
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                             typeof(int),
                             typeof(int)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -208,7 +208,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, string> TitleGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Title", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_Title",  typeof(string),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_Title",  typeof(string),  new System.Type[0]);
                 }
             }
             
@@ -216,7 +216,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, string> TitleOrName {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TitleOrName", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "TitleOrName",  typeof(string),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "TitleOrName",  typeof(string),  new System.Type[0]);
                 }
             }
             
@@ -233,7 +233,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(string)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -241,7 +241,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, string> ToString01 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "ToString",  typeof(string),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "ToString",  typeof(string),  new System.Type[0]);
                 }
             }
             
@@ -264,7 +264,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                             typeof(global::Steema.TeeChart.Styles.Series),
                             typeof(int)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -272,7 +272,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series> UpdateSeriesData {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateSeriesData", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "UpdateSeriesData",  typeof(void),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "UpdateSeriesData",  typeof(void),  new System.Type[0]);
                 }
             }
             
@@ -291,7 +291,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(int)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)func, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(func, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -299,7 +299,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, string> ValueFormatGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ValueFormat", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_ValueFormat",  typeof(string),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_ValueFormat",  typeof(string),  new System.Type[0]);
                 }
             }
             
@@ -316,7 +316,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(string)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -335,7 +335,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(global::Steema.TeeChart.Axis)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)func, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(func, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -352,7 +352,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(int)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)func, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(func, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -369,7 +369,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(double)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)func, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(func, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -379,7 +379,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // constructed type for the getter to be found.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ValuesLists", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_ValuesLists",  typeof(global::System.Collections.Generic.List<ValueList>),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_ValuesLists",  typeof(global::System.Collections.Generic.List<ValueList>),  new System.Type[0]);
                 }
             }
             
@@ -389,7 +389,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                 set {
                     // typeof here names VerticalAxis by its full namespace. It is the same type as
                     // the unqualified VerticalAxis in the delegate, so the two agree.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_VertAxis",  typeof(global::Steema.TeeChart.VerticalAxis),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_VertAxis",  typeof(global::Steema.TeeChart.VerticalAxis),  new System.Type[0]);
                 }
             }
             
@@ -406,7 +406,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(global::Steema.TeeChart.VerticalAxis)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -414,7 +414,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, bool> VisibleGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Visible", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_Visible",  typeof(bool),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_Visible",  typeof(bool),  new System.Type[0]);
                 }
             }
             
@@ -431,7 +431,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(bool)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -439,7 +439,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Series> WriteToDataSource {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WriteToDataSource", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "WriteToDataSource",  typeof(void),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "WriteToDataSource",  typeof(void),  new System.Type[0]);
                 }
             }
             
@@ -458,7 +458,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(int)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)func, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(func, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -466,7 +466,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, ValueList> XValuesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_XValues", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_XValues",  typeof(global::Steema.TeeChart.Styles.ValueList),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_XValues",  typeof(global::Steema.TeeChart.Styles.ValueList),  new System.Type[0]);
                 }
             }
             
@@ -485,7 +485,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(int)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)func, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(func, declaringType, null, name, returnType, parameters);
                 }
             }
             
@@ -493,7 +493,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, ValueList> YValuesGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_YValues", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_YValues",  typeof(global::Steema.TeeChart.Styles.ValueList),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_YValues",  typeof(global::Steema.TeeChart.Styles.ValueList),  new System.Type[0]);
                 }
             }
             
@@ -501,7 +501,7 @@ namespace Steema.TeeChart.Styles.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Series, int> ZOrderGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ZOrder", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_ZOrder",  typeof(int),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,  typeof(global::Steema.TeeChart.Styles.Series),  null,  "get_ZOrder",  typeof(int),  new System.Type[0]);
                 }
             }
             
@@ -520,7 +520,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                         {
                             typeof(int)
                         };
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)action, declaringType, null, name, returnType, parameters);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(action, declaringType, null, name, returnType, parameters);
                 }
             }
         }
@@ -573,7 +573,7 @@ namespace Steema.TeeChart.Styles.Fakes {
                     // initializer will already have run. When the shim runs instead, any static
                     // fields the real initializer would set keep their default values unless the
                     // delegate sets them.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((System.Delegate)value,  typeof(global::Steema.TeeChart.Styles.Series.SeriesRandom),  ".cctor",  typeof(void),  new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value,  typeof(global::Steema.TeeChart.Styles.Series.SeriesRandom),  ".cctor",  typeof(void),  new System.Type[0]);
                 }
             }
         }

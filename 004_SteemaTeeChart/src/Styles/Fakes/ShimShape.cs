@@ -41,7 +41,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // registers, which also takes the Shape. The Shape is supplied when the detour
                 // fires, so the test's delegate never sees it. The empty type array selects the
                 // AddPoints overload with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "AddPoints", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "AddPoints", typeof(void), new System.Type[0]);
             }
         }
 
@@ -128,7 +128,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartBrush> BrushGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Brush", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.ChartBrush>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.ChartBrush>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new System.Type[0]);
             }
         }
         
@@ -139,7 +139,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CalcZOrder {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcZOrder", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "CalcZOrder", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "CalcZOrder", typeof(void), new System.Type[0]);
             }
         }
         
@@ -150,7 +150,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> CanDrawValue {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CanDrawValue", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, bool>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "CanDrawValue", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, bool>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "CanDrawValue", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Uncurrify adds the Shape as a leading parameter, so the registered delegate has
                 // the form Func<Shape, int, int, int>, while the test only writes the two-int
                 // part.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, int, int, int>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "Clicked", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, int, int, int>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "Clicked", typeof(int), new System.Type[] {
                             typeof(int),
                             typeof(int)});
             }
@@ -182,7 +182,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // The delegate is registered without Uncurrify because it already takes the Shape
                 // as its first argument. The null instance makes the detour apply to all
                 // constructions, not to one object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, ".ctor", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -195,7 +195,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Chart> @__ref___value = @value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, ".ctor", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -207,7 +207,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> DescriptionGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, string>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Description", typeof(string), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, string>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Description", typeof(string), new System.Type[0]);
             }
         }
         
@@ -218,7 +218,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action DoBeforeDrawChart {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoBeforeDrawChart", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DoBeforeDrawChart", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DoBeforeDrawChart", typeof(void), new System.Type[0]);
             }
         }
         
@@ -230,7 +230,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoGradient", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Graphics3D, bool, global::System.Drawing.Rectangle> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Graphics3D, bool, global::System.Drawing.Rectangle>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DoGradient", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DoGradient", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                             typeof(bool),
                             typeof(global::System.Drawing.Rectangle)});
@@ -246,7 +246,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawCross2D", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawCross2D", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawCross2D", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -258,7 +258,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawCross3D", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawCross3D", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawCross3D", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -271,7 +271,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawDiagonalCross2D", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawDiagonalCross2D", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawDiagonalCross2D", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -284,7 +284,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawDiagonalCross3D", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawDiagonalCross3D", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawDiagonalCross3D", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -297,7 +297,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawLegendShape", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Graphics3D, int, global::System.Drawing.Rectangle> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Graphics3D, int, global::System.Drawing.Rectangle>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawLegendShape", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawLegendShape", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                             typeof(int),
                             typeof(global::System.Drawing.Rectangle)});
@@ -313,7 +313,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawShape", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, bool, global::System.Drawing.Rectangle> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, bool, global::System.Drawing.Rectangle>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawShape", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawShape", typeof(void), new System.Type[] {
                             typeof(bool),
                             typeof(global::System.Drawing.Rectangle)});
             }
@@ -328,7 +328,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawShape", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Graphics3D, bool, global::System.Drawing.Rectangle> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Graphics3D, bool, global::System.Drawing.Rectangle>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawShape", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawShape", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                             typeof(bool),
                             typeof(global::System.Drawing.Rectangle)});
@@ -343,7 +343,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawText", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawText", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawText", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -355,7 +355,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawValue", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, int> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, int>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawValue", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "DrawValue", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -367,7 +367,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartFont> FontGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.ChartFont>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Font", typeof(global::Steema.TeeChart.Drawing.ChartFont), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.ChartFont>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Font", typeof(global::Steema.TeeChart.Drawing.ChartFont), new System.Type[0]);
             }
         }
         
@@ -378,7 +378,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.TextShape> FormatGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Format", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.TextShape>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Format", typeof(global::Steema.TeeChart.Drawing.TextShape), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.TextShape>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Format", typeof(global::Steema.TeeChart.Drawing.TextShape), new System.Type[0]);
             }
         }
         
@@ -389,7 +389,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> GetAdjustedRectangle {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAdjustedRectangle", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "GetAdjustedRectangle", typeof(global::System.Drawing.Rectangle), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "GetAdjustedRectangle", typeof(global::System.Drawing.Rectangle), new System.Type[0]);
             }
         }
         
@@ -406,7 +406,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // MakeByRefType is what matches the ref parameter. A plain typeof(PolygonStyle)
                 // would describe a by-value signature that GetBounds does not have, so the detour
                 // would not reach it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "GetBounds", typeof(int[]), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "GetBounds", typeof(int[]), new System.Type[] {
                             typeof(int),
                             typeof(global::Steema.TeeChart.Styles.PolygonStyle).MakeByRefType()});
             }
@@ -419,7 +419,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle> GetShapeRectangle {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetShapeRectangle", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "GetShapeRectangle", typeof(global::System.Drawing.Rectangle), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "GetShapeRectangle", typeof(global::System.Drawing.Rectangle), new System.Type[0]);
             }
         }
         
@@ -430,7 +430,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Gradient> GradientGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Gradient", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Gradient>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Gradient>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient), new System.Type[0]);
             }
         }
         
@@ -441,7 +441,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.ShapeTextHorizAlign> HorizAlignmentGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HorizAlignment", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextHorizAlign>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_HorizAlignment", typeof(global::Steema.TeeChart.Styles.ShapeTextHorizAlign), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextHorizAlign>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_HorizAlignment", typeof(global::Steema.TeeChart.Styles.ShapeTextHorizAlign), new System.Type[0]);
             }
         }
         
@@ -455,7 +455,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HorizAlignment", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextHorizAlign> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextHorizAlign>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_HorizAlignment", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_HorizAlignment", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.ShapeTextHorizAlign)});
             }
         }
@@ -468,7 +468,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsValidSourceOf", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.Series, bool> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.Series, bool>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "IsValidSourceOf", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "IsValidSourceOf", typeof(bool), new System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.Series)});
             }
         }
@@ -480,7 +480,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> MoreSameZOrder {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoreSameZOrder", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, bool>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "MoreSameZOrder", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, bool>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "MoreSameZOrder", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -490,7 +490,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartPen> PenGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pen", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.ChartPen>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.ChartPen>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
             }
         }
         
@@ -502,7 +502,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareForGallery", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, bool> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, bool>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "PrepareForGallery", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "PrepareForGallery", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -515,7 +515,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetChart", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Chart> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Chart>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "SetChart", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "SetChart", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -528,7 +528,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSeriesColor", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Color> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Color>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "SetSeriesColor", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "SetSeriesColor", typeof(void), new System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -540,7 +540,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSubGallery", 36)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, int> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, int>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "SetSubGallery", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "SetSubGallery", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -552,7 +552,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.ShapeStyles> StyleGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Style", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeStyles>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Style", typeof(global::Steema.TeeChart.Styles.ShapeStyles), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeStyles>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Style", typeof(global::Steema.TeeChart.Styles.ShapeStyles), new System.Type[0]);
             }
         }
         
@@ -564,7 +564,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Style", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeStyles> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeStyles>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_Style", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_Style", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.ShapeStyles)});
             }
         }
@@ -576,7 +576,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[]> TextGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, string[]>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Text", typeof(string[]), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, string[]>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Text", typeof(string[]), new System.Type[0]);
             }
         }
         
@@ -588,7 +588,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, string[]> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, string[]>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_Text", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_Text", typeof(void), new System.Type[] {
                             typeof(string[])});
             }
         }
@@ -600,7 +600,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> TransparentGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Transparent", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, bool>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Transparent", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, bool>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Transparent", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -612,7 +612,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Transparent", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, bool> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, bool>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_Transparent", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_Transparent", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -624,7 +624,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.ShapeTextVertAlign> VertAlignmentGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_VertAlignment", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextVertAlign>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_VertAlignment", typeof(global::Steema.TeeChart.Styles.ShapeTextVertAlign), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextVertAlign>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_VertAlignment", typeof(global::Steema.TeeChart.Styles.ShapeTextVertAlign), new System.Type[0]);
             }
         }
         
@@ -636,7 +636,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_VertAlignment", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextVertAlign> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextVertAlign>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_VertAlignment", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_VertAlignment", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.ShapeTextVertAlign)});
             }
         }
@@ -649,7 +649,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> X0Get {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_X0", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_X0", typeof(double), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_X0", typeof(double), new System.Type[0]);
             }
         }
         
@@ -661,7 +661,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_X0", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, double> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_X0", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_X0", typeof(void), new System.Type[] {
                             typeof(double)});
             }
         }
@@ -672,7 +672,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> X1Get {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_X1", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_X1", typeof(double), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_X1", typeof(double), new System.Type[0]);
             }
         }
         
@@ -684,7 +684,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_X1", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, double> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_X1", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_X1", typeof(void), new System.Type[] {
                             typeof(double)});
             }
         }
@@ -696,7 +696,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.ShapeXYStyles> XYStyleGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_XYStyle", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeXYStyles>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_XYStyle", typeof(global::Steema.TeeChart.Styles.ShapeXYStyles), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeXYStyles>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_XYStyle", typeof(global::Steema.TeeChart.Styles.ShapeXYStyles), new System.Type[0]);
             }
         }
         
@@ -708,7 +708,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_XYStyle", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeXYStyles> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeXYStyles>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_XYStyle", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_XYStyle", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.ShapeXYStyles)});
             }
         }
@@ -720,7 +720,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> Y0Get {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Y0", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Y0", typeof(double), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Y0", typeof(double), new System.Type[0]);
             }
         }
         
@@ -731,7 +731,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Y0", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, double> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_Y0", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_Y0", typeof(void), new System.Type[] {
                             typeof(double)});
             }
         }
@@ -742,7 +742,7 @@ namespace Steema.TeeChart.Styles.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> Y1Get {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Y1", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value))), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Y1", typeof(double), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "get_Y1", typeof(double), new System.Type[0]);
             }
         }
         
@@ -754,7 +754,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Y1", 20)]
             set {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, double> @__ref___value = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Styles.Shape, double>(@value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_Y1", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), base.Instance, "set_Y1", typeof(void), new System.Type[] {
                             typeof(double)});
             }
         }
@@ -774,7 +774,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set {
                     // The delegate is passed as-is, without Uncurrify, because its first parameter
                     // already carries the Shape.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "AddPoints", typeof(void), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "AddPoints", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -783,7 +783,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set {
                     // This applies to every Shape. The delegate gets the Shape whose Brush is
                     // being read and returns the ChartBrush to use for it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new System.Type[0]);
                 }
             }
             
@@ -794,7 +794,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape> CalcZOrder {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CalcZOrder", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "CalcZOrder", typeof(void), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "CalcZOrder", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -805,7 +805,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, bool> CanDrawValue {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CanDrawValue", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "CanDrawValue", typeof(bool), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "CanDrawValue", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -820,7 +820,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // null as the instance. No Uncurrify is needed because the Shape is already
                     // the first parameter.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, int, int, int> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "Clicked", typeof(int), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "Clicked", typeof(int), new System.Type[] {
                                 typeof(int),
                                 typeof(int)});
                 }
@@ -833,7 +833,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, string> DescriptionGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Description", typeof(string), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Description", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -844,7 +844,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape> DoBeforeDrawChart {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoBeforeDrawChart", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DoBeforeDrawChart", typeof(void), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DoBeforeDrawChart", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -856,7 +856,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoGradient", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Graphics3D, bool, global::System.Drawing.Rectangle> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DoGradient", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DoGradient", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                                 typeof(bool),
                                 typeof(global::System.Drawing.Rectangle)});
@@ -871,7 +871,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawCross2D", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawCross2D", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawCross2D", typeof(void), new System.Type[] {
                                 typeof(global::System.Drawing.Rectangle)});
                 }
             }
@@ -883,7 +883,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawCross3D", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawCross3D", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawCross3D", typeof(void), new System.Type[] {
                                 typeof(global::System.Drawing.Rectangle)});
                 }
             }
@@ -895,7 +895,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawDiagonalCross2D", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawDiagonalCross2D", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawDiagonalCross2D", typeof(void), new System.Type[] {
                                 typeof(global::System.Drawing.Rectangle)});
                 }
             }
@@ -907,7 +907,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawDiagonalCross3D", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawDiagonalCross3D", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawDiagonalCross3D", typeof(void), new System.Type[] {
                                 typeof(global::System.Drawing.Rectangle)});
                 }
             }
@@ -920,7 +920,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawLegendShape", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Graphics3D, int, global::System.Drawing.Rectangle> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawLegendShape", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawLegendShape", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                                 typeof(int),
                                 typeof(global::System.Drawing.Rectangle)});
@@ -935,7 +935,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawShape", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, bool, global::System.Drawing.Rectangle> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawShape", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawShape", typeof(void), new System.Type[] {
                                 typeof(bool),
                                 typeof(global::System.Drawing.Rectangle)});
                 }
@@ -949,7 +949,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawShape", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Graphics3D, bool, global::System.Drawing.Rectangle> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawShape", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawShape", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Drawing.Graphics3D),
                                 typeof(bool),
                                 typeof(global::System.Drawing.Rectangle)});
@@ -964,7 +964,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawText", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawText", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawText", typeof(void), new System.Type[] {
                                 typeof(global::System.Drawing.Rectangle)});
                 }
             }
@@ -977,7 +977,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawValue", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, int> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawValue", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "DrawValue", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -988,7 +988,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.ChartFont> FontGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Font", typeof(global::Steema.TeeChart.Drawing.ChartFont), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Font", typeof(global::Steema.TeeChart.Drawing.ChartFont), new System.Type[0]);
                 }
             }
             
@@ -998,7 +998,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.TextShape> FormatGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Format", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Format", typeof(global::Steema.TeeChart.Drawing.TextShape), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Format", typeof(global::Steema.TeeChart.Drawing.TextShape), new System.Type[0]);
                 }
             }
             
@@ -1009,7 +1009,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> GetAdjustedRectangle {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAdjustedRectangle", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "GetAdjustedRectangle", typeof(global::System.Drawing.Rectangle), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "GetAdjustedRectangle", typeof(global::System.Drawing.Rectangle), new System.Type[0]);
                 }
             }
             
@@ -1022,7 +1022,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetBounds", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::Steema.TeeChart.Styles.Shape, int, PolygonStyle, int[]> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "GetBounds", typeof(int[]), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "GetBounds", typeof(int[]), new System.Type[] {
                                 typeof(int),
                                 typeof(global::Steema.TeeChart.Styles.PolygonStyle).MakeByRefType()});
                 }
@@ -1034,7 +1034,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Rectangle> GetShapeRectangle {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetShapeRectangle", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "GetShapeRectangle", typeof(global::System.Drawing.Rectangle), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "GetShapeRectangle", typeof(global::System.Drawing.Rectangle), new System.Type[0]);
                 }
             }
             
@@ -1044,7 +1044,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.Gradient> GradientGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Gradient", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Gradient", typeof(global::Steema.TeeChart.Drawing.Gradient), new System.Type[0]);
                 }
             }
             
@@ -1055,7 +1055,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextHorizAlign> HorizAlignmentGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HorizAlignment", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_HorizAlignment", typeof(global::Steema.TeeChart.Styles.ShapeTextHorizAlign), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_HorizAlignment", typeof(global::Steema.TeeChart.Styles.ShapeTextHorizAlign), new System.Type[0]);
                 }
             }
             
@@ -1067,7 +1067,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_HorizAlignment", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextHorizAlign> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "set_HorizAlignment", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "set_HorizAlignment", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.ShapeTextHorizAlign)});
                 }
             }
@@ -1080,7 +1080,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsValidSourceOf", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.Series, bool> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "IsValidSourceOf", typeof(bool), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "IsValidSourceOf", typeof(bool), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.Series)});
                 }
             }
@@ -1091,7 +1091,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, bool> MoreSameZOrder {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoreSameZOrder", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "MoreSameZOrder", typeof(bool), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "MoreSameZOrder", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -1101,7 +1101,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Drawing.ChartPen> PenGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pen", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
                 }
             }
             
@@ -1113,7 +1113,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PrepareForGallery", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, bool> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "PrepareForGallery", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "PrepareForGallery", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1126,7 +1126,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetChart", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Chart> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "SetChart", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "SetChart", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Chart)});
                 }
             }
@@ -1138,7 +1138,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSeriesColor", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::System.Drawing.Color> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "SetSeriesColor", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "SetSeriesColor", typeof(void), new System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -1150,7 +1150,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSubGallery", 36)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, int> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "SetSubGallery", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "SetSubGallery", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -1161,7 +1161,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeStyles> StyleGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Style", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Style", typeof(global::Steema.TeeChart.Styles.ShapeStyles), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Style", typeof(global::Steema.TeeChart.Styles.ShapeStyles), new System.Type[0]);
                 }
             }
             
@@ -1172,7 +1172,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Style", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeStyles> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "set_Style", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "set_Style", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.ShapeStyles)});
                 }
             }
@@ -1184,7 +1184,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, string[]> TextGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Text", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Text", typeof(string[]), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Text", typeof(string[]), new System.Type[0]);
                 }
             }
             
@@ -1195,7 +1195,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Text", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, string[]> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "set_Text", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "set_Text", typeof(void), new System.Type[] {
                                 typeof(string[])});
                 }
             }
@@ -1206,7 +1206,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, bool> TransparentGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Transparent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Transparent", typeof(bool), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Transparent", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -1217,7 +1217,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Transparent", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, bool> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "set_Transparent", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "set_Transparent", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1228,7 +1228,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextVertAlign> VertAlignmentGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_VertAlignment", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_VertAlignment", typeof(global::Steema.TeeChart.Styles.ShapeTextVertAlign), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_VertAlignment", typeof(global::Steema.TeeChart.Styles.ShapeTextVertAlign), new System.Type[0]);
                 }
             }
             
@@ -1239,7 +1239,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_VertAlignment", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeTextVertAlign> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "set_VertAlignment", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "set_VertAlignment", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.ShapeTextVertAlign)});
                 }
             }
@@ -1252,7 +1252,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, double> X0Get {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_X0", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_X0", typeof(double), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_X0", typeof(double), new System.Type[0]);
                 }
             }
             
@@ -1263,7 +1263,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_X0", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, double> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "set_X0", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "set_X0", typeof(void), new System.Type[] {
                                 typeof(double)});
                 }
             }
@@ -1274,7 +1274,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, double> X1Get {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_X1", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_X1", typeof(double), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_X1", typeof(double), new System.Type[0]);
                 }
             }
             
@@ -1285,7 +1285,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_X1", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, double> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "set_X1", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "set_X1", typeof(void), new System.Type[] {
                                 typeof(double)});
                 }
             }
@@ -1296,7 +1296,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeXYStyles> XYStyleGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_XYStyle", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_XYStyle", typeof(global::Steema.TeeChart.Styles.ShapeXYStyles), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_XYStyle", typeof(global::Steema.TeeChart.Styles.ShapeXYStyles), new System.Type[0]);
                 }
             }
             
@@ -1307,7 +1307,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_XYStyle", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, global::Steema.TeeChart.Styles.ShapeXYStyles> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "set_XYStyle", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "set_XYStyle", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Styles.ShapeXYStyles)});
                 }
             }
@@ -1318,7 +1318,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, double> Y0Get {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Y0", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Y0", typeof(double), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Y0", typeof(double), new System.Type[0]);
                 }
             }
             
@@ -1329,7 +1329,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Y0", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, double> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "set_Y0", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "set_Y0", typeof(void), new System.Type[] {
                                 typeof(double)});
                 }
             }
@@ -1340,7 +1340,7 @@ namespace Steema.TeeChart.Styles.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Shape, double> Y1Get {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Y1", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Y1", typeof(double), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value, typeof(global::Steema.TeeChart.Styles.Shape), null, "get_Y1", typeof(double), new System.Type[0]);
                 }
             }
             
@@ -1351,7 +1351,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Y1", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Styles.Shape, double> @__ref___value = @value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(@__ref___value)), typeof(global::Steema.TeeChart.Styles.Shape), null, "set_Y1", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__ref___value, typeof(global::Steema.TeeChart.Styles.Shape), null, "set_Y1", typeof(void), new System.Type[] {
                                 typeof(double)});
                 }
             }

@@ -81,7 +81,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // shims are active. The delegate receives the new object first and the Surface
                 // argument second. The single Surface entry in the type array selects the
                 // constructor that takes one Surface.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, ".ctor", typeof(void), new  Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, ".ctor", typeof(void), new  Type[]
                 {
                     typeof(global::Steema.TeeChart.Styles.Surface)});
             }
@@ -102,7 +102,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Uncurrify turns the parameterless getter into a delegate that also takes the
                 // target object. Passing this.Instance limits the shim to that one object, so
                 // other SurfaceSides objects keep their own behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new  Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new  Type[]
                 {
                     });
             }
@@ -120,7 +120,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Brush", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "set_Brush", typeof(void), new  Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "set_Brush", typeof(void), new  Type[]
                 {
                     typeof(global::Steema.TeeChart.Drawing.ChartBrush)});
             }
@@ -141,7 +141,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // CanvasChanged is not public, so it is registered through the non-public lookup.
                 // The empty type array selects the overload with no parameters, and void has to
                 // match its return type for the method to be matched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "CanvasChanged", typeof(void), new  Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "CanvasChanged", typeof(void), new  Type[]
                 {
                     });
             }
@@ -159,7 +159,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Levels", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "get_Levels", typeof(bool), new  Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "get_Levels", typeof(bool), new  Type[]
                 {
                     });
             }
@@ -179,7 +179,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // The bool entry in the type array and the void return type must match the
                 // set_Levels signature, or the setter is not matched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "set_Levels", typeof(void), new  Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "set_Levels", typeof(void), new  Type[]
                 {
                     typeof(bool)});
             }
@@ -198,7 +198,7 @@ namespace Steema.TeeChart.Styles.Fakes
             set
             {
                 // The return type passed here must be ChartPen to match get_Pen.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new  Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new  Type[]
                 {
                     });
             }
@@ -218,7 +218,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // The ChartPen entry lists the setter's parameter type, so set_Pen is matched by
                 // its signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "set_Pen", typeof(void), new  Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Steema.TeeChart.Styles.SurfaceSides), this.Instance, "set_Pen", typeof(void), new  Type[]
                 {
                     typeof(global::Steema.TeeChart.Drawing.ChartPen)});
             }
@@ -243,7 +243,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // A null instance makes this shim cover all SurfaceSides objects. The object
                     // whose getter runs arrives as the delegate's only argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new  Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new  Type[]
                     {
                         });
                 }
@@ -261,7 +261,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Brush", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "set_Brush", typeof(void), new  Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "set_Brush", typeof(void), new  Type[]
                     {
                         typeof(global::Steema.TeeChart.Drawing.ChartBrush)});
                 }
@@ -282,7 +282,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // The delegate already takes the target object as its first parameter, unlike
                     // the per-object CanvasChanged shim. It is therefore registered as it is,
                     // without Uncurrify, and the null instance makes it cover every object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "CanvasChanged", typeof(void), new  Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "CanvasChanged", typeof(void), new  Type[]
                     {
                         });
                 }
@@ -300,7 +300,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Levels", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "get_Levels", typeof(bool), new  Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "get_Levels", typeof(bool), new  Type[]
                     {
                         });
                 }
@@ -321,7 +321,7 @@ namespace Steema.TeeChart.Styles.Fakes
                     // This registers the same setter as the per-object shim, but for all objects.
                     // The first delegate parameter is the SurfaceSides being changed and the
                     // second is the new bool value.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "set_Levels", typeof(void), new  Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "set_Levels", typeof(void), new  Type[]
                     {
                         typeof(bool)});
                 }
@@ -339,7 +339,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Pen", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new  Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "get_Pen", typeof(global::Steema.TeeChart.Drawing.ChartPen), new  Type[]
                     {
                         });
                 }
@@ -357,7 +357,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Pen", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "set_Pen", typeof(void), new  Type[]
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Styles.SurfaceSides), null, "set_Pen", typeof(void), new  Type[]
                     {
                         typeof(global::Steema.TeeChart.Drawing.ChartPen)});
                 }
