@@ -23,7 +23,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // Uncurrify wraps the delegate so that it takes the AxisArrow as an extra first
                 // argument and ignores it. Every detour is called that way. Registering against
                 // base.Instance confines this detour to the one object this shim wraps.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tools.Tool>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "Assign", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tools.Tool>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "Assign", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Tools.Tool)});
             }
         }
@@ -87,7 +87,7 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.ChartBrush> BrushGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Brush", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Drawing.ChartBrush>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Drawing.ChartBrush>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ChartBrush> BrushSetChartBrush {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Brush", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Drawing.ChartBrush>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "set_Brush", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Drawing.ChartBrush>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "set_Brush", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.ChartBrush)});
             }
         }
@@ -108,7 +108,7 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> ChartEventEventArgs {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ChartEvent", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::System.EventArgs>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "ChartEvent", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::System.EventArgs>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "ChartEvent", typeof(void), new global::System.Type[] {
                             typeof(global::System.EventArgs)});
             }
         }
@@ -117,7 +117,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // In Func<int, int, int> the last type is the return type. The two leading ints
                 // are the parameters, in the same order as this type array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int, int, int>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "Check", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int, int, int>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "Check", typeof(int), new global::System.Type[] {
                             typeof(int)
 ,
                             typeof(int)});
@@ -128,7 +128,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // Subscribing and unsubscribing Click are separate detours. If only add_Click is
                 // detoured, remove_Click still reaches the real event.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::System.Windows.Forms.MouseEventHandler>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "add_Click", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::System.Windows.Forms.MouseEventHandler>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "add_Click", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventHandler)});
             }
         }
@@ -139,7 +139,7 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventHandler> ClickRemoveMouseEventHandler {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_Click", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::System.Windows.Forms.MouseEventHandler>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "remove_Click", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::System.Windows.Forms.MouseEventHandler>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "remove_Click", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventHandler)});
             }
         }
@@ -148,7 +148,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // The int the delegate returns is handed to the caller in place of the real
                 // ClickedArrow result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int, int, int>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "ClickedArrow", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int, int, int>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "ClickedArrow", typeof(int), new global::System.Type[] {
                             typeof(int)
 ,
                             typeof(int)});
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // receives the object being built and runs in place of the real constructor body.
                 // Any state the real constructor would set stays at its default unless the
                 // delegate sets it. The empty type array selects the parameterless constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Axis> ConstructorAxis {
@@ -173,7 +173,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // The single Axis entry separates this overload from the Chart and parameterless
                 // ones.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Axis)});
             }
         }
@@ -182,7 +182,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // The single Chart entry selects the constructor that takes a Chart. Building
                 // through the Axis overload does not reach this detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -191,7 +191,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // Description exposes only a getter here, so a test can fix the text it reads but
                 // cannot intercept writes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, string>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_Description", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, string>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_Description", typeof(string), new global::System.Type[0]);
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.MouseEventArgs> DoClickObjectMouseEventArgs {
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // The delegate receives the sender and the MouseEventArgs just as the real DoClick
                 // would. Both types must stay in this order for the lookup to match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, object, global::System.Windows.Forms.MouseEventArgs>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "DoClick", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, object, global::System.Windows.Forms.MouseEventArgs>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "DoClick", typeof(void), new global::System.Type[] {
                             typeof(object)
 ,
                             typeof(global::System.Windows.Forms.MouseEventArgs)});
@@ -210,7 +210,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // DoScroll takes a double and returns nothing, so an Action<double> covers it. The
                 // argument reaches the delegate unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, double>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "DoScroll", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, double>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "DoScroll", typeof(void), new global::System.Type[] {
                             typeof(double)});
             }
         }
@@ -219,7 +219,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // DrawArrow takes three ints and returns void. All three entries must be listed
                 // for the detour to match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int, int, int>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "DrawArrow", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int, int, int>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "DrawArrow", typeof(void), new global::System.Type[] {
                             typeof(int)
 ,
                             typeof(int)
@@ -234,7 +234,7 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> LengthGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Length", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_Length", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_Length", typeof(int), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -244,7 +244,7 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> LengthSetInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Length", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "set_Length", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "set_Length", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -258,7 +258,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // MouseEvent takes its Cursor by reference. The type list therefore uses
                 // MakeByRefType and the delegate is a RefAction. Without the by-ref type, the
                 // signature would not match the real member.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.MouseEventKinds, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Cursor>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "MouseEvent", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.MouseEventKinds, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Cursor>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "MouseEvent", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.MouseEventKinds)
 ,
                             typeof(global::System.Windows.Forms.MouseEventArgs)
@@ -273,13 +273,13 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrowPosition> PositionGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Position", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tools.AxisArrowPosition>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_Position", typeof(global::Steema.TeeChart.Tools.AxisArrowPosition), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tools.AxisArrowPosition>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_Position", typeof(global::Steema.TeeChart.Tools.AxisArrowPosition), new global::System.Type[0]);
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrowPosition> PositionSetAxisArrowPosition {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Position", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tools.AxisArrowPosition>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "set_Position", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tools.AxisArrowPosition>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "set_Position", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Tools.AxisArrowPosition)});
             }
         }
@@ -290,13 +290,13 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ScrollInvertedGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ScrollInverted", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, bool>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_ScrollInverted", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, bool>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_ScrollInverted", typeof(bool), new global::System.Type[0]);
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> ScrollInvertedSetBoolean {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollInverted", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, bool>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "set_ScrollInverted", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, bool>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "set_ScrollInverted", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -307,13 +307,13 @@ namespace Steema.TeeChart.Tools.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ScrollPercentGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ScrollPercent", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_ScrollPercent", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_ScrollPercent", typeof(int), new global::System.Type[0]);
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> ScrollPercentSetInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollPercent", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "set_ScrollPercent", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, int>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "set_ScrollPercent", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -322,7 +322,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // Summary likewise has only a getter detour. Reads return the delegate's string
                 // for this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, string>(value)), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_Summary", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.AxisArrow, string>(value), typeof(global::Steema.TeeChart.Tools.AxisArrow), ((object) base.Instance), "get_Summary", typeof(string), new global::System.Type[0]);
             }
         }
         /// <summary>Shim type for AxisArrow.AllInstances</summary>
@@ -338,27 +338,27 @@ namespace Steema.TeeChart.Tools.Fakes {
                     // passed on unchanged. The null instance makes the detour apply to every
                     // AxisArrow, so the delegate must use that first argument to tell objects
                     // apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "Assign", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "Assign", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Tools.Tool)});
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Drawing.ChartBrush> BrushGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Brush", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_Brush", typeof(global::Steema.TeeChart.Drawing.ChartBrush), new global::System.Type[0]);
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Drawing.ChartBrush> BrushSetChartBrush {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Brush", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "set_Brush", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "set_Brush", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Drawing.ChartBrush)});
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, global::System.EventArgs> ChartEventEventArgs {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ChartEvent", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "ChartEvent", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "ChartEvent", typeof(void), new global::System.Type[] {
                                 typeof(global::System.EventArgs)});
                 }
             }
@@ -369,7 +369,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrow, int, int, int> CheckInt32Int32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Check", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "Check", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "Check", typeof(int), new global::System.Type[] {
                                 typeof(int)
 ,
                                 typeof(int)});
@@ -382,7 +382,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, global::System.Windows.Forms.MouseEventHandler> ClickAddMouseEventHandler {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_Click", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "add_Click", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "add_Click", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.MouseEventHandler)});
                 }
             }
@@ -393,14 +393,14 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, global::System.Windows.Forms.MouseEventHandler> ClickRemoveMouseEventHandler {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_Click", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "remove_Click", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "remove_Click", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.MouseEventHandler)});
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrow, int, int, int> ClickedArrowInt32Int32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ClickedArrow", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "ClickedArrow", typeof(int), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "ClickedArrow", typeof(int), new global::System.Type[] {
                                 typeof(int)
 ,
                                 typeof(int)});
@@ -409,7 +409,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrow, string> DescriptionGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Description", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_Description", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_Description", typeof(string), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -419,7 +419,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, object, global::System.Windows.Forms.MouseEventArgs> DoClickObjectMouseEventArgs {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoClick", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "DoClick", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "DoClick", typeof(void), new global::System.Type[] {
                                 typeof(object)
 ,
                                 typeof(global::System.Windows.Forms.MouseEventArgs)});
@@ -431,7 +431,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, double> DoScrollDouble {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoScroll", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "DoScroll", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "DoScroll", typeof(void), new global::System.Type[] {
                                 typeof(double)});
                 }
             }
@@ -442,7 +442,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, int, int, int> DrawArrowInt32Int32Int32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawArrow", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "DrawArrow", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "DrawArrow", typeof(void), new global::System.Type[] {
                                 typeof(int)
 ,
                                 typeof(int)
@@ -453,7 +453,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrow, int> LengthGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Length", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_Length", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_Length", typeof(int), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -463,7 +463,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, int> LengthSetInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Length", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "set_Length", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "set_Length", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -474,7 +474,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.MouseEventKinds, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Cursor> MouseEventMouseEventKindsMouseEventArgsCursorRef {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MouseEvent", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "MouseEvent", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "MouseEvent", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.MouseEventKinds)
 ,
                                 typeof(global::System.Windows.Forms.MouseEventArgs)
@@ -489,33 +489,33 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tools.AxisArrowPosition> PositionGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Position", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_Position", typeof(global::Steema.TeeChart.Tools.AxisArrowPosition), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_Position", typeof(global::Steema.TeeChart.Tools.AxisArrowPosition), new global::System.Type[0]);
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, global::Steema.TeeChart.Tools.AxisArrowPosition> PositionSetAxisArrowPosition {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Position", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "set_Position", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "set_Position", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Tools.AxisArrowPosition)});
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrow, bool> ScrollInvertedGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ScrollInverted", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_ScrollInverted", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_ScrollInverted", typeof(bool), new global::System.Type[0]);
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, bool> ScrollInvertedSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollInverted", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "set_ScrollInverted", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "set_ScrollInverted", typeof(void), new global::System.Type[] {
                                 typeof(bool)});
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrow, int> ScrollPercentGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ScrollPercent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_ScrollPercent", typeof(int), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_ScrollPercent", typeof(int), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -525,14 +525,14 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.AxisArrow, int> ScrollPercentSetInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollPercent", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "set_ScrollPercent", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "set_ScrollPercent", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.AxisArrow, string> SummaryGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Summary", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate) value), typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_Summary", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.AxisArrow), null, "get_Summary", typeof(string), new global::System.Type[0]);
                 }
             }
         }

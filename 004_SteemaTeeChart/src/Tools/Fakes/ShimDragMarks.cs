@@ -125,7 +125,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // CheckCursorSeries is not public, so it must go through the non-public setter.
                 // The setter must also agree with the ShimMethod attribute above; the public
                 // setter would not find this method.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimNonPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -148,7 +148,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 parameterTypes[0] = typeof(global::Steema.TeeChart.Styles.Series);
                 parameterTypes[1] = typeof(int);
                 parameterTypes[2] = typeof(int);
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimNonPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -161,7 +161,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // A null instance plus an empty parameter array select the parameterless
                 // constructor for every DragMarks that is built. Both constructors are named
                 // ".ctor", so only the parameter types keep them apart.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.DragMarks), null, ".ctor", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.DragMarks), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -182,7 +182,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 parameterTypes[0] = typeof(global::Steema.TeeChart.Chart);
                 // The single Chart parameter is what distinguishes this constructor from the
                 // parameterless one registered by Constructor.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -195,7 +195,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // "get_Description" is the name C# gives the getter of the Description property.
                 // The string is only resolved when this setter runs, so a renamed property fails
                 // at test run time rather than at build time.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.DragMarks, string>(value))), typeof(global::Steema.TeeChart.Tools.DragMarks), this.Instance, "get_Description", typeof(string), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.DragMarks, string>(value), typeof(global::Steema.TeeChart.Tools.DragMarks), this.Instance, "get_Description", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -214,7 +214,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[1];
                 parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkDraggedEventHandler);
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -233,7 +233,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[1];
                 parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkDraggedEventHandler);
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -253,7 +253,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[1];
                 parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkDraggingEventHandler);
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -270,7 +270,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[1];
                 parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkDraggingEventHandler);
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -289,7 +289,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[1];
                 parameterTypes[0] = typeof(global::System.Windows.Forms.MouseEventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimNonPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -314,7 +314,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // the method is then not found. Because the argument is by reference, a
                 // replacement that assigns to it changes the cursor the caller gets back.
                 parameterTypes[2] = typeof(global::System.Windows.Forms.Cursor).MakeByRefType();
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimNonPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -335,7 +335,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // the by-ref type matches. The replacement can set the cursor through its last
                 // argument.
                 parameterTypes[1] = typeof(global::System.Windows.Forms.Cursor).MakeByRefType();
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimNonPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -354,7 +354,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[1];
                 parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkEventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimNonPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -371,7 +371,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameterTypes = new global::System.Type[1];
                 parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkEventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
+                ShimRuntime.SetShimNonPublicInstance(shim, targetType, instance, methodName, returnType, ((System.Type[])(parameterTypes)));
             }
         }
         
@@ -383,7 +383,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // As with Description, "get_Summary" names the Summary getter, and an empty
                 // parameter array matches a getter with no arguments.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.DragMarks, string>(value))), typeof(global::Steema.TeeChart.Tools.DragMarks), this.Instance, "get_Summary", typeof(string), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.DragMarks, string>(value), typeof(global::Steema.TeeChart.Tools.DragMarks), this.Instance, "get_Summary", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -412,7 +412,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     parameterTypes[2] = typeof(int);
                     // A null instance registers the replacement for every DragMarks object rather
                     // than one. CheckCursor is not public, hence the non-public setter.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimNonPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -433,7 +433,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     // A null instance applies this CheckCursorSeries replacement to every
                     // DragMarks object; the parameter types are the same as in the per-instance
                     // version.
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimNonPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -451,7 +451,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     parameterTypes[0] = typeof(global::Steema.TeeChart.Styles.Series);
                     parameterTypes[1] = typeof(int);
                     parameterTypes[2] = typeof(int);
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimNonPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -463,7 +463,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 {
                     // A null instance applies this getter to every object. The delegate receives
                     // the DragMarks it is called on, so the returned text can differ per object.
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.DragMarks), null, "get_Description", typeof(string), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.DragMarks), null, "get_Description", typeof(string), new global::System.Type[0]);
                 }
             }
             
@@ -481,7 +481,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkDraggedEventHandler);
                     // This add accessor replacement covers subscriptions on every DragMarks
                     // object.
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -497,7 +497,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[1];
                     parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkDraggedEventHandler);
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -513,7 +513,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[1];
                     parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkDraggingEventHandler);
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -529,7 +529,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[1];
                     parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkDraggingEventHandler);
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -545,7 +545,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[1];
                     parameterTypes[0] = typeof(global::System.Windows.Forms.MouseEventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimNonPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -565,7 +565,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     // The by-ref Cursor must stay in the third slot, after the event kind and the
                     // mouse arguments.
                     parameterTypes[2] = typeof(global::System.Windows.Forms.Cursor).MakeByRefType();
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimNonPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -583,7 +583,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     parameterTypes[0] = typeof(global::System.Windows.Forms.MouseEventArgs);
                     // The by-ref Cursor is the second and last parameter of MouseMove.
                     parameterTypes[1] = typeof(global::System.Windows.Forms.Cursor).MakeByRefType();
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimNonPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -599,7 +599,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[1];
                     parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkEventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimNonPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -615,7 +615,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     global::System.Type returnType = typeof(void);
                     global::System.Type[] parameterTypes = new global::System.Type[1];
                     parameterTypes[0] = typeof(global::Steema.TeeChart.Tools.DragMarkEventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(shim)), targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
+                    ShimRuntime.SetShimNonPublicInstance(shim, targetType, null, methodName, returnType, ((System.Type[])(parameterTypes)));
                 }
             }
             
@@ -626,7 +626,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 set
                 {
                     // A null instance applies this Summary getter to every DragMarks object.
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.DragMarks), null, "get_Summary", typeof(string), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.DragMarks), null, "get_Summary", typeof(string), new global::System.Type[0]);
                 }
             }
         }

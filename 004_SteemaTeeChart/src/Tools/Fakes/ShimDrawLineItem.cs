@@ -69,7 +69,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // receives the new DrawLineItem first and the DrawLine argument second. The type
                 // list void, DrawLine must match the constructor signature exactly or no
                 // constructor is found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Tools.DrawLine));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), null, ".ctor", typeof(void), typeof(global::Steema.TeeChart.Tools.DrawLine));
             }
         }
         
@@ -123,7 +123,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // The local pins the two-argument delegate type, item first and ChartPen second,
                 // before it is handed over as a plain Delegate.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLineItem, global::Steema.TeeChart.Drawing.ChartPen> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLineItem, Steema.TeeChart.Drawing.ChartPen>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), base.Instance, "set_Pen", typeof(void), typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), base.Instance, "set_Pen", typeof(void), typeof(global::Steema.TeeChart.Drawing.ChartPen));
             }
         }
         
@@ -138,7 +138,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLineItem, global::System.Drawing.Point, global::System.Drawing.Rectangle> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLineItem, System.Drawing.Point, System.Drawing.Rectangle>(value);
                 // The non-public registration is needed for the same reason. The Point parameter
                 // and the Rectangle return type select this exact method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), base.Instance, "RectangleFromPoint", typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Point));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), base.Instance, "RectangleFromPoint", typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Point));
             }
         }
         
@@ -204,7 +204,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLineItem, global::Steema.TeeChart.Drawing.ChartPen> d = value;
                     // The stub receives the target item first and the new pen second. It replaces
                     // the setter, so the pen is stored only if the stub stores it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), null, "set_Pen", typeof(void), typeof(global::Steema.TeeChart.Drawing.ChartPen));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), null, "set_Pen", typeof(void), typeof(global::Steema.TeeChart.Drawing.ChartPen));
                 }
             }
             
@@ -218,7 +218,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                     // This is the same non-public registration as the per-instance
                     // RectangleFromPoint stub, but with a null instance it covers all DrawLineItem
                     // objects.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), null, "RectangleFromPoint", typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Point));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLineItem), null, "RectangleFromPoint", typeof(global::System.Drawing.Rectangle), typeof(global::System.Drawing.Point));
                 }
             }
             

@@ -35,7 +35,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLines, Steema.TeeChart.Tools.DrawLineItem, int>(value);
                 // The int and DrawLineItem types identify Add by signature. The stub's int result
                 // is what the caller receives in place of the real return value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "Add", typeof(int), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "Add", typeof(int), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
             }
         }
         
@@ -155,7 +155,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem, int> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLines, Steema.TeeChart.Tools.DrawLineItem, int>(value);
                 // The real IndexOf does not run, so whatever int the stub returns reaches the
                 // caller unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "IndexOf", typeof(int), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "IndexOf", typeof(int), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
             }
         }
         
@@ -168,7 +168,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, int, global::Steema.TeeChart.Tools.DrawLineItem> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLines, int, Steema.TeeChart.Tools.DrawLineItem>(value);
                 // The stub receives the index exactly as passed, so any range check has to be done
                 // by the stub itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Tools.DrawLineItem), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "get_Item", typeof(global::Steema.TeeChart.Tools.DrawLineItem), typeof(int));
             }
         }
         
@@ -181,7 +181,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.DrawLines, Steema.TeeChart.Tools.DrawLineItem>(value);
                 // With this stub in place the real Remove does not run, and the item is removed
                 // only if the stub does it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "Remove", typeof(void), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLines), base.Instance, "Remove", typeof(void), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
             }
         }
         
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem, int> d = value;
                     // A null instance makes this Add stub cover every DrawLines. The delegate
                     // takes the collection first and the item second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), null, "Add", typeof(int), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLines), null, "Add", typeof(int), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
                 }
             }
             
@@ -221,7 +221,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", 20)]
                 set {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem, int> d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), null, "IndexOf", typeof(int), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLines), null, "IndexOf", typeof(int), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
                 }
             }
             
@@ -234,7 +234,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.DrawLines, int, global::Steema.TeeChart.Tools.DrawLineItem> d = value;
                     // Every DrawLines indexer read goes to this stub. The index arrives unchecked,
                     // and the returned item may be any value the stub chooses.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), null, "get_Item", typeof(global::Steema.TeeChart.Tools.DrawLineItem), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLines), null, "get_Item", typeof(global::Steema.TeeChart.Tools.DrawLineItem), typeof(int));
                 }
             }
             
@@ -247,7 +247,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Tools.DrawLines, global::Steema.TeeChart.Tools.DrawLineItem> d = value;
                     // The stub is called for Remove on every DrawLines, with the collection first
                     // and the item to remove second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) d, typeof(global::Steema.TeeChart.Tools.DrawLines), null, "Remove", typeof(void), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::Steema.TeeChart.Tools.DrawLines), null, "Remove", typeof(void), typeof(global::Steema.TeeChart.Tools.DrawLineItem));
                 }
             }
         }

@@ -140,7 +140,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // ChartEvent is non-public, so the NonPublic setter is used. Uncurrify turns the
                 // instance-less delegate into one that takes the SubChartTool first. Passing
                 // Instance limits the detour to this one object.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify())), typeof(SubChartTool), Instance, "ChartEvent", typeof(void), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(SubChartTool), Instance, "ChartEvent", typeof(void), typeof(EventArgs));
             }
         }
         
@@ -155,7 +155,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // After the member name come the return type and then the parameter types. Here
                 // there is only the return type, since get_Charts takes no arguments. These types
                 // must match the real signature exactly or the member is not found.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify())), typeof(SubChartTool), Instance, "get_Charts", typeof(ChartCollection));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SubChartTool), Instance, "get_Charts", typeof(ChartCollection));
             }
         }
         
@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The setter takes ChartCollection as its single parameter and returns void, so
                 // both types follow the name.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify())), typeof(SubChartTool), Instance, "set_Charts", typeof(void), typeof(ChartCollection));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SubChartTool), Instance, "set_Charts", typeof(void), typeof(ChartCollection));
             }
         }
         
@@ -184,7 +184,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // A null instance makes this replace every construction of SubChartTool. There is
                 // no Uncurrify because the delegate already receives the object being built as its
                 // first argument.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(SubChartTool), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(SubChartTool), null, ".ctor", typeof(void));
             }
         }
         
@@ -198,7 +198,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // This works like the parameterless constructor shim but selects the overload
                 // taking a Chart. The two are told apart only by the trailing Chart type.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(SubChartTool), null, ".ctor", typeof(void), typeof(Chart));
+                ShimRuntime.SetShimPublicInstance(value, typeof(SubChartTool), null, ".ctor", typeof(void), typeof(Chart));
             }
         }
         
@@ -210,7 +210,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("get_Description", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify())), typeof(SubChartTool), Instance, "get_Description", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SubChartTool), Instance, "get_Description", typeof(string));
             }
         }
         
@@ -224,7 +224,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // Cursor is passed by reference, so its type must be made by-ref here. The plain
                 // Cursor type would not match the method's signature.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify())), typeof(SubChartTool), Instance, "MouseEvent", typeof(void), typeof(MouseEventKinds), typeof(MouseEventArgs), typeof(Cursor).MakeByRefType());
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(SubChartTool), Instance, "MouseEvent", typeof(void), typeof(MouseEventKinds), typeof(MouseEventArgs), typeof(Cursor).MakeByRefType());
             }
         }
         
@@ -237,7 +237,7 @@ namespace Steema.TeeChart.Tools.Fakes
             set
             {
                 // SetChart is non-public too, hence the NonPublic setter and the 36 flag.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify())), typeof(SubChartTool), Instance, "SetChart", typeof(void), typeof(Steema.TeeChart.Chart));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(SubChartTool), Instance, "SetChart", typeof(void), typeof(Steema.TeeChart.Chart));
             }
         }
         
@@ -249,7 +249,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("get_Summary", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value.Uncurrify())), typeof(SubChartTool), Instance, "get_Summary", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(SubChartTool), Instance, "get_Summary", typeof(string));
             }
         }
         
@@ -270,7 +270,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     // AllInstances delegates already take the SubChartTool as their first
                     // parameter, so they are passed without Uncurrify. The null instance makes the
                     // detour apply to every object.
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(SubChartTool), null, "ChartEvent", typeof(void), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartTool), null, "ChartEvent", typeof(void), typeof(EventArgs));
                 }
             }
             
@@ -282,7 +282,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_Charts", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(SubChartTool), null, "get_Charts", typeof(ChartCollection));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(SubChartTool), null, "get_Charts", typeof(ChartCollection));
                 }
             }
             
@@ -294,7 +294,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("set_Charts", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(SubChartTool), null, "set_Charts", typeof(void), typeof(ChartCollection));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(SubChartTool), null, "set_Charts", typeof(void), typeof(ChartCollection));
                 }
             }
             
@@ -306,7 +306,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_Description", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(SubChartTool), null, "get_Description", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(SubChartTool), null, "get_Description", typeof(string));
                 }
             }
             
@@ -320,7 +320,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 {
                     // As in the per-instance version, Cursor must be by-ref. The delegate's first
                     // parameter is the SubChartTool receiving the call.
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(SubChartTool), null, "MouseEvent", typeof(void), typeof(MouseEventKinds), typeof(MouseEventArgs), typeof(Cursor).MakeByRefType());
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartTool), null, "MouseEvent", typeof(void), typeof(MouseEventKinds), typeof(MouseEventArgs), typeof(Cursor).MakeByRefType());
                 }
             }
             
@@ -332,7 +332,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("SetChart", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(SubChartTool), null, "SetChart", typeof(void), typeof(Steema.TeeChart.Chart));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartTool), null, "SetChart", typeof(void), typeof(Steema.TeeChart.Chart));
                 }
             }
             
@@ -344,7 +344,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_Summary", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(SubChartTool), null, "get_Summary", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(SubChartTool), null, "get_Summary", typeof(string));
                 }
             }
         }

@@ -101,7 +101,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // runtime calls. Passing Instance limits the detour to the wrapped object.
                 // CalcSymbolHeight is non-public, so it goes through SetShimNonPublicInstance
                 // rather than the public variant used by the property hooks.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, int>(value))), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "CalcSymbolHeight", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, int>(value), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "CalcSymbolHeight", typeof(int));
             }
         }
         
@@ -114,7 +114,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // Constructor hooks are static and pass a null instance, so this one runs for
                 // every TableLegend built with the parameterless constructor. The delegate already
                 // receives the new object as its first argument, so no Uncurrify step is applied.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, ".ctor", typeof(void));
             }
         }
         
@@ -127,7 +127,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // The Type[] selects the constructor overload that takes a Chart. Without it, this
                 // call would register against the parameterless constructor and overwrite the hook
                 // set through Constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, ".ctor", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -141,7 +141,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 // Per-instance hooks like this are setter-only and act only on the object this
                 // shim wraps; other TableLegend objects are unaffected. The ChartFont return type
                 // passed here is part of how get_Font is identified.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, global::Steema.TeeChart.Drawing.ChartFont>(value))), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "get_Font", typeof(global::Steema.TeeChart.Drawing.ChartFont));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, global::Steema.TeeChart.Drawing.ChartFont>(value), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "get_Font", typeof(global::Steema.TeeChart.Drawing.ChartFont));
             }
         }
         
@@ -153,7 +153,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // Func<bool> takes no TableLegend argument because Uncurrify supplies the binding
                 // to Instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, bool>(value))), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "get_FontSeriesColor", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, bool>(value), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "get_FontSeriesColor", typeof(bool));
             }
         }
         
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // A property setter returns void and takes the new value. Both typeof(void) and
                 // the one-element Type[] are needed to identify set_FontSeriesColor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, bool>(value))), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "set_FontSeriesColor", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, bool>(value), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "set_FontSeriesColor", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -178,7 +178,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // The ChartFont parameter type identifies set_Font; the return type is void as for
                 // any setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, global::Steema.TeeChart.Drawing.ChartFont>(value))), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "set_Font", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, global::Steema.TeeChart.Drawing.ChartFont>(value), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "set_Font", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Drawing.ChartFont)});
             }
         }
@@ -191,7 +191,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // Read side of OtherSide. Only get_OtherSide is replaced; set_OtherSide keeps its
                 // own behaviour unless OtherSideSetBoolean is also assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, bool>(value))), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "get_OtherSide", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, bool>(value), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "get_OtherSide", typeof(bool));
             }
         }
         
@@ -203,7 +203,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // Write side of OtherSide. A test that fakes both sides has to keep any stored
                 // value itself in the delegates.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, bool>(value))), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "set_OtherSide", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, bool>(value), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "set_OtherSide", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -216,7 +216,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             set {
                 // SetChart is non-public too, so it is registered like CalcSymbolHeight. The Chart
                 // parameter type must be listed to identify its signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, global::Steema.TeeChart.Chart>(value))), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "SetChart", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, global::Steema.TeeChart.Chart>(value), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "SetChart", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -228,7 +228,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Symbol", 20)]
             set {
                 // Only get_Symbol is replaced here; set_Symbol needs its own hook.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, global::Steema.TeeChart.LegendSymbol>(value))), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "get_Symbol", typeof(global::Steema.TeeChart.LegendSymbol));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, global::Steema.TeeChart.LegendSymbol>(value), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "get_Symbol", typeof(global::Steema.TeeChart.LegendSymbol));
             }
         }
         
@@ -239,7 +239,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Symbol", 20)]
             set {
                 // The LegendSymbol parameter type identifies set_Symbol.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, global::Steema.TeeChart.LegendSymbol>(value))), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "set_Symbol", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Tools.TableLegend, global::Steema.TeeChart.LegendSymbol>(value), typeof(global::Steema.TeeChart.Tools.TableLegend), Instance, "set_Symbol", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.LegendSymbol)});
             }
         }
@@ -258,7 +258,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                     // TableLegend. The delegate takes the object as its first parameter, which is
                     // why no Uncurrify is applied. CalcSymbolHeight stays on the non-public path,
                     // as in the per-instance hook.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, "CalcSymbolHeight", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, "CalcSymbolHeight", typeof(int));
                 }
             }
             
@@ -269,7 +269,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
                 set {
                     // Applies to get_Font on every TableLegend, not only one wrapped by a shim.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, "get_Font", typeof(global::Steema.TeeChart.Drawing.ChartFont));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, "get_Font", typeof(global::Steema.TeeChart.Drawing.ChartFont));
                 }
             }
             
@@ -279,7 +279,7 @@ namespace Steema.TeeChart.Tools.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Tools.TableLegend, bool> FontSeriesColorGet {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FontSeriesColor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, "get_FontSeriesColor", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, "get_FontSeriesColor", typeof(bool));
                 }
             }
             
@@ -291,7 +291,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 set {
                     // The bool in the Type[] matches the second delegate parameter; the first is
                     // the TableLegend being set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, "set_FontSeriesColor", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, "set_FontSeriesColor", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -304,7 +304,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 set {
                     // The ChartFont type here matches the second delegate parameter; the first
                     // parameter is the target object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, "set_Font", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, "set_Font", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Drawing.ChartFont)});
                 }
             }
@@ -317,7 +317,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 set {
                     // Type-wide counterpart of OtherSideGet. It receives the TableLegend so a
                     // single delegate can tell instances apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, "get_OtherSide", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, "get_OtherSide", typeof(bool));
                 }
             }
             
@@ -328,7 +328,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_OtherSide", 20)]
                 set {
                     // Type-wide counterpart of OtherSideSetBoolean.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, "set_OtherSide", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, "set_OtherSide", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -341,7 +341,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 set {
                     // Non-public like the per-instance SetChart hook, and needs the Chart
                     // parameter type for the same reason.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, "SetChart", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, "SetChart", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.Chart)});
                 }
             }
@@ -353,7 +353,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Symbol", 20)]
                 set {
                     // Type-wide replacement for get_Symbol.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, "get_Symbol", typeof(global::Steema.TeeChart.LegendSymbol));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, "get_Symbol", typeof(global::Steema.TeeChart.LegendSymbol));
                 }
             }
             
@@ -365,7 +365,7 @@ namespace Steema.TeeChart.Tools.Fakes {
                 set {
                     // Type-wide replacement for set_Symbol; the LegendSymbol type identifies the
                     // setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Steema.TeeChart.Tools.TableLegend), null, "set_Symbol", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.TableLegend), null, "set_Symbol", typeof(void), new System.Type[] {
                                 typeof(global::Steema.TeeChart.LegendSymbol)});
                 }
             }

@@ -40,7 +40,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // Uncurrify turns the test's instance-less delegate into one that takes the
                 // ToolAxis as its first argument, which is the form the runtime invokes. Passing
                 // this.Instance limits the detour to the object this shim wraps.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Tools.Tool>(value))), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "Assign", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Tools.Tool>(value), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "Assign", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Tools.Tool)});
             }
         }
@@ -55,7 +55,7 @@ namespace Steema.TeeChart.Tools.Fakes
             set {
                 // The Axis return type and the empty parameter array together fix the exact getter
                 // signature that gets detoured.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Axis>(value))), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "get_Axis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Axis>(value), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "get_Axis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
             }
         }
 
@@ -67,7 +67,7 @@ namespace Steema.TeeChart.Tools.Fakes
             set {
                 // Setters register a void return, and the single Axis entry selects the
                 // one-argument accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Axis>(value))), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "set_Axis", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Axis>(value), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "set_Axis", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Axis)});
             }
         }
@@ -160,7 +160,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // The empty type array picks the parameterless constructor. ConstructorAxis and
                 // ConstructorChart register the same ".ctor" name and differ only in this array,
                 // so it is what keeps the three apart.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolAxis), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolAxis), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
 
@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
                 // The single Axis entry selects the constructor taking an Axis.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolAxis), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolAxis), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Axis)});
             }
         }
@@ -183,7 +183,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
                 // The single Chart entry selects the constructor taking a Chart.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolAxis), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolAxis), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Chart)});
             }
         }
@@ -194,7 +194,7 @@ namespace Steema.TeeChart.Tools.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Drawing.ChartPen> PenGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pen", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Drawing.ChartPen>(value))), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "get_Pen", typeof(Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Drawing.ChartPen>(value), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "get_Pen", typeof(Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
             }
         }
 
@@ -204,7 +204,7 @@ namespace Steema.TeeChart.Tools.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Drawing.ChartPen> PenSetChartPen {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Pen", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Drawing.ChartPen>(value))), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "set_Pen", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Drawing.ChartPen>(value), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "set_Pen", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Drawing.ChartPen)});
             }
         }
@@ -217,7 +217,7 @@ namespace Steema.TeeChart.Tools.Fakes
             set {
                 // SetAxis is non-public, like Assign, so it uses 36 and SetShimNonPublicInstance
                 // rather than the public pair.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Axis>(value))), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "SetAxis", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Axis>(value), typeof(Steema.TeeChart.Tools.ToolAxis), this.Instance, "SetAxis", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Axis)});
             }
         }
@@ -235,7 +235,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     // AllInstances passes null as the instance, so the detour covers every
                     // ToolAxis. The delegate already takes the ToolAxis first, so no Uncurrify is
                     // needed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolAxis), null, "Assign", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolAxis), null, "Assign", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Tools.Tool)});
                 }
             }
@@ -247,7 +247,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Axis", 20)]
                 set {
                     // Same signature as the per-instance AxisGet, but not tied to one object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolAxis), null, "get_Axis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolAxis), null, "get_Axis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
                 }
             }
 
@@ -257,7 +257,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Axis> AxisSetAxis {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Axis", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolAxis), null, "set_Axis", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolAxis), null, "set_Axis", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Axis)});
                 }
             }
@@ -268,7 +268,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Drawing.ChartPen> PenGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Pen", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolAxis), null, "get_Pen", typeof(Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolAxis), null, "get_Pen", typeof(Steema.TeeChart.Drawing.ChartPen), new System.Type[0]);
                 }
             }
 
@@ -278,7 +278,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.ToolAxis, Steema.TeeChart.Drawing.ChartPen> PenSetChartPen {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Pen", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolAxis), null, "set_Pen", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolAxis), null, "set_Pen", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Drawing.ChartPen)});
                 }
             }
@@ -290,7 +290,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetAxis", 36)]
                 set {
                     // Non-public registration with 36, matching the per-instance SetAxisAxis.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolAxis), null, "SetAxis", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolAxis), null, "SetAxis", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Axis)});
                 }
             }

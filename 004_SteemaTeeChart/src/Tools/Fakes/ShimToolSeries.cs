@@ -38,7 +38,7 @@ namespace Steema.TeeChart.Tools.Fakes
             set {
                 // Uncurrify adds the ToolSeries receiver as the first argument the runtime
                 // expects. this.Instance confines the detour to the wrapped object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Tools.Tool>(value))), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "Assign", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Tools.Tool>(value), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "Assign", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Tools.Tool)});
             }
         }
@@ -129,7 +129,7 @@ namespace Steema.TeeChart.Tools.Fakes
             set {
                 // Static with a null instance, so it applies to every ToolSeries built. The empty
                 // type array picks the parameterless constructor from the three ".ctor" overloads.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolSeries), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolSeries), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
 
@@ -140,7 +140,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
             set {
                 // The single Chart entry selects the constructor taking a Chart.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolSeries), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolSeries), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Chart)});
             }
         }
@@ -152,7 +152,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
             set {
                 // The single Series entry selects the constructor taking a Series.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolSeries), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolSeries), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series)});
             }
         }
@@ -165,7 +165,7 @@ namespace Steema.TeeChart.Tools.Fakes
             // doubled prefix. The Axis return type and empty array fix the signature.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GetHorizAxis", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Axis>(value))), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "get_GetHorizAxis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Axis>(value), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "get_GetHorizAxis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
             }
         }
 
@@ -176,7 +176,7 @@ namespace Steema.TeeChart.Tools.Fakes
             // Same pattern as the horizontal getter, for get_GetVertAxis.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GetVertAxis", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Axis>(value))), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "get_GetVertAxis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Axis>(value), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "get_GetVertAxis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
             }
         }
 
@@ -186,7 +186,7 @@ namespace Steema.TeeChart.Tools.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Styles.Series> SeriesGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Series", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Styles.Series>(value))), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "get_Series", typeof(Steema.TeeChart.Styles.Series), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Styles.Series>(value), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "get_Series", typeof(Steema.TeeChart.Styles.Series), new System.Type[0]);
             }
         }
 
@@ -197,7 +197,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Series", 20)]
             set {
                 // Setters register a void return with a single Series parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Styles.Series>(value))), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "set_Series", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Styles.Series>(value), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "set_Series", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series)});
             }
         }
@@ -210,7 +210,7 @@ namespace Steema.TeeChart.Tools.Fakes
             // needs its own shim, and this one uses 36 with the non-public registration.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSeries", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Styles.Series>(value))), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "SetSeries", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Styles.Series>(value), typeof(Steema.TeeChart.Tools.ToolSeries), this.Instance, "SetSeries", typeof(void), new System.Type[] {
                             typeof(Steema.TeeChart.Styles.Series)});
             }
         }
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 set {
                     // A null instance makes this apply to every ToolSeries. The delegate already
                     // takes the ToolSeries first, so no Uncurrify is used.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolSeries), null, "Assign", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolSeries), null, "Assign", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Tools.Tool)});
                 }
             }
@@ -240,7 +240,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 set {
                     // All-instance form of GetHorizAxisGet, with the same return type and empty
                     // parameter array.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolSeries), null, "get_GetHorizAxis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolSeries), null, "get_GetHorizAxis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
                 }
             }
 
@@ -251,7 +251,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_GetVertAxis", 20)]
                 set {
                     // All-instance form of GetVertAxisGet.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolSeries), null, "get_GetVertAxis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolSeries), null, "get_GetVertAxis", typeof(Steema.TeeChart.Axis), new System.Type[0]);
                 }
             }
 
@@ -261,7 +261,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Styles.Series> SeriesGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Series", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolSeries), null, "get_Series", typeof(Steema.TeeChart.Styles.Series), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolSeries), null, "get_Series", typeof(Steema.TeeChart.Styles.Series), new System.Type[0]);
                 }
             }
 
@@ -271,7 +271,7 @@ namespace Steema.TeeChart.Tools.Fakes
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Steema.TeeChart.Tools.ToolSeries, Steema.TeeChart.Styles.Series> SeriesSetSeries {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Series", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolSeries), null, "set_Series", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolSeries), null, "set_Series", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Styles.Series)});
                 }
             }
@@ -283,7 +283,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetSeries", 36)]
                 set {
                     // Non-public registration with 36, matching the per-instance SetSeriesSeries.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Steema.TeeChart.Tools.ToolSeries), null, "SetSeries", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Steema.TeeChart.Tools.ToolSeries), null, "SetSeries", typeof(void), new System.Type[] {
                                 typeof(Steema.TeeChart.Styles.Series)});
                 }
             }
