@@ -35,10 +35,10 @@ namespace SelbeVo.DIDO
         /// </summary>
         private void DI9delayDlg_Paint(object sender, PaintEventArgs e)
         {
-            EntityModbus _e = Form2.getInstance().comm_page[36][18];
+            EntityModbus _e = Form2.getInstance().comm_page[DSItypes.DIDO][18];
             _e.coefficient = 0x02;
             _e.action.doRead(_e);
-            _e = Form2.getInstance().comm_page[36][19];
+            _e = Form2.getInstance().comm_page[DSItypes.DIDO][19];
             _e.coefficient = 0x02;
             _e.action.doRead(_e);
         }
@@ -54,7 +54,7 @@ namespace SelbeVo.DIDO
 
         private void textbox1_set() 
         {
-            EntityModbus _e = Form2.getInstance().comm_page[36][18];
+            EntityModbus _e = Form2.getInstance().comm_page[DSItypes.DIDO][18];
             _e.coefficient = 0x02;
             _e.action.doWrite(_e);
         }
@@ -69,7 +69,7 @@ namespace SelbeVo.DIDO
 
         private void textbox2_set()
         {
-            EntityModbus _e = Form2.getInstance().comm_page[36][19];
+            EntityModbus _e = Form2.getInstance().comm_page[DSItypes.DIDO][19];
             _e.coefficient = 0x02;
             _e.action.doWrite(_e);
         }

@@ -223,7 +223,7 @@ namespace SelbeVo.DIDO
                 // Only the shared group and address change between writes; the same entity is
                 // written each time.
                 Form2.getInstance().exchanged_value = 0;
-                EntityModbus _e = Form2.getInstance().comm_page[36][22];
+                EntityModbus _e = Form2.getInstance().comm_page[DSItypes.DIDO][22];
                 for (int i = 0; i < var_upset_index.Count; i++)
                 {
                     strvar = Form2.getInstance().var_fun_code[var_upset_index[i]];
@@ -240,7 +240,7 @@ namespace SelbeVo.DIDO
                 var_show_index.Sort();
                 // Value written for each ticked function. The DI8 dialog writes 1010.
                 Form2.getInstance().exchanged_value = 1011;
-                EntityModbus _e = Form2.getInstance().comm_page[36][22];
+                EntityModbus _e = Form2.getInstance().comm_page[DSItypes.DIDO][22];
                 for (int i = 0; i < var_show_index.Count; i++)
                 {
                     strvar = Form2.getInstance().var_fun_code[var_set_index[i]];
