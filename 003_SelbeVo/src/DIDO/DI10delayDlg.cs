@@ -28,10 +28,10 @@ namespace SelbeVo.DIDO
         /// </summary>
         private void DI10delayDlg_Paint(object sender, PaintEventArgs e)
         {
-            EntityModbus comm = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[20];
+            EntityModbus comm = Form2.getInstance().comm_page[DSItypes.DIDO][20];
             comm.coefficient = 2;
             comm.action.doRead(comm);
-            EntityModbus comm2 = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[21];
+            EntityModbus comm2 = Form2.getInstance().comm_page[DSItypes.DIDO][21];
             comm2.coefficient = 2;
             comm2.action.doRead(comm2);
         }
@@ -46,7 +46,7 @@ namespace SelbeVo.DIDO
         }
         private void textbox1_set()
         {
-            EntityModbus comm = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[20];
+            EntityModbus comm = Form2.getInstance().comm_page[DSItypes.DIDO][20];
             comm.coefficient = 2;
             comm.action.doWrite(comm);
         }
@@ -60,7 +60,7 @@ namespace SelbeVo.DIDO
         }
         private void textbox2_set()
         {
-            EntityModbus comm = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[21];
+            EntityModbus comm = Form2.getInstance().comm_page[DSItypes.DIDO][21];
             comm.coefficient = 2;
             comm.action.doWrite(comm);
         }

@@ -201,7 +201,7 @@ namespace SelbeVo.DIDO
             if (var_upset_index.Count != 0)
             {
                 Form2.getInstance().exchanged_value = 0;
-                EntityModbus comm = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[22];
+                EntityModbus comm = Form2.getInstance().comm_page[DSItypes.DIDO][22];
                 for (int j = 0; j < var_upset_index.Count; j++)
                 {
                     // Codes have the form group.address: "3.12" gives group_fun 3 and
@@ -225,7 +225,7 @@ namespace SelbeVo.DIDO
                 // Sorted so the combo box lists the ticked functions in tree order.
                 var_show_index.Sort();
                 Form2.getInstance().exchanged_value = 1012;
-                EntityModbus comm = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[22];
+                EntityModbus comm = Form2.getInstance().comm_page[DSItypes.DIDO][22];
                 for (int j = 0; j < var_show_index.Count; j++)
                 {
                     str_text_front = Form2.getInstance().var_fun_code[var_set_index[j]];

@@ -42,11 +42,11 @@ namespace SelbeVo.DIDO
         private void DI3delayDlg_Paint(object sender, PaintEventArgs e)
         {
 
-            EntityModbus entity214_1_2 = ((System.Collections.Generic.List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[6];
+            EntityModbus entity214_1_2 = Form2.getInstance().comm_page[DSItypes.DIDO][6];
             entity214_1_2.coefficient = 2;
             entity214_1_2.action.doRead(entity214_1_2);
 
-            EntityModbus entity214_2_0 = ((System.Collections.Generic.List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[7];
+            EntityModbus entity214_2_0 = Form2.getInstance().comm_page[DSItypes.DIDO][7];
             entity214_2_0.coefficient = 2;
             entity214_2_0.action.doRead(entity214_2_0);
         }
@@ -61,7 +61,7 @@ namespace SelbeVo.DIDO
         }
         private void textbox1_set()
         {
-            EntityModbus entity214_1_2 = ((System.Collections.Generic.List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[6];
+            EntityModbus entity214_1_2 = Form2.getInstance().comm_page[DSItypes.DIDO][6];
             // coefficient is set to 2 before both the read and the write of this entry.
             entity214_1_2.coefficient = 2;
             entity214_1_2.action.doWrite(entity214_1_2);
@@ -76,7 +76,7 @@ namespace SelbeVo.DIDO
         }
         private void textbox2_set()
         {
-            EntityModbus entity214_2_0 = ((System.Collections.Generic.List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[7];
+            EntityModbus entity214_2_0 = Form2.getInstance().comm_page[DSItypes.DIDO][7];
             entity214_2_0.coefficient = 2;
             entity214_2_0.action.doWrite(entity214_2_0);
         }

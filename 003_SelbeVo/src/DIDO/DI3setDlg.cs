@@ -206,7 +206,7 @@ namespace SelbeVo.DIDO
                 // exchanged_add, so both are set before every call.
                 Form2.getInstance().exchanged_value = 0;
 
-                EntityModbus entity201_7 = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[22];
+                EntityModbus entity201_7 = Form2.getInstance().comm_page[DSItypes.DIDO][22];
 
                 for (int j = 0; j < var_upset_index.Count; j++)
                 {
@@ -232,7 +232,7 @@ namespace SelbeVo.DIDO
 
                 Form2.getInstance().exchanged_value = 5;
 
-                EntityModbus entity201_7 = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[22];
+                EntityModbus entity201_7 = Form2.getInstance().comm_page[DSItypes.DIDO][22];
 
                 for (int j = 0; j < var_show_index.Count; j++)
                 {

@@ -40,10 +40,10 @@ namespace SelbeVo.DIDO
         {
             // Runs on every repaint, so each repaint issues two reads. Entry 8 pairs with textBox1
             // (switch-on row), entry 9 with textBox2 (switch-off row).
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[8];
+            EntityModbus entity = Form2.getInstance().comm_page[DSItypes.DIDO][8];
             entity.coefficient = 2;
             entity.action.doRead(entity);
-            EntityModbus entity2 = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[9];
+            EntityModbus entity2 = Form2.getInstance().comm_page[DSItypes.DIDO][9];
             entity2.coefficient = 2;
             entity2.action.doRead(entity2);
         }
@@ -63,7 +63,7 @@ namespace SelbeVo.DIDO
         }
         private void textbox1_set()
         {
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[8];
+            EntityModbus entity = Form2.getInstance().comm_page[DSItypes.DIDO][8];
             // The coefficient is set before every read and write because the entry object is
             // shared through the page list.
             entity.coefficient = 2;
@@ -84,7 +84,7 @@ namespace SelbeVo.DIDO
         }
         private void textbox2_set()
         {
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[9];
+            EntityModbus entity = Form2.getInstance().comm_page[DSItypes.DIDO][9];
             entity.coefficient = 2;
             entity.action.doWrite(entity);
         }

@@ -227,7 +227,7 @@ namespace SelbeVo.DIDO
                 // Clears are written before sets, so a function unchecked and then checked again
                 // before OK ends up set.
                 Form2.getInstance().exchanged_value = 0;
-                EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[22];
+                EntityModbus entity = Form2.getInstance().comm_page[DSItypes.DIDO][22];
                 for (int j = 0; j < var_upset_index.Count; j++)
                 {
                     // Each code is "group.address": "3.12" gives group_fun 3 and exchanged_add 12.
@@ -249,7 +249,7 @@ namespace SelbeVo.DIDO
                 // Sorting puts the comboBox4 items in tree order.
                 var_show_index.Sort();
                 Form2.getInstance().exchanged_value = 6;
-                EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[22];
+                EntityModbus entity = Form2.getInstance().comm_page[DSItypes.DIDO][22];
                 for (i = 0; i < var_show_index.Count; i++)
                 {
                     str = Form2.getInstance().var_fun_code[var_set_index[i]];

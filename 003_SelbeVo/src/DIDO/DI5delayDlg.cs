@@ -40,10 +40,10 @@ namespace SelbeVo.DIDO
         {
             // Runs on every repaint, so each repaint issues two reads. Entry 10 pairs with
             // textBox1 (switch-on row), entry 11 with textBox2 (switch-off row).
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[10];
+            EntityModbus entity = Form2.getInstance().comm_page[DSItypes.DIDO][10];
             entity.coefficient = 2;
             entity.action.doRead(entity);
-            EntityModbus entity2 = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[11];
+            EntityModbus entity2 = Form2.getInstance().comm_page[DSItypes.DIDO][11];
             entity2.coefficient = 2;
             entity2.action.doRead(entity2);
         }
@@ -64,7 +64,7 @@ namespace SelbeVo.DIDO
         }
         private void textbox1_set()
         {
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[10];
+            EntityModbus entity = Form2.getInstance().comm_page[DSItypes.DIDO][10];
             // The coefficient is set before every read and write because the entry object is
             // shared through the page list.
             entity.coefficient = 2;
@@ -85,7 +85,7 @@ namespace SelbeVo.DIDO
         }
         private void textbox2_set()
         {
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[11];
+            EntityModbus entity = Form2.getInstance().comm_page[DSItypes.DIDO][11];
             entity.coefficient = 2;
             entity.action.doWrite(entity);
         }

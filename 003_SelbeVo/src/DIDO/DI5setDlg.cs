@@ -184,7 +184,7 @@ namespace SelbeVo.DIDO
                 Form2.getInstance().exchanged_value = 0;
                 // Both passes reuse entry 22 of comm page 36. Between writes only exchanged_value,
                 // group_fun and exchanged_add change.
-                EntityModbus commModbus = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[22];
+                EntityModbus commModbus = Form2.getInstance().comm_page[DSItypes.DIDO][22];
 
                 for (int ii = 0; ii < var_upset_index.Count; ii++)
                 {
@@ -209,7 +209,7 @@ namespace SelbeVo.DIDO
                 // Every bound function is written with 7 here. The DI6 dialog writes 8, and
                 // releases write 0.
                 Form2.getInstance().exchanged_value = 7;
-                EntityModbus commModbus = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[22];
+                EntityModbus commModbus = Form2.getInstance().comm_page[DSItypes.DIDO][22];
                 for (int ii = 0; ii < var_show_index.Count; ii++)
                 {
                     text = Form2.getInstance().var_fun_code[var_set_index[ii]];

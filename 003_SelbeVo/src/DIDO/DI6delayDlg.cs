@@ -29,10 +29,10 @@ namespace SelbeVo.DIDO
         {
             // Runs on every repaint, so both delays are read from the drive each time the form is
             // painted. coefficient is set to 2 before every read and write, not once.
-            EntityModbus  commModbus_ = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[12];
+            EntityModbus  commModbus_ = Form2.getInstance().comm_page[DSItypes.DIDO][12];
             commModbus_.coefficient = 2;
             commModbus_.action.doRead(commModbus_);
-            EntityModbus commModbus__ = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[13];
+            EntityModbus commModbus__ = Form2.getInstance().comm_page[DSItypes.DIDO][13];
             commModbus__.coefficient = 2;
             commModbus__.action.doRead(commModbus__);
         }
@@ -49,7 +49,7 @@ namespace SelbeVo.DIDO
         {
             // Entry 12 pairs with textBox1, the on delay, and entry 13 with textBox2, the off
             // delay.
-            EntityModbus commModbus_ = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[12];
+            EntityModbus commModbus_ = Form2.getInstance().comm_page[DSItypes.DIDO][12];
             commModbus_.coefficient = 2;
             commModbus_.action.doWrite(commModbus_);
         }
@@ -62,7 +62,7 @@ namespace SelbeVo.DIDO
         }
         private void textbox2_set()
         {
-            EntityModbus commModbus_ = ((List<EntityModbus>)Form2.getInstance().comm_page[DSItypes.DIDO])[13];
+            EntityModbus commModbus_ = Form2.getInstance().comm_page[DSItypes.DIDO][13];
             commModbus_.coefficient = 2;
             commModbus_.action.doWrite(commModbus_);
         }

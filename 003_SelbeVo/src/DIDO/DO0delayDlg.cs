@@ -41,12 +41,12 @@ namespace SelbeVo.DIDO
         /// </summary>
         private void DO0delayDlg_Paint(object sender, PaintEventArgs e)
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x17];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x17];
             // The same coefficient, 2, is set before each read and each write of an entry; keep
             // the two equal.
             f.coefficient = 2;
             f.action.doRead(f);
-            f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x18];
+            f = Form2.getInstance().comm_page[0x24][0x18];
             f.coefficient = 2;
             f.action.doRead(f);
         }
@@ -114,7 +114,7 @@ namespace SelbeVo.DIDO
 
         private void textbox1_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x17];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x17];
             f.coefficient = 2;
             // The text box is not passed in; doWrite is given only the entry.
             f.action.doWrite(f);
@@ -130,7 +130,7 @@ namespace SelbeVo.DIDO
 
         private void textbox2_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x18];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x18];
             f.coefficient = 2;
             f.action.doWrite(f);
         }

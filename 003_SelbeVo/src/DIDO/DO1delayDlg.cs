@@ -40,12 +40,12 @@ namespace SelbeVo.DIDO
         /// </summary>
         private void DO1delayDlg_Paint(object sender, PaintEventArgs e)
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x19];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x19];
             // Coefficient 2 is set here and again before the write in textbox1_set; keep the two
             // equal for this entry.
             f.coefficient = 2;
             f.action.doRead(f);
-            f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x1a];
+            f = Form2.getInstance().comm_page[0x24][0x1a];
             f.coefficient = 2;
             f.action.doRead(f);
         }
@@ -113,7 +113,7 @@ namespace SelbeVo.DIDO
 
         private void textbox1_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x19];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x19];
             f.coefficient = 2;
             // The text box is not passed in; doWrite is given only the entry.
             f.action.doWrite(f);
@@ -129,7 +129,7 @@ namespace SelbeVo.DIDO
 
         private void textbox2_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x1a];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x1a];
             f.coefficient = 2;
             f.action.doWrite(f);
         }

@@ -40,12 +40,12 @@ namespace SelbeVo.DIDO
         /// </summary>
         private void DO2delayDlg_Paint(object sender, PaintEventArgs e)
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x1b];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x1b];
             // Coefficient 2 must match the value set before the write of this entry in
             // textbox1_set.
             f.coefficient = 2;
             f.action.doRead(f);
-            f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x1c];
+            f = Form2.getInstance().comm_page[0x24][0x1c];
             f.coefficient = 2;
             f.action.doRead(f);
         }
@@ -113,7 +113,7 @@ namespace SelbeVo.DIDO
 
         private void textbox1_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x1b];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x1b];
             f.coefficient = 2;
             // doWrite receives only the entry; the text box is not passed here.
             f.action.doWrite(f);
@@ -129,7 +129,7 @@ namespace SelbeVo.DIDO
 
         private void textbox2_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x1c];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x1c];
             f.coefficient = 2;
             f.action.doWrite(f);
         }

@@ -39,11 +39,11 @@ namespace SelbeVo.DIDO
         /// </summary>
         private void DO3delayDlg_Paint(object sender, PaintEventArgs e)
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x1d];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x1d];
             f.coefficient = 2;
             f.action.doRead(f);
             // The decimal 30 is 0x1e, the off-delay entry that follows 0x1d.
-            f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[30];
+            f = Form2.getInstance().comm_page[0x24][30];
             f.coefficient = 2;
             f.action.doRead(f);
         }
@@ -111,7 +111,7 @@ namespace SelbeVo.DIDO
 
         private void textbox1_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x1d];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x1d];
             f.coefficient = 2;
             f.action.doWrite(f);
         }
@@ -128,7 +128,7 @@ namespace SelbeVo.DIDO
         {
             // Same entry as the second read in the Paint handler, 30 = 0x1e, with the same
             // coefficient 2.
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[30];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][30];
             f.coefficient = 2;
             f.action.doWrite(f);
         }

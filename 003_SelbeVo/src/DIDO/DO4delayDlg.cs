@@ -40,12 +40,12 @@ namespace SelbeVo.DIDO
         /// </summary>
         private void DO4delayDlg_Paint(object sender, PaintEventArgs e)
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x1f];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x1f];
             // Coefficient 2 is set before each read and each write of an entry; the two must stay
             // equal.
             f.coefficient = 2;
             f.action.doRead(f);
-            f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x20];
+            f = Form2.getInstance().comm_page[0x24][0x20];
             f.coefficient = 2;
             f.action.doRead(f);
         }
@@ -112,7 +112,7 @@ namespace SelbeVo.DIDO
 
         private void textbox1_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x1f];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x1f];
             f.coefficient = 2;
             // The text box is not passed in; doWrite is given only the entry.
             f.action.doWrite(f);
@@ -128,7 +128,7 @@ namespace SelbeVo.DIDO
 
         private void textbox2_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x20];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x20];
             f.coefficient = 2;
             f.action.doWrite(f);
         }

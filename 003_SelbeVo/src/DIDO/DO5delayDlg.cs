@@ -39,12 +39,12 @@ namespace SelbeVo.DIDO
         /// </summary>
         private void DO5delayDlg_Paint(object sender, PaintEventArgs e)
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x21];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x21];
             // Coefficient 2 must match the value set before the write of this entry in
             // textbox1_set.
             f.coefficient = 2;
             f.action.doRead(f);
-            f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x22];
+            f = Form2.getInstance().comm_page[0x24][0x22];
             f.coefficient = 2;
             f.action.doRead(f);
         }
@@ -112,7 +112,7 @@ namespace SelbeVo.DIDO
 
         private void textbox1_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x21];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x21];
             f.coefficient = 2;
             // doWrite receives only the entry; the text box is not passed here.
             f.action.doWrite(f);
@@ -128,7 +128,7 @@ namespace SelbeVo.DIDO
 
         private void textbox2_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x22];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x22];
             f.coefficient = 2;
             f.action.doWrite(f);
         }

@@ -39,11 +39,11 @@ namespace SelbeVo.DIDO
         /// </summary>
         private void DO6delayDlg_Paint(object sender, PaintEventArgs e)
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x23];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x23];
             f.coefficient = 2;
             f.action.doRead(f);
             // Here [0x24] is the list index; the page key of the same value is a separate lookup.
-            f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x24];
+            f = Form2.getInstance().comm_page[0x24][0x24];
             f.coefficient = 2;
             f.action.doRead(f);
         }
@@ -111,7 +111,7 @@ namespace SelbeVo.DIDO
 
         private void textbox1_set()
         {
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x23];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x23];
             f.coefficient = 2;
             f.action.doWrite(f);
         }
@@ -127,7 +127,7 @@ namespace SelbeVo.DIDO
         private void textbox2_set()
         {
             // Coefficient 2 matches the one used for the read of this entry in the Paint handler.
-            EntityModbus f = ((List<EntityModbus>) Form2.getInstance().comm_page[0x24])[0x24];
+            EntityModbus f = Form2.getInstance().comm_page[0x24][0x24];
             f.coefficient = 2;
             f.action.doWrite(f);
         }
