@@ -189,7 +189,7 @@ namespace SelbeVo.communication
                 // comm_page is looked up again on every pass, so a page switch takes effect by the
                 // next cycle. A null entry means the page has no registers, and the loop goes
                 // straight back to read page_id.
-                mods = (List<EntityModbus>)Form2.getInstance().comm_page[p_no];
+                mods = Form2.getInstance().comm_page[p_no];
 
                 if (mods != null)
                 {
@@ -250,7 +250,7 @@ namespace SelbeVo.communication
             while (trace_isRunning)
             {
                 p_no = Form2.getInstance().trace_id;
-                mods = (List<EntityModbus>)Form2.getInstance().comm_trace[p_no];
+                mods = Form2.getInstance().comm_trace[p_no];
 
                 if (mods != null)
                 {
@@ -326,7 +326,7 @@ namespace SelbeVo.communication
             while (control_isRunning)
             {
                 p_no = Form2.getInstance().control_id;
-                mods = (List<EntityModbus>)Form2.getInstance().comm_control[p_no];
+                mods = Form2.getInstance().comm_control[p_no];
 
                 if (mods != null)
                 {
@@ -438,7 +438,7 @@ namespace SelbeVo.communication
                 // The command word is written every 200 ms through entry 1 of comm_control[1].
                 // That list needs at least two entries, or the indexer throws and ends this
                 // thread.
-                EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_control[1])[1];
+                EntityModbus entity = Form2.getInstance().comm_control[1][1];
                 // The write result is not passed to ControlRead, so command writes never change
                 // bOpen or bCommErr.
                 bool ret = entity.action.doWrite(entity);
@@ -541,14 +541,14 @@ namespace SelbeVo.communication
             {
                 // Entries 0 and 1 of comm_jog[0] are read and written on every cycle, before the
                 // list is polled. These calls bypass ControlRead and do not update bOpen.
-                EntityModbus entity0 = ((List<EntityModbus>)Form2.getInstance().comm_jog[0])[0];
+                EntityModbus entity0 = Form2.getInstance().comm_jog[0][0];
                 bool ret = entity0.action.doRead(entity0);
 
-                EntityModbus entity1 = ((List<EntityModbus>)Form2.getInstance().comm_jog[0])[1];
+                EntityModbus entity1 = Form2.getInstance().comm_jog[0][1];
                 ret = entity1.action.doWrite(entity1);
 
                 // The jog view always polls comm_jog[4], whatever page is selected.
-                mods = (List<EntityModbus>)Form2.getInstance().comm_jog[4];
+                mods = Form2.getInstance().comm_jog[4];
 
                 if (mods != null)
                 {
