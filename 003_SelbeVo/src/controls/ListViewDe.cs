@@ -348,8 +348,8 @@ namespace SelbeVo.controls
                     // actually holds.
                     if ((Form2.getInstance().cha_value[select_index1] >> 29 & 0x1) == 1) //族的第29位为1，代表是主机参数
                     {
-                        ((List<EntityModbus>)Form2.getInstance().comm_page[3])[1].action.doWrite(((List<EntityModbus>)Form2.getInstance().comm_page[3])[1]);
-                        ((List<EntityModbus>)Form2.getInstance().comm_page[3])[1].action.doRead(((List<EntityModbus>)Form2.getInstance().comm_page[3])[1]);
+                        Form2.getInstance().comm_page[3][1].action.doWrite(Form2.getInstance().comm_page[3][1]);
+                        Form2.getInstance().comm_page[3][1].action.doRead(Form2.getInstance().comm_page[3][1]);
                     }
                     else
                     { //不是主机的话，代表就是本机的参数，现在要写变频器时，要判断写的数据是否越界
@@ -367,12 +367,12 @@ namespace SelbeVo.controls
                                 MessageBox.Show("This parameter is 16 bits, and the setting is out of range");
                             }
                             else { }
-                            ((List<EntityModbus>)Form2.getInstance().comm_page[1])[12].action.doRead(((List<EntityModbus>)Form2.getInstance().comm_page[1])[12]);
+                            Form2.getInstance().comm_page[1][12].action.doRead(Form2.getInstance().comm_page[1][12]);
                         }
                         else
                         {
-                            ((List<EntityModbus>)Form2.getInstance().comm_page[1])[12].action.doWrite(((List<EntityModbus>)Form2.getInstance().comm_page[1])[12]);
-                            ((List<EntityModbus>)Form2.getInstance().comm_page[1])[12].action.doRead(((List<EntityModbus>)Form2.getInstance().comm_page[1])[12]);
+                            Form2.getInstance().comm_page[1][12].action.doWrite(Form2.getInstance().comm_page[1][12]);
+                            Form2.getInstance().comm_page[1][12].action.doRead(Form2.getInstance().comm_page[1][12]);
                         }
                     }
                     
@@ -384,11 +384,11 @@ namespace SelbeVo.controls
                     // that value rather than the rejected text.
                     if ((Form2.getInstance().cha_value[select_index1] >> 29 & 0x1) == 1) //族的第29位为1，代表是主机参数
                     {
-                        ((List<EntityModbus>)Form2.getInstance().comm_page[3])[1].action.doRead(((List<EntityModbus>)Form2.getInstance().comm_page[3])[1]);
+                        Form2.getInstance().comm_page[3][1].action.doRead(Form2.getInstance().comm_page[3][1]);
                     }
                     else
                     { //不是主机的话，代表就是本机的参数
-                        ((List<EntityModbus>)Form2.getInstance().comm_page[1])[12].action.doRead(((List<EntityModbus>)Form2.getInstance().comm_page[1])[12]);
+                        Form2.getInstance().comm_page[1][12].action.doRead(Form2.getInstance().comm_page[1][12]);
                     }
                 }//执行一次写操作，下面再显示内存控制器此时的值
 

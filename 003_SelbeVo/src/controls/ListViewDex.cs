@@ -377,7 +377,7 @@ namespace SelbeVo.controls
                     // the cell with what the drive holds.
                     if (((Form2.getInstance().cha_value[ind] >> 29) & 0x1) == 0x1)
                     {
-                        EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[2 + 1])[2];
+                        EntityModbus entity = Form2.getInstance().comm_page[2 + 1][2];
                         entity.action.doWrite(entity);
                         entity.action.doRead(entity);
 
@@ -402,12 +402,12 @@ namespace SelbeVo.controls
                             {
 
                             }
-                            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[0 + 1])[13];
+                            EntityModbus entity = Form2.getInstance().comm_page[0 + 1][13];
                             entity.action.doRead(entity);
                         }
                         else
                         {
-                            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[0+1])[13];
+                            EntityModbus entity = Form2.getInstance().comm_page[0+1][13];
                             entity.action.doWrite(entity);
                             entity.action.doRead(entity);
                         }
@@ -420,12 +420,12 @@ namespace SelbeVo.controls
                 {
                     if (((Form2.getInstance().cha_value[ind] >> 29) & 0x1) == 0x1)
                     {
-                        EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[2 + 1])[2];
+                        EntityModbus entity = Form2.getInstance().comm_page[2 + 1][2];
                         entity.action.doRead(entity);
                     }
                     else
                     {
-                        EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[0 + 1])[13];
+                        EntityModbus entity = Form2.getInstance().comm_page[0 + 1][13];
                         entity.action.doRead(entity);
                     }
                 }

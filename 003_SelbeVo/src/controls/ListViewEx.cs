@@ -392,7 +392,7 @@ namespace SelbeVo.controls
                     // use entry 9 of comm_page[1] and must fit in 16 bits.
                     if (((Form2.getInstance().cha_value[fun_code_index] >> 29) & 1) == 1)
                     {
-                            EntityModbus entityModbus = ((List<EntityModbus>)Form2.getInstance().comm_page[3])[0];                            
+                            EntityModbus entityModbus = Form2.getInstance().comm_page[3][0];                            
                             entityModbus.action.doWrite(entityModbus);
                             // Reading back after the write puts the drive's value in column 2,
                             // which is then copied into the editor.
@@ -417,13 +417,13 @@ namespace SelbeVo.controls
                             {
                                 //do nothing
                             }
-                            EntityModbus entityModbus1 = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[9];
+                            EntityModbus entityModbus1 = Form2.getInstance().comm_page[1][9];
                             entityModbus1.action.doRead(entityModbus1);
                             m_tb.Text = Form2.getInstance().page_param1.listviewExs[Form2.getInstance().function_code_index].Items[selected_index].SubItems[2].Text;
                         }
                         else
                         {
-                            EntityModbus entityModbus = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[9];
+                            EntityModbus entityModbus = Form2.getInstance().comm_page[1][9];
                             entityModbus.action.doWrite(entityModbus);
                             entityModbus.action.doRead(entityModbus);
                             m_tb.Text = Form2.getInstance().page_param1.listviewExs[Form2.getInstance().function_code_index].Items[selected_index].SubItems[2].Text;
@@ -436,13 +436,13 @@ namespace SelbeVo.controls
                     // the cell shows what the drive holds.
                     if (((Form2.getInstance().cha_value[fun_code_index] >> 29) & 1) == 1)
                     {
-                        EntityModbus entityModbus = ((List<EntityModbus>)Form2.getInstance().comm_page[3])[0];
+                        EntityModbus entityModbus = Form2.getInstance().comm_page[3][0];
                         entityModbus.action.doRead(entityModbus);
                         m_tb.Text = Form2.getInstance().page_param1.listviewExs[Form2.getInstance().function_code_index].Items[selected_index].SubItems[2].Text;
                     }
                     else
                     {
-                        EntityModbus entityModbus = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[9];
+                        EntityModbus entityModbus = Form2.getInstance().comm_page[1][9];
                         entityModbus.action.doRead(entityModbus);
                         m_tb.Text = Form2.getInstance().page_param1.listviewExs[Form2.getInstance().function_code_index].Items[selected_index].SubItems[2].Text;
                     }
