@@ -816,13 +816,13 @@ namespace SelbeVo.ecam
             // if the first write succeeds and update_flag is 1.
             Form2.getInstance().index = 0;
             bool result = false;
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_ecam[0])[0];
+            EntityModbus entity = Form2.getInstance().comm_ecam[0][0];
             result = entity.action.doWrite(entity);//发送请求，获取返回值
             if (result && Form2.getInstance().update_flag == 1)
             {
-                EntityModbus entity2 = ((List<EntityModbus>)Form2.getInstance().comm_ecam[1])[0];
-                EntityModbus entity3 = ((List<EntityModbus>)Form2.getInstance().comm_ecam[1])[1];
-                EntityModbus entity4 = ((List<EntityModbus>)Form2.getInstance().comm_ecam[1])[2];
+                EntityModbus entity2 = Form2.getInstance().comm_ecam[1][0];
+                EntityModbus entity3 = Form2.getInstance().comm_ecam[1][1];
+                EntityModbus entity4 = Form2.getInstance().comm_ecam[1][2];
                 result = entity2.action.doWrite(entity2);
                 result = entity3.action.doWrite(entity3);
                 result = entity4.action.doWrite(entity4);
@@ -832,7 +832,7 @@ namespace SelbeVo.ecam
                     // message shows instead.
                     if (Form2.getInstance().flag_E4 == 1)
                     {
-                        EntityModbus modbus = ((List<EntityModbus>)Form2.getInstance().comm_ecam[0])[1];
+                        EntityModbus modbus = Form2.getInstance().comm_ecam[0][1];
                         result = modbus.action.doRead(modbus);
                     }
                     else if(Form2.getInstance().flag_E4 == 2)
