@@ -192,7 +192,7 @@ namespace SelbeVo.form
             bool languageFlag = false;
             // Entry 6 of the first comm page is the item written to the drive to report the
             // switch. The cast throws if comm_page[0] is not a List<EntityModbus>.
-            EntityModbus  item = ((System.Collections.Generic.List<EntityModbus>)this.comm_page[0])[6];
+            EntityModbus  item = this.comm_page[0][6];
 
             // languageFlag marks a real change. Picking the language already in use writes the INI
             // and the drive but rebuilds nothing.
@@ -270,7 +270,7 @@ namespace SelbeVo.form
         {
             bool  updataFuncode_Flag = false;
             bool  languageFlag = false;
-            EntityModbus  item = ((System.Collections.Generic.List<EntityModbus>)this.comm_page[0])[6];
+            EntityModbus  item = this.comm_page[0][6];
 
             if (language_flag == 0)//从中文转换到英文时
             {
@@ -381,9 +381,9 @@ namespace SelbeVo.form
 
         private void UpdataFuncode_Click(object sender, EventArgs e)
         {
-            EntityModbus item = ((System.Collections.Generic.List<EntityModbus>)this.comm_page[1])[15];
+            EntityModbus item = this.comm_page[1][15];
             bool ok = item.action.doRead(item);
-            EntityModbus  item_0 = ((System.Collections.Generic.List<EntityModbus>)this.comm_page[1])[0];
+            EntityModbus  item_0 = this.comm_page[1][0];
             // Only the result of this second read decides the branch below; the first read's
             // result is overwritten.
             ok = item_0.action.doRead(item_0);

@@ -205,7 +205,7 @@ namespace SelbeVo.form
                 close_current_proj();
 
                 // This read step runs before the file is read. Its result is kept in suc_flag.
-                EntityModbus step1 = ((List<EntityModbus>)comm_page[1])[0];
+                EntityModbus step1 = comm_page[1][0];
                 suc_flag = step1.action.doRead(step1);
 
                 read_file(dlg.FileName);//工程读取
@@ -508,8 +508,8 @@ namespace SelbeVo.form
             List<int> funnum = new List<int>();//分组功能码
             List<ushort> value = new List<ushort>();//要写的数据
             List<uint> cha = new List<uint>();//大端小端
-            EntityModbus step1 = ((List<EntityModbus>)comm_page[1])[10];
-            EntityModbus Hbit_action = ((List<EntityModbus>)comm_page[1])[23];//大端小端引导位定义
+            EntityModbus step1 = comm_page[1][10];
+            EntityModbus Hbit_action = comm_page[1][23];//大端小端引导位定义
             // send_value and group_fun are shared fields, probably read by the write action. They
             // must be set before each doWrite.
             send_value.Clear();
@@ -849,8 +849,8 @@ namespace SelbeVo.form
             List<int> funnum = new List<int>();//分组功能码
             List<ushort> value = new List<ushort>();//要写的数据
             List<uint> cha = new List<uint>();//大端小端
-            EntityModbus step1 = ((List<EntityModbus>)comm_page[1])[10];
-            EntityModbus Hbit_action = ((List<EntityModbus>)comm_page[1])[23];//大端小端引导位定义
+            EntityModbus step1 = comm_page[1][10];
+            EntityModbus Hbit_action = comm_page[1][23];//大端小端引导位定义
             send_value.Clear();
             XMLFile.getInstance().searchLabel(name);
             int count = XMLFile.getInstance().Gs_Info.Count;

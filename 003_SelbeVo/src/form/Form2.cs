@@ -355,17 +355,17 @@ namespace SelbeVo.form
                 serialPort1.Open();
                 // The entry at index 15 is read first as a probe. Whichever way it goes, index 0
                 // is read next, and the connection counts as made when that read succeeds.
-                EntityModbus test = ((List<EntityModbus>)comm_page[1])[15];
+                EntityModbus test = comm_page[1][15];
                 suc_flag = test.action.doRead(test);
                 if (suc_flag)
                 {
-                    EntityModbus ip3 = ((List<EntityModbus>)comm_page[1])[0];
+                    EntityModbus ip3 = comm_page[1][0];
                     suc_flag = ip3.action.doRead(ip3);
                     comsetdlg.items_read();
                     comsetdlg.com_Connected();
                 }
 	            else{
-                    EntityModbus ip4 = ((List<EntityModbus>)comm_page[1])[0];
+                    EntityModbus ip4 = comm_page[1][0];
                     suc_flag = ip4.action.doRead(ip4);
                     if (suc_flag)
                     {
@@ -417,7 +417,7 @@ namespace SelbeVo.form
             }
             // A disconnect asked for is no lost link: timer1 must not connect again.
             com_connect_flag = false;
-            EntityModbus ip3 = ((List<EntityModbus>)comm_page[1])[0];
+            EntityModbus ip3 = comm_page[1][0];
             suc_flag = ip3.action.doRead(ip3);
             comsetdlg.com_Unconnected();
         }
@@ -474,7 +474,7 @@ namespace SelbeVo.form
                 mdb_exsit_flag = false;
                 string ver_file = "";
                 ver_file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "project\\Version.txt");
-                EntityModbus wer = ((List<EntityModbus>)comm_page[1])[0];
+                EntityModbus wer = comm_page[1][0];
                 bool test = wer.action.doRead(wer);
                 if (test)
                 {
@@ -526,7 +526,7 @@ namespace SelbeVo.form
                             var_fun_code_name.Add(namestr);
                         }
                     }
-                    EntityModbus cmtest = ((List<EntityModbus>)comm_page[1])[4];
+                    EntityModbus cmtest = comm_page[1][4];
                     cmtest.action.doRead(cmtest);
                     page_processbar.progressBar1.Value = 100;
                     page_processbar.Hide();
@@ -553,9 +553,9 @@ namespace SelbeVo.form
                 EntityModbus[] cmr = new EntityModbus[8];
                 for (int pp = 0; pp < cmr.Length; pp++)
                 {
-                    cmr[pp] = ((List<EntityModbus>)comm_page[1])[pp];
+                    cmr[pp] = comm_page[1][pp];
                 }
-                EntityModbus cmw14 = ((List<EntityModbus>)comm_page[1])[14];
+                EntityModbus cmw14 = comm_page[1][14];
                 suc_flag = cmr[0].action.doRead(cmr[0]);
                 if (suc_flag)
                 {
@@ -619,7 +619,7 @@ namespace SelbeVo.form
                     {
                         init_flag = true;
                         page_processbar.Show();
-                        EntityModbus cmw1 = ((List<EntityModbus>)comm_page[0])[6];
+                        EntityModbus cmw1 = comm_page[0][6];
                         // This write goes out before any group data is read, and the reads that
                         // follow depend on it.
                         cmw1.action.doWrite(cmw1);

@@ -531,7 +531,7 @@ namespace SelbeVo.form
 				// The read is sent only while comboBox1 is still empty.
 				if (Form2.getInstance().controldlg.comboBox1.Items.Count == 0)
 				{
-					EntityModbus entityModbus = ((List<EntityModbus>)Form2.getInstance().comm_control[2])[0];
+					EntityModbus entityModbus = Form2.getInstance().comm_control[2][0];
 					entityModbus.action.doRead(entityModbus);
 				}
 				return;
@@ -596,7 +596,7 @@ namespace SelbeVo.form
 		private void Industry_Select(int industry_index)
 		{
 			Form2.getInstance().industry_select_item = industry_index;
-			EntityModbus entityModbus = ((List<EntityModbus>)Form2.getInstance().comm_page[28])[0];
+			EntityModbus entityModbus = Form2.getInstance().comm_page[28][0];
 			entityModbus.action.doRead(entityModbus);
 			Form2.getInstance().industry_1dlg.show_listview();
 		}

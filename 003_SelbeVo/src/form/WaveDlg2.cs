@@ -750,7 +750,7 @@ namespace SelbeVo.form
             // Entry 0 of comm_page[29] is channel 1's status. After the read, data_0 holds the
             // status and data_len the sample count. data_index is reset to 0 before every read in
             // this class.
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[0];
+            EntityModbus entity = Form2.getInstance().comm_page[29][0];
             entity.data_index = 0;
             bool isRead = entity.action.doRead(entity);
 
@@ -762,7 +762,7 @@ namespace SelbeVo.form
 
         private void button3_Click(object sender, EventArgs e)
         {
-            EntityModbus entity =((List<EntityModbus>)Form2.getInstance().comm_page[29])[2];
+            EntityModbus entity =Form2.getInstance().comm_page[29][2];
             entity.data_index = 0;
             bool isRead = entity.action.doRead(entity);
         }
@@ -770,7 +770,7 @@ namespace SelbeVo.form
         private void button4_Click(object sender, EventArgs e)
         {
             // Entry 3 is the status for channel 2, read the same way as entry 0.
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[3];
+            EntityModbus entity = Form2.getInstance().comm_page[29][3];
             entity.data_index = 0;
             bool isRead = entity.action.doRead(entity);
 
@@ -781,7 +781,7 @@ namespace SelbeVo.form
         }
         private void button5_Click(object sender, EventArgs e)
         {
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[5];
+            EntityModbus entity = Form2.getInstance().comm_page[29][5];
             entity.data_index = 0;
             bool isRead = entity.action.doRead(entity);
         }
@@ -1027,7 +1027,7 @@ namespace SelbeVo.form
             {
                 if (checkBox1.Checked)
                 {
-                    EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[0];
+                    EntityModbus entity = Form2.getInstance().comm_page[29][0];
                     entity.data_index = 0;
                     bool isRead = entity.action.doRead(entity);
                     // The status word becomes the latch, and the status and length are copied to
@@ -1048,7 +1048,7 @@ namespace SelbeVo.form
             {
                 if (checkBox2.Checked)
                 {
-                    EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[3];
+                    EntityModbus entity = Form2.getInstance().comm_page[29][3];
                     entity.data_index = 0;
                     bool isRead = entity.action.doRead(entity);
                     sucflag2 = entity.data_0;
@@ -1098,7 +1098,7 @@ namespace SelbeVo.form
                 // Allocate before the read with the length the device reported. If the status read
                 // reported 0, this is an empty array.
                 Form2.getInstance().wave2_datas[0] = new UInt16[Form2.getInstance().wave2_data_len[0]];
-                EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[1];
+                EntityModbus entity = Form2.getInstance().comm_page[29][1];
                 entity.data_index = 0;
                 res1 = entity.action.doRead(entity);
             }
@@ -1109,7 +1109,7 @@ namespace SelbeVo.form
             if (checkBox2.Checked)
             {
                 Form2.getInstance().wave2_datas[1] = new UInt16[Form2.getInstance().wave2_data_len[1]];
-                EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[4];
+                EntityModbus entity = Form2.getInstance().comm_page[29][4];
                 entity.data_index = 0;
                 res2 = entity.action.doRead(entity);
             }
@@ -1265,11 +1265,11 @@ namespace SelbeVo.form
         /// </summary>
         private void Reset1()
         {
-            EntityModbus entity1 = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[2];
+            EntityModbus entity1 = Form2.getInstance().comm_page[29][2];
             entity1.data_index = 0;
             bool isRead1 = entity1.action.doRead(entity1);
 
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[0];
+            EntityModbus entity = Form2.getInstance().comm_page[29][0];
             entity.data_index = 0;
             bool isRead = entity.action.doRead(entity);
 
@@ -1284,11 +1284,11 @@ namespace SelbeVo.form
         /// </summary>
         private void Reset2()
         {
-            EntityModbus entity1 = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[5];
+            EntityModbus entity1 = Form2.getInstance().comm_page[29][5];
             entity1.data_index = 0;
             bool isRead1 = entity1.action.doRead(entity1);
 
-            EntityModbus entity = ((List<EntityModbus>)Form2.getInstance().comm_page[29])[3];
+            EntityModbus entity = Form2.getInstance().comm_page[29][3];
             entity.data_index = 0;
             bool isRead = entity.action.doRead(entity);
 
