@@ -102,7 +102,7 @@ namespace SelbeVo.industry
                 {
                     // The written value is the list position of the chosen entry.
                     Form2.getInstance().exchanged_value = (uint)senderlablel.SelectedIndex;
-                    EntityModbus current_modbus = ((List<EntityModbus>)Form2.getInstance().comm_page[28])[1];// 行业1读
+                    EntityModbus current_modbus = Form2.getInstance().comm_page[28][1];// 行业1读
                     // The name was set to the parameter position, so parsing it back finds this
                     // combo in the array.
                     Form2.getInstance().ComboBoxIndustrys[Form2.getInstance().industry_select_item][int.Parse(Form2.getInstance().exchanged_str)].Visible = false;
@@ -140,7 +140,7 @@ namespace SelbeVo.industry
                             // read_limit picks which limit the monitor read fetches, and its
                             // result arrives in return_limit.
                             Form2.getInstance().read_limit = Form2.getInstance().low_value[var_index[index_var_index]];
-                            EntityModbus current_modbus = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[8];//监视读
+                            EntityModbus current_modbus = Form2.getInstance().comm_page[1][8];//监视读
                             current_modbus.action.doRead(current_modbus);
                             str[0] = ValueUtil.analys_value_1(Form2.getInstance().return_limit, bitvals[8], bitvals[1], bitvals[9], bitvals[17]);
                             // The cell is written only when the text changed, which avoids
@@ -153,7 +153,7 @@ namespace SelbeVo.industry
                         if (bitvals[11] == 1)
                         {
                             Form2.getInstance().read_limit = Form2.getInstance().high_value[var_index[index_var_index]];
-                            EntityModbus current_modbus = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[8];//监视读
+                            EntityModbus current_modbus = Form2.getInstance().comm_page[1][8];//监视读
                             current_modbus.action.doRead(current_modbus);
                             str[1] = ValueUtil.analys_value_1(Form2.getInstance().return_limit, bitvals[8], bitvals[1], bitvals[9], bitvals[17]);
                             if (str[1] != Form2.getInstance().listViewIndustrys[Form2.getInstance().industry_select_item].Items[row].SubItems[6].Text)
