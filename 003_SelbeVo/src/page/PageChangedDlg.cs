@@ -79,7 +79,7 @@ namespace SelbeVo.page
                 if (page_current_flag)
                 {
                     Form2.getInstance().current_value.Clear();
-                    EntityModbus entModbus_1 = ((System.Collections.Generic.List<EntityModbus>)Form2.getInstance().comm_page[1])[4];
+                    EntityModbus entModbus_1 = Form2.getInstance().comm_page[1][4];
                     entModbus_1.action.doRead(entModbus_1);
                     page_current_flag = false;
                 }
@@ -540,7 +540,7 @@ namespace SelbeVo.page
                     // The written value is the position in the choice list, not the item text. The
                     // value is written first and then read back through the same entry.
                     Form2.getInstance().exchanged_value = (uint)senderlablel.SelectedIndex;
-                    EntityModbus entModbus_1 = ((System.Collections.Generic.List<EntityModbus>)Form2.getInstance().comm_page[1])[12];
+                    EntityModbus entModbus_1 = Form2.getInstance().comm_page[1][12];
                     entModbus_1.action.doWrite(entModbus_1);
                     entModbus_1.action.doRead(entModbus_1);
                     Form2.getInstance().page_id = 2;

@@ -423,7 +423,7 @@ namespace SelbeVo.page
                     // The selected position is the value written. The write runs before the read,
                     // so the read brings back what the device now holds.
                     Form2.getInstance().exchanged_value = (uint)senderlablel.SelectedIndex;
-                    EntityModbus em = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[13];
+                    EntityModbus em = Form2.getInstance().comm_page[1][13];
                     em.action.doWrite(em);
                     em.action.doRead(em);
 
@@ -457,7 +457,7 @@ namespace SelbeVo.page
                         if (bitvals[12] == 1)//生成区间
                         {
                             Form2.getInstance().read_limit = Form2.getInstance().low_value[var_index[i]];
-                            EntityModbus em = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[8];
+                            EntityModbus em = Form2.getInstance().comm_page[1][8];
                             em.action.doRead(em);
 
                             strval[0] = ValueUtil.analys_value_1(Form2.getInstance().return_limit, bitvals[8], bitvals[1],  bitvals[9], bitvals[17]);
@@ -473,7 +473,7 @@ namespace SelbeVo.page
                         if (bitvals[11] == 1)//生成区间
                         {
                             Form2.getInstance().read_limit = Form2.getInstance().high_value[var_index[i]];
-                            EntityModbus em = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[8];
+                            EntityModbus em = Form2.getInstance().comm_page[1][8];
                             em.action.doRead(em);
 
                             strval[1] = ValueUtil.analys_value_1(Form2.getInstance().return_limit, bitvals[8], bitvals[1], bitvals[9], bitvals[17]);

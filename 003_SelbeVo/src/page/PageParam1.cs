@@ -623,7 +623,7 @@ namespace SelbeVo.page
 
                         // Entry 9 of comm_page[1] writes exchanged_value to exchanged_add. The
                         // read straight after it brings back what the device actually stored.
-                        EntityModbus paramEnt1 = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[9];
+                        EntityModbus paramEnt1 = Form2.getInstance().comm_page[1][9];
                         paramEnt1.action.doWrite(paramEnt1);
                         paramEnt1.action.doRead(paramEnt1);
 
@@ -871,7 +871,7 @@ namespace SelbeVo.page
                                     // read_limit must be set before the read. The reply is
                                     // expected in return_limit afterwards.
                                     Form2.getInstance().read_limit = Form2.getInstance().low_value[Form2.getInstance().group_index1 + i];
-                                    EntityModbus paramEnt1 = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[8];
+                                    EntityModbus paramEnt1 = Form2.getInstance().comm_page[1][8];
                                     paramEnt1.action.doRead(paramEnt1);
                                     str1[0] = ValueUtil.analys_value_1(Form2.getInstance().return_limit, vals[8], vals[1], vals[9], vals[17]);
 
@@ -892,7 +892,7 @@ namespace SelbeVo.page
                                 if (vals[11] == 1)
                                 {
                                     Form2.getInstance().read_limit = Form2.getInstance().high_value[Form2.getInstance().group_index1 + i];
-                                    EntityModbus paramEnt1 = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[8];
+                                    EntityModbus paramEnt1 = Form2.getInstance().comm_page[1][8];
                                     paramEnt1.action.doRead(paramEnt1);
                                     str1[1] = ValueUtil.analys_value_1(Form2.getInstance().return_limit, vals[8], vals[1], vals[9], vals[17]);
 
