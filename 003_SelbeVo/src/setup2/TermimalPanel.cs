@@ -141,7 +141,7 @@ namespace SelbeVo.setup2
             {
                 Form2.getInstance().exchanged_value = (uint)senderlablel.SelectedIndex;
 
-                EntityModbus model = ((List<EntityModbus>)Form2.getInstance().comm_page[page.group17])[Form2.getInstance().msg_index];
+                EntityModbus model = Form2.getInstance().comm_page[page.group17][Form2.getInstance().msg_index];
 
                 model.action.doWrite(model);
                 model.action.doRead(model);
@@ -233,7 +233,7 @@ namespace SelbeVo.setup2
             bool result = false;
             // Entry 25 of the group17 list is written and read directly, because the stop mode has
             // no interconnect choice.
-            EntityModbus model = ((List<EntityModbus>)Form2.getInstance().comm_page[page.group17])[25];
+            EntityModbus model = Form2.getInstance().comm_page[page.group17][25];
 
             result = model.action.doWrite(model);
             result = model.action.doRead(model);
