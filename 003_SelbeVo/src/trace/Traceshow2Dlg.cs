@@ -227,7 +227,7 @@ namespace SelbeVo.trace
 
 					// The first entry of comm_trace[4] is read before starting. trace_start is
 					// sent only when that read succeeded and setvalue2 is 0.
-					EntityModbus model_em = ((List<EntityModbus>)Form2.getInstance().comm_trace[4])[0];
+					EntityModbus model_em = Form2.getInstance().comm_trace[4][0];
 					bool flag = model_em.action.doRead(model_em);
 
 					{
@@ -288,7 +288,7 @@ namespace SelbeVo.trace
                 // This is cleared before the stop request, mirroring the 1 set when sampling
                 // starts.
                 Form2.getInstance().trace_control = 0;
-                EntityModbus model_em = ((List<EntityModbus>)Form2.getInstance().comm_trace[3])[0];
+                EntityModbus model_em = Form2.getInstance().comm_trace[3][0];
                 // The read on comm_trace[3] is tried up to 10 times and stops at the first
                 // success.
                 for (int i = 0; i < count; i++)
