@@ -458,7 +458,7 @@ namespace SelbeVo.util
 				// Page 1, entry 8 is expected to be the read that fills return_limit from
 				// read_limit. The result is used right after doRead returns, so that read must
 				// finish synchronously.
-				EntityModbus item = ((List<EntityModbus>)Form2.getInstance().comm_page[1])[8];
+				EntityModbus item = Form2.getInstance().comm_page[1][8];
 				item.action.doRead(item);
 				result = ValueUtil.analys_value_1(Form2.getInstance().return_limit, bit8, bit1, bit9, bit17);
 			}
