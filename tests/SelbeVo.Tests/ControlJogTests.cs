@@ -25,7 +25,7 @@ namespace SelbeVo.Tests
             if (!App.On(() => f.serialPort1.IsOpen && f.var_fun_code.Contains("236.14")))
             {
                 App.On(() => f.ProjectClear.PerformClick());
-                ProjectTests.NewProject("Issue9");
+                ProjectTests.NewProject("ControlJog");
             }
             return f;
         }

@@ -23,7 +23,7 @@ namespace SelbeVo.Tests
         [Fact]
         public void CustomListShowsTheCheckedParametersAndPollsThem()
         {
-            Form2 f = ProjectTests.NewProject("Job5");
+            Form2 f = ProjectTests.NewProject("Custom");
             App.On(() => ProjectTests.Field<ToolStripMenuItem>(f.form3, "toolStripMenuItem1").PerformClick());
             TreeView tree = ProjectTests.Field<TreeView>(f.page_defined_chanel, "treeViewEx1");
             App.On(() =>
@@ -47,16 +47,16 @@ namespace SelbeVo.Tests
         [Fact]
         public void ModifiedListShowsChangedParametersAndSavesThemToExcel()
         {
-            ProjectTests.NewProject("Job5b");
+            ProjectTests.NewProject("ChangedList");
             ConnectTests.SetDriveWord(0x00, 0x02, 3500);
-            Form2 f = ProjectTests.NewProject("Job5b");
+            Form2 f = ProjectTests.NewProject("ChangedList");
             ProjectTests.OpenNode("Modified parameter list");
             App.Pump(300);
             Assert.True(ConnectTests.Wait(() => f.page_changed.listViewDe1 != null
                 && f.page_changed.listViewDe1.Items.Cast<ListViewItem>().Any(i => i.Text == "P00.02")));
             string[] codes = Column(f.page_changed.listViewDe1, 0);
 
-            string file = Path.Combine(ProjectTests.Dir, "Job5b.xls");
+            string file = Path.Combine(ProjectTests.Dir, "ChangedList.xls");
             File.Delete(file);
             List<string> messages = new List<string>();
             using (Dialogs d = new Dialogs(Dialogs.File(file), Dialogs.Message(messages)))
@@ -75,7 +75,7 @@ namespace SelbeVo.Tests
         [Fact]
         public void IndustryPageShowsTheIndustryParametersTheDriveNames()
         {
-            Form2 f = ProjectTests.NewProject("Job10");
+            Form2 f = ProjectTests.NewProject("IndustryPage");
             TreeNode industries = App.On(() => f.form3.treeView1.Nodes[0].Nodes[1]);
             Assert.Equal("Industry mode", App.On(() => industries.Text));
             Assert.Equal(new[] { "Packaging" }, App.On(() => industries.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));

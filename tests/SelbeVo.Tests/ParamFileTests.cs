@@ -69,11 +69,11 @@ namespace SelbeVo.Tests
         [Fact]
         public void ExportImportWithAndWithoutGroupDThenViewTheFile()
         {
-            Form2 f = ProjectTests.NewProject("Job6");
+            Form2 f = ProjectTests.NewProject("ParamXml");
             int speed = ProjectTests.Index("P00.02");
             int delay = ProjectTests.Index("A05.00");
             int delayBefore = App.On(() => f.current_value[delay]);
-            string file = Path.Combine(ProjectTests.Dir, "Job6.xml");
+            string file = Path.Combine(ProjectTests.Dir, "ParamXml.xml");
             File.Delete(file);
             List<string> messages = new List<string>();
             Click("Export", Dialogs.File(file), Dialogs.Message(messages));
@@ -94,7 +94,7 @@ namespace SelbeVo.Tests
                 d.Done();
             }
             ParafileDlg view = f.parafiledlg;
-            Assert.Equal("Job6", App.On(() => view.Text));
+            Assert.Equal("ParamXml", App.On(() => view.Text));
             Assert.Equal(App.On(() => f.GROUP_NUM), App.On(() => view.treeView1.Nodes.Count));
             App.On(() => view.treeView1.SelectedNode = view.treeView1.Nodes[0].Nodes[0]);
             App.Pump(300);
@@ -116,9 +116,9 @@ namespace SelbeVo.Tests
         [Fact]
         public void ImportWritesAGroupOfOneParameter()
         {
-            Form2 f = ProjectTests.NewProject("Job6c");
+            Form2 f = ProjectTests.NewProject("GroupOfOne");
             int bus = ProjectTests.Index("C00.00");
-            string file = Path.Combine(ProjectTests.Dir, "Job6c.xml");
+            string file = Path.Combine(ProjectTests.Dir, "GroupOfOne.xml");
             File.Delete(file);
             Click("Export", Dialogs.File(file), Dialogs.Message(new List<string>()));
             SetFileValue(file, bus, 2);
@@ -130,8 +130,8 @@ namespace SelbeVo.Tests
         [Fact]
         public void ImportRefusesAFileWhoseGroupsDifferFromTheProject()
         {
-            Form2 f = ProjectTests.NewProject("Job6b");
-            string file = Path.Combine(ProjectTests.Dir, "Job6b.xml");
+            Form2 f = ProjectTests.NewProject("ParamXmlMismatch");
+            string file = Path.Combine(ProjectTests.Dir, "ParamXmlMismatch.xml");
             File.Delete(file);
             Click("Export", Dialogs.File(file), Dialogs.Message(new List<string>()));
             XmlDocument doc = new XmlDocument();
@@ -150,8 +150,8 @@ namespace SelbeVo.Tests
         [Fact]
         public void ExportToExcelBehindThePassword()
         {
-            Form2 f = ProjectTests.NewProject("Job7");
-            string file = Path.Combine(ProjectTests.Dir, "Job7.xls");
+            Form2 f = ProjectTests.NewProject("ParamXls");
+            string file = Path.Combine(ProjectTests.Dir, "ParamXls.xls");
             File.Delete(file);
             SetPassword("site-pw");
             try
@@ -176,8 +176,8 @@ namespace SelbeVo.Tests
         [Fact]
         public void PasswordDlgRefusesWhileNoPasswordIsSet()
         {
-            ProjectTests.NewProject("Job7b");
-            string file = Path.Combine(ProjectTests.Dir, "Job7b.xls");
+            ProjectTests.NewProject("NoPassword");
+            string file = Path.Combine(ProjectTests.Dir, "NoPassword.xls");
             File.Delete(file);
             SetPassword("");
             Form shown = null;

@@ -66,9 +66,9 @@ namespace SelbeVo.Tests
         [Fact]
         public void SaveSaveAsCloseOpenAndDelete()
         {
-            Form2 f = NewProject("Job3");
-            string file = Path.Combine(Dir, "Job3.bnproj");
-            string copy = Path.Combine(Dir, "Job3 copy.bnproj");
+            Form2 f = NewProject("SaveAs");
+            string file = Path.Combine(Dir, "SaveAs.bnproj");
+            string copy = Path.Combine(Dir, "SaveAs copy.bnproj");
             File.Delete(file);
             File.Delete(copy);
             App.On(() => f.Save.PerformClick());
@@ -91,8 +91,8 @@ namespace SelbeVo.Tests
                 App.On(() => f.Open.PerformClick());
                 d.Done();
             }
-            Assert.Equal("Job3 copy", App.On(() => f.project_title));
-            Assert.Equal("Job3 copy", App.On(() => f.form3.treeView1.Nodes[0].Text));
+            Assert.Equal("SaveAs copy", App.On(() => f.project_title));
+            Assert.Equal("SaveAs copy", App.On(() => f.form3.treeView1.Nodes[0].Text));
             Assert.Equal(lens, App.On(() => f.group_len.ToArray()));
             Assert.Equal(vars, Vars(f));
             Assert.Equal(objects, App.On(() => f.object_title.ToArray()));
@@ -134,7 +134,7 @@ namespace SelbeVo.Tests
         [Fact]
         public void ClearCacheThenUpdateFunctionCodesRebuildsFromTheDrive()
         {
-            Form2 f = NewProject("Job9");
+            Form2 f = NewProject("Rebuilt");
             string cache = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "project");
             App.On(() => f.ProjectClear.PerformClick());
             Assert.Empty(Directory.GetFiles(cache, "*.bnproj"));
@@ -145,9 +145,9 @@ namespace SelbeVo.Tests
             Assert.Contains(key, File.ReadAllText(Path.Combine(cache, "Version.txt")));
             Assert.True(File.Exists(Path.Combine(cache, key + ".bnproj")));
             // The open project is rebuilt and saved again under its own name.
-            Assert.Equal("Job9", App.On(() => f.form3.treeView1.Nodes[0].Text));
+            Assert.Equal("Rebuilt", App.On(() => f.form3.treeView1.Nodes[0].Text));
             XmlDocument doc = new XmlDocument();
-            doc.Load(Path.Combine(Dir, "Job9.bnproj"));
+            doc.Load(Path.Combine(Dir, "Rebuilt.bnproj"));
             Assert.Equal(App.On(() => f.var_name.Count), doc.GetElementsByTagName("Vars").Count);
         }
     }
