@@ -167,7 +167,7 @@ namespace SelbeVo.page
             {
                 Form2.getInstance().exchanged_add = (ushort)Form2.getInstance().level_map2[
                     Int32.Parse(Form2.getInstance().exchanged_str)];
-                EntityModbus en_write = Form2.getInstance().comm_page[(int)1][9];
+                EntityModbus en_write = Form2.getInstance().comm_page[1][9];
                 en_write.action.doRead(en_write);
                 Form2.getInstance().page_id = 2;
                 Form2.getInstance().page_param1.ComboBoxs[Form2.getInstance().function_code_index][
@@ -206,69 +206,69 @@ namespace SelbeVo.page
                             UInt16.Parse(
                             Form2.getInstance().var_fun_code[Int32.Parse(Form2.getInstance().exchanged_str)].Substring(
                             pos+1, Form2.getInstance().var_fun_code[Int32.Parse(Form2.getInstance().exchanged_str)].Length-pos-1));
-                        en_write = Form2.getInstance().comm_page[(int)1][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[1][Form2.getInstance().msg_index];
                         break;
                     case 1:
-                        en_write = Form2.getInstance().comm_page[(int)10][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[10][Form2.getInstance().msg_index];
                         break;
                     case 2:
-                        en_write = Form2.getInstance().comm_page[(int)12][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[12][Form2.getInstance().msg_index];
                         break;
                     case 3:
                         Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)15][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[15][Form2.getInstance().msg_index];
                         break;
                     case 4:
                         Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)14][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[14][Form2.getInstance().msg_index];
                         break;
                     case 5:
                         Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)17][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[17][Form2.getInstance().msg_index];
                         break;
                     case 6:
                         Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)22][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[22][Form2.getInstance().msg_index];
                         break;
                     case 7:
                         Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)24][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[24][Form2.getInstance().msg_index];
                         break;
                     case 8:
                         Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)25][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[25][Form2.getInstance().msg_index];
                         break;
                     case 9:
                         Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)26][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[26][Form2.getInstance().msg_index];
                         break;
                     // Uses the same address lookup and read target as OnClosing.
                     case 10:
                         Form2.getInstance().exchanged_add = (ushort)Form2.getInstance().level_map2[
                             Int32.Parse(Form2.getInstance().exchanged_str)];
-                        en_write = Form2.getInstance().comm_page[(int)1][9];
+                        en_write = Form2.getInstance().comm_page[1][9];
                         Form2.getInstance().page_param1.ComboBoxs[Form2.getInstance().function_code_index][
                             Form2.getInstance().exchanged_add].Visible = false;
                         break;
                     case 11:
                         Form2.getInstance().setguide2dlg.ana_bit_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)33][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[33][Form2.getInstance().msg_index];
                         break;
                     case 12:
                         Form2.getInstance().speedjog.click_flag = true;
-                        en_write = Form2.getInstance().comm_jog[(int)1][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_jog[1][Form2.getInstance().msg_index];
                         break;
                     case 13:
                         Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)32][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[32][Form2.getInstance().msg_index];
                         break;
                     case 14:
                         Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)7][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[7][Form2.getInstance().msg_index];
                         break;
                     case 15:
                         Form2.getInstance().brakeconfigdlg.brake_click_flag = true;
-                        en_write = Form2.getInstance().comm_page[(int)34][Form2.getInstance().msg_index];
+                        en_write = Form2.getInstance().comm_page[34][Form2.getInstance().msg_index];
                         break;
 				}
 				// Writes the new link, then reads the same entry back.
