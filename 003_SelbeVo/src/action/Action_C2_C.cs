@@ -12,10 +12,10 @@ namespace SelbeVo.action
 	public class Action_C2_C : IAction
 	{
 		/// <summary>
-		/// Signature used with BeginInvoke so updateValue runs on the form's thread; byte_3 is the
+		/// Signature used with BeginInvoke so updateValue runs on the form's thread; function_code is the
 		/// function code the block was read with.
 		/// </summary>
-		public delegate void DelegateUpdateValue(EntityBase entity, byte byte_3, Byte[] bytes);
+		public delegate void DelegateUpdateValue(EntityBase entity, byte function_code, Byte[] bytes);
 
 		//读C2类型（连续读）
 		public bool doRead(EntityBase entity0)
@@ -169,7 +169,7 @@ namespace SelbeVo.action
 		}
 
 		//更新参数值
-		public void updateValue(EntityBase entity, byte byte_3, Byte[] bytes)
+		public void updateValue(EntityBase entity, byte function_code, Byte[] bytes)
 		{
 			byte[] twoBytes = new byte[2];
 			byte b = 0;
@@ -199,7 +199,7 @@ namespace SelbeVo.action
 						// for the selected group.
 						if ((value != Form2.getInstance().current_value[Form2.getInstance().group_index1
                             + i / 3] || b != Form2.getInstance().current_value_dot[Form2.getInstance().group_index1
-                            + i / 3]) && byte_3 == (byte)Form2.getInstance().group_fun)
+                            + i / 3]) && function_code == (byte)Form2.getInstance().group_fun)
 						{
 							if (flag32 == 0)
 							{
