@@ -24,10 +24,9 @@ namespace Steema.TeeChart.Styles.Fakes {
                 // Uncurrify turns a delegate over the handler alone into one that also receives
                 // the Series. Passing this.Instance then limits the shim to that single object
                 // instead of every Series.
-                FakesDelegates.Action<Series, System.Windows.Forms.MouseEventHandler> d0 = value.Uncurrify<Series, System.Windows.Forms.MouseEventHandler>();
                 // For void methods, typeof(void) still fills the return-type slot ahead of the
                 // parameter types.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "remove_Click", typeof(void), typeof(System.Windows.Forms.MouseEventHandler));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, System.Windows.Forms.MouseEventHandler>(), typeof(Series), this.Instance, "remove_Click", typeof(void), typeof(System.Windows.Forms.MouseEventHandler));
             }
         }
         
@@ -35,11 +34,10 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<int, int, int> ClickedInt32Int32 {
             [ShimMethodAttribute("Clicked", 20)]
             set {
-                FakesDelegates.Func<Series, int, int, int> d0 = value.Uncurrify<Series, int, int, int>();
                 // Clicked has two overloads. After the method name, the list gives the return type
                 // (int) and then the parameters (int, int). Changing any of these would point the
                 // shim at the other overload or at none.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "Clicked", typeof(int), typeof(int), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, int, int, int>(), typeof(Series), this.Instance, "Clicked", typeof(int), typeof(int), typeof(int));
             }
         }
         
@@ -47,10 +45,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<System.Drawing.Point, int> ClickedPoint {
             [ShimMethodAttribute("Clicked", 20)]
             set {
-                FakesDelegates.Func<Series, System.Drawing.Point, int> d0 = value.Uncurrify<Series, System.Drawing.Point, int>();
                 // This has the same name as ClickedInt32Int32. Only the single Point parameter
                 // type selects this overload.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "Clicked", typeof(int), typeof(System.Drawing.Point));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, System.Drawing.Point, int>(), typeof(Series), this.Instance, "Clicked", typeof(int), typeof(System.Drawing.Point));
             }
         }
         
@@ -60,10 +57,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             set {
                 // RefAction keeps the flag by reference, so a replacement can write back to the
                 // caller's bool. An ordinary Action would only receive a copy.
-                FakesDelegates.RefAction<Series, bool> d0 = value.Uncurrify<Series, bool>();
                 // typeof(bool).MakeByRefType() describes the bool& parameter. Plain typeof(bool)
                 // would describe a by-value signature, and ClipRegionCreate would not be found.
-                ShimRuntime.SetShimNonPublicInstance(d0, typeof(Series), this.Instance, "ClipRegionCreate", typeof(void), typeof(bool).MakeByRefType());
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Series, bool>(), typeof(Series), this.Instance, "ClipRegionCreate", typeof(void), typeof(bool).MakeByRefType());
             }
         }
         
@@ -71,10 +67,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.RefAction<bool> ClipRegionDoneBooleanRef {
             [ShimMethodAttribute("ClipRegionDone", 36)]
             set {
-                FakesDelegates.RefAction<Series, bool> d0 = value.Uncurrify<Series, bool>();
                 // This follows the same by-ref rule as ClipRegionCreate. The parameter must stay
                 // bool&, and the registration must stay non-public.
-                ShimRuntime.SetShimNonPublicInstance(d0, typeof(Series), this.Instance, "ClipRegionDone", typeof(void), typeof(bool).MakeByRefType());
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Series, bool>(), typeof(Series), this.Instance, "ClipRegionDone", typeof(void), typeof(bool).MakeByRefType());
             }
         }
         
@@ -82,10 +77,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<object> Clone {
             [ShimMethodAttribute("Clone", 20)]
             set {
-                FakesDelegates.Func<Series, object> d0 = value.Uncurrify<Series, object>();
                 // The return type is registered as object. A replacement that returns a Series
                 // still fits, because the delegate is Func<Series, object>.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "Clone", typeof(object));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, object>(), typeof(Series), this.Instance, "Clone", typeof(object));
             }
         }
         
@@ -93,8 +87,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<bool> ColorEachGet {
             [ShimMethodAttribute("get_ColorEach", 20)]
             set {
-                FakesDelegates.Func<Series, bool> d0 = value.Uncurrify<Series, bool>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_ColorEach", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, bool>(), typeof(Series), this.Instance, "get_ColorEach", typeof(bool));
             }
         }
         
@@ -102,8 +95,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<bool> ColorEachPointGet {
             [ShimMethodAttribute("get_ColorEachPoint", 20)]
             set {
-                FakesDelegates.Func<Series, bool> d0 = value.Uncurrify<Series, bool>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_ColorEachPoint", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, bool>(), typeof(Series), this.Instance, "get_ColorEachPoint", typeof(bool));
             }
         }
         
@@ -111,8 +103,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<bool> ColorEachPointSetBoolean {
             [ShimMethodAttribute("set_ColorEachPoint", 20)]
             set {
-                FakesDelegates.Action<Series, bool> d0 = value.Uncurrify<Series, bool>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "set_ColorEachPoint", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, bool>(), typeof(Series), this.Instance, "set_ColorEachPoint", typeof(void), typeof(bool));
             }
         }
         
@@ -120,11 +111,10 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<bool> ColorEachSetBoolean {
             [ShimMethodAttribute("set_ColorEach", 20)]
             set {
-                FakesDelegates.Action<Series, bool> d0 = value.Uncurrify<Series, bool>();
                 // set_ColorEach and set_ColorEachPoint are separate methods. Shimming one does not
                 // intercept the other, and neither setter shim changes what the matching getter
                 // returns.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "set_ColorEach", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, bool>(), typeof(Series), this.Instance, "set_ColorEach", typeof(void), typeof(bool));
             }
         }
         
@@ -132,8 +122,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<System.Drawing.Color> ColorGet {
             [ShimMethodAttribute("get_Color", 20)]
             set {
-                FakesDelegates.Func<Series, System.Drawing.Color> d0 = value.Uncurrify<Series, System.Drawing.Color>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_Color", typeof(System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, System.Drawing.Color>(), typeof(Series), this.Instance, "get_Color", typeof(System.Drawing.Color));
             }
         }
         
@@ -141,10 +130,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<string> ColorMemberGet {
             [ShimMethodAttribute("get_ColorMember", 20)]
             set {
-                FakesDelegates.Func<Series, string> d0 = value.Uncurrify<Series, string>();
                 // A shim on get_ColorMember only changes what callers read. It leaves
                 // set_ColorMember running as before unless ColorMemberSetString is also assigned.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_ColorMember", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, string>(), typeof(Series), this.Instance, "get_ColorMember", typeof(string));
             }
         }
         
@@ -152,8 +140,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<string> ColorMemberSetString {
             [ShimMethodAttribute("set_ColorMember", 20)]
             set {
-                FakesDelegates.Action<Series, string> d0 = value.Uncurrify<Series, string>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "set_ColorMember", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, string>(), typeof(Series), this.Instance, "set_ColorMember", typeof(void), typeof(string));
             }
         }
         
@@ -161,8 +148,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<System.Drawing.Color> ColorSetColor {
             [ShimMethodAttribute("set_Color", 20)]
             set {
-                FakesDelegates.Action<Series, System.Drawing.Color> d0 = value.Uncurrify<Series, System.Drawing.Color>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "set_Color", typeof(void), typeof(System.Drawing.Color));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, System.Drawing.Color>(), typeof(Series), this.Instance, "set_Color", typeof(void), typeof(System.Drawing.Color));
             }
         }
         
@@ -170,10 +156,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<ColorList> ColorsGet {
             [ShimMethodAttribute("get_Colors", 20)]
             set {
-                FakesDelegates.Func<Series, ColorList> d0 = value.Uncurrify<Series, ColorList>();
                 // The Colors getter and setter are registered independently. A getter shim can
                 // return a ColorList that never went through set_Colors.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_Colors", typeof(ColorList));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, ColorList>(), typeof(Series), this.Instance, "get_Colors", typeof(ColorList));
             }
         }
         
@@ -181,8 +166,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<ColorList> ColorsSetColorList {
             [ShimMethodAttribute("set_Colors", 20)]
             set {
-                FakesDelegates.Action<Series, ColorList> d0 = value.Uncurrify<Series, ColorList>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "set_Colors", typeof(void), typeof(ColorList));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, ColorList>(), typeof(Series), this.Instance, "set_Colors", typeof(void), typeof(ColorList));
             }
         }
         
@@ -192,10 +176,9 @@ namespace Steema.TeeChart.Styles.Fakes {
             // than the public pair used by Clicked.
             [ShimMethodAttribute("CompareLabelIndex", 36)]
             set {
-                FakesDelegates.Func<Series, int, int, int> d0 = value.Uncurrify<Series, int, int, int>();
                 // The int return type is listed first, followed by the two int index parameters.
                 // Of the three ints, only the first is the return type.
-                ShimRuntime.SetShimNonPublicInstance(d0, typeof(Series), this.Instance, "CompareLabelIndex", typeof(int), typeof(int), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Series, int, int, int>(), typeof(Series), this.Instance, "CompareLabelIndex", typeof(int), typeof(int), typeof(int));
             }
         }
         
@@ -215,11 +198,10 @@ namespace Steema.TeeChart.Styles.Fakes {
         public static FakesDelegates.Action<Series, Chart> ConstructorChart {
             [ShimMethodAttribute(".ctor", 36)]
             set {
-                FakesDelegates.Action<Series, Chart> d0 =  value;
                 // The Chart overload is registered as non-public and the IContainer overload as
                 // public. Each choice must agree with the accessibility of the real constructor it
                 // targets.
-                ShimRuntime.SetShimNonPublicInstance(d0, typeof(Series), null, ".ctor", typeof(void), typeof(Chart));
+                ShimRuntime.SetShimNonPublicInstance( value, typeof(Series), null, ".ctor", typeof(void), typeof(Chart));
             }
         }
         
@@ -227,8 +209,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public static FakesDelegates.Action<Series, IContainer> ConstructorIContainer {
             [ShimMethodAttribute(".ctor", 20)]
             set {
-                FakesDelegates.Action<Series, IContainer> d0 =  value;
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), null, ".ctor", typeof(void), typeof(IContainer));
+                ShimRuntime.SetShimPublicInstance( value, typeof(Series), null, ".ctor", typeof(void), typeof(IContainer));
             }
         }
         
@@ -236,10 +217,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<System.Array, int, double[]> ConvertArrayArrayInt32 {
             [ShimMethodAttribute("ConvertArray", 36)]
             set {
-                FakesDelegates.Func<Series, System.Array, int, double[]> d0 = value.Uncurrify<Series, System.Array, int, double[]>();
                 // The list must stay double[] for the return, then System.Array and int. If any
                 // element is out of order, no method is selected.
-                ShimRuntime.SetShimNonPublicInstance(d0, typeof(Series), this.Instance, "ConvertArray", typeof(double[]), typeof(System.Array), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Series, System.Array, int, double[]>(), typeof(Series), this.Instance, "ConvertArray", typeof(double[]), typeof(System.Array), typeof(int));
             }
         }
         
@@ -247,8 +227,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<int> CountGet {
             [ShimMethodAttribute("get_Count", 20)]
             set {
-                FakesDelegates.Func<Series, int> d0 = value.Uncurrify<Series, int>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_Count", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, int>(), typeof(Series), this.Instance, "get_Count", typeof(int));
             }
         }
         
@@ -256,10 +235,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<int> CountLegendItems {
             [ShimMethodAttribute("CountLegendItems", 36)]
             set {
-                FakesDelegates.Func<Series, int> d0 = value.Uncurrify<Series, int>();
                 // CountLegendItems is non-public, unlike the public get_Count above. Mixing up
                 // their registration calls would leave the shim unbound.
-                ShimRuntime.SetShimNonPublicInstance(d0, typeof(Series), this.Instance, "CountLegendItems", typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Series, int>(), typeof(Series), this.Instance, "CountLegendItems", typeof(int));
             }
         }
         
@@ -267,11 +245,10 @@ namespace Steema.TeeChart.Styles.Fakes {
         public static FakesDelegates.Func<Chart, System.Type, System.Type, Series> CreateNewSeriesChartTypeType {
             [ShimMethodAttribute("CreateNewSeries", 24)]
             set {
-                FakesDelegates.Func<Chart, System.Type, System.Type, Series> d0 =  value;
                 // A static registration has no instance, so the replacement covers every
                 // CreateNewSeries(Chart, Type, Type) call. The Series return type comes first in
                 // the list, then the three parameter types.
-                ShimRuntime.SetShimPublicStatic(d0, typeof(Series), "CreateNewSeries", typeof(Series), typeof(Chart), typeof(System.Type), typeof(System.Type));
+                ShimRuntime.SetShimPublicStatic( value, typeof(Series), "CreateNewSeries", typeof(Series), typeof(Chart), typeof(System.Type), typeof(System.Type));
             }
         }
         
@@ -279,10 +256,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public static FakesDelegates.Func<Chart, System.Type, System.Type, int, Series> CreateNewSeriesChartTypeTypeInt32 {
             [ShimMethodAttribute("CreateNewSeries", 24)]
             set {
-                FakesDelegates.Func<Chart, System.Type, System.Type, int, Series> d0 =  value;
                 // The trailing typeof(int) is the only thing that separates this overload from the
                 // three-argument one above.
-                ShimRuntime.SetShimPublicStatic(d0, typeof(Series), "CreateNewSeries", typeof(Series), typeof(Chart), typeof(System.Type), typeof(System.Type), typeof(int));
+                ShimRuntime.SetShimPublicStatic( value, typeof(Series), "CreateNewSeries", typeof(Series), typeof(Chart), typeof(System.Type), typeof(System.Type), typeof(int));
             }
         }
         
@@ -290,10 +266,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<System.Windows.Forms.Cursor> CursorGet {
             [ShimMethodAttribute("get_Cursor", 20)]
             set {
-                FakesDelegates.Func<Series, System.Windows.Forms.Cursor> d0 = value.Uncurrify<Series, System.Windows.Forms.Cursor>();
                 // The registered Cursor type is System.Windows.Forms.Cursor. The return type named
                 // here must stay in step with the delegate's type argument.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_Cursor", typeof(System.Windows.Forms.Cursor));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, System.Windows.Forms.Cursor>(), typeof(Series), this.Instance, "get_Cursor", typeof(System.Windows.Forms.Cursor));
             }
         }
         
@@ -301,8 +276,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<System.Windows.Forms.Cursor> CursorSetCursor {
             [ShimMethodAttribute("set_Cursor", 20)]
             set {
-                FakesDelegates.Action<Series, System.Windows.Forms.Cursor> d0 = value.Uncurrify<Series, System.Windows.Forms.Cursor>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "set_Cursor", typeof(void), typeof(System.Windows.Forms.Cursor));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, System.Windows.Forms.Cursor>(), typeof(Series), this.Instance, "set_Cursor", typeof(void), typeof(System.Windows.Forms.Cursor));
             }
         }
         
@@ -310,10 +284,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<Axis> CustomHorizAxisGet {
             [ShimMethodAttribute("get_CustomHorizAxis", 20)]
             set {
-                FakesDelegates.Func<Series, Axis> d0 = value.Uncurrify<Series, Axis>();
                 // The horizontal and vertical custom axes each have their own getter and setter. A
                 // test that redirects both axes needs all four shims.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_CustomHorizAxis", typeof(Axis));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, Axis>(), typeof(Series), this.Instance, "get_CustomHorizAxis", typeof(Axis));
             }
         }
         
@@ -321,8 +294,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<Axis> CustomHorizAxisSetAxis {
             [ShimMethodAttribute("set_CustomHorizAxis", 20)]
             set {
-                FakesDelegates.Action<Series, Axis> d0 = value.Uncurrify<Series, Axis>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "set_CustomHorizAxis", typeof(void), typeof(Axis));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, Axis>(), typeof(Series), this.Instance, "set_CustomHorizAxis", typeof(void), typeof(Axis));
             }
         }
         
@@ -330,8 +302,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<Axis> CustomVertAxisGet {
             [ShimMethodAttribute("get_CustomVertAxis", 20)]
             set {
-                FakesDelegates.Func<Series, Axis> d0 = value.Uncurrify<Series, Axis>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_CustomVertAxis", typeof(Axis));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, Axis>(), typeof(Series), this.Instance, "get_CustomVertAxis", typeof(Axis));
             }
         }
         
@@ -339,8 +310,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<Axis> CustomVertAxisSetAxis {
             [ShimMethodAttribute("set_CustomVertAxis", 20)]
             set {
-                FakesDelegates.Action<Series, Axis> d0 = value.Uncurrify<Series, Axis>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "set_CustomVertAxis", typeof(void), typeof(Axis));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, Axis>(), typeof(Series), this.Instance, "set_CustomVertAxis", typeof(void), typeof(Axis));
             }
         }
         
@@ -348,10 +318,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<System.Collections.ArrayList> DataSourceArray {
             [ShimMethodAttribute("DataSourceArray", 36)]
             set {
-                FakesDelegates.Func<Series, System.Collections.ArrayList> d0 = value.Uncurrify<Series, System.Collections.ArrayList>();
                 // DataSourceArray returns the non-generic System.Collections.ArrayList. The return
                 // type named here must match it exactly.
-                ShimRuntime.SetShimNonPublicInstance(d0, typeof(Series), this.Instance, "DataSourceArray", typeof(System.Collections.ArrayList));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Series, System.Collections.ArrayList>(), typeof(Series), this.Instance, "DataSourceArray", typeof(System.Collections.ArrayList));
             }
         }
         
@@ -359,10 +328,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<object> DataSourceGet {
             [ShimMethodAttribute("get_DataSource", 20)]
             set {
-                FakesDelegates.Func<Series, object> d0 = value.Uncurrify<Series, object>();
                 // get_DataSource and set_DataSource are typed as object. The replacement sees the
                 // value without any conversion.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_DataSource", typeof(object));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, object>(), typeof(Series), this.Instance, "get_DataSource", typeof(object));
             }
         }
         
@@ -370,8 +338,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<object> DataSourceSetObject {
             [ShimMethodAttribute("set_DataSource", 20)]
             set {
-                FakesDelegates.Action<Series, object> d0 = value.Uncurrify<Series, object>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "set_DataSource", typeof(void), typeof(object));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, object>(), typeof(Series), this.Instance, "set_DataSource", typeof(void), typeof(object));
             }
         }
         
@@ -379,10 +346,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<System.Windows.Forms.MouseEventHandler> DblClickAddMouseEventHandler {
             [ShimMethodAttribute("add_DblClick", 20)]
             set {
-                FakesDelegates.Action<Series, System.Windows.Forms.MouseEventHandler> d0 = value.Uncurrify<Series, System.Windows.Forms.MouseEventHandler>();
                 // add_DblClick and remove_DblClick are shimmed separately. Replacing only one
                 // leaves the other running the real accessor on this instance.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "add_DblClick", typeof(void), typeof(System.Windows.Forms.MouseEventHandler));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, System.Windows.Forms.MouseEventHandler>(), typeof(Series), this.Instance, "add_DblClick", typeof(void), typeof(System.Windows.Forms.MouseEventHandler));
             }
         }
         
@@ -390,8 +356,7 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Action<System.Windows.Forms.MouseEventHandler> DblClickRemoveMouseEventHandler {
             [ShimMethodAttribute("remove_DblClick", 20)]
             set {
-                FakesDelegates.Action<Series, System.Windows.Forms.MouseEventHandler> d0 = value.Uncurrify<Series, System.Windows.Forms.MouseEventHandler>();
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "remove_DblClick", typeof(void), typeof(System.Windows.Forms.MouseEventHandler));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, System.Windows.Forms.MouseEventHandler>(), typeof(Series), this.Instance, "remove_DblClick", typeof(void), typeof(System.Windows.Forms.MouseEventHandler));
             }
         }
         
@@ -399,10 +364,9 @@ namespace Steema.TeeChart.Styles.Fakes {
         public FakesDelegates.Func<double> DefaultNullValueGet {
             [ShimMethodAttribute("get_DefaultNullValue", 20)]
             set {
-                FakesDelegates.Func<Series, double> d0 = value.Uncurrify<Series, double>();
                 // Only reads through get_DefaultNullValue on this instance are affected. Other
                 // Series objects keep their own value.
-                ShimRuntime.SetShimPublicInstance(d0, typeof(Series), this.Instance, "get_DefaultNullValue", typeof(double));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Series, double>(), typeof(Series), this.Instance, "get_DefaultNullValue", typeof(double));
             }
         }
     }
