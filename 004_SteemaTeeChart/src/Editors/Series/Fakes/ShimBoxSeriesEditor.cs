@@ -43,11 +43,10 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // The per-instance delegate has no receiver parameter. Uncurrify widens it to take
                 // the BoxSeriesEditor first, which is the shape the runtime detour calls. The
                 // editor argument is not passed on to value.
-                FakesDelegates.Action<BoxSeriesEditor, object, global::System.EventArgs> temp1 = value.Uncurrify<BoxSeriesEditor, object, global::System.EventArgs>();
                 // Passing base.Instance limits the detour to the one bound editor, and other
                 // editors keep running the original handler. The name and the Type array must
                 // match BMedian_Click(object, EventArgs) exactly, or the method lookup fails.
-                ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), base.Instance, "BMedian_Click", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<BoxSeriesEditor, object, global::System.EventArgs>(), typeof(BoxSeriesEditor), base.Instance, "BMedian_Click", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -61,10 +60,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("BWhisker_Click", 36)]
             set
             {
-                FakesDelegates.Action<BoxSeriesEditor, object, global::System.EventArgs> temp1 = value.Uncurrify<BoxSeriesEditor, object, global::System.EventArgs>();
                 // As with BMedian_Click, only the bound instance is affected, and assigning again
                 // replaces the earlier delegate for it.
-                ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), base.Instance, "BWhisker_Click", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<BoxSeriesEditor, object, global::System.EventArgs>(), typeof(BoxSeriesEditor), base.Instance, "BWhisker_Click", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -237,11 +235,10 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // No Uncurrify here, because the delegate already takes the editor under
                 // construction as its first argument.
-                FakesDelegates.Action<BoxSeriesEditor, global::Steema.TeeChart.Styles.Series> temp1 = value;
                 // The single Series entry in the Type array selects the BoxSeriesEditor(Series)
                 // overload. The parameterless constructor is shimmed separately through
                 // Constructor.
-                ShimRuntime.SetShimPublicInstance(temp1, typeof(BoxSeriesEditor), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(BoxSeriesEditor), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(global::Steema.TeeChart.Styles.Series)});
             }
         }
@@ -256,10 +253,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The Type array below matches only Dispose(bool), so a parameterless Dispose is
                 // not detoured by this property.
-                FakesDelegates.Action<BoxSeriesEditor, bool> temp1 = value.Uncurrify<BoxSeriesEditor, bool>();
                 // Dispose(bool) is registered through the non-public call, and only for the bound
                 // instance.
-                ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), base.Instance, "Dispose", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<BoxSeriesEditor, bool>(), typeof(BoxSeriesEditor), base.Instance, "Dispose", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -272,8 +268,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ELength_TextChanged", 36)]
             set
             {
-                FakesDelegates.Action<BoxSeriesEditor, object, global::System.EventArgs> temp1 = value.Uncurrify<BoxSeriesEditor, object, global::System.EventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), base.Instance, "ELength_TextChanged", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<BoxSeriesEditor, object, global::System.EventArgs>(), typeof(BoxSeriesEditor), base.Instance, "ELength_TextChanged", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -287,8 +282,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("EPos_TextChanged", 36)]
             set
             {
-                FakesDelegates.Action<BoxSeriesEditor, object, global::System.EventArgs> temp1 = value.Uncurrify<BoxSeriesEditor, object, global::System.EventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), base.Instance, "EPos_TextChanged", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<BoxSeriesEditor, object, global::System.EventArgs>(), typeof(BoxSeriesEditor), base.Instance, "EPos_TextChanged", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -303,8 +297,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             set
             {
                 // The empty Type array matches only the parameterless InitializeComponent.
-                FakesDelegates.Action<BoxSeriesEditor> temp1 = value.Uncurrify<BoxSeriesEditor>();
-                ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), base.Instance, "InitializeComponent", typeof(void), new System.Type[] {});
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<BoxSeriesEditor>(), typeof(BoxSeriesEditor), base.Instance, "InitializeComponent", typeof(void), new System.Type[] {});
             }
         }
         
@@ -316,10 +309,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetParent", 20)]
             set
             {
-                FakesDelegates.Action<BoxSeriesEditor, global::System.Windows.Forms.TabPage> temp1 = value.Uncurrify<BoxSeriesEditor, global::System.Windows.Forms.TabPage>();
                 // SetParent is registered through SetShimPublicInstance, unlike the handlers,
                 // which use the non-public call.
-                ShimRuntime.SetShimPublicInstance(temp1, typeof(BoxSeriesEditor), base.Instance, "SetParent", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BoxSeriesEditor, global::System.Windows.Forms.TabPage>(), typeof(BoxSeriesEditor), base.Instance, "SetParent", typeof(void), new System.Type[] {
                             typeof(global::System.Windows.Forms.TabPage)});
             }
         }
@@ -337,10 +329,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("BMedian_Click", 36)]
                 set
                 {
-                    FakesDelegates.Action<BoxSeriesEditor, object, global::System.EventArgs> temp1 = value;
                     // A null instance registers the detour for every BoxSeriesEditor, including
                     // editors created after this assignment.
-                    ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), null, "BMedian_Click", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BoxSeriesEditor), null, "BMedian_Click", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -354,8 +345,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("BWhisker_Click", 36)]
                 set
                 {
-                    FakesDelegates.Action<BoxSeriesEditor, object, global::System.EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), null, "BWhisker_Click", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BoxSeriesEditor), null, "BWhisker_Click", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -369,8 +359,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Dispose", 36)]
                 set
                 {
-                    FakesDelegates.Action<BoxSeriesEditor, bool> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), null, "Dispose", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BoxSeriesEditor), null, "Dispose", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -383,8 +372,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ELength_TextChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<BoxSeriesEditor, object, global::System.EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), null, "ELength_TextChanged", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BoxSeriesEditor), null, "ELength_TextChanged", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -398,8 +386,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("EPos_TextChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<BoxSeriesEditor, object, global::System.EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp1, typeof(BoxSeriesEditor), null, "EPos_TextChanged", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BoxSeriesEditor), null, "EPos_TextChanged", typeof(void), new System.Type[] {
                                 typeof(object),
                                 typeof(global::System.EventArgs)});
                 }
@@ -427,10 +414,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetParent", 20)]
                 set
                 {
-                    FakesDelegates.Action<BoxSeriesEditor, global::System.Windows.Forms.TabPage> temp1 = value;
                     // This applies to every editor, so each SetParent call with a TabPage runs
                     // this delegate while the shim is active.
-                    ShimRuntime.SetShimPublicInstance(temp1, typeof(BoxSeriesEditor), null, "SetParent", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(BoxSeriesEditor), null, "SetParent", typeof(void), new System.Type[] {
                                 typeof(global::System.Windows.Forms.TabPage)});
                 }
             }

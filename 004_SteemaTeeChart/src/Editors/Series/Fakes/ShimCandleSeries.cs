@@ -316,10 +316,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                FakesDelegates.Action<CandleSeries, Series> temp1 = value;
                 // The single Series entry is what separates this overload from the parameterless
                 // constructor, since both are registered under the name ".ctor".
-                ShimRuntime.SetShimPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, ".ctor", typeof(void), new Type[] {
                     typeof(Series)
                 });
             }
@@ -495,11 +494,10 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("BDownColor_Click", 36)]
                 set
                 {
-                    // This is a plain copy of value; the delegate is registered unchanged.
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
+                    // The delegate is registered unchanged.
                     // A null target makes the detour apply to every CandleSeries. The delegate
                     // already takes the instance as its first argument, so no Uncurrify is needed.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "BDownColor_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "BDownColor_Click", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -514,8 +512,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("BUpColor_Click", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "BUpColor_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "BUpColor_Click", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -530,8 +527,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBDark3D_CheckedChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "CBDark3D_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "CBDark3D_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -546,8 +542,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBDraw3D_CheckedChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "CBDraw3D_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "CBDraw3D_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -562,8 +557,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBShowClose_CheckedChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "CBShowClose_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "CBShowClose_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -578,8 +572,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBShowOpen_CheckedChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "CBShowOpen_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "CBShowOpen_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -594,10 +587,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("Dispose", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, bool> temp1 = value;
                     // The bool entry selects Dispose(bool) for every instance rather than a
                     // parameterless Dispose.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "Dispose", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "Dispose", typeof(void), new Type[] {
                         typeof(bool)
                     });
                 }
@@ -639,10 +631,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("SetParent", 20)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, TabPage> temp1 = value;
                     // SetParent uses the public registration call here too, with a null target so
                     // every instance is affected.
-                    ShimRuntime.SetShimPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "SetParent", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "SetParent", typeof(void), new Type[] {
                         typeof(TabPage)
                     });
                 }
@@ -656,10 +647,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("UDWidth_ValueChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
                     // The string and the (object, EventArgs) list must match UDWidth_ValueChanged
                     // exactly for the lookup to succeed.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "UDWidth_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "UDWidth_ValueChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -674,10 +664,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("numericUpDown1_ValueChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
                     // Same lookup rule: the exact name and parameter list, applied to every
                     // instance.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "numericUpDown1_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "numericUpDown1_ValueChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -692,10 +681,9 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("radioButton1_CheckedChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
                     // Same lookup rule: the exact name and parameter list, applied to every
                     // instance.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "radioButton1_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "radioButton1_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -710,8 +698,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("radioButton2_CheckedChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "radioButton2_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "radioButton2_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -726,8 +713,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("radioButton3_CheckedChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "radioButton3_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "radioButton3_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -742,8 +728,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("radioButton4_CheckedChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<CandleSeries, object, EventArgs> temp1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (temp1)), typeof(CandleSeries), null, "radioButton4_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "radioButton4_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
