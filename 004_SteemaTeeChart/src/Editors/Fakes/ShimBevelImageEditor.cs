@@ -151,17 +151,17 @@ namespace Steema.TeeChart.Editors.Fakes {
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, global::Steema.TeeChart.Drawing.ImageBevel, global::System.Windows.Forms.Control> ConstructorImageBevelControl {
             [ShimMethodAttribute(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, global::Steema.TeeChart.Drawing.ImageBevel, global::System.Windows.Forms.Control> tmp0 = value;
-                global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                string tmp2 = ".ctor";
-                global::System.Type tmp3 = typeof(void);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, global::Steema.TeeChart.Drawing.ImageBevel, global::System.Windows.Forms.Control> shim = value;
+                global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                string method = ".ctor";
+                global::System.Type returnType = typeof(void);
                 // The runtime finds the constructor by its exact parameter list. The array must
                 // hold ImageBevel then Control in this order; a swapped or missing entry would
                 // match a different overload or none.
-                global::System.Type[] tmp4 = new global::System.Type[2];
-                tmp4[0] = typeof(global::Steema.TeeChart.Drawing.ImageBevel);
-                tmp4[1] = typeof(global::System.Windows.Forms.Control);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(tmp0, tmp1, null, tmp2, tmp3, tmp4);
+                global::System.Type[] parameters = new global::System.Type[2];
+                parameters[0] = typeof(global::Steema.TeeChart.Drawing.ImageBevel);
+                parameters[1] = typeof(global::System.Windows.Forms.Control);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, null, method, returnType, parameters);
             }
         }
         
@@ -182,20 +182,20 @@ namespace Steema.TeeChart.Editors.Fakes {
             set {
                 // The test's delegate takes only the bool. The instance is prepended here so the
                 // runtime can call it the same way as the all-instances form.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, bool> tmp0 = value.Uncurrify<global::Steema.TeeChart.Editors.BevelImageEditor, bool>();
-                global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, bool> shim = value.Uncurrify<global::Steema.TeeChart.Editors.BevelImageEditor, bool>();
+                global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
                 // Passing this.Instance scopes the replacement to one object; the AllInstances
                 // version passes null instead.
-                global::Steema.TeeChart.Editors.BevelImageEditor tmp2 = this.Instance;
-                string tmp3 = "Dispose";
-                global::System.Type tmp4 = typeof(void);
+                global::Steema.TeeChart.Editors.BevelImageEditor instance = this.Instance;
+                string method = "Dispose";
+                global::System.Type returnType = typeof(void);
                 // The single bool entry picks Dispose(bool), so a parameterless Dispose is never
                 // matched.
-                global::System.Type[] tmp5 = new global::System.Type[1];
-                tmp5[0] = typeof(bool);
+                global::System.Type[] parameters = new global::System.Type[1];
+                parameters[0] = typeof(bool);
                 // Dispose(bool) is registered through the non-public path, so the runtime looks
                 // for a member that is not public on the real type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp0, tmp1, tmp2, tmp3, tmp4, tmp5);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
         
@@ -223,15 +223,15 @@ namespace Steema.TeeChart.Editors.Fakes {
             [ShimMethodAttribute("ShowModal", 24)]
             set {
                 // A static method has no receiver, so value is passed as is, without Uncurrify.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ImageBevel> tmp0 = value;
-                global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                string tmp2 = "ShowModal";
-                global::System.Type tmp3 = typeof(void);
-                global::System.Type[] tmp4 = new global::System.Type[1];
-                tmp4[0] = typeof(global::Steema.TeeChart.Drawing.ImageBevel);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.ImageBevel> shim = value;
+                global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                string method = "ShowModal";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameters = new global::System.Type[1];
+                parameters[0] = typeof(global::Steema.TeeChart.Drawing.ImageBevel);
                 // Registered as a public static member, so the replacement covers every caller of
                 // ShowModal, not one editor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(tmp0, tmp1, tmp2, tmp3, tmp4);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(shim, type, method, returnType, parameters);
             }
         }
         
@@ -241,20 +241,20 @@ namespace Steema.TeeChart.Editors.Fakes {
             set {
                 // The event-handler delegate gets the editor prepended ahead of sender and
                 // EventArgs, giving three parameters for the runtime to call.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> tmp0 = value.Uncurrify<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs>();
-                global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                global::Steema.TeeChart.Editors.BevelImageEditor tmp2 = this.Instance;
-                string tmp3 = "UDWidth_ValueChanged";
-                global::System.Type tmp4 = typeof(void);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> shim = value.Uncurrify<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs>();
+                global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                global::Steema.TeeChart.Editors.BevelImageEditor instance = this.Instance;
+                string method = "UDWidth_ValueChanged";
+                global::System.Type returnType = typeof(void);
                 // object and EventArgs, in this order, pick the handler by its exact signature; a
                 // different order would match nothing.
-                global::System.Type[] tmp5 = new global::System.Type[2];
-                tmp5[0] = typeof(object);
-                tmp5[1] = typeof(global::System.EventArgs);
+                global::System.Type[] parameters = new global::System.Type[2];
+                parameters[0] = typeof(object);
+                parameters[1] = typeof(global::System.EventArgs);
                 // The handler is registered through the non-public path for this instance only.
                 // Raising the real control event on another editor still runs that editor's own
                 // handler.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp0, tmp1, tmp2, tmp3, tmp4, tmp5);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
         
@@ -263,15 +263,15 @@ namespace Steema.TeeChart.Editors.Fakes {
             [ShimMethodAttribute("bBrush_Click", 36)]
             set {
                 // Same conversion as the UDWidth handler: the editor becomes the first argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> tmp0 = value.Uncurrify<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs>();
-                global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                global::Steema.TeeChart.Editors.BevelImageEditor tmp2 = this.Instance;
-                string tmp3 = "bBrush_Click";
-                global::System.Type tmp4 = typeof(void);
-                global::System.Type[] tmp5 = new global::System.Type[2];
-                tmp5[0] = typeof(object);
-                tmp5[1] = typeof(global::System.EventArgs);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp0, tmp1, tmp2, tmp3, tmp4, tmp5);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> shim = value.Uncurrify<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs>();
+                global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                global::Steema.TeeChart.Editors.BevelImageEditor instance = this.Instance;
+                string method = "bBrush_Click";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameters = new global::System.Type[2];
+                parameters[0] = typeof(object);
+                parameters[1] = typeof(global::System.EventArgs);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
         
@@ -280,15 +280,15 @@ namespace Steema.TeeChart.Editors.Fakes {
             [ShimMethodAttribute("bPen_Click", 36)]
             set {
                 // Same conversion as the UDWidth handler: the editor becomes the first argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> tmp0 = value.Uncurrify<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs>();
-                global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                global::Steema.TeeChart.Editors.BevelImageEditor tmp2 = this.Instance;
-                string tmp3 = "bPen_Click";
-                global::System.Type tmp4 = typeof(void);
-                global::System.Type[] tmp5 = new global::System.Type[2];
-                tmp5[0] = typeof(object);
-                tmp5[1] = typeof(global::System.EventArgs);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp0, tmp1, tmp2, tmp3, tmp4, tmp5);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> shim = value.Uncurrify<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs>();
+                global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                global::Steema.TeeChart.Editors.BevelImageEditor instance = this.Instance;
+                string method = "bPen_Click";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameters = new global::System.Type[2];
+                parameters[0] = typeof(object);
+                parameters[1] = typeof(global::System.EventArgs);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
         
@@ -297,15 +297,15 @@ namespace Steema.TeeChart.Editors.Fakes {
             [ShimMethodAttribute("cbVisible_CheckedChanged", 36)]
             set {
                 // Same conversion as the UDWidth handler: the editor becomes the first argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> tmp0 = value.Uncurrify<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs>();
-                global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                global::Steema.TeeChart.Editors.BevelImageEditor tmp2 = this.Instance;
-                string tmp3 = "cbVisible_CheckedChanged";
-                global::System.Type tmp4 = typeof(void);
-                global::System.Type[] tmp5 = new global::System.Type[2];
-                tmp5[0] = typeof(object);
-                tmp5[1] = typeof(global::System.EventArgs);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp0, tmp1, tmp2, tmp3, tmp4, tmp5);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> shim = value.Uncurrify<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs>();
+                global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                global::Steema.TeeChart.Editors.BevelImageEditor instance = this.Instance;
+                string method = "cbVisible_CheckedChanged";
+                global::System.Type returnType = typeof(void);
+                global::System.Type[] parameters = new global::System.Type[2];
+                parameters[0] = typeof(object);
+                parameters[1] = typeof(global::System.EventArgs);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, method, returnType, parameters);
             }
         }
         
@@ -328,15 +328,15 @@ namespace Steema.TeeChart.Editors.Fakes {
                 set {
                     // Unlike the per-instance DisposeBoolean, the test supplies the editor
                     // parameter itself, so value is stored unchanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, bool> tmp0 = value;
-                    global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                    string tmp2 = "Dispose";
-                    global::System.Type tmp3 = typeof(void);
-                    global::System.Type[] tmp4 = new global::System.Type[1];
-                    tmp4[0] = typeof(bool);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, bool> shim = value;
+                    global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                    string method = "Dispose";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameters = new global::System.Type[1];
+                    parameters[0] = typeof(bool);
                     // The null instance turns the non-public Dispose(bool) replacement into one
                     // shared by all instances.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp0, tmp1, null, tmp2, tmp3, tmp4);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -364,16 +364,16 @@ namespace Steema.TeeChart.Editors.Fakes {
                 set {
                     // The delegate already carries the editor, sender and EventArgs, so it is
                     // passed straight through.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> tmp0 = value;
-                    global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                    string tmp2 = "UDWidth_ValueChanged";
-                    global::System.Type tmp3 = typeof(void);
-                    global::System.Type[] tmp4 = new global::System.Type[2];
-                    tmp4[0] = typeof(object);
-                    tmp4[1] = typeof(global::System.EventArgs);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> shim = value;
+                    global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                    string method = "UDWidth_ValueChanged";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameters = new global::System.Type[2];
+                    parameters[0] = typeof(object);
+                    parameters[1] = typeof(global::System.EventArgs);
                     // The null instance makes this handler replacement apply to every editor,
                     // whatever instance raises the event.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp0, tmp1, null, tmp2, tmp3, tmp4);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -381,15 +381,15 @@ namespace Steema.TeeChart.Editors.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> bBrush_ClickObjectEventArgs {
                 [ShimMethodAttribute("bBrush_Click", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> tmp0 = value;
-                    global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                    string tmp2 = "bBrush_Click";
-                    global::System.Type tmp3 = typeof(void);
-                    global::System.Type[] tmp4 = new global::System.Type[2];
-                    tmp4[0] = typeof(object);
-                    tmp4[1] = typeof(global::System.EventArgs);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> shim = value;
+                    global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                    string method = "bBrush_Click";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameters = new global::System.Type[2];
+                    parameters[0] = typeof(object);
+                    parameters[1] = typeof(global::System.EventArgs);
                     // The null instance shares the bBrush_Click replacement across all editors.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp0, tmp1, null, tmp2, tmp3, tmp4);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -397,15 +397,15 @@ namespace Steema.TeeChart.Editors.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> bPen_ClickObjectEventArgs {
                 [ShimMethodAttribute("bPen_Click", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> tmp0 = value;
-                    global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                    string tmp2 = "bPen_Click";
-                    global::System.Type tmp3 = typeof(void);
-                    global::System.Type[] tmp4 = new global::System.Type[2];
-                    tmp4[0] = typeof(object);
-                    tmp4[1] = typeof(global::System.EventArgs);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> shim = value;
+                    global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                    string method = "bPen_Click";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameters = new global::System.Type[2];
+                    parameters[0] = typeof(object);
+                    parameters[1] = typeof(global::System.EventArgs);
                     // The null instance shares the bPen_Click replacement across all editors.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp0, tmp1, null, tmp2, tmp3, tmp4);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
             
@@ -413,16 +413,16 @@ namespace Steema.TeeChart.Editors.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> cbVisible_CheckedChangedObjectEventArgs {
                 [ShimMethodAttribute("cbVisible_CheckedChanged", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> tmp0 = value;
-                    global::System.Type tmp1 = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
-                    string tmp2 = "cbVisible_CheckedChanged";
-                    global::System.Type tmp3 = typeof(void);
-                    global::System.Type[] tmp4 = new global::System.Type[2];
-                    tmp4[0] = typeof(object);
-                    tmp4[1] = typeof(global::System.EventArgs);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.BevelImageEditor, object, global::System.EventArgs> shim = value;
+                    global::System.Type type = typeof(global::Steema.TeeChart.Editors.BevelImageEditor);
+                    string method = "cbVisible_CheckedChanged";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameters = new global::System.Type[2];
+                    parameters[0] = typeof(object);
+                    parameters[1] = typeof(global::System.EventArgs);
                     // The null instance shares the cbVisible_CheckedChanged replacement across all
                     // editors.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(tmp0, tmp1, null, tmp2, tmp3, tmp4);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, null, method, returnType, parameters);
                 }
             }
         }

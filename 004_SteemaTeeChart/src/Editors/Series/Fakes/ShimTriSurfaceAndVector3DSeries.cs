@@ -208,7 +208,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // Passing this.Instance limits the detour to the one dialog this shim wraps. Every
                 // other TriSurfaceSeries keeps running the real Button1_Click while this shim is
                 // set.
-                global::Steema.TeeChart.Editors.Series.TriSurfaceSeries d2 = this.Instance;
+                global::Steema.TeeChart.Editors.Series.TriSurfaceSeries instance = this.Instance;
                 // This name and the parameter types below pick the target method at run time, so
                 // they must match the real handler exactly: Button1_Click taking (object,
                 // EventArgs) and returning void. Compiling this file does not catch a renamed
@@ -220,7 +220,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // attribute above. The handler is not public, and the public entry point would
                 // look in the wrong place. Shims can only be set while a ShimsContext is open, and
                 // they are undone when that context is disposed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, d2, s, returnType, parmTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, instance, s, returnType, parmTypes);
             }
         }
 
@@ -235,13 +235,13 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Series.TriSurfaceSeries, global::System.Object, global::System.EventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.TriSurfaceSeries, global::System.Object, global::System.EventArgs>(value);
                 global::System.Type type = typeof(global::Steema.TeeChart.Editors.Series.TriSurfaceSeries);
-                global::Steema.TeeChart.Editors.Series.TriSurfaceSeries d2 = this.Instance;
+                global::Steema.TeeChart.Editors.Series.TriSurfaceSeries instance = this.Instance;
                 string s = "Button2_Click";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parmTypes = new global::System.Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) };
                 // As for Button1_Click, the name "Button2_Click" and (object, EventArgs) must
                 // match the real handler, and the detour covers only this.Instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, d2, s, returnType, parmTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, instance, s, returnType, parmTypes);
             }
         }
 
@@ -256,13 +256,13 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Series.TriSurfaceSeries, global::System.Object, global::System.EventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.TriSurfaceSeries, global::System.Object, global::System.EventArgs>(value);
                 global::System.Type type = typeof(global::Steema.TeeChart.Editors.Series.TriSurfaceSeries);
-                global::Steema.TeeChart.Editors.Series.TriSurfaceSeries d2 = this.Instance;
+                global::Steema.TeeChart.Editors.Series.TriSurfaceSeries instance = this.Instance;
                 string s = "Button3_Click";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parmTypes = new global::System.Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) };
                 // As for Button1_Click, "Button3_Click" with (object, EventArgs) must match
                 // exactly, and only this.Instance is detoured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, d2, s, returnType, parmTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, instance, s, returnType, parmTypes);
             }
         }
 
@@ -319,13 +319,13 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // parameterless Dispose is not matched by this shim.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Series.TriSurfaceSeries, global::System.Boolean> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.TriSurfaceSeries, global::System.Boolean>(value);
                 global::System.Type type = typeof(global::Steema.TeeChart.Editors.Series.TriSurfaceSeries);
-                global::Steema.TeeChart.Editors.Series.TriSurfaceSeries d2 = this.Instance;
+                global::Steema.TeeChart.Editors.Series.TriSurfaceSeries instance = this.Instance;
                 string s = "Dispose";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parmTypes = new global::System.Type[] { typeof(global::System.Boolean) };
                 // Only this dialog's Dispose(bool) is replaced. Other instances still dispose
                 // normally.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, d2, s, returnType, parmTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, instance, s, returnType, parmTypes);
             }
         }
 
@@ -356,7 +356,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Series.TriSurfaceSeries, global::System.Windows.Forms.TabPage> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.TriSurfaceSeries, global::System.Windows.Forms.TabPage>(value);
                 global::System.Type type = typeof(global::Steema.TeeChart.Editors.Series.TriSurfaceSeries);
-                global::Steema.TeeChart.Editors.Series.TriSurfaceSeries d2 = this.Instance;
+                global::Steema.TeeChart.Editors.Series.TriSurfaceSeries instance = this.Instance;
                 string s = "SetParent";
                 global::System.Type returnType = typeof(void);
                 // A TabPage is the only parameter. An overload of SetParent with any other
@@ -365,7 +365,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // SetParent is public, so this setter uses the public entry point, in line with
                 // the Public flag on the attribute above. Getting either side wrong makes the
                 // lookup miss the method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, type, d2, s, returnType, parmTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, type, instance, s, returnType, parmTypes);
             }
         }
         
@@ -704,11 +704,11 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // Boolean parameter type selects the Dispose(bool) overload.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Series.Vector3DSeries, global::System.Boolean> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.Vector3DSeries, global::System.Boolean>(value);
                 global::System.Type type = typeof(global::Steema.TeeChart.Editors.Series.Vector3DSeries);
-                global::Steema.TeeChart.Editors.Series.Vector3DSeries d2 = this.Instance;
+                global::Steema.TeeChart.Editors.Series.Vector3DSeries instance = this.Instance;
                 string s = "Dispose";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parmTypes = new global::System.Type[] { typeof(global::System.Boolean) };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, d2, s, returnType, parmTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, instance, s, returnType, parmTypes);
             }
         }
 
@@ -742,13 +742,13 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 global::System.Type type = typeof(global::Steema.TeeChart.Editors.Series.Vector3DSeries);
                 // Only this one Vector3DSeries has its UDHeight_ValueChanged detoured; other
                 // instances keep the real handler.
-                global::Steema.TeeChart.Editors.Series.Vector3DSeries d2 = this.Instance;
+                global::Steema.TeeChart.Editors.Series.Vector3DSeries instance = this.Instance;
                 // The name and the (object, EventArgs) list must match the real handler exactly.
                 // They are only resolved at run time, so a rename is not caught when compiling.
                 string s = "UDHeight_ValueChanged";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parmTypes = new global::System.Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, d2, s, returnType, parmTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, instance, s, returnType, parmTypes);
             }
         }
 
@@ -763,13 +763,13 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Series.Vector3DSeries, global::System.Object, global::System.EventArgs> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.Series.Vector3DSeries, global::System.Object, global::System.EventArgs>(value);
                 global::System.Type type = typeof(global::Steema.TeeChart.Editors.Series.Vector3DSeries);
-                global::Steema.TeeChart.Editors.Series.Vector3DSeries d2 = this.Instance;
+                global::Steema.TeeChart.Editors.Series.Vector3DSeries instance = this.Instance;
                 // As for UDHeight_ValueChanged, the name and (object, EventArgs) must match the
                 // real handler, and only this.Instance is detoured.
                 string s = "UDWidth_ValueChanged";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parmTypes = new global::System.Type[] { typeof(global::System.Object), typeof(global::System.EventArgs) };
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, d2, s, returnType, parmTypes);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, type, instance, s, returnType, parmTypes);
             }
         }
         
