@@ -288,10 +288,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 }
                 // The field is read once into a local, so the null check and the call use the same
                 // delegate even if the test reassigns the field in between.
-                FakesDelegates.Func<bool> evt0 = CanRaiseEventsGet;
-                if ((evt0 != null))
+                FakesDelegates.Func<bool> hook = CanRaiseEventsGet;
+                if ((hook != null))
                 {
-                    return evt0();
+                    return hook();
                 }
                 // Reached only when no delegate is set. A delegate always takes precedence over
                 // CallBase.
@@ -317,10 +317,10 @@ namespace Steema.TeeChart.Styles.Fakes
                     FakesDelegates.Func<string> observed = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::Steema.TeeChart.Styles.Series), "Description", true, typeof(string))));
                     observer.Enter(typeof(global::Steema.TeeChart.Styles.Series), observed);
                 }
-                FakesDelegates.Func<string> evt0 = DescriptionGet;
-                if ((evt0 != null))
+                FakesDelegates.Func<string> hook = DescriptionGet;
+                if ((hook != null))
                 {
-                    return evt0();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -342,10 +342,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Action<bool> observed = new FakesDelegates.Action<bool>(this.Dispose);
                 observer.Enter(typeof(global::Steema.TeeChart.Styles.Series), observed, disposing);
             }
-            FakesDelegates.Action<bool> evt0 = DisposeBoolean;
-            if ((evt0 != null))
+            FakesDelegates.Action<bool> hook = DisposeBoolean;
+            if ((hook != null))
             {
-                evt0(disposing);
+                hook(disposing);
                 return;
             }
             // Without a delegate or CallBase, base.Dispose never runs. The base component is then
@@ -368,10 +368,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Action<int, global::Steema.TeeChart.Styles.BarStyles> observed = new FakesDelegates.Action<int, global::Steema.TeeChart.Styles.BarStyles>(this.DrawTickLine);
                 observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomBar), observed, tickPos, aStyle);
             }
-            FakesDelegates.Action<int, global::Steema.TeeChart.Styles.BarStyles> evt0 = DrawTickLineInt32BarStyles;
-            if ((evt0 != null))
+            FakesDelegates.Action<int, global::Steema.TeeChart.Styles.BarStyles> hook = DrawTickLineInt32BarStyles;
+            if ((hook != null))
             {
-                evt0(tickPos, aStyle);
+                hook(tickPos, aStyle);
                 return;
             }
             if (this.___callBase)
@@ -392,10 +392,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Action<int, int, global::Steema.TeeChart.Styles.BarStyles> observed = new FakesDelegates.Action<int, int, global::Steema.TeeChart.Styles.BarStyles>(this.DrawTickLines);
                 observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomBar), observed, startPos, endPos, aStyle);
             }
-            FakesDelegates.Action<int, int, global::Steema.TeeChart.Styles.BarStyles> evt0 = DrawTickLinesInt32Int32BarStyles;
-            if ((evt0 != null))
+            FakesDelegates.Action<int, int, global::Steema.TeeChart.Styles.BarStyles> hook = DrawTickLinesInt32Int32BarStyles;
+            if ((hook != null))
             {
-                evt0(startPos, endPos, aStyle);
+                hook(startPos, endPos, aStyle);
                 return;
             }
             if (this.___callBase)
@@ -416,10 +416,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Func<Type, object> observed = new FakesDelegates.Func<Type, object>(this.GetService);
                 observer.Enter(typeof(global::System.ComponentModel.Component), observed, service);
             }
-            FakesDelegates.Func<Type, object> evt0 = GetServiceType;
-            if ((evt0 != null))
+            FakesDelegates.Func<Type, object> hook = GetServiceType;
+            if ((hook != null))
             {
-                return evt0(service);
+                return hook(service);
             }
             if (this.___callBase)
             {
@@ -475,10 +475,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Func<int, int> observed = new FakesDelegates.Func<int, int>(this.InternalCalcMarkLength);
                 observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomBar), observed, valueIndex);
             }
-            FakesDelegates.Func<int, int> evt0 = InternalCalcMarkLengthInt32;
-            if ((evt0 != null))
+            FakesDelegates.Func<int, int> hook = InternalCalcMarkLengthInt32;
+            if ((hook != null))
             {
-                return evt0(valueIndex);
+                return hook(valueIndex);
             }
             if (this.___callBase)
             {
@@ -497,10 +497,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Func<int, global::System.Drawing.Point, bool> observed = new FakesDelegates.Func<int, global::System.Drawing.Point, bool>(this.InternalClicked);
                 observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomBar), observed, valueIndex, point);
             }
-            FakesDelegates.Func<int, global::System.Drawing.Point, bool> evt0 = InternalClickedInt32Point;
-            if ((evt0 != null))
+            FakesDelegates.Func<int, global::System.Drawing.Point, bool> hook = InternalClickedInt32Point;
+            if ((hook != null))
             {
-                return evt0(valueIndex, point);
+                return hook(valueIndex, point);
             }
             if (this.___callBase)
             {
@@ -521,10 +521,10 @@ namespace Steema.TeeChart.Styles.Fakes
                     FakesDelegates.Func<int> observed = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Steema.TeeChart.Styles.Series), "NumGallerySeries", true, typeof(int))));
                     observer.Enter(typeof(global::Steema.TeeChart.Styles.Series), observed);
                 }
-                FakesDelegates.Func<int> evt0 = NumGallerySeriesGet;
-                if ((evt0 != null))
+                FakesDelegates.Func<int> hook = NumGallerySeriesGet;
+                if ((hook != null))
                 {
-                    return evt0();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -545,10 +545,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Func<int, bool, double> observed = new FakesDelegates.Func<int, bool, double>(this.PointOrigin);
                 observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomBar), observed, valueIndex, sumAll);
             }
-            FakesDelegates.Func<int, bool, double> evt0 = PointOriginInt32Boolean;
-            if ((evt0 != null))
+            FakesDelegates.Func<int, bool, double> hook = PointOriginInt32Boolean;
+            if ((hook != null))
             {
-                return evt0(valueIndex, sumAll);
+                return hook(valueIndex, sumAll);
             }
             if (this.___callBase)
             {
@@ -567,10 +567,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Func<bool> observed = new FakesDelegates.Func<bool>(this.ShouldSerializeYOrigin);
                 observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomBar), observed);
             }
-            FakesDelegates.Func<bool> evt0 = ShouldSerializeYOrigin01;
-            if ((evt0 != null))
+            FakesDelegates.Func<bool> hook = ShouldSerializeYOrigin01;
+            if ((hook != null))
             {
-                return evt0();
+                return hook();
             }
             if (this.___callBase)
             {
@@ -596,10 +596,10 @@ namespace Steema.TeeChart.Styles.Fakes
                     FakesDelegates.Func<global::System.ComponentModel.ISite> observed = ((FakesDelegates.Func<global::System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite))));
                     observer.Enter(typeof(global::System.ComponentModel.Component), observed);
                 }
-                FakesDelegates.Func<global::System.ComponentModel.ISite> evt0 = SiteGet;
-                if ((evt0 != null))
+                FakesDelegates.Func<global::System.ComponentModel.ISite> hook = SiteGet;
+                if ((hook != null))
                 {
-                    return evt0();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -621,10 +621,10 @@ namespace Steema.TeeChart.Styles.Fakes
                     FakesDelegates.Action<System.ComponentModel.ISite> observed = ((FakesDelegates.Action<System.ComponentModel.ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite))));
                     observer.Enter(typeof(global::System.ComponentModel.Component), observed, value);
                 }
-                FakesDelegates.Action<System.ComponentModel.ISite> evt0 = SiteSetISite;
-                if ((evt0 != null))
+                FakesDelegates.Action<System.ComponentModel.ISite> hook = SiteSetISite;
+                if ((hook != null))
                 {
-                    evt0(value);
+                    hook(value);
                     return;
                 }
                 if (this.___callBase)
@@ -648,10 +648,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Func<bool> observed = new FakesDelegates.Func<bool>(this.SubGalleryStack);
                 observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomBar), observed);
             }
-            FakesDelegates.Func<bool> evt0 = SubGalleryStack01;
-            if ((evt0 != null))
+            FakesDelegates.Func<bool> hook = SubGalleryStack01;
+            if ((hook != null))
             {
-                return evt0();
+                return hook();
             }
             if (this.___callBase)
             {
@@ -672,10 +672,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Func<string> observed = new FakesDelegates.Func<string>(this.ToString);
                 observer.Enter(typeof(global::Steema.TeeChart.Styles.Series), observed);
             }
-            FakesDelegates.Func<string> evt0 = ToString01;
-            if ((evt0 != null))
+            FakesDelegates.Func<string> hook = ToString01;
+            if ((hook != null))
             {
-                return evt0();
+                return hook();
             }
             if (this.___callBase)
             {

@@ -132,18 +132,18 @@ namespace Steema.TeeChart.Styles.Fakes
         /// is assigned, nothing is attached and the other accessor falls through alone.
         /// </summary>
         public void AttachBackingFieldToSite() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            global::System.ComponentModel.ISite value0;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::System.ComponentModel.ISite value;
             // Once both delegates are filled, this check fails on every later Site access. The
             // holder is therefore created at most once, unless a test clears both delegates.
             if (((this.SiteGet == null) 
                         && ((this.SiteSetISite == null) 
-                            && (!this.___callBase && stub1.TryGetValue<global::System.ComponentModel.ISite>(this, out value0))))) {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite> holder0 = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(value0);
+                            && (!this.___callBase && behavior.TryGetValue<global::System.ComponentModel.ISite>(this, out value))))) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.ComponentModel.ISite>(value);
                 // After this, Site no longer consults CallBase or InstanceBehavior, because
                 // SiteGet is now non-null.
-                this.SiteGet = holder0.GetGetter();
-                this.SiteSetISite = holder0.GetSetter();
+                this.SiteGet = holder.GetGetter();
+                this.SiteSetISite = holder.GetSetter();
             }
         }
         
@@ -163,27 +163,27 @@ namespace Steema.TeeChart.Styles.Fakes
                 // field, then the base member if CallBase is set, and otherwise ask
                 // InstanceBehavior. The observer is told of each call even when a delegate or the
                 // base member then handles it.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
                     // Properties have no method group to pass, so a delegate is bound by name.
                     // True selects the getter; the Site setter below passes false.
-                    FakesDelegates.Func<bool> delegate1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool)))) as FakesDelegates.Func<bool>;
+                    FakesDelegates.Func<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool)))) as FakesDelegates.Func<bool>;
                     // The type passed is the one declaring the member, here Component, not
                     // CustomPolar.
-                    observer1.Enter(typeof(global::System.ComponentModel.Component), delegate1);
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook0 = this.CanRaiseEventsGet;
-                if ((hook0 != null)) {
-                    return hook0();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.CanRaiseEventsGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.CanRaiseEvents;
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // The behavior is keyed by the accessor name get_CanRaiseEvents, not by the
                     // property name. A behavior that answers by name must use this spelling.
-                    return stub1.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, bool>(this, "get_CanRaiseEvents");
+                    return behavior.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, bool>(this, "get_CanRaiseEvents");
                 }
             }
         }
@@ -194,21 +194,21 @@ namespace Steema.TeeChart.Styles.Fakes
         /// </summary>
         public override string Description {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
-                    FakesDelegates.Func<string> delegate1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Steema.TeeChart.Styles.Series), "Description", true, typeof(string)))) as FakesDelegates.Func<string>;
-                    observer1.Enter(typeof(global::Steema.TeeChart.Styles.Series), delegate1);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    FakesDelegates.Func<string> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Steema.TeeChart.Styles.Series), "Description", true, typeof(string)))) as FakesDelegates.Func<string>;
+                    observer.Enter(typeof(global::Steema.TeeChart.Styles.Series), observed);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook0 = this.DescriptionGet;
-                if ((hook0 != null)) {
-                    return hook0();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.DescriptionGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.Description;
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return stub1.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, string>(this, "get_Description");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, string>(this, "get_Description");
                 }
             }
         }
@@ -218,16 +218,16 @@ namespace Steema.TeeChart.Styles.Fakes
         /// the series' own disposal takes place.
         /// </summary>
         protected override void Dispose(bool disposing) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
-                FakesDelegates.Action<bool> delegate1 = new FakesDelegates.Action<bool>(this.Dispose);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<bool> observed = new FakesDelegates.Action<bool>(this.Dispose);
                 // The disposing flag is passed to the observer as well, so a recorded call shows
                 // which kind of dispose was asked for.
-                observer1.Enter(typeof(global::Steema.TeeChart.Styles.Series), delegate1, disposing);
+                observer.Enter(typeof(global::Steema.TeeChart.Styles.Series), observed, disposing);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook0 = this.DisposeBoolean;
-            if ((hook0 != null)) {
-                hook0(disposing);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.DisposeBoolean;
+            if ((hook != null)) {
+                hook(disposing);
                 // Void members return straight after the hook or base call, so the behavior is
                 // consulted only on the last path.
                 return;
@@ -237,8 +237,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 return;
             }
             else {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                stub1.VoidResult<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar>(this, "Dispose");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar>(this, "Dispose");
             }
         }
         
@@ -248,21 +248,21 @@ namespace Steema.TeeChart.Styles.Fakes
         /// used.
         /// </summary>
         protected override string GetCircleLabel(double angle, int index) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
-                FakesDelegates.Func<double, int, string> delegate1 = new FakesDelegates.Func<double, int, string>(this.GetCircleLabel);
-                observer1.Enter(typeof(global::Steema.TeeChart.Styles.CustomPolar), delegate1, angle, index);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<double, int, string> observed = new FakesDelegates.Func<double, int, string>(this.GetCircleLabel);
+                observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomPolar), observed, angle, index);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, int, string> hook0 = this.GetCircleLabelDoubleInt32;
-            if ((hook0 != null)) {
-                return hook0(angle, index);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, int, string> hook = this.GetCircleLabelDoubleInt32;
+            if ((hook != null)) {
+                return hook(angle, index);
             }
             if (this.___callBase) {
                 return base.GetCircleLabel(angle, index);
             }
             else {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub1.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, string>(this, "GetCircleLabel");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, string>(this, "GetCircleLabel");
             }
         }
         
@@ -271,21 +271,21 @@ namespace Steema.TeeChart.Styles.Fakes
         /// service, which may differ from what Component would return.
         /// </summary>
         protected override object GetService(global::System.Type service) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
-                FakesDelegates.Func<global::System.Type, object> delegate1 = new FakesDelegates.Func<global::System.Type, object>(this.GetService);
-                observer1.Enter(typeof(global::System.ComponentModel.Component), delegate1, service);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<global::System.Type, object> observed = new FakesDelegates.Func<global::System.Type, object>(this.GetService);
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed, service);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> hook0 = this.GetServiceType;
-            if ((hook0 != null)) {
-                return hook0(service);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> hook = this.GetServiceType;
+            if ((hook != null)) {
+                return hook(service);
             }
             if (this.___callBase) {
                 return base.GetService(service);
             }
             else {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub1.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, object>(this, "GetService");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, object>(this, "GetService");
             }
         }
         
@@ -294,21 +294,21 @@ namespace Steema.TeeChart.Styles.Fakes
         /// hook.
         /// </summary>
         protected override double GetXValue(int valueIndex) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
-                FakesDelegates.Func<int, double> delegate1 = new FakesDelegates.Func<int, double>(this.GetXValue);
-                observer1.Enter(typeof(global::Steema.TeeChart.Styles.CustomPolar), delegate1, valueIndex);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, double> observed = new FakesDelegates.Func<int, double>(this.GetXValue);
+                observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomPolar), observed, valueIndex);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, double> hook0 = this.GetXValueInt32;
-            if ((hook0 != null)) {
-                return hook0(valueIndex);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, double> hook = this.GetXValueInt32;
+            if ((hook != null)) {
+                return hook(valueIndex);
             }
             if (this.___callBase) {
                 return base.GetXValue(valueIndex);
             }
             else {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub1.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, double>(this, "GetXValue");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, double>(this, "GetXValue");
             }
         }
         
@@ -342,14 +342,14 @@ namespace Steema.TeeChart.Styles.Fakes
         /// InternalDrawValue to the behavior.
         /// </summary>
         protected override void InternalDrawValue(int valueIndex, int X, int Y) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
-                FakesDelegates.Action<int, int, int> delegate1 = new FakesDelegates.Action<int, int, int>(this.InternalDrawValue);
-                observer1.Enter(typeof(global::Steema.TeeChart.Styles.CustomPolar), delegate1, valueIndex, X, Y);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<int, int, int> observed = new FakesDelegates.Action<int, int, int>(this.InternalDrawValue);
+                observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomPolar), observed, valueIndex, X, Y);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int> hook0 = this.InternalDrawValueInt32Int32Int32;
-            if ((hook0 != null)) {
-                hook0(valueIndex, X, Y);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int> hook = this.InternalDrawValueInt32Int32Int32;
+            if ((hook != null)) {
+                hook(valueIndex, X, Y);
                 return;
             }
             if (this.___callBase) {
@@ -357,8 +357,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 return;
             }
             else {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                stub1.VoidResult<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar>(this, "InternalDrawValue");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar>(this, "InternalDrawValue");
             }
         }
         
@@ -368,21 +368,21 @@ namespace Steema.TeeChart.Styles.Fakes
         /// </summary>
         public override int NumGallerySeries {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
-                    FakesDelegates.Func<int> delegate1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Steema.TeeChart.Styles.Series), "NumGallerySeries", true, typeof(int)))) as FakesDelegates.Func<int>;
-                    observer1.Enter(typeof(global::Steema.TeeChart.Styles.Series), delegate1);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    FakesDelegates.Func<int> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Steema.TeeChart.Styles.Series), "NumGallerySeries", true, typeof(int)))) as FakesDelegates.Func<int>;
+                    observer.Enter(typeof(global::Steema.TeeChart.Styles.Series), observed);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook0 = this.NumGallerySeriesGet;
-                if ((hook0 != null)) {
-                    return hook0();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.NumGallerySeriesGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.NumGallerySeries;
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return stub1.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, int>(this, "get_NumGallerySeries");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, int>(this, "get_NumGallerySeries");
                 }
             }
         }
@@ -392,16 +392,16 @@ namespace Steema.TeeChart.Styles.Fakes
         /// receives the value as it was on entry.
         /// </summary>
         public override void OnGetPointerStyle(int valueIndex, ref global::Steema.TeeChart.Styles.PointerStyles style) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
-                FakesDelegates.RefAction<int, global::Steema.TeeChart.Styles.PointerStyles> delegate1 = new FakesDelegates.RefAction<int, global::Steema.TeeChart.Styles.PointerStyles>(this.OnGetPointerStyle);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.RefAction<int, global::Steema.TeeChart.Styles.PointerStyles> observed = new FakesDelegates.RefAction<int, global::Steema.TeeChart.Styles.PointerStyles>(this.OnGetPointerStyle);
                 // style is passed by value here; changes the observer makes do not reach the
                 // caller.
-                observer1.Enter(typeof(global::Steema.TeeChart.Styles.CustomPolar), delegate1, valueIndex, style);
+                observer.Enter(typeof(global::Steema.TeeChart.Styles.CustomPolar), observed, valueIndex, style);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<int, global::Steema.TeeChart.Styles.PointerStyles> hook0 = this.OnGetPointerStyleInt32PointerStylesRef;
-            if ((hook0 != null)) {
-                hook0(valueIndex, ref style);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<int, global::Steema.TeeChart.Styles.PointerStyles> hook = this.OnGetPointerStyleInt32PointerStylesRef;
+            if ((hook != null)) {
+                hook(valueIndex, ref style);
                 return;
             }
             if (this.___callBase) {
@@ -409,12 +409,12 @@ namespace Steema.TeeChart.Styles.Fakes
                 return;
             }
             else {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior may first supply or alter style through the ref, and only then is
                 // the void result taken. Swapping these two calls would leave the ref step out of
                 // the default path.
-                stub1.ValueAtEnterAndReturn<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, global::Steema.TeeChart.Styles.PointerStyles>(this, "OnGetPointerStyle.style", ref style);
-                stub1.VoidResult<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar>(this, "OnGetPointerStyle");
+                behavior.ValueAtEnterAndReturn<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, global::Steema.TeeChart.Styles.PointerStyles>(this, "OnGetPointerStyle.style", ref style);
+                behavior.VoidResult<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar>(this, "OnGetPointerStyle");
             }
         }
         
@@ -423,35 +423,35 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Attaching runs before the observer and the hook. This means the very first get
                 // can already be served by the holder's getter.
                 this.AttachBackingFieldToSite();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
-                    FakesDelegates.Func<global::System.ComponentModel.ISite> delegate1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)))) as FakesDelegates.Func<global::System.ComponentModel.ISite>;
-                    observer1.Enter(typeof(global::System.ComponentModel.Component), delegate1);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    FakesDelegates.Func<global::System.ComponentModel.ISite> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)))) as FakesDelegates.Func<global::System.ComponentModel.ISite>;
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> hook0 = this.SiteGet;
-                if ((hook0 != null)) {
-                    return hook0();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> hook = this.SiteGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.Site;
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    return stub1.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, global::System.ComponentModel.ISite>(this, "get_Site");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, global::System.ComponentModel.ISite>(this, "get_Site");
                 }
             }
             set {
                 // The setter attaches too, so a set before any get still lands in the shared
                 // holder.
                 this.AttachBackingFieldToSite();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((observer1 != null)) {
-                    FakesDelegates.Action<global::System.ComponentModel.ISite> delegate1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)))) as FakesDelegates.Action<global::System.ComponentModel.ISite>;
-                    observer1.Enter(typeof(global::System.ComponentModel.Component), delegate1, value);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    FakesDelegates.Action<global::System.ComponentModel.ISite> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)))) as FakesDelegates.Action<global::System.ComponentModel.ISite>;
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> hook0 = this.SiteSetISite;
-                if ((hook0 != null)) {
-                    hook0(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> hook = this.SiteSetISite;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -461,8 +461,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 else {
                     // Without a hook or CallBase, a set is reported to the behavior and the value
                     // is not kept, unless AttachBackingFieldToSite has installed a holder.
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                    stub1.VoidResult<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar>(this, "set_Site");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar>(this, "set_Site");
                 }
             }
         }
@@ -472,22 +472,22 @@ namespace Steema.TeeChart.Styles.Fakes
         /// comes from the behavior rather than from Series.
         /// </summary>
         public override string ToString() {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((observer1 != null)) {
-                FakesDelegates.Func<string> delegate1 = new FakesDelegates.Func<string>(this.ToString);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<string> observed = new FakesDelegates.Func<string>(this.ToString);
                 // Recorded against Series, the type declaring this override, not Object.
-                observer1.Enter(typeof(global::Steema.TeeChart.Styles.Series), delegate1);
+                observer.Enter(typeof(global::Steema.TeeChart.Styles.Series), observed);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook0 = this.ToString01;
-            if ((hook0 != null)) {
-                return hook0();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
+            if ((hook != null)) {
+                return hook();
             }
             if (this.___callBase) {
                 return base.ToString();
             }
             else {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub1.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, string>(this, "ToString");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Steema.TeeChart.Styles.Fakes.StubCustomPolar, string>(this, "ToString");
             }
         }
     }

@@ -103,8 +103,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // True binds the getter. Component is passed as the declaring type because the
                     // property is defined there.
-                    FakesDelegates.Func<bool> p0 = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool));
-                    instanceObserver.Enter(typeof(Component), p0);
+                    FakesDelegates.Func<bool> observed = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Component), "CanRaiseEvents", true, typeof(bool));
+                    instanceObserver.Enter(typeof(Component), observed);
                 }
                 if (this.CanRaiseEventsGet != null)
                 {
@@ -116,8 +116,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 }
                 // The member name uses the compiler's accessor form, "get_" plus the property
                 // name, so the behavior can tell which member asked.
-                IStubBehavior behavior2 = ((IStub) this).InstanceBehavior;
-                return behavior2.Result<StubHorizArea, bool>(this, "get_CanRaiseEvents");
+                IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
+                return instanceBehavior.Result<StubHorizArea, bool>(this, "get_CanRaiseEvents");
             }
         }
 
@@ -128,8 +128,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 IStubObserver instanceObserver = ((IStubObservable) this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<string> p0 = (FakesDelegates.Func<string>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(HorizArea), "Description", true, typeof(string));
-                    instanceObserver.Enter(typeof(HorizArea), p0);
+                    FakesDelegates.Func<string> observed = (FakesDelegates.Func<string>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(HorizArea), "Description", true, typeof(string));
+                    instanceObserver.Enter(typeof(HorizArea), observed);
                 }
                 if (this.DescriptionGet != null)
                 {
@@ -139,8 +139,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     return base.Description;
                 }
-                IStubBehavior behavior2 = ((IStub) this).InstanceBehavior;
-                return behavior2.Result<StubHorizArea, string>(this, "get_Description");
+                IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
+                return instanceBehavior.Result<StubHorizArea, string>(this, "get_Description");
             }
         }
 
@@ -153,8 +153,8 @@ namespace Steema.TeeChart.Styles.Fakes
             IStubObserver instanceObserver = ((IStubObservable) this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<bool> p0 = new FakesDelegates.Action<bool>(this.Dispose);
-                instanceObserver.Enter(typeof(Series), p0, disposing);
+                FakesDelegates.Action<bool> observed = new FakesDelegates.Action<bool>(this.Dispose);
+                instanceObserver.Enter(typeof(Series), observed, disposing);
             }
             if (this.DisposeBoolean != null)
             {
@@ -169,10 +169,10 @@ namespace Steema.TeeChart.Styles.Fakes
                     // has run.
                     return;
                 }
-                IStubBehavior behavior2 = ((IStub) this).InstanceBehavior;
+                IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
                 // Dispose returns nothing, so the behavior is only given the chance to act or
                 // throw. No value is taken from it.
-                behavior2.VoidResult<StubHorizArea>(this, "Dispose");
+                instanceBehavior.VoidResult<StubHorizArea>(this, "Dispose");
             }
         }
 
@@ -181,8 +181,8 @@ namespace Steema.TeeChart.Styles.Fakes
             IStubObserver instanceObserver = ((IStubObservable) this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<Type, object> p0 = new FakesDelegates.Func<Type, object>(this.GetService);
-                instanceObserver.Enter(typeof(Component), p0, service);
+                FakesDelegates.Func<Type, object> observed = new FakesDelegates.Func<Type, object>(this.GetService);
+                instanceObserver.Enter(typeof(Component), observed, service);
             }
             if (this.GetServiceType != null)
             {
@@ -192,8 +192,8 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 return base.GetService(service);
             }
-            IStubBehavior behavior2 = ((IStub) this).InstanceBehavior;
-            return behavior2.Result<StubHorizArea, object>(this, "GetService");
+            IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
+            return instanceBehavior.Result<StubHorizArea, object>(this, "GetService");
         }
 
         private void InitializeStub()
@@ -235,8 +235,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 IStubObserver instanceObserver = ((IStubObservable) this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<int> p0 = (FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Series), "NumGallerySeries", true, typeof(int));
-                    instanceObserver.Enter(typeof(Series), p0);
+                    FakesDelegates.Func<int> observed = (FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Series), "NumGallerySeries", true, typeof(int));
+                    instanceObserver.Enter(typeof(Series), observed);
                 }
                 if (this.NumGallerySeriesGet != null)
                 {
@@ -246,8 +246,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     return base.NumGallerySeries;
                 }
-                IStubBehavior behavior2 = ((IStub) this).InstanceBehavior;
-                return behavior2.Result<StubHorizArea, int>(this, "get_NumGallerySeries");
+                IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
+                return instanceBehavior.Result<StubHorizArea, int>(this, "get_NumGallerySeries");
             }
         }
 
@@ -261,8 +261,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 IStubObserver instanceObserver = ((IStubObservable) this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<ISite> p0 = (FakesDelegates.Func<ISite>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite));
-                    instanceObserver.Enter(typeof(Component), p0);
+                    FakesDelegates.Func<ISite> observed = (FakesDelegates.Func<ISite>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Component), "Site", true, typeof(ISite));
+                    instanceObserver.Enter(typeof(Component), observed);
                 }
                 if (this.SiteGet != null)
                 {
@@ -272,8 +272,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     return base.Site;
                 }
-                IStubBehavior behavior2 = ((IStub) this).InstanceBehavior;
-                return behavior2.Result<StubHorizArea, ISite>(this, "get_Site");
+                IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
+                return instanceBehavior.Result<StubHorizArea, ISite>(this, "get_Site");
             }
             set
             {
@@ -284,8 +284,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 if (instanceObserver != null)
                 {
                     // False binds the setter, and the assigned value goes to the observer with it.
-                    FakesDelegates.Action<ISite> p0 = (FakesDelegates.Action<ISite>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite));
-                    instanceObserver.Enter(typeof(Component), p0, value);
+                    FakesDelegates.Action<ISite> observed = (FakesDelegates.Action<ISite>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Component), "Site", false, typeof(ISite));
+                    instanceObserver.Enter(typeof(Component), observed, value);
                 }
                 if (this.SiteSetISite != null)
                 {
@@ -300,8 +300,8 @@ namespace Steema.TeeChart.Styles.Fakes
                         // run.
                         return;
                     }
-                    IStubBehavior behavior2 = ((IStub) this).InstanceBehavior;
-                    behavior2.VoidResult<StubHorizArea>(this, "set_Site");
+                    IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
+                    instanceBehavior.VoidResult<StubHorizArea>(this, "set_Site");
                 }
             }
         }
@@ -311,8 +311,8 @@ namespace Steema.TeeChart.Styles.Fakes
             IStubObserver instanceObserver = ((IStubObservable) this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<string> p0 = new FakesDelegates.Func<string>(this.ToString);
-                instanceObserver.Enter(typeof(Series), p0);
+                FakesDelegates.Func<string> observed = new FakesDelegates.Func<string>(this.ToString);
+                instanceObserver.Enter(typeof(Series), observed);
             }
             if (this.ToString01 != null)
             {
@@ -322,8 +322,8 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 return base.ToString();
             }
-            IStubBehavior behavior2 = ((IStub) this).InstanceBehavior;
-            return behavior2.Result<StubHorizArea, string>(this, "ToString");
+            IStubBehavior instanceBehavior = ((IStub) this).InstanceBehavior;
+            return instanceBehavior.Result<StubHorizArea, string>(this, "ToString");
         }
 
         /// <summary>

@@ -187,10 +187,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     return base.CanRaiseEvents;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior is keyed by the accessor's metadata name, get_CanRaiseEvents, not
                 // by the property name.
-                return stub1.Result<StubTower, System.Boolean>(this, "get_CanRaiseEvents");
+                return behavior.Result<StubTower, System.Boolean>(this, "get_CanRaiseEvents");
             }
         }
         
@@ -215,10 +215,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     return base.Description;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // What this returns depends on the behavior in force; the stub adds no default
                 // string of its own.
-                return stub1.Result<StubTower, string>(this, "get_Description");
+                return behavior.Result<StubTower, string>(this, "get_Description");
             }
         }
 
@@ -250,10 +250,10 @@ namespace Steema.TeeChart.Styles.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                     // Void members still go through the behavior, so a behavior that rejects
                     // unstubbed calls also rejects an unstubbed Dispose.
-                    stub2.VoidResult<StubTower>(this, "Dispose");
+                    behavior.VoidResult<StubTower>(this, "Dispose");
                 }
             }
         }
@@ -280,8 +280,8 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 return base.GetService(service);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            return stub1.Result<StubTower, object>(this, "GetService");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubTower, object>(this, "GetService");
         }
         
         /// <summary>Initializes the stub</summary>
@@ -342,8 +342,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     return base.NumGallerySeries;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub1.Result<StubTower, int>(this, "get_NumGallerySeries");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubTower, int>(this, "get_NumGallerySeries");
             }
         }
         
@@ -371,8 +371,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     return base.Site;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stub1.Result<StubTower, System.ComponentModel.ISite>(this, "get_Site");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubTower, System.ComponentModel.ISite>(this, "get_Site");
             }
             set
             {
@@ -401,10 +401,10 @@ namespace Steema.TeeChart.Styles.Fakes
                     }
                     else
                     {
-                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                         // Without a delegate, CallBase or a value from the behavior, a set is only
                         // reported to the behavior and nothing is stored.
-                        stub1.VoidResult<StubTower>(this, "set_Site");
+                        behavior.VoidResult<StubTower>(this, "set_Site");
                     }
                 }
             }
@@ -433,8 +433,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 // hierarchy.
                 return base.ToString();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            return stub1.Result<StubTower, string>(this, "ToString");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubTower, string>(this, "ToString");
         }
     }
 }

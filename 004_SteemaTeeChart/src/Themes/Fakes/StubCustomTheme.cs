@@ -178,8 +178,8 @@ namespace Steema.TeeChart.Themes.Fakes
                 {
                     // A property getter cannot be passed as a method group, so BindProperty builds
                     // the Func that stands for get_CanRaiseEvents. True selects the getter.
-                    FakesDelegates.Func<bool> ph0 = (FakesDelegates.Func<bool> )global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool> ), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), ph0);
+                    FakesDelegates.Func<bool> observed = (FakesDelegates.Func<bool> )global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool> ), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed);
                 }
                 // The delegate field is read once into a local. A test that clears the field
                 // between the null check and the call cannot cause a null invocation.
@@ -207,10 +207,10 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                // ph0 is bound to this override, not to the base method. Invoking what the
+                // observed is bound to this override, not to the base method. Invoking what the
                 // observer recorded goes through the stub dispatch again, observer included.
-                FakesDelegates.Action<Steema.TeeChart.Styles.SeriesCollection> ph0 = new FakesDelegates.Action<Steema.TeeChart.Styles.SeriesCollection>(this.ChangeAllSeries);
-                observer.Enter(typeof(CustomTheme), ph0, ChartSeries);
+                FakesDelegates.Action<Steema.TeeChart.Styles.SeriesCollection> observed = new FakesDelegates.Action<Steema.TeeChart.Styles.SeriesCollection>(this.ChangeAllSeries);
+                observer.Enter(typeof(CustomTheme), observed, ChartSeries);
             }
             FakesDelegates.Action<Steema.TeeChart.Styles.SeriesCollection> behaved = this.ChangeAllSeriesSeriesCollection;
             if ((behaved != null))
@@ -240,8 +240,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<Steema.TeeChart.Drawing.Aspect> ph0 = new FakesDelegates.Action<Steema.TeeChart.Drawing.Aspect>(this.ChangeAspect);
-                observer.Enter(typeof(CustomTheme), ph0, ChartAspect);
+                FakesDelegates.Action<Steema.TeeChart.Drawing.Aspect> observed = new FakesDelegates.Action<Steema.TeeChart.Drawing.Aspect>(this.ChangeAspect);
+                observer.Enter(typeof(CustomTheme), observed, ChartAspect);
             }
             FakesDelegates.Action<Steema.TeeChart.Drawing.Aspect> behaved = this.ChangeAspectAspect;
             if ((behaved != null))
@@ -264,8 +264,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<Steema.TeeChart.Axes> ph0 = new FakesDelegates.Action<Steema.TeeChart.Axes>(this.ChangeAxes);
-                observer.Enter(typeof(CustomTheme), ph0, ChartAxes);
+                FakesDelegates.Action<Steema.TeeChart.Axes> observed = new FakesDelegates.Action<Steema.TeeChart.Axes>(this.ChangeAxes);
+                observer.Enter(typeof(CustomTheme), observed, ChartAxes);
             }
             FakesDelegates.Action<Steema.TeeChart.Axes> behaved = this.ChangeAxesAxes;
             if ((behaved != null))
@@ -288,8 +288,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<Steema.TeeChart.Axis> ph0 = new FakesDelegates.Action<Steema.TeeChart.Axis>(this.ChangeAxis);
-                observer.Enter(typeof(CustomTheme), ph0, ChartAxis);
+                FakesDelegates.Action<Steema.TeeChart.Axis> observed = new FakesDelegates.Action<Steema.TeeChart.Axis>(this.ChangeAxis);
+                observer.Enter(typeof(CustomTheme), observed, ChartAxis);
             }
             FakesDelegates.Action<Steema.TeeChart.Axis> behaved = this.ChangeAxisAxis;
             if ((behaved != null))
@@ -312,8 +312,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<Steema.TeeChart.Header> ph0 = new FakesDelegates.Action<Steema.TeeChart.Header>(this.ChangeHeader);
-                observer.Enter(typeof(CustomTheme), ph0, ChartHeader);
+                FakesDelegates.Action<Steema.TeeChart.Header> observed = new FakesDelegates.Action<Steema.TeeChart.Header>(this.ChangeHeader);
+                observer.Enter(typeof(CustomTheme), observed, ChartHeader);
             }
             FakesDelegates.Action<Steema.TeeChart.Header> behaved = this.ChangeHeaderHeader;
             if ((behaved != null))
@@ -336,8 +336,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<Steema.TeeChart.Legend> ph0 = new FakesDelegates.Action<Steema.TeeChart.Legend>(this.ChangeLegend);
-                observer.Enter(typeof(CustomTheme), ph0, ChartLegend);
+                FakesDelegates.Action<Steema.TeeChart.Legend> observed = new FakesDelegates.Action<Steema.TeeChart.Legend>(this.ChangeLegend);
+                observer.Enter(typeof(CustomTheme), observed, ChartLegend);
             }
             FakesDelegates.Action<Steema.TeeChart.Legend> behaved = this.ChangeLegendLegend;
             if ((behaved != null))
@@ -360,8 +360,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<Steema.TeeChart.Panel> ph0 = new FakesDelegates.Action<Steema.TeeChart.Panel>(this.ChangePanel);
-                observer.Enter(typeof(CustomTheme), ph0, ChartPanel);
+                FakesDelegates.Action<Steema.TeeChart.Panel> observed = new FakesDelegates.Action<Steema.TeeChart.Panel>(this.ChangePanel);
+                observer.Enter(typeof(CustomTheme), observed, ChartPanel);
             }
             FakesDelegates.Action<Steema.TeeChart.Panel> behaved = this.ChangePanelPanel;
             if ((behaved != null))
@@ -384,8 +384,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<Steema.TeeChart.Styles.Series> ph0 = new FakesDelegates.Action<Steema.TeeChart.Styles.Series>(this.ChangeSeries);
-                observer.Enter(typeof(CustomTheme), ph0, ChartSeries);
+                FakesDelegates.Action<Steema.TeeChart.Styles.Series> observed = new FakesDelegates.Action<Steema.TeeChart.Styles.Series>(this.ChangeSeries);
+                observer.Enter(typeof(CustomTheme), observed, ChartSeries);
             }
             FakesDelegates.Action<Steema.TeeChart.Styles.Series> behaved = this.ChangeSeriesSeries;
             if ((behaved != null))
@@ -408,9 +408,9 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<Steema.TeeChart.Wall, Color> ph0 = new FakesDelegates.Action<Steema.TeeChart.Wall, Color>(this.ChangeWall);
+                FakesDelegates.Action<Steema.TeeChart.Wall, Color> observed = new FakesDelegates.Action<Steema.TeeChart.Wall, Color>(this.ChangeWall);
                 // The wall and the colour both reach the observer, in declaration order.
-                observer.Enter(typeof(CustomTheme), ph0, ChartWall, AColor);
+                observer.Enter(typeof(CustomTheme), observed, ChartWall, AColor);
             }
             FakesDelegates.Action<Steema.TeeChart.Wall, Color> behaved = this.ChangeWallWallColor;
             if ((behaved != null))
@@ -435,8 +435,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<Steema.TeeChart.Walls> ph0 = new FakesDelegates.Action<Steema.TeeChart.Walls>(this.ChangeWalls);
-                observer.Enter(typeof(CustomTheme), ph0, ChartWalls);
+                FakesDelegates.Action<Steema.TeeChart.Walls> observed = new FakesDelegates.Action<Steema.TeeChart.Walls>(this.ChangeWalls);
+                observer.Enter(typeof(CustomTheme), observed, ChartWalls);
             }
             FakesDelegates.Action<Steema.TeeChart.Walls> behaved = this.ChangeWallsWalls;
             if ((behaved != null))
@@ -459,9 +459,9 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<bool> ph0 = new FakesDelegates.Action<bool>(this.Dispose);
+                FakesDelegates.Action<bool> observed = new FakesDelegates.Action<bool>(this.Dispose);
                 // This call is reported to the observer under Component, not CustomTheme.
-                observer.Enter(typeof(global::System.ComponentModel.Component), ph0, disposing);
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed, disposing);
             }
             // When a delegate or the behavior handles this call, base.Dispose(disposing) does not
             // run. The base class disposes only when no delegate is set and CallBase is on.
@@ -486,8 +486,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<System.Type, object> ph0 = new FakesDelegates.Func<System.Type, object>(this.GetService);
-                observer.Enter(typeof(global::System.ComponentModel.Component), ph0, service);
+                FakesDelegates.Func<System.Type, object> observed = new FakesDelegates.Func<System.Type, object>(this.GetService);
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed, service);
             }
             FakesDelegates.Func<System.Type, object> behaved = this.GetServiceType;
             if ((behaved != null))
@@ -548,8 +548,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> ph0 = new FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient>(this.ResetHeaderGradient);
-                observer.Enter(typeof(CustomTheme), ph0, ChartGradient);
+                FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> observed = new FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient>(this.ResetHeaderGradient);
+                observer.Enter(typeof(CustomTheme), observed, ChartGradient);
             }
             FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> behaved = this.ResetHeaderGradientGradient;
             if ((behaved != null))
@@ -573,8 +573,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> ph0 = new FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient>(this.ResetLegendGradient);
-                observer.Enter(typeof(CustomTheme), ph0, ChartGradient);
+                FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> observed = new FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient>(this.ResetLegendGradient);
+                observer.Enter(typeof(CustomTheme), observed, ChartGradient);
             }
             FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> behaved = this.ResetLegendGradientGradient;
             if ((behaved != null))
@@ -598,8 +598,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> ph0 = new FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient>(this.ResetPanelGradient);
-                observer.Enter(typeof(CustomTheme), ph0, ChartGradient);
+                FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> observed = new FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient>(this.ResetPanelGradient);
+                observer.Enter(typeof(CustomTheme), observed, ChartGradient);
             }
             FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> behaved = this.ResetPanelGradientGradient;
             if ((behaved != null))
@@ -623,8 +623,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> ph0 = new FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient>(this.ResetSeriesMarksGradient);
-                observer.Enter(typeof(CustomTheme), ph0, ChartGradient);
+                FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> observed = new FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient>(this.ResetSeriesMarksGradient);
+                observer.Enter(typeof(CustomTheme), observed, ChartGradient);
             }
             FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> behaved = this.ResetSeriesMarksGradientGradient;
             if ((behaved != null))
@@ -648,8 +648,8 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> ph0 = new FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient>(this.ResetWallGradient);
-                observer.Enter(typeof(CustomTheme), ph0, ChartGradient);
+                FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> observed = new FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient>(this.ResetWallGradient);
+                observer.Enter(typeof(CustomTheme), observed, ChartGradient);
             }
             FakesDelegates.Action<global::Steema.TeeChart.Drawing.Gradient> behaved = this.ResetWallGradientGradient;
             if ((behaved != null))
@@ -673,9 +673,9 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action ph0 = new FakesDelegates.Action(this.SetDefaultValues);
+                FakesDelegates.Action observed = new FakesDelegates.Action(this.SetDefaultValues);
                 // With no arguments, only the declaring type and the method reach the observer.
-                observer.Enter(typeof(CustomTheme), ph0);
+                observer.Enter(typeof(CustomTheme), observed);
             }
             FakesDelegates.Action behaved = this.SetDefaultValues01;
             if ((behaved != null))
@@ -708,8 +708,8 @@ namespace Steema.TeeChart.Themes.Fakes
                 {
                     // BindProperty stands in for the Site getter because a property cannot be used
                     // as a method group. True selects the getter.
-                    FakesDelegates.Func<global::System.ComponentModel.ISite> ph0 = (FakesDelegates.Func<global::System.ComponentModel.ISite> )global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.ComponentModel.ISite> ), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), ph0);
+                    FakesDelegates.Func<global::System.ComponentModel.ISite> observed = (FakesDelegates.Func<global::System.ComponentModel.ISite> )global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.ComponentModel.ISite> ), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed);
                 }
                 FakesDelegates.Func<global::System.ComponentModel.ISite> behaved = this.SiteGet;
                 if ((behaved != null))
@@ -733,8 +733,8 @@ namespace Steema.TeeChart.Themes.Fakes
                 {
                     // False selects the setter of Site. The new value goes to the observer as the
                     // argument.
-                    FakesDelegates.Action<global::System.ComponentModel.ISite> ph0 = (FakesDelegates.Action<global::System.ComponentModel.ISite> )global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.ComponentModel.ISite> ), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
-                    observer.Enter(typeof(global::System.ComponentModel.Component), ph0, value);
+                    FakesDelegates.Action<global::System.ComponentModel.ISite> observed = (FakesDelegates.Action<global::System.ComponentModel.ISite> )global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.ComponentModel.ISite> ), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.ComponentModel.Component), observed, value);
                 }
                 FakesDelegates.Action<global::System.ComponentModel.ISite> behaved = this.SiteSetISite;
                 if ((behaved != null))
@@ -761,9 +761,9 @@ namespace Steema.TeeChart.Themes.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<string> ph0 = new FakesDelegates.Func<string>(this.ToString);
+                FakesDelegates.Func<string> observed = new FakesDelegates.Func<string>(this.ToString);
                 // Reported to the observer under CustomTheme.
-                observer.Enter(typeof(CustomTheme), ph0);
+                observer.Enter(typeof(CustomTheme), observed);
             }
             FakesDelegates.Func<string> behaved = this.ToString01;
             if ((behaved != null))
