@@ -55,12 +55,12 @@ namespace Steema.TeeChart.Fakes {
             if ((this.SiteGet == null) && (this.SiteSetISite == null) && (!___callBase)) {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior myBehavior;
                 myBehavior = this.InstanceBehavior;
-                System.ComponentModel.ISite value1;
+                System.ComponentModel.ISite value;
                 // Only a behavior that holds a stored value for this stub triggers the holder.
                 // Otherwise both delegates stay null and each access keeps reaching the behavior.
-                if (myBehavior.TryGetValue<System.ComponentModel.ISite>(this, out value1)) {
+                if (myBehavior.TryGetValue<System.ComponentModel.ISite>(this, out value)) {
                     Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite> valueHolder;
-                    valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(value1);
+                    valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(value);
                     // With both delegates installed, the null check above fails on every later
                     // call, so the holder is attached at most once. From then on, reads and writes
                     // of Site go to it rather than to the behavior or the base.
@@ -101,9 +101,9 @@ namespace Steema.TeeChart.Fakes {
                 // Every member keeps the same order: observer notice, then the member's own
                 // delegate, then the base when CallBase is true, then the behavior. The observer
                 // is told even when a delegate or the base ends up handling the call.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func0 = this.CanRaiseEventsGet;
-                if ((func0 != null)) {
-                    return func0();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.CanRaiseEventsGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (___callBase) {
                     return base.CanRaiseEvents;
@@ -120,12 +120,12 @@ namespace Steema.TeeChart.Fakes {
         protected override void Dispose(bool disposing) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> d0 = this.Dispose;
-                observer.Enter(typeof(global::System.ComponentModel.Component), d0, disposing);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = this.Dispose;
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed, disposing);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action0 = this.DisposeBoolean;
-            if ((action0 != null)) {
-                action0(disposing);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.DisposeBoolean;
+            if ((hook != null)) {
+                hook(disposing);
                 return;
             }
             // The real Component disposal runs only here. When a DisposeBoolean delegate is set,
@@ -145,12 +145,12 @@ namespace Steema.TeeChart.Fakes {
         protected override object GetService(global::System.Type service) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> d0 = this.GetService;
-                observer.Enter(typeof(global::System.ComponentModel.Component), d0, service);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> observed = this.GetService;
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed, service);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> func0 = this.GetServiceType;
-            if ((func0 != null)) {
-                return func0(service);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> hook = this.GetServiceType;
+            if ((hook != null)) {
+                return hook(service);
             }
             if (___callBase) {
                 return base.GetService(service);
@@ -222,9 +222,9 @@ namespace Steema.TeeChart.Fakes {
                 if ((observer != null)) {
                     observer.Enter(typeof(global::System.ComponentModel.Component), ((global::System.Delegate)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)))))));
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> func0 = this.SiteGet;
-                if ((func0 != null)) {
-                    return func0();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> hook = this.SiteGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (___callBase) {
                     return base.Site;
@@ -240,9 +240,9 @@ namespace Steema.TeeChart.Fakes {
                 if ((observer != null)) {
                     observer.Enter(typeof(global::System.ComponentModel.Component), ((global::System.Delegate)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)))))), value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> action0 = this.SiteSetISite;
-                if ((action0 != null)) {
-                    action0(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> hook = this.SiteSetISite;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if (___callBase) {
@@ -267,12 +267,12 @@ namespace Steema.TeeChart.Fakes {
             if ((observer != null)) {
                 // The method group binds to this override, so the observer receives the stub's own
                 // ToString.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d0 = this.ToString;
-                observer.Enter(typeof(global::System.ComponentModel.Component), d0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed = this.ToString;
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func0 = this.ToString01;
-            if ((func0 != null)) {
-                return func0();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
+            if ((hook != null)) {
+                return hook();
             }
             if (___callBase) {
                 return base.ToString();

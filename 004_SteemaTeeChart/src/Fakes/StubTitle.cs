@@ -55,12 +55,12 @@ namespace Steema.TeeChart.Fakes {
             if ((this.SiteGet == null) && (this.SiteSetISite == null) && (!___callBase)) {
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior myBehavior;
                 myBehavior = this.InstanceBehavior;
-                System.ComponentModel.ISite value1;
+                System.ComponentModel.ISite value;
                 // Without a stored value for this stub nothing is attached, and each Site access
                 // keeps reaching the behavior.
-                if (myBehavior.TryGetValue<System.ComponentModel.ISite>(this, out value1)) {
+                if (myBehavior.TryGetValue<System.ComponentModel.ISite>(this, out value)) {
                     Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite> valueHolder;
-                    valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(value1);
+                    valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(value);
                     // Once both delegates are set, the check above fails on every later call, so
                     // one holder serves the stub for its lifetime.
                     this.SiteGet = valueHolder.GetGetter();
@@ -98,9 +98,9 @@ namespace Steema.TeeChart.Fakes {
                 }
                 // The order here and in every member below is observer, own delegate, base when
                 // CallBase is true, then behavior. The observer is told before any of these runs.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func0 = this.CanRaiseEventsGet;
-                if ((func0 != null)) {
-                    return func0();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.CanRaiseEventsGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (___callBase) {
                     return base.CanRaiseEvents;
@@ -115,16 +115,16 @@ namespace Steema.TeeChart.Fakes {
         public override bool Clicked(global::System.Drawing.Point p) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, bool> d0 = this.Clicked;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, bool> observed = this.Clicked;
                 // Unlike the inherited Component members, Clicked is reported with Title as its
                 // declaring type.
-                observer.Enter(typeof(global::Steema.TeeChart.Title), d0, p);
+                observer.Enter(typeof(global::Steema.TeeChart.Title), observed, p);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, bool> func0 = this.ClickedPoint;
-            if ((func0 != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Point, bool> hook = this.ClickedPoint;
+            if ((hook != null)) {
                 // A delegate set here replaces the hit test completely. base.Clicked runs only
                 // when ClickedPoint is null and CallBase is true.
-                return func0(p);
+                return hook(p);
             }
             if (___callBase) {
                 return base.Clicked(p);
@@ -140,14 +140,14 @@ namespace Steema.TeeChart.Fakes {
         public override bool Clicked(int x, int y) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, bool> d0 = this.Clicked;
-                observer.Enter(typeof(global::Steema.TeeChart.Title), d0, x, y);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, bool> observed = this.Clicked;
+                observer.Enter(typeof(global::Steema.TeeChart.Title), observed, x, y);
             }
             // This delegate is separate from ClickedPoint, so setting one overload's delegate
             // leaves the other on CallBase or the behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, bool> func0 = this.ClickedInt32Int32;
-            if ((func0 != null)) {
-                return func0(x, y);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, bool> hook = this.ClickedInt32Int32;
+            if ((hook != null)) {
+                return hook(x, y);
             }
             if (___callBase) {
                 return base.Clicked(x, y);
@@ -161,12 +161,12 @@ namespace Steema.TeeChart.Fakes {
         protected override void Dispose(bool disposing) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> d0 = this.Dispose;
-                observer.Enter(typeof(global::System.ComponentModel.Component), d0, disposing);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = this.Dispose;
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed, disposing);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action0 = this.DisposeBoolean;
-            if ((action0 != null)) {
-                action0(disposing);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> hook = this.DisposeBoolean;
+            if ((hook != null)) {
+                hook(disposing);
                 return;
             }
             // Real disposal happens only on this path. A DisposeBoolean delegate, or CallBase
@@ -184,12 +184,12 @@ namespace Steema.TeeChart.Fakes {
         protected override object GetService(global::System.Type service) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> d0 = this.GetService;
-                observer.Enter(typeof(global::System.ComponentModel.Component), d0, service);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> observed = this.GetService;
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed, service);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> func0 = this.GetServiceType;
-            if ((func0 != null)) {
-                return func0(service);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> hook = this.GetServiceType;
+            if ((hook != null)) {
+                return hook(service);
             }
             if (___callBase) {
                 return base.GetService(service);
@@ -261,9 +261,9 @@ namespace Steema.TeeChart.Fakes {
                 if ((observer != null)) {
                     observer.Enter(typeof(global::System.ComponentModel.Component), ((global::System.Delegate)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", true, typeof(global::System.ComponentModel.ISite)))))));
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> func0 = this.SiteGet;
-                if ((func0 != null)) {
-                    return func0();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> hook = this.SiteGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (___callBase) {
                     return base.Site;
@@ -279,9 +279,9 @@ namespace Steema.TeeChart.Fakes {
                 if ((observer != null)) {
                     observer.Enter(typeof(global::System.ComponentModel.Component), ((global::System.Delegate)(((object)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.ComponentModel.Component), "Site", false, typeof(global::System.ComponentModel.ISite)))))), value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> action0 = this.SiteSetISite;
-                if ((action0 != null)) {
-                    action0(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.ComponentModel.ISite> hook = this.SiteSetISite;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if (___callBase) {
@@ -306,12 +306,12 @@ namespace Steema.TeeChart.Fakes {
             if ((observer != null)) {
                 // The method group binds to this override, so the observer receives the stub's own
                 // ToString.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d0 = this.ToString;
-                observer.Enter(typeof(global::System.ComponentModel.Component), d0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed = this.ToString;
+                observer.Enter(typeof(global::System.ComponentModel.Component), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func0 = this.ToString01;
-            if ((func0 != null)) {
-                return func0();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> hook = this.ToString01;
+            if ((hook != null)) {
+                return hook();
             }
             if (___callBase) {
                 return base.ToString();

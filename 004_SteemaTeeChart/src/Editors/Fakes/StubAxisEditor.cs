@@ -64,9 +64,9 @@ namespace Steema.TeeChart.Editors.Fakes
             }
             // Copied to a local so a delegate cleared by another thread between the null check and
             // the call cannot cause a null invocation.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = this.UpdateDefaultButton01;
-            if ((sh0 != null)) {
-                sh0();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.UpdateDefaultButton01;
+            if ((hook != null)) {
+                hook();
                 return;
             }
             // With no delegate set, the ___callBase flag routes the call to the real
@@ -77,8 +77,8 @@ namespace Steema.TeeChart.Editors.Fakes
             }
             // Reached only when no delegate is set and ___callBase is false; the configured
             // behavior decides whether this call is ignored or throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            b0.VoidResult<Steema.TeeChart.Editors.Fakes.StubAxisEditor>(this, "UpdateDefaultButton");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<Steema.TeeChart.Editors.Fakes.StubAxisEditor>(this, "UpdateDefaultButton");
         }
         
         /// <summary>Sets the stub of Form.ValidateChildren()</summary>
@@ -88,18 +88,17 @@ namespace Steema.TeeChart.Editors.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.ValidateChildren);
                 observer.Enter(typeof(System.Windows.Forms.Form), callDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> sh0 = this.ValidateChildren01;
-            if ((sh0 != null)) {
-                return sh0();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.ValidateChildren01;
+            if ((hook != null)) {
+                return hook();
             }
             if (this.___callBase) {
                 return base.ValidateChildren();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The default behavior supplies the return value here, so a test that sets nothing
             // gets whatever that behavior yields for bool.
-            bool r0 = b0.Result<Steema.TeeChart.Editors.Fakes.StubAxisEditor, bool>(this, "ValidateChildren");
-            return r0;
+            return behavior.Result<Steema.TeeChart.Editors.Fakes.StubAxisEditor, bool>(this, "ValidateChildren");
         }
         
         /// <summary>Sets the stub of Form.ValidateChildren(ValidationConstraints validationConstraints)</summary>
@@ -111,18 +110,17 @@ namespace Steema.TeeChart.Editors.Fakes
                 // apart by the flags requested.
                 observer.Enter(typeof(System.Windows.Forms.Form), callDelegate, validationConstraints);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ValidationConstraints, bool> sh0 = this.ValidateChildrenValidationConstraints;
-            if ((sh0 != null)) {
-                return sh0(validationConstraints);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.ValidationConstraints, bool> hook = this.ValidateChildrenValidationConstraints;
+            if ((hook != null)) {
+                return hook(validationConstraints);
             }
             if (this.___callBase) {
                 return base.ValidateChildren(validationConstraints);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Both ValidateChildren overloads report the same name to the behavior, so a behavior
             // keyed on the name cannot tell them apart.
-            bool r0 = b0.Result<Steema.TeeChart.Editors.Fakes.StubAxisEditor, bool>(this, "ValidateChildren");
-            return r0;
+            return behavior.Result<Steema.TeeChart.Editors.Fakes.StubAxisEditor, bool>(this, "ValidateChildren");
         }
         
         /// <summary>Sets the stub of Form.WndProc(Message& m)</summary>
@@ -138,22 +136,22 @@ namespace Steema.TeeChart.Editors.Fakes
                 // ref parameter are not reflected in what it recorded.
                 observer.Enter(typeof(System.Windows.Forms.Form), callDelegate, m);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> sh0 = this.WndProcMessageRef;
-            if ((sh0 != null)) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message> hook = this.WndProcMessageRef;
+            if ((hook != null)) {
                 // The delegate gets m by reference, so a test can set the Result or other fields
                 // seen by the caller.
-                sh0(ref m);
+                hook(ref m);
                 return;
             }
             if (this.___callBase) {
                 base.WndProc(ref m);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Lets the behavior replace the by-ref message before the void result is applied; this
             // must run ahead of VoidResult so the behavior can still set m's outgoing value.
-            b0.ValueAtEnterAndReturn<Steema.TeeChart.Editors.Fakes.StubAxisEditor, global::System.Windows.Forms.Message>(this, "WndProc.m", ref m);
-            b0.VoidResult<Steema.TeeChart.Editors.Fakes.StubAxisEditor>(this, "WndProc");
+            behavior.ValueAtEnterAndReturn<Steema.TeeChart.Editors.Fakes.StubAxisEditor, global::System.Windows.Forms.Message>(this, "WndProc.m", ref m);
+            behavior.VoidResult<Steema.TeeChart.Editors.Fakes.StubAxisEditor>(this, "WndProc");
         }
     }
 }

@@ -69,9 +69,9 @@ namespace Steema.TeeChart.Editors.Fakes
             }
             // Order matters: a delegate set by the test wins over ___callBase, and the configured
             // behavior is used only when neither applies.
-            FakesDelegates.Action d2 = UpdateDefaultButton01;
-            if (d2 != null) {
-                d2();
+            FakesDelegates.Action hook = UpdateDefaultButton01;
+            if (hook != null) {
+                hook();
                 return;
             }
             // With ___callBase set and no delegate, the dialog's own Form.UpdateDefaultButton
@@ -96,9 +96,9 @@ namespace Steema.TeeChart.Editors.Fakes
             }
             // A delegate assigned to ValidateChildren01 replaces validation entirely; its return
             // value is passed back unchanged.
-            FakesDelegates.Func<bool> d2 = ValidateChildren01;
-            if (d2 != null) {
-                return d2();
+            FakesDelegates.Func<bool> hook = ValidateChildren01;
+            if (hook != null) {
+                return hook();
             }
             if (___callBase) {
                 return base.ValidateChildren();
@@ -117,9 +117,9 @@ namespace Steema.TeeChart.Editors.Fakes
                 FakesDelegates.Func<System.Windows.Forms.ValidationConstraints, bool> d = new FakesDelegates.Func<System.Windows.Forms.ValidationConstraints, bool>(this.ValidateChildren);
                 observer.Enter(typeof(System.Windows.Forms.Form), d, validationConstraints);
             }
-            FakesDelegates.Func<System.Windows.Forms.ValidationConstraints, bool> d2 = ValidateChildrenValidationConstraints;
-            if (d2 != null) {
-                return d2(validationConstraints);
+            FakesDelegates.Func<System.Windows.Forms.ValidationConstraints, bool> hook = ValidateChildrenValidationConstraints;
+            if (hook != null) {
+                return hook(validationConstraints);
             }
             if (___callBase) {
                 return base.ValidateChildren(validationConstraints);
@@ -142,11 +142,11 @@ namespace Steema.TeeChart.Editors.Fakes
                 // through ref m are not seen by it.
                 observer.Enter(typeof(System.Windows.Forms.Form), d, m);
             }
-            FakesDelegates.RefAction<System.Windows.Forms.Message> d2 = WndProcMessageRef;
-            if (d2 != null) {
+            FakesDelegates.RefAction<System.Windows.Forms.Message> hook = WndProcMessageRef;
+            if (hook != null) {
                 // The delegate receives m by reference, so a test can alter the message seen by
                 // the caller.
-                d2(ref m);
+                hook(ref m);
                 return;
             }
             if (___callBase) {

@@ -121,9 +121,9 @@ namespace Steema.TeeChart.Functions.Fakes
                 }
                 // An assigned delegate wins even when CallBase is true; the base runs only when no
                 // delegate is set.
-                FakesDelegates.Func<System.Boolean> d1 = this.CanRaiseEventsGet;
-                if ((d1 != null)) {
-                    return d1();
+                FakesDelegates.Func<System.Boolean> hook = this.CanRaiseEventsGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.CanRaiseEvents;
@@ -146,9 +146,9 @@ namespace Steema.TeeChart.Functions.Fakes
                 FakesDelegates.Action<bool> shadowRef = this.Dispose;
                 observer.Enter(typeof(Component), shadowRef, disposing);
             }
-            FakesDelegates.Action<bool> d2 = this.DisposeBoolean;
-            if ((d2 != null)) {
-                d2(disposing);
+            FakesDelegates.Action<bool> hook = this.DisposeBoolean;
+            if ((hook != null)) {
+                hook(disposing);
                 // Returning here means base.Dispose is not run while a delegate is assigned.
                 return;
             }
@@ -172,9 +172,9 @@ namespace Steema.TeeChart.Functions.Fakes
                 FakesDelegates.Func<System.Type, System.Object> shadowRef = this.GetService;
                 observer.Enter(typeof(Component), shadowRef, service);
             }
-            FakesDelegates.Func<System.Type, System.Object> d3 = this.GetServiceType;
-            if ((d3 != null)) {
-                return d3(service);
+            FakesDelegates.Func<System.Type, System.Object> hook = this.GetServiceType;
+            if ((hook != null)) {
+                return hook(service);
             }
             if (this.___callBase) {
                 return base.GetService(service);
@@ -239,9 +239,9 @@ namespace Steema.TeeChart.Functions.Fakes
                     FakesDelegates.Func<System.ComponentModel.ISite> shadowRef = (FakesDelegates.Func<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(Component), "Site", true, typeof(System.ComponentModel.ISite));
                     observer.Enter(typeof(Component), shadowRef);
                 }
-                FakesDelegates.Func<System.ComponentModel.ISite> d4 = this.SiteGet;
-                if ((d4 != null)) {
-                    return d4();
+                FakesDelegates.Func<System.ComponentModel.ISite> hook = this.SiteGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.Site;
@@ -260,9 +260,9 @@ namespace Steema.TeeChart.Functions.Fakes
                     FakesDelegates.Action<System.ComponentModel.ISite> shadowRef = (FakesDelegates.Action<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(Component), "Site", false, typeof(System.ComponentModel.ISite));
                     observer.Enter(typeof(Component), shadowRef, value);
                 }
-                FakesDelegates.Action<System.ComponentModel.ISite> d5 = this.SiteSetISite;
-                if ((d5 != null)) {
-                    d5(value);
+                FakesDelegates.Action<System.ComponentModel.ISite> hook = this.SiteSetISite;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -286,9 +286,9 @@ namespace Steema.TeeChart.Functions.Fakes
                 FakesDelegates.Func<System.String> shadowRef = this.ToString;
                 observer.Enter(typeof(Component), shadowRef);
             }
-            FakesDelegates.Func<System.String> d6 = this.ToString01;
-            if ((d6 != null)) {
-                return d6();
+            FakesDelegates.Func<System.String> hook = this.ToString01;
+            if ((hook != null)) {
+                return hook();
             }
             if (this.___callBase) {
                 return base.ToString();

@@ -131,9 +131,9 @@ namespace Steema.TeeChart.Functions.Fakes
                 }
                 // A test delegate takes precedence over CallBase; the base is reached only when
                 // this field is null.
-                FakesDelegates.Func<System.Boolean> d7 = this.CanRaiseEventsGet;
-                if ((d7 != null)) {
-                    return d7();
+                FakesDelegates.Func<System.Boolean> hook = this.CanRaiseEventsGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.CanRaiseEvents;
@@ -157,9 +157,9 @@ namespace Steema.TeeChart.Functions.Fakes
                 FakesDelegates.Action<bool> shadowRef = this.Dispose;
                 observer.Enter(typeof(Component), shadowRef, disposing);
             }
-            FakesDelegates.Action<bool> d8 = this.DisposeBoolean;
-            if ((d8 != null)) {
-                d8(disposing);
+            FakesDelegates.Action<bool> hook = this.DisposeBoolean;
+            if ((hook != null)) {
+                hook(disposing);
                 return;
             }
             if (this.___callBase) {
@@ -184,9 +184,9 @@ namespace Steema.TeeChart.Functions.Fakes
                 FakesDelegates.Func<System.Type, System.Object> shadowRef = this.GetService;
                 observer.Enter(typeof(Component), shadowRef, service);
             }
-            FakesDelegates.Func<System.Type, System.Object> d9 = this.GetServiceType;
-            if ((d9 != null)) {
-                return d9(service);
+            FakesDelegates.Func<System.Type, System.Object> hook = this.GetServiceType;
+            if ((hook != null)) {
+                return hook(service);
             }
             if (this.___callBase) {
                 return base.GetService(service);
@@ -251,9 +251,9 @@ namespace Steema.TeeChart.Functions.Fakes
                     FakesDelegates.Func<System.ComponentModel.ISite> shadowRef = (FakesDelegates.Func<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(Component), "Site", true, typeof(System.ComponentModel.ISite));
                     observer.Enter(typeof(Component), shadowRef);
                 }
-                FakesDelegates.Func<System.ComponentModel.ISite> d10 = this.SiteGet;
-                if ((d10 != null)) {
-                    return d10();
+                FakesDelegates.Func<System.ComponentModel.ISite> hook = this.SiteGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.Site;
@@ -272,9 +272,9 @@ namespace Steema.TeeChart.Functions.Fakes
                     FakesDelegates.Action<System.ComponentModel.ISite> shadowRef = (FakesDelegates.Action<System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(Component), "Site", false, typeof(System.ComponentModel.ISite));
                     observer.Enter(typeof(Component), shadowRef, value);
                 }
-                FakesDelegates.Action<System.ComponentModel.ISite> d11 = this.SiteSetISite;
-                if ((d11 != null)) {
-                    d11(value);
+                FakesDelegates.Action<System.ComponentModel.ISite> hook = this.SiteSetISite;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -298,9 +298,9 @@ namespace Steema.TeeChart.Functions.Fakes
                 FakesDelegates.Func<System.String> shadowRef = this.ToString;
                 observer.Enter(typeof(Component), shadowRef);
             }
-            FakesDelegates.Func<System.String> d12 = this.ToString01;
-            if ((d12 != null)) {
-                return d12();
+            FakesDelegates.Func<System.String> hook = this.ToString01;
+            if ((hook != null)) {
+                return hook();
             }
             if (this.___callBase) {
                 return base.ToString();

@@ -152,10 +152,10 @@ namespace Steema.TeeChart.Themes.Fakes
                 }
                 // The delegate is copied once into a local, so the null check and the call use the
                 // same delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fh1 = this.CanRaiseEventsGet;
-                if ((fh1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.CanRaiseEventsGet;
+                if ((hook != null))
                 {
-                    return fh1();
+                    return hook();
                 }
                 // The order is delegate, then base implementation, then behavior. A delegate wins
                 // even when CallBase is true.
@@ -299,10 +299,10 @@ namespace Steema.TeeChart.Themes.Fakes
                 }
                 // This may be a delegate the test assigned, or the holder getter installed by
                 // AttachBackingFieldToSite.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> fh1 = this.SiteGet;
-                if ((fh1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> hook = this.SiteGet;
+                if ((hook != null))
                 {
-                    return fh1();
+                    return hook();
                 }
                 if (this.___callBase)
                 {

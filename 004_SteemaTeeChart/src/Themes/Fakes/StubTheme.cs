@@ -99,10 +99,10 @@ namespace Steema.TeeChart.Themes.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fh = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
                     stubObserver.Enter(typeof(global::System.ComponentModel.Component), fh);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fh1 = this.CanRaiseEventsGet;
-                if ((fh1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.CanRaiseEventsGet;
+                if ((hook != null))
                 {
-                    return fh1();
+                    return hook();
                 }
                 // Delegate first, then base implementation, then behavior. CallBase has no effect
                 // while CanRaiseEventsGet is set.
@@ -232,10 +232,10 @@ namespace Steema.TeeChart.Themes.Fakes
                 }
                 // This may be a delegate the test assigned, or the holder getter installed by
                 // AttachBackingFieldToSite.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> fh1 = this.SiteGet;
-                if ((fh1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ComponentModel.ISite> hook = this.SiteGet;
+                if ((hook != null))
                 {
-                    return fh1();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
