@@ -21,7 +21,7 @@ namespace Steema.TeeChart.Themes.Fakes
                 set {
                     // The delegate receives the theme being styled as well as the chart, because
                     // no single instance is fixed here.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.WebTheme, global::Steema.TeeChart.Chart>)value, typeof(global::Steema.TeeChart.Themes.WebTheme), null, "Apply", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.WebTheme, global::Steema.TeeChart.Chart>)value, typeof(global::Steema.TeeChart.Themes.WebTheme), null, "Apply", typeof(void), new global::System.Type[] {
                                 typeof(global::Steema.TeeChart.Chart)});
                 }
             }
@@ -31,7 +31,7 @@ namespace Steema.TeeChart.Themes.Fakes
                 // needs the non-public registration call below.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetDefaultValues", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.WebTheme>)value, typeof(global::Steema.TeeChart.Themes.WebTheme), null, "SetDefaultValues", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.WebTheme>)value, typeof(global::Steema.TeeChart.Themes.WebTheme), null, "SetDefaultValues", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -40,7 +40,7 @@ namespace Steema.TeeChart.Themes.Fakes
                 // ToString.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ToString", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Themes.WebTheme, string>)value, typeof(global::Steema.TeeChart.Themes.WebTheme), null, "ToString", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Themes.WebTheme, string>)value, typeof(global::Steema.TeeChart.Themes.WebTheme), null, "ToString", typeof(string), new global::System.Type[0]);
                 }
             }
         }
@@ -62,7 +62,7 @@ namespace Steema.TeeChart.Themes.Fakes
             set {
                 // Uncurrify turns the one-argument Action<Chart> into the two-argument form the
                 // runtime stores. Passing base.Instance limits the detour to this theme.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.WebTheme, global::Steema.TeeChart.Chart>)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.WebTheme, global::Steema.TeeChart.Chart>(value), typeof(global::Steema.TeeChart.Themes.WebTheme), base.Instance, "Apply", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.WebTheme, global::Steema.TeeChart.Chart>)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.WebTheme, global::Steema.TeeChart.Chart>(value), typeof(global::Steema.TeeChart.Themes.WebTheme), base.Instance, "Apply", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -110,7 +110,7 @@ namespace Steema.TeeChart.Themes.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set {
                 // The delegate receives the object under construction and the Chart argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.WebTheme, global::Steema.TeeChart.Chart>)value, typeof(global::Steema.TeeChart.Themes.WebTheme), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.WebTheme, global::Steema.TeeChart.Chart>)value, typeof(global::Steema.TeeChart.Themes.WebTheme), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -120,7 +120,7 @@ namespace Steema.TeeChart.Themes.Fakes
             set {
                 // Same per-instance pattern as ApplyChart, but registered as non-public to match
                 // the method's visibility.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.WebTheme>)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.WebTheme>(value), typeof(global::Steema.TeeChart.Themes.WebTheme), base.Instance, "SetDefaultValues", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.WebTheme>)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.WebTheme>(value), typeof(global::Steema.TeeChart.Themes.WebTheme), base.Instance, "SetDefaultValues", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -129,7 +129,7 @@ namespace Steema.TeeChart.Themes.Fakes
             set {
                 // Replaces ToString only on this instance. AllInstances.ToString01 covers every
                 // XPTheme-free WebTheme.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Themes.WebTheme, string>)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.WebTheme, string>(value), typeof(global::Steema.TeeChart.Themes.WebTheme), base.Instance, "ToString", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Themes.WebTheme, string>)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.WebTheme, string>(value), typeof(global::Steema.TeeChart.Themes.WebTheme), base.Instance, "ToString", typeof(string), new global::System.Type[0]);
             }
         }
     }

@@ -17,7 +17,7 @@ namespace Steema.TeeChart.Themes.Fakes
                 // 36 is Instance (4) plus NonPublic (32), because SetDefaultValues is not public.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetDefaultValues", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.XPTheme>)value, typeof(global::Steema.TeeChart.Themes.XPTheme), null, "SetDefaultValues", typeof(void), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.XPTheme>)value, typeof(global::Steema.TeeChart.Themes.XPTheme), null, "SetDefaultValues", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -26,7 +26,7 @@ namespace Steema.TeeChart.Themes.Fakes
                 // ToString.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ToString", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Themes.XPTheme, string>)value, typeof(global::Steema.TeeChart.Themes.XPTheme), null, "ToString", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Themes.XPTheme, string>)value, typeof(global::Steema.TeeChart.Themes.XPTheme), null, "ToString", typeof(string), new global::System.Type[0]);
                 }
             }
         }
@@ -86,7 +86,7 @@ namespace Steema.TeeChart.Themes.Fakes
             // The delegate receives the new object and the chart.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.XPTheme, global::Steema.TeeChart.Chart>)value, typeof(global::Steema.TeeChart.Themes.XPTheme), null, ".ctor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.XPTheme, global::Steema.TeeChart.Chart>)value, typeof(global::Steema.TeeChart.Themes.XPTheme), null, ".ctor", typeof(void), new global::System.Type[] {
                             typeof(global::Steema.TeeChart.Chart)});
             }
         }
@@ -96,7 +96,7 @@ namespace Steema.TeeChart.Themes.Fakes
             set {
                 // Uncurrify adapts the instance-less Action, and base.Instance restricts the
                 // detour to this theme.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.XPTheme>)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.XPTheme>(value), typeof(global::Steema.TeeChart.Themes.XPTheme), base.Instance, "SetDefaultValues", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.XPTheme>)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.XPTheme>(value), typeof(global::Steema.TeeChart.Themes.XPTheme), base.Instance, "SetDefaultValues", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -104,7 +104,7 @@ namespace Steema.TeeChart.Themes.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ToString", 20)]
             set {
                 // Replaces ToString for this instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Themes.XPTheme, string>)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.XPTheme, string>(value), typeof(global::Steema.TeeChart.Themes.XPTheme), base.Instance, "ToString", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Themes.XPTheme, string>)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.XPTheme, string>(value), typeof(global::Steema.TeeChart.Themes.XPTheme), base.Instance, "ToString", typeof(string), new global::System.Type[0]);
             }
         }
     }

@@ -276,7 +276,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                     // A null instance makes this detour apply to every object of the type. The
                     // delegate must take the target itself as its first parameter, so no Uncurrify
                     // step is needed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Tools.RotateEditor, bool>)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "Dispose", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Tools.RotateEditor, bool>)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "Dispose", typeof(void), typeof(bool));
                 }	
             }
             
@@ -302,7 +302,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // A type-wide detour like this one applies to every object, including objects
                     // created before it was set, as long as the shims context is active.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "checkBox1_CheckedChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "checkBox1_CheckedChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }	
             }
             
@@ -315,7 +315,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // The handler name string is the only thing separating this detour from the
                     // comboBox2 handler, since both share one delegate shape.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "comboBox1_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "comboBox1_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }	
             }
             
@@ -328,7 +328,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // Same signature as the comboBox1 handler, so only the method name string
                     // tells the two type-wide detours apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "comboBox2_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "comboBox2_SelectedIndexChanged", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }	
             }
             
@@ -341,7 +341,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // The name string must match the handler exactly, or this type-wide detour
                     // attaches to nothing.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "udSpeed_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Editors.Tools.RotateEditor, object, global::System.EventArgs>)value, typeof(global::Steema.TeeChart.Editors.Tools.RotateEditor), null, "udSpeed_Click", typeof(void), typeof(object), typeof(global::System.EventArgs));
                 }	
             }
         }
