@@ -37,9 +37,9 @@ namespace Steema.TeeChart.Styles.Fakes
                 // is then dropped. Passing base.Instance limits the detour to the object this shim
                 // is bound to.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate) (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify
                             <global::Steema.TeeChart.Styles.Bar3D, double, double, double, int>(
-                                value))),
+                                value),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "Add",
@@ -65,10 +65,9 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Color in the Type array tells the two apart. Both delegates can be set at once
                 // without replacing each other.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate)
-                        (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
                             global::Steema.TeeChart.Styles.Bar3D, double, double, double, global::System.Drawing.Color, int>(
-                            value))),
+                            value),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "Add",
@@ -95,9 +94,9 @@ namespace Steema.TeeChart.Styles.Fakes
                 // A call Add(1, 2, 3, "a") runs this delegate, while Add(1, 2, 3, Color.Red) runs
                 // the previous one.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate) (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify
                             <global::Steema.TeeChart.Styles.Bar3D, double, double, double, string, int>(
-                                value))),
+                                value),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "Add",
@@ -124,10 +123,9 @@ namespace Steema.TeeChart.Styles.Fakes
                 // This is the five-parameter overload, with string before Color. The Type array
                 // must keep that order or it names an overload that is not there.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate)
-                        (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
                             global::Steema.TeeChart.Styles.Bar3D, double, double, double, string, global::System.Drawing.Color, int>(
-                            value))),
+                            value),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "Add",
@@ -160,9 +158,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 // would not find it and no detour would attach.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                     .SetShimNonPublicInstance(
-                    ((global::System.Delegate)
-                        (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
-                            global::Steema.TeeChart.Styles.Bar3D, int>((value)))),
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
+                            global::Steema.TeeChart.Styles.Bar3D, int>((value)),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "AddSampleValues",
@@ -334,8 +331,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Func<string> has no receiver parameter. Uncurrify adds the Bar3D argument that
                 // the runtime passes and then discards.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate) (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions
-                            .Uncurrify<global::Steema.TeeChart.Styles.Bar3D, string>(value))),
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions
+                            .Uncurrify<global::Steema.TeeChart.Styles.Bar3D, string>(value),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "get_Description",
@@ -358,9 +355,8 @@ namespace Steema.TeeChart.Styles.Fakes
                 // for the method to be found.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                     .SetShimNonPublicInstance(
-                    ((global::System.Delegate)
-                        (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
-                            global::Steema.TeeChart.Styles.Bar3D, int, double>((value)))),
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
+                            global::Steema.TeeChart.Styles.Bar3D, int, double>((value)),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "GetOriginValue",
@@ -383,9 +379,9 @@ namespace Steema.TeeChart.Styles.Fakes
                 // MaxYValue is a method, not a property, so it keeps its plain name. The empty
                 // Type array selects the form with no parameters.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate) (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions
                             .Uncurrify<global::Steema.TeeChart.Styles.Bar3D, double>(
-                                value))),
+                                value),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "MaxYValue",
@@ -405,9 +401,9 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Shimming only one of MinYValue and MaxYValue leaves the other running the
                 // original code, so a test that fakes a range usually sets both.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate) (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions
                             .Uncurrify<global::Steema.TeeChart.Styles.Bar3D, double>(
-                                value))),
+                                value),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "MinYValue",
@@ -428,9 +424,9 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // The return type ValueList must match exactly for get_OffsetValues to be found.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate) (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions
                             .Uncurrify<global::Steema.TeeChart.Styles.Bar3D,
-                                global::Steema.TeeChart.Styles.ValueList>(value))),
+                                global::Steema.TeeChart.Styles.ValueList>(value),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "get_OffsetValues",
@@ -450,10 +446,9 @@ namespace Steema.TeeChart.Styles.Fakes
                 // set_OffsetValues returns void and takes one ValueList. The delegate receives the
                 // assigned value without the receiver.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate)
-                        (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
                             global::Steema.TeeChart.Styles.Bar3D,
-                            global::Steema.TeeChart.Styles.ValueList>((value)))),
+                            global::Steema.TeeChart.Styles.ValueList>((value)),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "set_OffsetValues",
@@ -477,10 +472,9 @@ namespace Steema.TeeChart.Styles.Fakes
                 // The order (int, bool) in the Type array must follow the method's parameter
                 // order. Reversing it would select nothing.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    ((global::System.Delegate)
-                        (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<
                             global::Steema.TeeChart.Styles.Bar3D, int, bool, double>(
-                            value))),
+                            value),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "PointOrigin",
@@ -507,9 +501,9 @@ namespace Steema.TeeChart.Styles.Fakes
                 // which is ignored.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime
                     .SetShimNonPublicInstance(
-                    ((global::System.Delegate) (global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions
                             .Uncurrify<global::Steema.TeeChart.Styles.Bar3D, bool>(
-                                value))),
+                                value),
                     typeof (global::Steema.TeeChart.Styles.Bar3D),
                     base.Instance,
                     "SubGalleryStack",
