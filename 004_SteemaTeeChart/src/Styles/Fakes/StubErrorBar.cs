@@ -1,4 +1,3 @@
-#if ____COMPILE_THIS_FAKESFILE
 #pragma warning disable 1591
 
 namespace Steema.TeeChart.Styles.Fakes
@@ -362,4 +361,3 @@ namespace Steema.TeeChart.Styles.Fakes
     }
 }
 #pragma warning restore 1591
-#endif
