@@ -30,13 +30,13 @@ namespace Steema.TeeChart.Fakes {
                 // After the member name, the type list gives the return type first, then the
                 // parameter types in declaration order. If any of them differs from the real
                 // method, the detour no longer matches the intended member.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, bool>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "DrawLeftWallFirst", typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, bool>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "DrawLeftWallFirst", typeof(bool));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> DrawRightWallAfter {
             [ShimMethod("DrawRightWallAfter", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, bool>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "DrawRightWallAfter", typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, bool>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "DrawRightWallAfter", typeof(bool));
             }
         }
         /// <summary>
@@ -48,7 +48,7 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // The bool return type comes before the int parameter. Swapping them would look
                 // for a method that returns int.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, int, bool>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "DrawVertWallFirst", typeof(bool), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, int, bool>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "DrawVertWallFirst", typeof(bool), typeof(int));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Export.Exports> ExportGet {
@@ -56,25 +56,25 @@ namespace Steema.TeeChart.Fakes {
             // getter is shimmed through its accessor name, get_Export, not the property name.
             [ShimMethod("get_Export", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Export.Exports>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Export", typeof(global::Steema.TeeChart.Export.Exports));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Export.Exports>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Export", typeof(global::Steema.TeeChart.Export.Exports));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Footer> FooterGet {
             [ShimMethod("get_Footer", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Footer>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Footer", typeof(global::Steema.TeeChart.Footer));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Footer>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Footer", typeof(global::Steema.TeeChart.Footer));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, string> FormattedLegendInt32 {
             [ShimMethod("FormattedLegend", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, int, string>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "FormattedLegend", typeof(string), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, int, string>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "FormattedLegend", typeof(string), typeof(int));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Series, int, string> FormattedValueLegendSeriesInt32 {
             [ShimMethod("FormattedValueLegend", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Styles.Series, int, string>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "FormattedValueLegend", typeof(string), typeof(global::Steema.TeeChart.Styles.Series), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Styles.Series, int, string>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "FormattedValueLegend", typeof(string), typeof(global::Steema.TeeChart.Styles.Series), typeof(int));
             }
         }
         /// <summary>
@@ -84,31 +84,31 @@ namespace Steema.TeeChart.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, global::System.Drawing.Color> FreeSeriesColorBoolean {
             [ShimMethod("FreeSeriesColor", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, bool, global::System.Drawing.Color>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "FreeSeriesColor", typeof(global::System.Drawing.Color), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, bool, global::System.Drawing.Color>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "FreeSeriesColor", typeof(global::System.Drawing.Color), typeof(bool));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Series> GetASeries {
             [ShimMethod("GetASeries", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Styles.Series>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "GetASeries", typeof(global::Steema.TeeChart.Styles.Series));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Styles.Series>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "GetASeries", typeof(global::Steema.TeeChart.Styles.Series));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.Series> GetAxisSeriesAxis {
             [ShimMethod("GetAxisSeries", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.Series>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "GetAxisSeries", typeof(global::Steema.TeeChart.Styles.Series), typeof(global::Steema.TeeChart.Axis));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.Series>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "GetAxisSeries", typeof(global::Steema.TeeChart.Styles.Series), typeof(global::Steema.TeeChart.Axis));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.Series> GetAxisSeriesMaxPointsAxis {
             [ShimMethod("GetAxisSeriesMaxPoints", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.Series>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "GetAxisSeriesMaxPoints", typeof(global::Steema.TeeChart.Styles.Series), typeof(global::Steema.TeeChart.Axis));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, global::Steema.TeeChart.Styles.Series>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "GetAxisSeriesMaxPoints", typeof(global::Steema.TeeChart.Styles.Series), typeof(global::Steema.TeeChart.Axis));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> GetMaxValuesCount {
             [ShimMethod("GetMaxValuesCount", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, int>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "GetMaxValuesCount", typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, int>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "GetMaxValuesCount", typeof(int));
             }
         }
         /// <summary>
@@ -120,13 +120,13 @@ namespace Steema.TeeChart.Fakes {
             set {
                 // An Action returns nothing, so the type list starts with void before the two
                 // parameter types.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "GetObjectData", typeof(void), typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "GetObjectData", typeof(void), typeof(global::System.Runtime.Serialization.SerializationInfo), typeof(global::System.Runtime.Serialization.StreamingContext));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Drawing.Graphics3D> Graphics3DGet {
             [ShimMethod("get_Graphics3D", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Drawing.Graphics3D>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Graphics3D", typeof(global::Steema.TeeChart.Drawing.Graphics3D));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Drawing.Graphics3D>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Graphics3D", typeof(global::Steema.TeeChart.Drawing.Graphics3D));
             }
         }
         /// <summary>
@@ -137,31 +137,31 @@ namespace Steema.TeeChart.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Drawing.Graphics3D> Graphics3DSetGraphics3D {
             [ShimMethod("set_Graphics3D", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Drawing.Graphics3D>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "set_Graphics3D", typeof(void), typeof(global::Steema.TeeChart.Drawing.Graphics3D));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Drawing.Graphics3D>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "set_Graphics3D", typeof(void), typeof(global::Steema.TeeChart.Drawing.Graphics3D));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Header> HeaderGet {
             [ShimMethod("get_Header", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Header>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Header", typeof(global::Steema.TeeChart.Header));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Header>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Header", typeof(global::Steema.TeeChart.Header));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> HeightGet {
             [ShimMethod("get_Height", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, int>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Height", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, int>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Height", typeof(int));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> HeightSetInt32 {
             [ShimMethod("set_Height", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, int>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "set_Height", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, int>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "set_Height", typeof(void), typeof(int));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Import.Imports> ImportGet {
             [ShimMethod("get_Import", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Import.Imports>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Import", typeof(global::Steema.TeeChart.Import.Imports));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Import.Imports>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Import", typeof(global::Steema.TeeChart.Import.Imports));
             }
         }
         /// <summary>
@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics> InternalDrawGraphics {
             [ShimMethod("InternalDraw", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "InternalDraw", typeof(void), typeof(global::System.Drawing.Graphics));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "InternalDraw", typeof(void), typeof(global::System.Drawing.Graphics));
             }
         }
         /// <summary>
@@ -181,7 +181,7 @@ namespace Steema.TeeChart.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics, bool> InternalDrawGraphicsBoolean {
             [ShimMethod("InternalDraw", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, bool>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "InternalDraw", typeof(void), typeof(global::System.Drawing.Graphics), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, bool>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "InternalDraw", typeof(void), typeof(global::System.Drawing.Graphics), typeof(bool));
             }
         }
         /// <summary>
@@ -191,25 +191,25 @@ namespace Steema.TeeChart.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, bool, bool, double> InternalMinMaxAxisBooleanBoolean {
             [ShimMethod("InternalMinMax", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, bool, bool, double>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "InternalMinMax", typeof(double), typeof(global::Steema.TeeChart.Axis), typeof(bool), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, bool, bool, double>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "InternalMinMax", typeof(double), typeof(global::Steema.TeeChart.Axis), typeof(bool), typeof(bool));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, bool> IsAxisVisibleAxis {
             [ShimMethod("IsAxisVisible", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, bool>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "IsAxisVisible", typeof(bool), typeof(global::Steema.TeeChart.Axis));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, bool>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "IsAxisVisible", typeof(bool), typeof(global::Steema.TeeChart.Axis));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color, bool, bool> IsFreeSeriesColorColorBoolean {
             [ShimMethod("IsFreeSeriesColor", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Color, bool, bool>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "IsFreeSeriesColor", typeof(bool), typeof(global::System.Drawing.Color), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Color, bool, bool>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "IsFreeSeriesColor", typeof(bool), typeof(global::System.Drawing.Color), typeof(bool));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Styles.Series, object, bool> IsValidDataSourceSeriesObject {
             [ShimMethod("IsValidDataSource", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Styles.Series, object, bool>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "IsValidDataSource", typeof(bool), typeof(global::Steema.TeeChart.Styles.Series), typeof(object));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Styles.Series, object, bool>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "IsValidDataSource", typeof(bool), typeof(global::Steema.TeeChart.Styles.Series), typeof(object));
             }
         }
         /// <summary>
@@ -219,7 +219,7 @@ namespace Steema.TeeChart.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Steema.TeeChart.Styles.Series> ItemGetInt32 {
             [ShimMethod("get_Item", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, int, global::Steema.TeeChart.Styles.Series>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Item", typeof(global::Steema.TeeChart.Styles.Series), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, int, global::Steema.TeeChart.Styles.Series>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Item", typeof(global::Steema.TeeChart.Styles.Series), typeof(int));
             }
         }
         /// <summary>
@@ -229,7 +229,7 @@ namespace Steema.TeeChart.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Steema.TeeChart.Styles.Series> ItemSetInt32Series {
             [ShimMethod("set_Item", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, int, global::Steema.TeeChart.Styles.Series>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "set_Item", typeof(void), typeof(int), typeof(global::Steema.TeeChart.Styles.Series));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, int, global::Steema.TeeChart.Styles.Series>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "set_Item", typeof(void), typeof(int), typeof(global::Steema.TeeChart.Styles.Series));
             }
         }
         /// <summary>
@@ -239,13 +239,13 @@ namespace Steema.TeeChart.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> LeftGet {
             [ShimMethod("get_Left", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, int>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Left", typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, int>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Left", typeof(int));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Legend> LegendGet {
             [ShimMethod("get_Legend", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Legend>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Legend", typeof(global::Steema.TeeChart.Legend));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Legend>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Legend", typeof(global::Steema.TeeChart.Legend));
             }
         }
         /// <summary>
@@ -255,25 +255,25 @@ namespace Steema.TeeChart.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::Steema.TeeChart.ITeeEventListener>> ListenersGet {
             [ShimMethod("get_Listeners", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Collections.Generic.List<global::Steema.TeeChart.ITeeEventListener>>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Listeners", typeof(global::System.Collections.Generic.List<global::Steema.TeeChart.ITeeEventListener>));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Collections.Generic.List<global::Steema.TeeChart.ITeeEventListener>>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "get_Listeners", typeof(global::System.Collections.Generic.List<global::Steema.TeeChart.ITeeEventListener>));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.List<global::Steema.TeeChart.ITeeEventListener>> ListenersSetListOfITeeEventListener {
             [ShimMethod("set_Listeners", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Collections.Generic.List<global::Steema.TeeChart.ITeeEventListener>>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "set_Listeners", typeof(void), typeof(global::System.Collections.Generic.List<global::Steema.TeeChart.ITeeEventListener>));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::System.Collections.Generic.List<global::Steema.TeeChart.ITeeEventListener>>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "set_Listeners", typeof(void), typeof(global::System.Collections.Generic.List<global::Steema.TeeChart.ITeeEventListener>));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> MaxMarkWidth {
             [ShimMethod("MaxMarkWidth", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, int>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "MaxMarkWidth", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, int>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "MaxMarkWidth", typeof(int));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> MaxTextWidth {
             [ShimMethod("MaxTextWidth", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, int>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "MaxTextWidth", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, int>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "MaxTextWidth", typeof(int));
             }
         }
         /// <summary>
@@ -284,13 +284,13 @@ namespace Steema.TeeChart.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, double> MaxXValueAxis {
             [ShimMethod("MaxXValue", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, double>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "MaxXValue", typeof(double), typeof(global::Steema.TeeChart.Axis));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, double>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "MaxXValue", typeof(double), typeof(global::Steema.TeeChart.Axis));
             }
         }
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Steema.TeeChart.Axis, double> MaxYValueAxis {
             [ShimMethod("MaxYValue", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, double>())), typeof(global::Steema.TeeChart.Chart), this.Instance, "MaxYValue", typeof(double), typeof(global::Steema.TeeChart.Axis));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, double>(), typeof(global::Steema.TeeChart.Chart), this.Instance, "MaxYValue", typeof(double), typeof(global::Steema.TeeChart.Axis));
             }
         }
     }

@@ -21,7 +21,7 @@ namespace Steema.TeeChart.Fakes
                     // Uncurrify turns the delegate that has no receiver into one that takes the
                     // ChartToolTip first, the form the runtime calls. Passing Instance limits the
                     // detour to this one tooltip.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart.ChartToolTip, int>(value))), typeof(global::Steema.TeeChart.Chart.ChartToolTip), Instance, "get_InitialDelay", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart.ChartToolTip, int>(value), typeof(global::Steema.TeeChart.Chart.ChartToolTip), Instance, "get_InitialDelay", typeof(int));
                 }
             }
             /// <summary>影子方法</summary>
@@ -32,7 +32,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // The return type and parameter types given here must match the setter's
                     // signature so the runtime can find the method to detour.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart.ChartToolTip, int>(value))), typeof(global::Steema.TeeChart.Chart.ChartToolTip), Instance, "set_InitialDelay", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart.ChartToolTip, int>(value), typeof(global::Steema.TeeChart.Chart.ChartToolTip), Instance, "set_InitialDelay", typeof(void), typeof(int));
                 }
             }
             /// <summary>影子方法</summary>
@@ -42,7 +42,7 @@ namespace Steema.TeeChart.Fakes
                 set
                 {
                     // Show takes no arguments, so Uncurrify adds only the receiver.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart.ChartToolTip>(value))), typeof(global::Steema.TeeChart.Chart.ChartToolTip), Instance, "Show", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart.ChartToolTip>(value), typeof(global::Steema.TeeChart.Chart.ChartToolTip), Instance, "Show", typeof(void));
                 }
             }
             /// <summary>已填充静态成员</summary>
@@ -57,7 +57,7 @@ namespace Steema.TeeChart.Fakes
                         // A null instance applies the detour to every ChartToolTip. The delegate
                         // already takes the tooltip as its first argument, so no uncurrying is
                         // needed.
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "get_AutoPopDelay", typeof(int));
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "get_AutoPopDelay", typeof(int));
                     }
                 }
                 /// <summary>影子方法</summary>
@@ -66,7 +66,7 @@ namespace Steema.TeeChart.Fakes
                     [ShimMethod("set_AutoPopDelay", 20)]
                     set
                     {
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "set_AutoPopDelay", typeof(void), typeof(int));
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "set_AutoPopDelay", typeof(void), typeof(int));
                     }
                 }
                 /// <summary>影子方法</summary>
@@ -77,7 +77,7 @@ namespace Steema.TeeChart.Fakes
                     {
                         // get_ChartControl is not public, so it is registered through the
                         // non-public entry point rather than the public one used elsewhere.
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "get_ChartControl", typeof(global::System.Windows.Forms.Control));
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "get_ChartControl", typeof(global::System.Windows.Forms.Control));
                     }
                 }
                 /// <summary>影子方法</summary>
@@ -86,7 +86,7 @@ namespace Steema.TeeChart.Fakes
                     [ShimMethod("Hide", 20)]
                     set
                     {
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "Hide", typeof(void));
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "Hide", typeof(void));
                     }
                 }
                 /// <summary>影子方法</summary>
@@ -97,7 +97,7 @@ namespace Steema.TeeChart.Fakes
                     {
                         // This is the same accessor as the per-instance InitialDelayGet, but it
                         // covers all tooltips at once.
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "get_InitialDelay", typeof(int));
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "get_InitialDelay", typeof(int));
                     }
                 }
                 /// <summary>影子方法</summary>
@@ -106,7 +106,7 @@ namespace Steema.TeeChart.Fakes
                     [ShimMethod("set_InitialDelay", 20)]
                     set
                     {
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "set_InitialDelay", typeof(void), typeof(int));
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "set_InitialDelay", typeof(void), typeof(int));
                     }
                 }
                 /// <summary>影子方法</summary>
@@ -115,7 +115,7 @@ namespace Steema.TeeChart.Fakes
                     [ShimMethod("Show", 20)]
                     set
                     {
-                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "Show", typeof(void));
+                        Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart.ChartToolTip), null, "Show", typeof(void));
                     }
                 }
             }

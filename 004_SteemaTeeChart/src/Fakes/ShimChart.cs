@@ -30,7 +30,7 @@ namespace Steema.TeeChart.Fakes
 				// Uncurrify turns the test's instance-free Func<int> into a delegate whose first
 				// parameter is the Chart. base.Instance then limits the detour to this one chart,
 				// so other Chart objects keep their real getter.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"get_ChartRectHeight", typeof(int), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"get_ChartRectHeight", typeof(int), new Type[0]);
 			}
 		}
 		/// <summary>
@@ -43,7 +43,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// Same pattern as the height getter. Each property getter is shimmed through its
 				// compiled name, get_ plus the property name.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"get_ChartRectTop", typeof(int), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"get_ChartRectTop", typeof(int), new Type[0]);
 			}
 		}
 		/// <summary>
@@ -54,7 +54,7 @@ namespace Steema.TeeChart.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ChartRectWidth", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"get_ChartRectWidth", typeof(int), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"get_ChartRectWidth", typeof(int), new Type[0]);
 			}
 		}
 		/// <summary>
@@ -68,7 +68,7 @@ namespace Steema.TeeChart.Fakes
 				// CheckTitle is non-public and returns nothing, hence typeof(void) and the
 				// non-public setter. The delegate receives the title, the mouse arguments and the
 				// keys in that order.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Title, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Keys>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"CheckTitle", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Title), typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Keys) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Title, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Keys>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"CheckTitle", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Title), typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Keys) });
 			}
 		}
 		/// <summary>
@@ -81,7 +81,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// Shares its parameter list with DoMouseUp. The name and the visibility are what
 				// pick the right method.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Keys>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"CheckZoomPanning", typeof(void), new Type[] { typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Keys) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Keys>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"CheckZoomPanning", typeof(void), new Type[] { typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Keys) });
 			}
 		}
 		/// <summary>
@@ -94,7 +94,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// Clear takes an IChart, and the Type array names the interface exactly. A
 				// concrete type here would not match the declared parameter.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.IChart>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Clear", typeof(void), new Type[] { typeof(global::Steema.TeeChart.IChart) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.IChart>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Clear", typeof(void), new Type[] { typeof(global::Steema.TeeChart.IChart) });
 			}
 		}
 		/// <summary>
@@ -108,7 +108,7 @@ namespace Steema.TeeChart.Fakes
 				// MakeByRefType is needed because the third parameter is passed by ref. Without it
 				// the lookup finds no method with this signature. The RefAction delegate lets the
 				// test write back the clicked part.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, global::System.Drawing.Point, global::Steema.TeeChart.ChartClickedPart>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"ClickedAxis", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Axis), typeof(global::System.Drawing.Point), typeof(global::Steema.TeeChart.ChartClickedPart).MakeByRefType() });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis, global::System.Drawing.Point, global::Steema.TeeChart.ChartClickedPart>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"ClickedAxis", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Axis), typeof(global::System.Drawing.Point), typeof(global::Steema.TeeChart.ChartClickedPart).MakeByRefType() });
 			}
 		}
 		/// <summary>
@@ -122,7 +122,7 @@ namespace Steema.TeeChart.Fakes
 				// Both the bool return type and the by-ref ChartClickedPart take part in the
 				// match. Changing either one makes the shim target a signature that does not
 				// exist.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Point, global::Steema.TeeChart.ChartClickedPart, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"ClickedLegend", typeof(bool), new Type[] { typeof(global::System.Drawing.Point), typeof(global::Steema.TeeChart.ChartClickedPart).MakeByRefType() });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Point, global::Steema.TeeChart.ChartClickedPart, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"ClickedLegend", typeof(bool), new Type[] { typeof(global::System.Drawing.Point), typeof(global::Steema.TeeChart.ChartClickedPart).MakeByRefType() });
 			}
 		}
 		/// <summary>
@@ -135,7 +135,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// Clone is public, so it goes through SetShimPublicInstance. The flags in the
 				// attribute above are 20 to match.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, object>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Clone", typeof(object), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, object>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Clone", typeof(object), new Type[0]);
 			}
 		}
 		/// <summary>
@@ -151,7 +151,7 @@ namespace Steema.TeeChart.Fakes
 				// Constructor shims pass null as the instance, so the detour covers every Chart
 				// built while the shim is active. The delegate already takes the Chart as its
 				// first argument, so it is registered without Uncurrify.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Chart), null, ".ctor", typeof(void), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, ".ctor", typeof(void), new Type[0]);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace Steema.TeeChart.Fakes
 				// This overload is the serialization constructor. It is told apart from the
 				// parameterless one only by this Type array, so the two entries must stay in this
 				// order.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Chart), null, ".ctor", typeof(void), new Type[] { typeof(System.Runtime.Serialization.SerializationInfo), typeof(System.Runtime.Serialization.StreamingContext) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Chart), null, ".ctor", typeof(void), new Type[] { typeof(System.Runtime.Serialization.SerializationInfo), typeof(System.Runtime.Serialization.StreamingContext) });
 			}
 		}
 		/// <summary>
@@ -179,7 +179,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// A replacement for CountActiveSeries only changes the count reported for this
 				// chart. The series themselves are left as they are.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"CountActiveSeries", typeof(int), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"CountActiveSeries", typeof(int), new Type[0]);
 			}
 		}
 		/// <summary>
@@ -192,7 +192,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// A detour on Dispose(bool) replaces the chart's own disposal for this instance.
 				// Anything that method releases is then up to the test delegate.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Dispose", typeof(void), new Type[] { typeof(bool) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Dispose", typeof(void), new Type[] { typeof(bool) });
 			}
 		}
 		/// <summary>
@@ -205,7 +205,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// The rectangle is passed by ref, so a replacement can change the area the caller
 				// sees after the legend is drawn.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoDrawLegend", typeof(void), new Type[] { typeof(global::System.Drawing.Rectangle).MakeByRefType() });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoDrawLegend", typeof(void), new Type[] { typeof(global::System.Drawing.Rectangle).MakeByRefType() });
 			}
 		}
 		/// <summary>
@@ -218,7 +218,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// Only the public DoKeyDown(KeyEventArgs) is covered. Key handling that goes
 				// through other members is unaffected.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Windows.Forms.KeyEventArgs>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoKeyDown", typeof(void), new Type[] { typeof(global::System.Windows.Forms.KeyEventArgs) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Windows.Forms.KeyEventArgs>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoKeyDown", typeof(void), new Type[] { typeof(global::System.Windows.Forms.KeyEventArgs) });
 			}
 		}
 		/// <summary>
@@ -231,7 +231,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// The leading bool is part of the signature. Without it the lookup misses the
 				// DoMouseDown overload that takes it.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, bool, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Keys>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoMouseDown", typeof(void), new Type[] { typeof(bool), typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Keys) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, bool, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Keys>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoMouseDown", typeof(void), new Type[] { typeof(bool), typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Keys) });
 			}
 		}
 		/// <summary>
@@ -244,7 +244,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// Only the Cursor is by ref; the coordinates are plain ints. The test delegate can
 				// assign a cursor that the caller then uses.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int, int, global::System.Windows.Forms.Cursor>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoMouseMove", typeof(void), new Type[] { typeof(int), typeof(int), typeof(global::System.Windows.Forms.Cursor).MakeByRefType() });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int, int, global::System.Windows.Forms.Cursor>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoMouseMove", typeof(void), new Type[] { typeof(int), typeof(int), typeof(global::System.Windows.Forms.Cursor).MakeByRefType() });
 			}
 		}
 		/// <summary>
@@ -255,7 +255,7 @@ namespace Steema.TeeChart.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoMouseUp", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Keys>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoMouseUp", typeof(void), new Type[] { typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Keys) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Windows.Forms.MouseEventArgs, global::System.Windows.Forms.Keys>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoMouseUp", typeof(void), new Type[] { typeof(global::System.Windows.Forms.MouseEventArgs), typeof(global::System.Windows.Forms.Keys) });
 			}
 		}
 		/// <summary>
@@ -268,7 +268,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// DoPanelPaint has two overloads. This one is picked by an array of exactly two
 				// types; the three-argument form below is a separate shim.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoPanelPaint", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoPanelPaint", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle) });
 			}
 		}
 		/// <summary>
@@ -281,7 +281,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// The trailing bool is what separates this overload from the two-argument
 				// DoPanelPaint. Both can be shimmed at once without interfering.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoPanelPaint", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle), typeof(bool) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoPanelPaint", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle), typeof(bool) });
 			}
 		}
 		/// <summary>
@@ -295,7 +295,7 @@ namespace Steema.TeeChart.Fakes
 				// DoZoomAnimated and DoZoom have identical parameter lists of eight doubles. The
 				// method name is the only thing that tells them apart, so the string must match
 				// exactly.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, double, double, double, double, double, double, double, double>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoZoomAnimated", typeof(void), new Type[] { typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, double, double, double, double, double, double, double, double>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoZoomAnimated", typeof(void), new Type[] { typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double) });
 			}
 		}
 		/// <summary>
@@ -308,7 +308,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// The order of the eight doubles follows the method's own parameters: the four
 				// values for the source rectangle, then the four for the target.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, double, double, double, double, double, double, double, double>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoZoom", typeof(void), new Type[] { typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, double, double, double, double, double, double, double, double>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DoZoom", typeof(void), new Type[] { typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double), typeof(double) });
 			}
 		}
 		/// <summary>
@@ -321,7 +321,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// DrawAxisAfter and DrawAxisGridAfter take the same single Axis. Each is
 				// registered under its own name.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DrawAxisAfter", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Axis) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DrawAxisAfter", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Axis) });
 			}
 		}
 		/// <summary>
@@ -332,7 +332,7 @@ namespace Steema.TeeChart.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DrawAxisGridAfter", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DrawAxisGridAfter", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Axis) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::Steema.TeeChart.Axis>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DrawAxisGridAfter", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Axis) });
 			}
 		}
 		/// <summary>
@@ -345,7 +345,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// The int argument and the bool result form the full signature. Both must be
 				// listed for the non-public method to be found.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DrawBackWallAfter", typeof(bool), new Type[] { typeof(int) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DrawBackWallAfter", typeof(bool), new Type[] { typeof(int) });
 			}
 		}
 		/// <summary>
@@ -358,7 +358,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// An empty Type array selects the parameterless overload. The bool return type is
 				// checked as well.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DrawBottomWallFirst", typeof(bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DrawBottomWallFirst", typeof(bool), new Type[0]);
 			}
 		}
 		/// <summary>
@@ -371,7 +371,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// Draw has four public overloads. Each shim sets only the overload whose Type
 				// array matches; calls to the other three still run the real code.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Draw", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Draw", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics) });
 			}
 		}
 		/// <summary>
@@ -384,7 +384,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// The bool here follows the Graphics directly. Swapping the order of the array
 				// would point at a different signature.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Draw", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics), typeof(bool) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Draw", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics), typeof(bool) });
 			}
 		}
 		/// <summary>
@@ -395,7 +395,7 @@ namespace Steema.TeeChart.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Draw", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Draw", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Draw", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle) });
 			}
 		}
 		/// <summary>
@@ -408,7 +408,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// This is the widest Draw overload. Shimming it leaves the shorter overloads
 				// unshimmed.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Draw", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle), typeof(bool) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, global::System.Drawing.Graphics, global::System.Drawing.Rectangle, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"Draw", typeof(void), new Type[] { typeof(global::System.Drawing.Graphics), typeof(global::System.Drawing.Rectangle), typeof(bool) });
 			}
 		}
 		/// <summary>
@@ -421,7 +421,7 @@ namespace Steema.TeeChart.Fakes
 			{
 				// The Func's int is the order argument and its bool is the return value. The Type
 				// array lists only the parameter; the return type is passed separately.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DrawHorizWallFirst", typeof(bool), new Type[] { typeof(int) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Chart, int, bool>(value), typeof(global::Steema.TeeChart.Chart), base.Instance,"DrawHorizWallFirst", typeof(bool), new Type[] { typeof(int) });
 			}
 		}
 	}

@@ -60,7 +60,7 @@ namespace Steema.TeeChart.Fakes
                 // Uncurrify turns the instance-free delegate into one that takes the TChart as its
                 // first argument, so a parameterless Action becomes an Action<TChart>. The test's
                 // body never receives the chart it runs on.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart>())), typeof(TChart), Instance, "AboutBox", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart>(), typeof(TChart), Instance, "AboutBox", typeof(void), new Type[0]);
             }
         }
         
@@ -81,7 +81,7 @@ namespace Steema.TeeChart.Fakes
                 // For AddSeries, a Func<Series, Series> becomes a Func<TChart, Series, Series>.
                 // The type arguments run instance, parameter, then return value, and the return
                 // type passed here must stay typeof(Series) to match.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, Series, Series>())), typeof(TChart), Instance, "AddSeries", typeof(Series), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, Series, Series>(), typeof(TChart), Instance, "AddSeries", typeof(Series), new Type[] {
                             typeof(Series)});
             }
         }
@@ -100,7 +100,7 @@ namespace Steema.TeeChart.Fakes
                 // An event is reached through its add_ accessor. Shimming it replaces subscription
                 // itself, so handlers passed to AfterDraw are not attached to the chart unless the
                 // replacement body attaches them.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, PaintChartEventHandler>())), typeof(TChart), Instance, "add_AfterDraw", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, PaintChartEventHandler>(), typeof(TChart), Instance, "add_AfterDraw", typeof(void), new Type[] {
                             typeof(PaintChartEventHandler)});
             }
         }
@@ -118,7 +118,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The remove_ accessor is shimmed separately from add_. Replacing only one leaves
                 // the other on the chart's own code.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, PaintChartEventHandler>())), typeof(TChart), Instance, "remove_AfterDraw", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, PaintChartEventHandler>(), typeof(TChart), Instance, "remove_AfterDraw", typeof(void), new Type[] {
                             typeof(PaintChartEventHandler)});
             }
         }
@@ -137,7 +137,7 @@ namespace Steema.TeeChart.Fakes
                 // The handler type is nested in TChart, so the parameter type is
                 // TChart.AllowScrollEventHandler. A same-named delegate type from another
                 // namespace would not match.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, TChart.AllowScrollEventHandler>())), typeof(TChart), Instance, "add_AllowScroll", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, TChart.AllowScrollEventHandler>(), typeof(TChart), Instance, "add_AllowScroll", typeof(void), new Type[] {
                             typeof(TChart.AllowScrollEventHandler)});
             }
         }
@@ -153,7 +153,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("remove_AllowScroll", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, TChart.AllowScrollEventHandler>())), typeof(TChart), Instance, "remove_AllowScroll", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, TChart.AllowScrollEventHandler>(), typeof(TChart), Instance, "remove_AllowScroll", typeof(void), new Type[] {
                             typeof(TChart.AllowScrollEventHandler)});
             }
         }
@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // A property getter is the method get_ApplyZOrder with no parameters. Its return
                 // type must be typeof(bool) to select it.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, bool>())), typeof(TChart), Instance, "get_ApplyZOrder", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, bool>(), typeof(TChart), Instance, "get_ApplyZOrder", typeof(bool), new Type[0]);
             }
         }
         
@@ -188,7 +188,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // A property setter is set_ApplyZOrder(bool) returning void. Shimming the getter
                 // does not affect the setter, and the setter does not affect the getter.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, bool>())), typeof(TChart), Instance, "set_ApplyZOrder", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, bool>(), typeof(TChart), Instance, "set_ApplyZOrder", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -206,7 +206,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Only the getter of Aspect is shimmable here, so assignments to Aspect still run
                 // the chart's own code.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, Aspect>())), typeof(TChart), Instance, "get_Aspect", typeof(Aspect), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, Aspect>(), typeof(TChart), Instance, "get_Aspect", typeof(Aspect), new Type[0]);
             }
         }
         
@@ -221,7 +221,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("get_AutoRepaint", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, bool>())), typeof(TChart), Instance, "get_AutoRepaint", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, bool>(), typeof(TChart), Instance, "get_AutoRepaint", typeof(bool), new Type[0]);
             }
         }
         
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("set_AutoRepaint", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, bool>())), typeof(TChart), Instance, "set_AutoRepaint", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, bool>(), typeof(TChart), Instance, "set_AutoRepaint", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -254,7 +254,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Only the getter of Axes is offered. Code that reads chart.Axes gets whatever
                 // this delegate returns, including null if the delegate returns null.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, Axes>())), typeof(TChart), Instance, "get_Axes", typeof(Axes), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, Axes>(), typeof(TChart), Instance, "get_Axes", typeof(Axes), new Type[0]);
             }
         }
         
@@ -269,7 +269,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("get_BackColor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, Color>())), typeof(TChart), Instance, "get_BackColor", typeof(Color), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, Color>(), typeof(TChart), Instance, "get_BackColor", typeof(Color), new Type[0]);
             }
         }
         
@@ -286,7 +286,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Color is a struct, so the shim receives its own copy of the value passed to
                 // set_BackColor.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, Color>())), typeof(TChart), Instance, "set_BackColor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, Color>(), typeof(TChart), Instance, "set_BackColor", typeof(void), new Type[] {
                             typeof(Color)});
             }
         }
@@ -304,7 +304,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // add_BeforeDraw and remove_BeforeDraw are separate shims. add_BeforeDrawAxes and
                 // add_BeforeDrawSeries are different events again.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, PaintChartEventHandler>())), typeof(TChart), Instance, "add_BeforeDraw", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, PaintChartEventHandler>(), typeof(TChart), Instance, "add_BeforeDraw", typeof(void), new Type[] {
                             typeof(PaintChartEventHandler)});
             }
         }
@@ -320,7 +320,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("add_BeforeDrawAxes", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, PaintChartEventHandler>())), typeof(TChart), Instance, "add_BeforeDrawAxes", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, PaintChartEventHandler>(), typeof(TChart), Instance, "add_BeforeDrawAxes", typeof(void), new Type[] {
                             typeof(PaintChartEventHandler)});
             }
         }
@@ -336,7 +336,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("remove_BeforeDrawAxes", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, PaintChartEventHandler>())), typeof(TChart), Instance, "remove_BeforeDrawAxes", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, PaintChartEventHandler>(), typeof(TChart), Instance, "remove_BeforeDrawAxes", typeof(void), new Type[] {
                             typeof(PaintChartEventHandler)});
             }
         }
@@ -352,7 +352,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("remove_BeforeDraw", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, PaintChartEventHandler>())), typeof(TChart), Instance, "remove_BeforeDraw", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, PaintChartEventHandler>(), typeof(TChart), Instance, "remove_BeforeDraw", typeof(void), new Type[] {
                             typeof(PaintChartEventHandler)});
             }
         }
@@ -368,7 +368,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("add_BeforeDrawSeries", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, PaintChartEventHandler>())), typeof(TChart), Instance, "add_BeforeDrawSeries", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, PaintChartEventHandler>(), typeof(TChart), Instance, "add_BeforeDrawSeries", typeof(void), new Type[] {
                             typeof(PaintChartEventHandler)});
             }
         }
@@ -384,7 +384,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("remove_BeforeDrawSeries", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, PaintChartEventHandler>())), typeof(TChart), Instance, "remove_BeforeDrawSeries", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, PaintChartEventHandler>(), typeof(TChart), Instance, "remove_BeforeDrawSeries", typeof(void), new Type[] {
                             typeof(PaintChartEventHandler)});
             }
         }
@@ -570,7 +570,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // get_Bitmap is a parameterless getter returning System.Drawing.Bitmap. A delegate
                 // returning a different image type would not fit FakesDelegates.Func<Bitmap>.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, Bitmap>())), typeof(TChart), Instance, "get_Bitmap", typeof(Bitmap), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, Bitmap>(), typeof(TChart), Instance, "get_Bitmap", typeof(Bitmap), new Type[0]);
             }
         }
         
@@ -587,7 +587,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The getter and setter of Canvas are shimmed independently. A test that fakes
                 // only get_Canvas still lets set_Canvas run the chart's own code.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, Graphics3D>())), typeof(TChart), Instance, "get_Canvas", typeof(Graphics3D), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, Graphics3D>(), typeof(TChart), Instance, "get_Canvas", typeof(Graphics3D), new Type[0]);
             }
         }
         
@@ -602,7 +602,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("set_Canvas", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, Graphics3D>())), typeof(TChart), Instance, "set_Canvas", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, Graphics3D>(), typeof(TChart), Instance, "set_Canvas", typeof(void), new Type[] {
                             typeof(Graphics3D)});
             }
         }
@@ -619,7 +619,7 @@ namespace Steema.TeeChart.Fakes
             set
             {
                 // get_Chart and set_Chart are independent shims in the same way as Canvas.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, Chart>())), typeof(TChart), Instance, "get_Chart", typeof(Chart), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, Chart>(), typeof(TChart), Instance, "get_Chart", typeof(Chart), new Type[0]);
             }
         }
         
@@ -636,7 +636,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // ChartPrint has its own handler type, ChartPrintEventHandler. It is not
                 // PaintChartEventHandler like the draw events.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, ChartPrintEventHandler>())), typeof(TChart), Instance, "add_ChartPrint", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, ChartPrintEventHandler>(), typeof(TChart), Instance, "add_ChartPrint", typeof(void), new Type[] {
                             typeof(ChartPrintEventHandler)});
             }
         }
@@ -652,7 +652,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("remove_ChartPrint", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, ChartPrintEventHandler>())), typeof(TChart), Instance, "remove_ChartPrint", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, ChartPrintEventHandler>(), typeof(TChart), Instance, "remove_ChartPrint", typeof(void), new Type[] {
                             typeof(ChartPrintEventHandler)});
             }
         }
@@ -668,7 +668,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("set_Chart", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, Chart>())), typeof(TChart), Instance, "set_Chart", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, Chart>(), typeof(TChart), Instance, "set_Chart", typeof(void), new Type[] {
                             typeof(Chart)});
             }
         }
@@ -689,7 +689,7 @@ namespace Steema.TeeChart.Fakes
                 // CheckTimer is non-public, so this uses SetShimNonPublicInstance and the
                 // attribute carries BindingFlags.NonPublic. Using the public variant or flags for
                 // it would fail to find the member.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value.Uncurrify<TChart>())), typeof(TChart), Instance, "CheckTimer", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<TChart>(), typeof(TChart), Instance, "CheckTimer", typeof(void), new Type[0]);
             }
         }
         
@@ -706,7 +706,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The no-argument Clear is selected by the empty parameter array, so overloads of
                 // Clear with parameters are unaffected.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart>())), typeof(TChart), Instance, "Clear", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart>(), typeof(TChart), Instance, "Clear", typeof(void), new Type[0]);
             }
         }
         
@@ -723,7 +723,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // ClickAxis uses the Windows Forms MouseEventHandler, and that exact type is
                 // required to select the accessor.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, MouseEventHandler>())), typeof(TChart), Instance, "add_ClickAxis", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, MouseEventHandler>(), typeof(TChart), Instance, "add_ClickAxis", typeof(void), new Type[] {
                             typeof(MouseEventHandler)});
             }
         }
@@ -739,7 +739,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethodAttribute("remove_ClickAxis", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<TChart, MouseEventHandler>())), typeof(TChart), Instance, "remove_ClickAxis", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TChart, MouseEventHandler>(), typeof(TChart), Instance, "remove_ClickAxis", typeof(void), new Type[] {
                             typeof(MouseEventHandler)});
             }
         }

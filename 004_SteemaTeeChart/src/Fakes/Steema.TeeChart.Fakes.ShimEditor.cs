@@ -34,7 +34,7 @@ namespace Steema.TeeChart.Fakes
                 // for an instance method. Passing base.Instance limits the detour to the one
                 // Editor this shim wraps. Every per-instance setter below follows the same
                 // pattern.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, bool>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_AutoRepaint", typeof(bool), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, bool>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_AutoRepaint", typeof(bool), Type.EmptyTypes);
             }
         }
         /// <summary>获取或设置对 AutoRepaintSet 方法调用的填充码。</summary>
@@ -47,7 +47,7 @@ namespace Steema.TeeChart.Fakes
                 // single bool parameter. The compiler does not check these strings and types
                 // against Editor, so a wrong name or type list is not caught when this file
                 // builds.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Editors.Editor, bool>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_AutoRepaint", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, bool>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_AutoRepaint", typeof(void), new Type[] {
                         typeof(bool)});
             }
         }
@@ -168,7 +168,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // The return type passed here must be exactly TChart, the declared property type,
                 // for the getter to be matched.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, TChart>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_Chart", typeof(TChart), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, TChart>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_Chart", typeof(TChart), Type.EmptyTypes);
             }
         }
         /// <summary>获取或设置对 ChartSet 方法调用的填充码。</summary>
@@ -177,7 +177,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("set_Chart", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, TChart>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_Chart", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, TChart>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_Chart", typeof(void), new Type[] {
                         typeof(TChart)});
             }
         }
@@ -189,7 +189,7 @@ namespace Steema.TeeChart.Fakes
             {
                 // Event add and remove accessors are registered as separate detours. Setting this
                 // one does not shim remove_CloseEditor, which has its own property below.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, EventHandler>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "add_CloseEditor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, EventHandler>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "add_CloseEditor", typeof(void), new Type[] {
                         typeof(EventHandler)});
             }
         }
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("remove_CloseEditor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, EventHandler>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "remove_CloseEditor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, EventHandler>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "remove_CloseEditor", typeof(void), new Type[] {
                         typeof(EventHandler)});
             }
         }
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Fakes
                 // All three constructor shims share the name ".ctor" and are told apart only by
                 // their parameter list: none, IContainer, or TChart. Setting one leaves the other
                 // two constructors running as the current behavior dictates.
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, ".ctor", typeof(void), new Type[] {
                         typeof(System.ComponentModel.IContainer)});
             }
         }
@@ -235,7 +235,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, ".ctor", typeof(void), new Type[] {
                         typeof(TChart)});
             }
         }
@@ -245,7 +245,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("get_DefaultTab", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorTabs>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_DefaultTab", typeof(ChartEditorTabs), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorTabs>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_DefaultTab", typeof(ChartEditorTabs), Type.EmptyTypes);
             }
         }
         /// <summary>获取或设置对 DefaultTabSet 方法调用的填充码。</summary>
@@ -254,7 +254,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("set_DefaultTab", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorTabs>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_DefaultTab", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorTabs>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_DefaultTab", typeof(void), new Type[] {
                         typeof(ChartEditorTabs)});
             }
         }
@@ -267,7 +267,7 @@ namespace Steema.TeeChart.Fakes
                 // Dispose(bool) is non-public, which is why this setter uses
                 // SetShimNonPublicInstance and the 36 flag rather than the public variants the
                 // accessors use.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, bool>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "Dispose", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, bool>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "Dispose", typeof(void), new Type[] {
                         typeof(bool)});
             }
         }
@@ -277,7 +277,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("get_HelpFileName", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, string>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_HelpFileName", typeof(string), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, string>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_HelpFileName", typeof(string), Type.EmptyTypes);
             }
         }
         /// <summary>获取或设置对 HelpFileNameSet 方法调用的填充码。</summary>
@@ -286,7 +286,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("set_HelpFileName", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, string>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_HelpFileName", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, string>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_HelpFileName", typeof(void), new Type[] {
                         typeof(string)});
             }
         }
@@ -299,7 +299,7 @@ namespace Steema.TeeChart.Fakes
                 // The parameter and return types are array types. typeof(ChartEditorTabs[]) is a
                 // different type from ChartEditorTabs, and only the array form matches this
                 // property.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorTabs[]>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_HideTabs", typeof(ChartEditorTabs[]), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorTabs[]>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_HideTabs", typeof(ChartEditorTabs[]), Type.EmptyTypes);
             }
         }
         /// <summary>获取或设置对 HideTabsSet 方法调用的填充码。</summary>
@@ -308,7 +308,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("set_HideTabs", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorTabs[]>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_HideTabs", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorTabs[]>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_HideTabs", typeof(void), new Type[] {
                         typeof(ChartEditorTabs[])});
             }
         }
@@ -318,7 +318,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("get_HighLightTabs", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, bool>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_HighLightTabs", typeof(bool), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, bool>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_HighLightTabs", typeof(bool), Type.EmptyTypes);
             }
         }
         /// <summary>获取或设置对 HighLightTabsSet 方法调用的填充码。</summary>
@@ -327,7 +327,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("set_HighLightTabs", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, bool>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_HighLightTabs", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, bool>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_HighLightTabs", typeof(void), new Type[] {
                         typeof(bool)});
             }
         }
@@ -340,7 +340,7 @@ namespace Steema.TeeChart.Fakes
                 // InitializeComponent takes no arguments and returns nothing, so Uncurrify here
                 // needs only the Editor type argument. Like Dispose(bool), it is non-public and
                 // goes through the non-public registration.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "InitializeComponent", typeof(void), Type.EmptyTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "InitializeComponent", typeof(void), Type.EmptyTypes);
             }
         }
         /// <summary>获取或设置对 OptionsGet 方法调用的填充码。</summary>
@@ -349,7 +349,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("get_Options", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorOptions[]>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_Options", typeof(ChartEditorOptions[]), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorOptions[]>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_Options", typeof(ChartEditorOptions[]), Type.EmptyTypes);
             }
         }
         /// <summary>获取或设置对 OptionsSet 方法调用的填充码。</summary>
@@ -358,7 +358,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("set_Options", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorOptions[]>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_Options", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, ChartEditorOptions[]>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_Options", typeof(void), new Type[] {
                         typeof(ChartEditorOptions[])});
             }
         }
@@ -368,7 +368,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("add_ShowEditor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, EventHandler>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "add_ShowEditor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, EventHandler>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "add_ShowEditor", typeof(void), new Type[] {
                         typeof(EventHandler)});
             }
         }
@@ -378,7 +378,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("remove_ShowEditor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, EventHandler>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "remove_ShowEditor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, EventHandler>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "remove_ShowEditor", typeof(void), new Type[] {
                         typeof(EventHandler)});
             }
         }
@@ -391,7 +391,7 @@ namespace Steema.TeeChart.Fakes
                 // This overload and ShowModalControl share the name "ShowModal" and differ only in
                 // the type list, here empty. A replacement can return any DialogResult, such as
                 // DialogResult.OK or DialogResult.Cancel, without a window being shown.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, DialogResult>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "ShowModal", typeof(DialogResult), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, DialogResult>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "ShowModal", typeof(DialogResult), Type.EmptyTypes);
             }
         }
         /// <summary>获取或设置对 ShowModal 方法调用的填充码。</summary>
@@ -403,7 +403,7 @@ namespace Steema.TeeChart.Fakes
                 // This is the overload that takes a Control. It is matched by the single-element
                 // type list, so shimming it leaves the parameterless ShowModal alone, and the
                 // reverse holds too.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, Control, DialogResult>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "ShowModal", typeof(DialogResult), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, Control, DialogResult>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "ShowModal", typeof(DialogResult), new Type[] {
                         typeof(Control)});
             }
         }
@@ -417,7 +417,7 @@ namespace Steema.TeeChart.Fakes
                 // Show is static, so there is no instance to pass and no Uncurrify. The delegate
                 // receives just the TChart argument. For the same reason, Show has no counterpart
                 // in AllInstances.
-                ShimRuntime.SetShimPublicStatic((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), "Show", typeof(DialogResult), new Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::Steema.TeeChart.Editors.Editor), "Show", typeof(DialogResult), new Type[] {
                         typeof(TChart)});
             }
         }
@@ -427,7 +427,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("get_Title", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, string>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_Title", typeof(string), Type.EmptyTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, string>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "get_Title", typeof(string), Type.EmptyTypes);
             }
         }
         /// <summary>获取或设置对 TitleSet 方法调用的填充码。</summary>
@@ -436,7 +436,7 @@ namespace Steema.TeeChart.Fakes
             [ShimMethod("set_Title", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<global::Steema.TeeChart.Editors.Editor, string>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_Title", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Editors.Editor, string>(), typeof(global::Steema.TeeChart.Editors.Editor), base.Instance, "set_Title", typeof(void), new Type[] {
                         typeof(string)});
             }
         }
@@ -453,7 +453,7 @@ namespace Steema.TeeChart.Fakes
                     // base.Instance, and that is what widens the detour to every Editor. The
                     // delegate type already carries the Editor as its first parameter, so it is
                     // registered as given.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_AutoRepaint", typeof(bool), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_AutoRepaint", typeof(bool), Type.EmptyTypes);
                 }
             }
             /// <summary>获取或设置对 AutoRepaintSet 方法调用的填充码。</summary>
@@ -465,7 +465,7 @@ namespace Steema.TeeChart.Fakes
                     // Each AllInstances setter mirrors a per-instance setter of the same name. The
                     // method name, return type and parameter types must match the per-instance
                     // version for both to refer to the same member.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_AutoRepaint", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_AutoRepaint", typeof(void), new Type[] {
                             typeof(bool)});
                 }
             }
@@ -475,7 +475,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("get_Chart", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_Chart", typeof(TChart), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_Chart", typeof(TChart), Type.EmptyTypes);
                 }
             }
             /// <summary>获取或设置对 ChartSet 方法调用的填充码。</summary>
@@ -484,7 +484,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("set_Chart", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_Chart", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_Chart", typeof(void), new Type[] {
                             typeof(TChart)});
                 }
             }
@@ -497,7 +497,7 @@ namespace Steema.TeeChart.Fakes
                     // As with the per-instance form, add_CloseEditor and remove_CloseEditor are
                     // separate registrations. Replacing one for all instances does not replace the
                     // other.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "add_CloseEditor", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "add_CloseEditor", typeof(void), new Type[] {
                             typeof(EventHandler)});
                 }
             }
@@ -507,7 +507,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("remove_CloseEditor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "remove_CloseEditor", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "remove_CloseEditor", typeof(void), new Type[] {
                             typeof(EventHandler)});
                 }
             }
@@ -517,7 +517,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("get_DefaultTab", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_DefaultTab", typeof(ChartEditorTabs), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_DefaultTab", typeof(ChartEditorTabs), Type.EmptyTypes);
                 }
             }
             /// <summary>获取或设置对 DefaultTabSet 方法调用的填充码。</summary>
@@ -526,7 +526,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("set_DefaultTab", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_DefaultTab", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_DefaultTab", typeof(void), new Type[] {
                             typeof(ChartEditorTabs)});
                 }
             }
@@ -538,7 +538,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // This is the type-wide form of the non-public Dispose(bool) detour, so it
                     // also uses SetShimNonPublicInstance and the 36 flag.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "Dispose", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "Dispose", typeof(void), new Type[] {
                             typeof(bool)});
                 }
             }
@@ -548,7 +548,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("get_HelpFileName", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_HelpFileName", typeof(string), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_HelpFileName", typeof(string), Type.EmptyTypes);
                 }
             }
             /// <summary>获取或设置对 HelpFileNameSet 方法调用的填充码。</summary>
@@ -557,7 +557,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("set_HelpFileName", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_HelpFileName", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_HelpFileName", typeof(void), new Type[] {
                             typeof(string)});
                 }
             }
@@ -567,7 +567,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("get_HideTabs", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_HideTabs", typeof(ChartEditorTabs[]), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_HideTabs", typeof(ChartEditorTabs[]), Type.EmptyTypes);
                 }
             }
             /// <summary>获取或设置对 HideTabsSet 方法调用的填充码。</summary>
@@ -576,7 +576,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("set_HideTabs", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_HideTabs", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_HideTabs", typeof(void), new Type[] {
                             typeof(ChartEditorTabs[])});
                 }
             }
@@ -586,7 +586,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("get_HighLightTabs", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_HighLightTabs", typeof(bool), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_HighLightTabs", typeof(bool), Type.EmptyTypes);
                 }
             }
             /// <summary>获取或设置对 HighLightTabsSet 方法调用的填充码。</summary>
@@ -595,7 +595,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("set_HighLightTabs", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_HighLightTabs", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_HighLightTabs", typeof(void), new Type[] {
                             typeof(bool)});
                 }
             }
@@ -607,7 +607,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // This is the type-wide form of the non-public InitializeComponent detour. The
                     // delegate receives only the Editor, because the method has no parameters.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "InitializeComponent", typeof(void), Type.EmptyTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "InitializeComponent", typeof(void), Type.EmptyTypes);
                 }
             }
             /// <summary>获取或设置对 OptionsGet 方法调用的填充码。</summary>
@@ -616,7 +616,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("get_Options", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_Options", typeof(ChartEditorOptions[]), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_Options", typeof(ChartEditorOptions[]), Type.EmptyTypes);
                 }
             }
             /// <summary>获取或设置对 OptionsSet 方法调用的填充码。</summary>
@@ -625,7 +625,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("set_Options", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_Options", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_Options", typeof(void), new Type[] {
                             typeof(ChartEditorOptions[])});
                 }
             }
@@ -635,7 +635,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("add_ShowEditor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "add_ShowEditor", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "add_ShowEditor", typeof(void), new Type[] {
                             typeof(EventHandler)});
                 }
             }
@@ -645,7 +645,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("remove_ShowEditor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "remove_ShowEditor", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "remove_ShowEditor", typeof(void), new Type[] {
                             typeof(EventHandler)});
                 }
             }
@@ -657,7 +657,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // This is the type-wide parameterless ShowModal. It is kept apart from
                     // ShowModalControl below only by the empty type list.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "ShowModal", typeof(DialogResult), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "ShowModal", typeof(DialogResult), Type.EmptyTypes);
                 }
             }
             /// <summary>获取或设置对 ShowModal 方法调用的填充码。</summary>
@@ -668,7 +668,7 @@ namespace Steema.TeeChart.Fakes
                 {
                     // This is the type-wide ShowModal(Control). The Control passed to ShowModal
                     // arrives as the delegate's second argument, after the Editor.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "ShowModal", typeof(DialogResult), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "ShowModal", typeof(DialogResult), new Type[] {
                             typeof(Control)});
                 }
             }
@@ -678,7 +678,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("get_Title", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_Title", typeof(string), Type.EmptyTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "get_Title", typeof(string), Type.EmptyTypes);
                 }
             }
             /// <summary>获取或设置对 TitleSet 方法调用的填充码。</summary>
@@ -687,7 +687,7 @@ namespace Steema.TeeChart.Fakes
                 [ShimMethod("set_Title", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_Title", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.Editor), null, "set_Title", typeof(void), new Type[] {
                             typeof(string)});
                 }
             }

@@ -123,7 +123,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // takes the target object first, so the detour can be registered against
                 // this.Instance alone. Assign is non-public, so it goes through the non-public
                 // registration path, and any other GradientStyle object keeps its real Assign.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, Steema.TeeChart.Drawing.GradientStyle>(value))), typeof(GradientStyle), this.Instance, "Assign", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, Steema.TeeChart.Drawing.GradientStyle>(value), typeof(GradientStyle), this.Instance, "Assign", typeof(void), new Type[] {
                             typeof(GradientStyle)});
             }
         }
@@ -139,7 +139,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The name, return type and empty parameter list together select the CenterXOffset
                 // getter. A mismatch in any of them points the detour at some other member or at
                 // none.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, int>(value))), typeof(GradientStyle), this.Instance, "get_CenterXOffset", typeof(int), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, int>(value), typeof(GradientStyle), this.Instance, "get_CenterXOffset", typeof(int), new Type[0]);
             }
         }
         
@@ -154,7 +154,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The setter is picked by its void return and single int parameter. The delegate
                 // receives the value being assigned, and the real setter body is bypassed while
                 // the detour is in place.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, int>(value))), typeof(GradientStyle), this.Instance, "set_CenterXOffset", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, int>(value), typeof(GradientStyle), this.Instance, "set_CenterXOffset", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -167,7 +167,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [ShimMethod("get_CenterYOffset", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, int>(value))), typeof(GradientStyle), this.Instance, "get_CenterYOffset", typeof(int), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, int>(value), typeof(GradientStyle), this.Instance, "get_CenterYOffset", typeof(int), new Type[0]);
             }
         }
         
@@ -179,7 +179,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [ShimMethod("set_CenterYOffset", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, int>(value))), typeof(GradientStyle), this.Instance, "set_CenterYOffset", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, int>(value), typeof(GradientStyle), this.Instance, "set_CenterYOffset", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -194,7 +194,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Clone is typed as returning object, and the detour must be declared with the
                 // same return type or it will not match.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, object>(value))), typeof(GradientStyle), this.Instance, "Clone", typeof(object), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, object>(value), typeof(GradientStyle), this.Instance, "Clone", typeof(object), new Type[0]);
             }
         }
         
@@ -210,7 +210,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // GradientStyle built while shims are active, not just one object. The delegate
                 // already receives the object being constructed as its first argument, so it is
                 // passed through without Uncurrify.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // The parameter list {Chart} is what keeps this detour apart from the
                 // parameterless constructor above. Both share the name ".ctor", so a change to the
                 // type array moves the detour onto a different overload.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, ".ctor", typeof(void), new Type[] {
                             typeof(Steema.TeeChart.Chart)});
             }
         }
@@ -240,7 +240,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The getter is matched on PathGradientMode as its return type. The delegate's
                 // value is returned to callers in place of the stored direction.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, PathGradientMode>(value))), typeof(GradientStyle), this.Instance, "get_Direction", typeof(PathGradientMode), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, PathGradientMode>(value), typeof(GradientStyle), this.Instance, "get_Direction", typeof(PathGradientMode), new Type[0]);
             }
         }
         
@@ -252,7 +252,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [ShimMethod("set_Direction", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, PathGradientMode>(value))), typeof(GradientStyle), this.Instance, "set_Direction", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, PathGradientMode>(value), typeof(GradientStyle), this.Instance, "set_Direction", typeof(void), new Type[] {
                             typeof(PathGradientMode)});
             }
         }
@@ -268,7 +268,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // Every detour in this class is installed only when the property is assigned.
                 // Nothing here reads or reverses it, and it only takes effect inside an active
                 // ShimsContext.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, bool>(value))), typeof(GradientStyle), this.Instance, "get_Visible", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, bool>(value), typeof(GradientStyle), this.Instance, "get_Visible", typeof(bool), new Type[0]);
             }
         }
         
@@ -280,7 +280,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             [ShimMethod("set_Visible", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, bool>(value))), typeof(GradientStyle), this.Instance, "set_Visible", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Steema.TeeChart.Drawing.GradientStyle, bool>(value), typeof(GradientStyle), this.Instance, "set_Visible", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -302,7 +302,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // Null as the instance makes this apply to all objects of the type. The
                     // delegate's first parameter is the object receiving the call and the second
                     // is the source argument of Assign.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, "Assign", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(GradientStyle), null, "Assign", typeof(void), new Type[] {
                                 typeof(GradientStyle)});
                 }
             }
@@ -317,7 +317,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // Unlike the per-instance CenterXOffsetGet, this delegate takes the object as
                     // its first argument, so one function can answer differently for each object.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, "get_CenterXOffset", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, "get_CenterXOffset", typeof(int), new Type[0]);
                 }
             }
             
@@ -329,7 +329,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [ShimMethod("set_CenterXOffset", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, "set_CenterXOffset", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, "set_CenterXOffset", typeof(void), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -342,7 +342,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [ShimMethod("get_CenterYOffset", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, "get_CenterYOffset", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, "get_CenterYOffset", typeof(int), new Type[0]);
                 }
             }
             
@@ -354,7 +354,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [ShimMethod("set_CenterYOffset", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, "set_CenterYOffset", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, "set_CenterYOffset", typeof(void), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -367,7 +367,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [ShimMethod("Clone", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, "Clone", typeof(object), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, "Clone", typeof(object), new Type[0]);
                 }
             }
             
@@ -379,7 +379,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [ShimMethod("get_Direction", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, "get_Direction", typeof(PathGradientMode), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, "get_Direction", typeof(PathGradientMode), new Type[0]);
                 }
             }
             
@@ -391,7 +391,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [ShimMethod("set_Direction", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, "set_Direction", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, "set_Direction", typeof(void), new Type[] {
                                 typeof(PathGradientMode)});
                 }
             }
@@ -404,7 +404,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [ShimMethod("get_Visible", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, "get_Visible", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, "get_Visible", typeof(bool), new Type[0]);
                 }
             }
             
@@ -416,7 +416,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [ShimMethod("set_Visible", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(GradientStyle), null, "set_Visible", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(GradientStyle), null, "set_Visible", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }

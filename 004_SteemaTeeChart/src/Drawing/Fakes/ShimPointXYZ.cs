@@ -69,7 +69,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The instance argument is null because no object exists before the constructor
                 // runs. The delegate receives the new PointXYZ as its first argument.
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(PointXYZ), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(PointXYZ), null, ".ctor", typeof(void));
             }
         }
 
@@ -83,7 +83,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // The Type array picks the (int, int, int) overload. Without it, this call would
                 // take the same form as the parameterless Constructor setter above.
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(PointXYZ), null, ".ctor", typeof(void), new Type[] { typeof(int), typeof(int), typeof(int) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(PointXYZ), null, ".ctor", typeof(void), new Type[] { typeof(int), typeof(int), typeof(int) });
             }
         }
 
@@ -98,7 +98,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 // Uncurrify turns the receiver-less Func<int> into Func<PointXYZ, int>. Passing
                 // base.Instance limits the detour to this one object, so other PointXYZ objects do
                 // not run this delegate.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<PointXYZ, int>(), typeof(PointXYZ), base.Instance, "get_X", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PointXYZ, int>(), typeof(PointXYZ), base.Instance, "get_X", typeof(int));
             }
         }
 
@@ -128,7 +128,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // Same per-object detour as XGet, bound to get_Y on this instance only.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<PointXYZ, int>(), typeof(PointXYZ), base.Instance, "get_Y", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PointXYZ, int>(), typeof(PointXYZ), base.Instance, "get_Y", typeof(int));
             }
         }
 
@@ -157,7 +157,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // Same per-object detour as XGet, bound to get_Z on this instance only.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<PointXYZ, int>(), typeof(PointXYZ), base.Instance, "get_Z", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<PointXYZ, int>(), typeof(PointXYZ), base.Instance, "get_Z", typeof(int));
             }
         }
 
@@ -193,7 +193,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // Null in place of an instance applies this delegate to every PointXYZ. For
                     // that reason the delegate takes the object as its first argument itself
                     // instead of going through Uncurrify.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(PointXYZ), null, "get_X", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PointXYZ), null, "get_X", typeof(int));
                 }
             }
 
@@ -221,7 +221,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // Type-wide counterpart of YGet: null instance, receiver passed as the first
                     // argument.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(PointXYZ), null, "get_Y", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PointXYZ), null, "get_Y", typeof(int));
                 }
             }
 
@@ -247,7 +247,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // Type-wide counterpart of ZGet: null instance, receiver passed as the first
                     // argument.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(PointXYZ), null, "get_Z", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(PointXYZ), null, "get_Z", typeof(int));
                 }
             }
 

@@ -66,7 +66,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Null instance, because no object exists before the constructor runs. The
                 // delegate receives the new ResizeFilter as its first argument.
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(ResizeFilter), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(ResizeFilter), null, ".ctor", typeof(void));
             }
         }
 
@@ -80,7 +80,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             {
                 // Uncurrify adds the ResizeFilter receiver to the delegate. base.Instance confines
                 // the detour to this one object.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<ResizeFilter, int>(), typeof(ResizeFilter), base.Instance, "get_Height", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ResizeFilter, int>(), typeof(ResizeFilter), base.Instance, "get_Height", typeof(int));
             }
         }
 
@@ -110,7 +110,7 @@ namespace Steema.TeeChart.Drawing.Fakes
             set
             {
                 // Same per-object detour as HeightGet, bound to get_Width.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<ResizeFilter, int>(), typeof(ResizeFilter), base.Instance, "get_Width", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ResizeFilter, int>(), typeof(ResizeFilter), base.Instance, "get_Width", typeof(int));
             }
         }
 
@@ -149,7 +149,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                     // typeof(Bitmap) would describe a different signature. The delegate also takes
                     // the bitmap by reference, so a replacement can assign a new Bitmap to the
                     // caller's variable.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(ResizeFilter), null, "Apply", typeof(void), new Type[] { typeof(System.Drawing.Bitmap).MakeByRefType(), typeof(System.Drawing.Rectangle) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ResizeFilter), null, "Apply", typeof(void), new Type[] { typeof(System.Drawing.Bitmap).MakeByRefType(), typeof(System.Drawing.Rectangle) });
                 }
             }
 
@@ -163,7 +163,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 {
                     // Null in place of an instance applies this to every ResizeFilter. The
                     // delegate therefore takes the object as its first argument.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(ResizeFilter), null, "get_Height", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ResizeFilter), null, "get_Height", typeof(int));
                 }
             }
 
@@ -189,7 +189,7 @@ namespace Steema.TeeChart.Drawing.Fakes
                 [ShimMethod("get_Width", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(ResizeFilter), null, "get_Width", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ResizeFilter), null, "get_Width", typeof(int));
                 }
             }
 

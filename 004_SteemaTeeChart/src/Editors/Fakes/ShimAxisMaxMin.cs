@@ -41,7 +41,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // that takes the AxisMaxMin as its first argument. Passing this.Instance limits
                 // the detour to that one object. The detour takes effect only inside a
                 // ShimsContext.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<AxisMaxMin, Object, EventArgs>(value))), typeof(AxisMaxMin), this.Instance, "AxisMaxMin_Load", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<AxisMaxMin, Object, EventArgs>(value), typeof(AxisMaxMin), this.Instance, "AxisMaxMin_Load", typeof(void), new Type[] {
                             typeof(Object),
                             typeof(EventArgs)});
             }
@@ -63,7 +63,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The method name and the parameter type array must match the non-public handler
                 // exactly, because nothing checks them at compile time. A renamed or retyped
                 // handler fails only when this setter runs.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<AxisMaxMin, Object, EventArgs>(value))), typeof(AxisMaxMin), this.Instance, "BitBtn1_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<AxisMaxMin, Object, EventArgs>(value), typeof(AxisMaxMin), this.Instance, "BitBtn1_Click", typeof(void), new Type[] {
                             typeof(Object),
                             typeof(EventArgs)});
             }
@@ -76,7 +76,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The null instance makes this detour apply to every AxisMaxMin constructed
                 // afterwards. The delegate receives the new object in place of the original
                 // constructor body, so nothing that body does happens unless the delegate does it.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(AxisMaxMin), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(AxisMaxMin), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
@@ -86,7 +86,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set {
                 // The detour replaces the whole Dispose(bool) method, so the form's own disposal
                 // runs only if the delegate performs it.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<AxisMaxMin, bool>(value))), typeof(AxisMaxMin), this.Instance, "Dispose", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<AxisMaxMin, bool>(value), typeof(AxisMaxMin), this.Instance, "Dispose", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -95,7 +95,7 @@ namespace Steema.TeeChart.Editors.Fakes
         public FakesDelegates.Action InitializeComponent {
             [ShimMethod("InitializeComponent", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<AxisMaxMin>(value))), typeof(AxisMaxMin), this.Instance, "InitializeComponent", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<AxisMaxMin>(value), typeof(AxisMaxMin), this.Instance, "InitializeComponent", typeof(void), new Type[0]);
             }
         }
         #endregion
@@ -205,7 +205,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // Here the delegate already takes the AxisMaxMin as its first argument, so no
                     // Uncurrify is needed. The null instance applies it to every object of the
                     // type.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(AxisMaxMin), null, "AxisMaxMin_Load", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AxisMaxMin), null, "AxisMaxMin_Load", typeof(void), new Type[] {
                                 typeof(Object),
                                 typeof(EventArgs)});
                 }
@@ -215,7 +215,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static FakesDelegates.Action<AxisMaxMin, Object, EventArgs> BitBtn1_ClickObjectEventArgs {
                 [ShimMethod("BitBtn1_Click", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(AxisMaxMin), null, "BitBtn1_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AxisMaxMin), null, "BitBtn1_Click", typeof(void), new Type[] {
                                 typeof(Object),
                                 typeof(EventArgs)});
                 }
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static FakesDelegates.Action<AxisMaxMin, bool> DisposeBoolean {
                 [ShimMethod("Dispose", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(AxisMaxMin), null, "Dispose", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AxisMaxMin), null, "Dispose", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -235,7 +235,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [ShimMethod("InitializeComponent", 36)]
                 set {
                     // An empty type array selects the parameterless InitializeComponent overload.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(AxisMaxMin), null, "InitializeComponent", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AxisMaxMin), null, "InitializeComponent", typeof(void), new Type[0]);
                 }
             }
         }

@@ -42,7 +42,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // stay in the method's order (Object, ComboBox, Boolean), since the overload is
                 // picked by signature. A mismatch shows up only when the setter runs. The detour
                 // takes effect only inside a ShimsContext.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<BaseSourceEditor, Object, ComboBox, bool>(value))), typeof(BaseSourceEditor), this.Instance, "AddComponentDataSource", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<BaseSourceEditor, Object, ComboBox, bool>(value), typeof(BaseSourceEditor), this.Instance, "AddComponentDataSource", typeof(void), new Type[] {
                             typeof(Object),
                             typeof(ComboBox),
                             typeof(bool)});
@@ -55,7 +55,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set {
                 // ApplyChanges and BApply_Click are separate members, and shimming one leaves the
                 // other running its real code.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<BaseSourceEditor>(value))), typeof(BaseSourceEditor), this.Instance, "ApplyChanges", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<BaseSourceEditor>(value), typeof(BaseSourceEditor), this.Instance, "ApplyChanges", typeof(void), new Type[0]);
             }
         }
         
@@ -63,7 +63,7 @@ namespace Steema.TeeChart.Editors.Fakes
         public FakesDelegates.Action<Object, EventArgs> BApply_ClickObjectEventArgs {
             [ShimMethod("BApply_Click", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<BaseSourceEditor, Object, EventArgs>(value))), typeof(BaseSourceEditor), this.Instance, "BApply_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<BaseSourceEditor, Object, EventArgs>(value), typeof(BaseSourceEditor), this.Instance, "BApply_Click", typeof(void), new Type[] {
                             typeof(Object),
                             typeof(EventArgs)});
             }
@@ -84,7 +84,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set {
                 // The name is passed as a string, so renaming the non-public handler breaks this
                 // setter at run time rather than at compile time.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<BaseSourceEditor, Object, EventArgs>(value))), typeof(BaseSourceEditor), this.Instance, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<BaseSourceEditor, Object, EventArgs>(value), typeof(BaseSourceEditor), this.Instance, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] {
                             typeof(Object),
                             typeof(EventArgs)});
             }
@@ -97,7 +97,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // With a null instance the detour covers every BaseSourceEditor constructed
                 // afterwards. The delegate receives the new object in place of the original
                 // constructor body, so the editor gets only what the delegate sets up.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(BaseSourceEditor), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(BaseSourceEditor), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
@@ -107,7 +107,7 @@ namespace Steema.TeeChart.Editors.Fakes
             set {
                 // The detour replaces the whole Dispose(bool) method, so the editor's own disposal
                 // work runs only if the delegate performs it.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<BaseSourceEditor, bool>(value))), typeof(BaseSourceEditor), this.Instance, "Dispose", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<BaseSourceEditor, bool>(value), typeof(BaseSourceEditor), this.Instance, "Dispose", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -116,7 +116,7 @@ namespace Steema.TeeChart.Editors.Fakes
         public FakesDelegates.Action InitializeComponent {
             [ShimMethod("InitializeComponent", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<BaseSourceEditor>(value))), typeof(BaseSourceEditor), this.Instance, "InitializeComponent", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<BaseSourceEditor>(value), typeof(BaseSourceEditor), this.Instance, "InitializeComponent", typeof(void), new Type[0]);
             }
         }
         
@@ -127,7 +127,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The return type passed here is typeof(bool), and it must match IsValid's real
                 // return type just as the parameter types must. The Func delegate's result becomes
                 // the value IsValid returns to its caller.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<BaseSourceEditor, Object, bool>(value))), typeof(BaseSourceEditor), this.Instance, "IsValid", typeof(bool), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<BaseSourceEditor, Object, bool>(value), typeof(BaseSourceEditor), this.Instance, "IsValid", typeof(bool), new Type[] {
                             typeof(Object)});
             }
         }
@@ -137,7 +137,7 @@ namespace Steema.TeeChart.Editors.Fakes
             [ShimMethod("SetCBSource", 36)]
             set {
                 // An empty type array selects the parameterless SetCBSource overload.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<BaseSourceEditor>(value))), typeof(BaseSourceEditor), this.Instance, "SetCBSource", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<BaseSourceEditor>(value), typeof(BaseSourceEditor), this.Instance, "SetCBSource", typeof(void), new Type[0]);
             }
         }
         #endregion
@@ -248,7 +248,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // BaseSourceEditor as its first argument. The null instance applies it to all
                     // objects of the type, and the parameter types must still match
                     // AddComponentDataSource exactly.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(BaseSourceEditor), null, "AddComponentDataSource", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BaseSourceEditor), null, "AddComponentDataSource", typeof(void), new Type[] {
                                 typeof(Object),
                                 typeof(ComboBox),
                                 typeof(bool)});
@@ -259,7 +259,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static FakesDelegates.Action<BaseSourceEditor> ApplyChanges {
                 [ShimMethod("ApplyChanges", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(BaseSourceEditor), null, "ApplyChanges", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BaseSourceEditor), null, "ApplyChanges", typeof(void), new Type[0]);
                 }
             }
             
@@ -267,7 +267,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static FakesDelegates.Action<BaseSourceEditor, Object, EventArgs> BApply_ClickObjectEventArgs {
                 [ShimMethod("BApply_Click", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(BaseSourceEditor), null, "BApply_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BaseSourceEditor), null, "BApply_Click", typeof(void), new Type[] {
                                 typeof(Object),
                                 typeof(EventArgs)});
                 }
@@ -277,7 +277,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static FakesDelegates.Action<BaseSourceEditor, Object, EventArgs> CBSourcesSelectedIndexChangedObjectEventArgs {
                 [ShimMethod("CBSourcesSelectedIndexChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(BaseSourceEditor), null, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BaseSourceEditor), null, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] {
                                 typeof(Object),
                                 typeof(EventArgs)});
                 }
@@ -289,7 +289,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set {
                     // This detour covers Dispose(bool) on every instance, so disposal work runs
                     // only where the delegate performs it.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(BaseSourceEditor), null, "Dispose", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BaseSourceEditor), null, "Dispose", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -298,7 +298,7 @@ namespace Steema.TeeChart.Editors.Fakes
             public static FakesDelegates.Action<BaseSourceEditor> InitializeComponent {
                 [ShimMethod("InitializeComponent", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(BaseSourceEditor), null, "InitializeComponent", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BaseSourceEditor), null, "InitializeComponent", typeof(void), new Type[0]);
                 }
             }
             
@@ -308,7 +308,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set {
                     // As in the per-instance setter, typeof(bool) must match the real return type.
                     // The delegate's result is returned to whichever editor called IsValid.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(BaseSourceEditor), null, "IsValid", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BaseSourceEditor), null, "IsValid", typeof(bool), new Type[] {
                                 typeof(Object)});
                 }
             }
@@ -319,7 +319,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 set {
                     // An empty type array selects the parameterless SetCBSource overload for every
                     // instance.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(BaseSourceEditor), null, "SetCBSource", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(BaseSourceEditor), null, "SetCBSource", typeof(void), new Type[0]);
                 }
             }
         }

@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // Constructors are matched with a null instance because no object exists yet. The
                 // delegate receives the new, uninitialised editor and runs in place of the real
                 // constructor body.
-                ShimRuntime.SetShimPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, ".ctor", typeof(void), new Type[] { });
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, ".ctor", typeof(void), new Type[] { });
             }
         }
 
@@ -187,7 +187,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // This setter affects only the Series overload and the empty array above affects
                 // only the parameterless one, so a test that builds the editor both ways has to
                 // set both.
-                ShimRuntime.SetShimPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, ".ctor", typeof(void), new Type[] {typeof(global::Steema.TeeChart.Styles.Series)});
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, ".ctor", typeof(void), new Type[] {typeof(global::Steema.TeeChart.Styles.Series)});
             }
         }
 
@@ -203,7 +203,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // that takes the editor as its first argument. The runtime calls every instance
                 // detour with the receiver first, so the delegate cannot be registered without
                 // this step.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "ApplyChanges", typeof(void), new Type[] { });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "ApplyChanges", typeof(void), new Type[] { });
             }
         }
 
@@ -217,7 +217,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The sender and event arguments from the raised event are handed to the delegate
                 // unchanged, and the editor's own handler body does not run.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
             }
         }
 
@@ -231,7 +231,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Replacing the load handler keeps the real setup from running when the form
                 // loads. Controls then show only what the test itself prepares.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "DatabaseEditor_Load", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "DatabaseEditor_Load", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
             }
         }
 
@@ -246,7 +246,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The single Boolean in the Type array selects Dispose(bool), not the public
                 // Dispose(). Once it is replaced, the editor's own disposal logic runs only if the
                 // test delegate does that work itself.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Boolean>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "Dispose", typeof(void), new Type[] { typeof(System.Boolean)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Boolean>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "Dispose", typeof(void), new Type[] { typeof(System.Boolean)});
             }
         }
 
@@ -261,7 +261,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 // The return type passed here has to match the real method's, string in this case.
                 // A delegate that returns a different type would not fit the signature being
                 // detoured.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Windows.Forms.ComboBox, System.String>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "GetComboText", typeof(string), new Type[] { typeof(System.Windows.Forms.ComboBox)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Windows.Forms.ComboBox, System.String>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "GetComboText", typeof(string), new Type[] { typeof(System.Windows.Forms.ComboBox)});
             }
         }
 
@@ -275,7 +275,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Replacing this method skips the real body on the bound editor. Anything that
                 // body would normally set up is then missing for later calls on the same instance.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "InitializeComponent", typeof(void), new Type[] { });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "InitializeComponent", typeof(void), new Type[] { });
             }
         }
 
@@ -289,7 +289,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Whatever value this delegate returns becomes the result of IsValid for the bound
                 // editor. This lets a test force either outcome whatever object it passes in.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.Boolean>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "IsValid", typeof(bool), new Type[] { typeof(System.Object)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.Boolean>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "IsValid", typeof(bool), new Type[] { typeof(System.Object)});
             }
         }
 
@@ -303,7 +303,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The replacement runs every time the editor calls SetFields, and the real field
                 // filling is skipped completely.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "SetFields", typeof(void), new Type[] { });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "SetFields", typeof(void), new Type[] { });
             }
         }
 
@@ -317,7 +317,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // Only the handler body is replaced. The combo box still raises the event, so the
                 // delegate runs on each selection change of the bound editor.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "cbCalc_SelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "cbCalc_SelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
             }
         }
 
@@ -329,7 +329,7 @@ namespace Steema.TeeChart.Editors.Fakes
             [ShimMethod("cbLabels_SelectedIndexChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "cbLabels_SelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "cbLabels_SelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
             }
         }
 
@@ -343,7 +343,7 @@ namespace Steema.TeeChart.Editors.Fakes
             {
                 // The delegate takes the place of the real response to the check box changing. Any
                 // state that the real handler would update stays as it was.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)((object)FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.EventArgs>(value)), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "chkCaseSensitive_CheckedChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Steema.TeeChart.Editors.CrossTabSourceEditor, System.Object, System.EventArgs>(value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), this.Instance, "chkCaseSensitive_CheckedChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
             }
         }
 
@@ -364,7 +364,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // the per-instance properties, which pass this.Instance. The delegate
                     // therefore already takes the editor as its first parameter, and no Uncurrify
                     // is needed.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "ApplyChanges", typeof(void), new Type[] { });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "ApplyChanges", typeof(void), new Type[] { });
                 }
             }
 
@@ -376,7 +376,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [ShimMethod("CBSourcesSelectedIndexChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "CBSourcesSelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
                 }
             }
 
@@ -388,7 +388,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [ShimMethod("DatabaseEditor_Load", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "DatabaseEditor_Load", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "DatabaseEditor_Load", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
                 }
             }
 
@@ -402,7 +402,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [ShimMethod("Dispose", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "Dispose", typeof(void), new Type[] { typeof(System.Boolean)});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "Dispose", typeof(void), new Type[] { typeof(System.Boolean)});
                 }
             }
 
@@ -414,7 +414,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [ShimMethod("GetComboText", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "GetComboText", typeof(string), new Type[] { typeof(System.Windows.Forms.ComboBox)});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "GetComboText", typeof(string), new Type[] { typeof(System.Windows.Forms.ComboBox)});
                 }
             }
 
@@ -429,7 +429,7 @@ namespace Steema.TeeChart.Editors.Fakes
                     // Because this detour applies to every instance, editors created anywhere in
                     // the code under test skip the real method, and not only the ones the test
                     // creates.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "InitializeComponent", typeof(void), new Type[] { });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "InitializeComponent", typeof(void), new Type[] { });
                 }
             }
 
@@ -441,7 +441,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [ShimMethod("IsValid", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "IsValid", typeof(bool), new Type[] { typeof(System.Object)});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "IsValid", typeof(bool), new Type[] { typeof(System.Object)});
                 }
             }
 
@@ -453,7 +453,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [ShimMethod("SetFields", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "SetFields", typeof(void), new Type[] { });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "SetFields", typeof(void), new Type[] { });
                 }
             }
 
@@ -465,7 +465,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [ShimMethod("cbCalc_SelectedIndexChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "cbCalc_SelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "cbCalc_SelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
                 }
             }
 
@@ -477,7 +477,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [ShimMethod("cbLabels_SelectedIndexChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "cbLabels_SelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "cbLabels_SelectedIndexChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
                 }
             }
 
@@ -489,7 +489,7 @@ namespace Steema.TeeChart.Editors.Fakes
                 [ShimMethod("chkCaseSensitive_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)((object)value), typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "chkCaseSensitive_CheckedChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Editors.CrossTabSourceEditor), null, "chkCaseSensitive_CheckedChanged", typeof(void), new Type[] { typeof(object), typeof(System.EventArgs)});
                 }
             }
         }

@@ -70,7 +70,7 @@ namespace Steema.TeeChart.Export.Fakes
                 // The instance argument is null because no object exists before construction. The
                 // delegate gets the object being built as its first argument, followed by the
                 // Chart.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(EPSFormat), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(EPSFormat), null, ".ctor", typeof(void), new System.Type[] {
                         typeof(Chart)});
             }
         }
@@ -87,7 +87,7 @@ namespace Steema.TeeChart.Export.Fakes
                 // Uncurrify adapts a delegate that has no receiver into one that takes the
                 // EPSFormat as its first argument. Passing this.Instance then limits the detour to
                 // that one object, so other EPSFormat objects keep their own behaviour.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSFormat, string>(value))), typeof(EPSFormat), ((EPSFormat)(this.Instance)), "FilterFiles", typeof(string), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<EPSFormat, string>(value), typeof(EPSFormat), ((EPSFormat)(this.Instance)), "FilterFiles", typeof(string), new System.Type[0]);
             }
         }
 
@@ -100,7 +100,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("Save", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSFormat, Stream>(value))), typeof(EPSFormat), ((EPSFormat)(this.Instance)), "Save", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<EPSFormat, Stream>(value), typeof(EPSFormat), ((EPSFormat)(this.Instance)), "Save", typeof(void), new System.Type[] {
                         typeof(Stream)});
             }
         }
@@ -114,7 +114,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("SaveToFile", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((Delegate)(value)), typeof(EPSFormat), "SaveToFile", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(EPSFormat), "SaveToFile", typeof(void), new System.Type[] {
                         typeof(Chart),
                         typeof(string)});
             }
@@ -133,7 +133,7 @@ namespace Steema.TeeChart.Export.Fakes
                 {
                     // A null instance together with the explicit receiver parameter is what makes
                     // this detour apply to all objects.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(EPSFormat), null, "FilterFiles", typeof(string), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(EPSFormat), null, "FilterFiles", typeof(string), new System.Type[0]);
                 }
             }
 
@@ -142,7 +142,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("Save", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(EPSFormat), null, "Save", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(EPSFormat), null, "Save", typeof(void), new System.Type[] {
                             typeof(Stream)});
                 }
             }
@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("AddToStream", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSPage, Stream, string>(value))), typeof(EPSPage), ((EPSPage)(this.Instance)), "AddToStream", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<EPSPage, Stream, string>(value), typeof(EPSPage), ((EPSPage)(this.Instance)), "AddToStream", typeof(void), new System.Type[] {
                         typeof(Stream),
                         typeof(string)});
             }
@@ -204,7 +204,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("ConstructPage", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSPage>(value))), typeof(EPSPage), ((EPSPage)(this.Instance)), "ConstructPage", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<EPSPage>(value), typeof(EPSPage), ((EPSPage)(this.Instance)), "ConstructPage", typeof(void), new System.Type[0]);
             }
         }
 
@@ -216,7 +216,7 @@ namespace Steema.TeeChart.Export.Fakes
                 // The Type array, together with the name and return type, picks the overload.
                 // ConstructPage exists with no parameters and with a Stream, and only this list
                 // tells them apart; new Type[0] picks the parameterless one.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSPage, Stream>(value))), typeof(EPSPage), ((EPSPage)(this.Instance)), "ConstructPage", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<EPSPage, Stream>(value), typeof(EPSPage), ((EPSPage)(this.Instance)), "ConstructPage", typeof(void), new System.Type[] {
                         typeof(Stream)});
             }
         }
@@ -230,7 +230,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(EPSPage), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(EPSPage), null, ".ctor", typeof(void), new System.Type[] {
                         typeof(Stream),
                         typeof(int),
                         typeof(int)});
@@ -242,7 +242,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("CopyStream", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSPage, Stream, Stream>(value))), typeof(EPSPage), ((EPSPage)(this.Instance)), "CopyStream", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<EPSPage, Stream, Stream>(value), typeof(EPSPage), ((EPSPage)(this.Instance)), "CopyStream", typeof(void), new System.Type[] {
                         typeof(Stream),
                         typeof(Stream)});
             }
@@ -253,7 +253,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("FontDict", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSPage, Stream>(value))), typeof(EPSPage), ((EPSPage)(this.Instance)), "FontDict", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<EPSPage, Stream>(value), typeof(EPSPage), ((EPSPage)(this.Instance)), "FontDict", typeof(void), new System.Type[] {
                         typeof(Stream)});
             }
         }
@@ -266,7 +266,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("FormatLongToString", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSPage, long, int, string>(value))), typeof(EPSPage), ((EPSPage)(this.Instance)), "FormatLongToString", typeof(string), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<EPSPage, long, int, string>(value), typeof(EPSPage), ((EPSPage)(this.Instance)), "FormatLongToString", typeof(string), new System.Type[] {
                         typeof(long),
                         typeof(int)});
             }
@@ -277,7 +277,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("PageDict", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSPage, Stream>(value))), typeof(EPSPage), ((EPSPage)(this.Instance)), "PageDict", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<EPSPage, Stream>(value), typeof(EPSPage), ((EPSPage)(this.Instance)), "PageDict", typeof(void), new System.Type[] {
                         typeof(Stream)});
             }
         }
@@ -287,7 +287,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("PageHeader", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSPage, Stream>(value))), typeof(EPSPage), ((EPSPage)(this.Instance)), "PageHeader", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<EPSPage, Stream>(value), typeof(EPSPage), ((EPSPage)(this.Instance)), "PageHeader", typeof(void), new System.Type[] {
                         typeof(Stream)});
             }
         }
@@ -297,7 +297,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("PageInfo", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSPage, Stream>(value))), typeof(EPSPage), ((EPSPage)(this.Instance)), "PageInfo", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<EPSPage, Stream>(value), typeof(EPSPage), ((EPSPage)(this.Instance)), "PageInfo", typeof(void), new System.Type[] {
                         typeof(Stream)});
             }
         }
@@ -311,7 +311,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("get_epsData", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<EPSPage, EPSData>(value))), typeof(EPSPage), ((EPSPage)(this.Instance)), "get_epsData", typeof(EPSData), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<EPSPage, EPSData>(value), typeof(EPSPage), ((EPSPage)(this.Instance)), "get_epsData", typeof(EPSData), new System.Type[0]);
             }
         }
 
@@ -326,7 +326,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("AddToStream", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(EPSPage), null, "AddToStream", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(EPSPage), null, "AddToStream", typeof(void), new System.Type[] {
                             typeof(Stream),
                             typeof(string)});
                 }
@@ -337,7 +337,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("ConstructPage", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(EPSPage), null, "ConstructPage", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(EPSPage), null, "ConstructPage", typeof(void), new System.Type[0]);
                 }
             }
 
@@ -346,7 +346,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("ConstructPage", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(EPSPage), null, "ConstructPage", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(EPSPage), null, "ConstructPage", typeof(void), new System.Type[] {
                             typeof(Stream)});
                 }
             }
@@ -356,7 +356,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("CopyStream", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(EPSPage), null, "CopyStream", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(EPSPage), null, "CopyStream", typeof(void), new System.Type[] {
                             typeof(Stream),
                             typeof(Stream)});
                 }
@@ -367,7 +367,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("FontDict", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(EPSPage), null, "FontDict", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(EPSPage), null, "FontDict", typeof(void), new System.Type[] {
                             typeof(Stream)});
                 }
             }
@@ -377,7 +377,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("FormatLongToString", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(EPSPage), null, "FormatLongToString", typeof(string), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(EPSPage), null, "FormatLongToString", typeof(string), new System.Type[] {
                             typeof(long),
                             typeof(int)});
                 }
@@ -388,7 +388,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("PageDict", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(EPSPage), null, "PageDict", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(EPSPage), null, "PageDict", typeof(void), new System.Type[] {
                             typeof(Stream)});
                 }
             }
@@ -398,7 +398,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("PageHeader", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(EPSPage), null, "PageHeader", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(EPSPage), null, "PageHeader", typeof(void), new System.Type[] {
                             typeof(Stream)});
                 }
             }
@@ -408,7 +408,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("PageInfo", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(EPSPage), null, "PageInfo", typeof(void), new System.Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(EPSPage), null, "PageInfo", typeof(void), new System.Type[] {
                             typeof(Stream)});
                 }
             }
@@ -418,7 +418,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("get_epsData", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(EPSPage), null, "get_epsData", typeof(EPSData), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(EPSPage), null, "get_epsData", typeof(EPSData), new System.Type[0]);
                 }
             }
         }
@@ -464,7 +464,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(ExcelFormat), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(ExcelFormat), null, ".ctor", typeof(void), new System.Type[] {
                         typeof(Chart)});
             }
         }
@@ -476,7 +476,7 @@ namespace Steema.TeeChart.Export.Fakes
             {
                 // The detour is registered against ExcelFormat itself, so it is separate from
                 // FilterFiles detours on ExportFormat or EPSFormat.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<ExcelFormat, string>(value))), typeof(ExcelFormat), ((ExcelFormat)(this.Instance)), "FilterFiles", typeof(string), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<ExcelFormat, string>(value), typeof(ExcelFormat), ((ExcelFormat)(this.Instance)), "FilterFiles", typeof(string), new System.Type[0]);
             }
         }
 
@@ -487,7 +487,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("FilterFiles", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(ExcelFormat), null, "FilterFiles", typeof(string), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ExcelFormat), null, "FilterFiles", typeof(string), new System.Type[0]);
                 }
             }
         }
@@ -537,7 +537,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute(".ctor", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(ExportFormat), null, ".ctor", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(ExportFormat), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
 
@@ -546,7 +546,7 @@ namespace Steema.TeeChart.Export.Fakes
             [ShimMethodAttribute("FilterFiles", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<ExportFormat, string>(value))), typeof(ExportFormat), ((ExportFormat)(this.Instance)), "FilterFiles", typeof(string), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<ExportFormat, string>(value), typeof(ExportFormat), ((ExportFormat)(this.Instance)), "FilterFiles", typeof(string), new System.Type[0]);
             }
         }
 
@@ -557,7 +557,7 @@ namespace Steema.TeeChart.Export.Fakes
                 [ShimMethodAttribute("FilterFiles", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(ExportFormat), null, "FilterFiles", typeof(string), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ExportFormat), null, "FilterFiles", typeof(string), new System.Type[0]);
                 }
             }
         }

@@ -151,7 +151,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(Gauges), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(Gauges), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         /// <summary>

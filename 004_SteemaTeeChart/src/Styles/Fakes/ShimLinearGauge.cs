@@ -64,7 +64,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // Uncurrify turns the parameterless Action into an Action<LinearGauge> that takes
                 // the object as its first argument. base.Instance then limits the detour to this
                 // one object, and other LinearGauge objects keep their own behaviour.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge>(), typeof(LinearGauge), base.Instance, "CalcAxisRectangle", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge>(), typeof(LinearGauge), base.Instance, "CalcAxisRectangle", typeof(void));
             }
         }
         
@@ -73,7 +73,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("CalcNewRectangle", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge>(), typeof(LinearGauge), base.Instance, "CalcNewRectangle", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge>(), typeof(LinearGauge), base.Instance, "CalcNewRectangle", typeof(void));
             }
         }
         
@@ -82,7 +82,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("CalcOrigRectangle", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge>(), typeof(LinearGauge), base.Instance, "CalcOrigRectangle", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge>(), typeof(LinearGauge), base.Instance, "CalcOrigRectangle", typeof(void));
             }
         }
         
@@ -95,7 +95,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // exists yet to scope them to. The delegate receives the object under construction
                 // and replaces the constructor body. Fields the body would set stay at their
                 // defaults unless the delegate sets them.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, ".ctor", typeof(void));
             }
         }
         
@@ -110,7 +110,7 @@ namespace Steema.TeeChart.Styles.Fakes
             {
                 // The extra typeof(Chart) is the only thing that keeps this from replacing the
                 // parameterless constructor instead.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, ".ctor", typeof(void), typeof(Chart));
+                ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, ".ctor", typeof(void), typeof(Chart));
             }
         }
         
@@ -123,7 +123,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("get_Description", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<LinearGauge, string>(), typeof(LinearGauge), base.Instance, "get_Description", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<LinearGauge, string>(), typeof(LinearGauge), base.Instance, "get_Description", typeof(string));
             }
         }
         
@@ -132,7 +132,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("Draw", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge>(), typeof(LinearGauge), base.Instance, "Draw", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge>(), typeof(LinearGauge), base.Instance, "Draw", typeof(void));
             }
         }
         
@@ -141,7 +141,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawAxis", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge, Graphics3D>(), typeof(LinearGauge), base.Instance, "DrawAxis", typeof(void), typeof(Graphics3D));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge, Graphics3D>(), typeof(LinearGauge), base.Instance, "DrawAxis", typeof(void), typeof(Graphics3D));
             }
         }
         
@@ -150,7 +150,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawColorLines", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge, Graphics3D>(), typeof(LinearGauge), base.Instance, "DrawColorLines", typeof(void), typeof(Graphics3D));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge, Graphics3D>(), typeof(LinearGauge), base.Instance, "DrawColorLines", typeof(void), typeof(Graphics3D));
             }
         }
         
@@ -159,7 +159,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawFace", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge, Graphics3D>(), typeof(LinearGauge), base.Instance, "DrawFace", typeof(void), typeof(Graphics3D));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge, Graphics3D>(), typeof(LinearGauge), base.Instance, "DrawFace", typeof(void), typeof(Graphics3D));
             }
         }
         
@@ -168,7 +168,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawHand", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge, Graphics3D>(), typeof(LinearGauge), base.Instance, "DrawHand", typeof(void), typeof(Graphics3D));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge, Graphics3D>(), typeof(LinearGauge), base.Instance, "DrawHand", typeof(void), typeof(Graphics3D));
             }
         }
         
@@ -177,7 +177,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("DrawMaxValueIndicator", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge, Graphics3D>(), typeof(LinearGauge), base.Instance, "DrawMaxValueIndicator", typeof(void), typeof(Graphics3D));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge, Graphics3D>(), typeof(LinearGauge), base.Instance, "DrawMaxValueIndicator", typeof(void), typeof(Graphics3D));
             }
         }
         
@@ -186,7 +186,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("GetAxis", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge, Axis>(), typeof(LinearGauge), base.Instance, "GetAxis", typeof(Axis));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge, Axis>(), typeof(LinearGauge), base.Instance, "GetAxis", typeof(Axis));
             }
         }
         
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 // GetPixelValue that is int then double, matching a method that maps a double
                 // value to an int pixel. Swapping or dropping an entry makes the lookup miss the
                 // method.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge, double, int>(), typeof(LinearGauge), base.Instance, "GetPixelValue", typeof(int), typeof(double));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge, double, int>(), typeof(LinearGauge), base.Instance, "GetPixelValue", typeof(int), typeof(double));
             }
         }
         
@@ -212,7 +212,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("get_MaxValueIndicator", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<LinearGauge, GaugeSeriesPointer>(), typeof(LinearGauge), base.Instance, "get_MaxValueIndicator", typeof(GaugeSeriesPointer));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<LinearGauge, GaugeSeriesPointer>(), typeof(LinearGauge), base.Instance, "get_MaxValueIndicator", typeof(GaugeSeriesPointer));
             }
         }
         
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_MaxValueIndicator", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<LinearGauge, GaugeSeriesPointer>(), typeof(LinearGauge), base.Instance, "set_MaxValueIndicator", typeof(void), typeof(GaugeSeriesPointer));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<LinearGauge, GaugeSeriesPointer>(), typeof(LinearGauge), base.Instance, "set_MaxValueIndicator", typeof(void), typeof(GaugeSeriesPointer));
             }
         }
         
@@ -234,7 +234,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("PrepareForGallery", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge, bool>(), typeof(LinearGauge), base.Instance, "PrepareForGallery", typeof(void), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge, bool>(), typeof(LinearGauge), base.Instance, "PrepareForGallery", typeof(void), typeof(bool));
             }
         }
         
@@ -243,7 +243,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("SetChart", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge, Chart>(), typeof(LinearGauge), base.Instance, "SetChart", typeof(void), typeof(Chart));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge, Chart>(), typeof(LinearGauge), base.Instance, "SetChart", typeof(void), typeof(Chart));
             }
         }
         
@@ -252,7 +252,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("SetValue", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge, double>(), typeof(LinearGauge), base.Instance, "SetValue", typeof(void), typeof(double));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge, double>(), typeof(LinearGauge), base.Instance, "SetValue", typeof(void), typeof(double));
             }
         }
         
@@ -261,7 +261,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("SetValues", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<LinearGauge>(), typeof(LinearGauge), base.Instance, "SetValues", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LinearGauge>(), typeof(LinearGauge), base.Instance, "SetValues", typeof(void));
             }
         }
         
@@ -317,7 +317,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("get_UseValueColorPalette", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<LinearGauge, bool>(), typeof(LinearGauge), base.Instance, "get_UseValueColorPalette", typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<LinearGauge, bool>(), typeof(LinearGauge), base.Instance, "get_UseValueColorPalette", typeof(bool));
             }
         }
         
@@ -326,7 +326,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_UseValueColorPalette", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<LinearGauge, bool>(), typeof(LinearGauge), base.Instance, "set_UseValueColorPalette", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<LinearGauge, bool>(), typeof(LinearGauge), base.Instance, "set_UseValueColorPalette", typeof(void), typeof(bool));
             }
         }
         
@@ -353,7 +353,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("get_ValueAreaBrush", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<LinearGauge, ChartBrush>(), typeof(LinearGauge), base.Instance, "get_ValueAreaBrush", typeof(ChartBrush));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<LinearGauge, ChartBrush>(), typeof(LinearGauge), base.Instance, "get_ValueAreaBrush", typeof(ChartBrush));
             }
         }
         
@@ -362,7 +362,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_ValueAreaBrush", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<LinearGauge, ChartBrush>(), typeof(LinearGauge), base.Instance, "set_ValueAreaBrush", typeof(void), typeof(ChartBrush));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<LinearGauge, ChartBrush>(), typeof(LinearGauge), base.Instance, "set_ValueAreaBrush", typeof(void), typeof(ChartBrush));
             }
         }
         
@@ -375,7 +375,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("get_ValueColorPalette", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<LinearGauge, Color[]>(), typeof(LinearGauge), base.Instance, "get_ValueColorPalette", typeof(Color[]));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<LinearGauge, Color[]>(), typeof(LinearGauge), base.Instance, "get_ValueColorPalette", typeof(Color[]));
             }
         }
         
@@ -384,7 +384,7 @@ namespace Steema.TeeChart.Styles.Fakes
             [ShimMethod("set_ValueColorPalette", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<LinearGauge, Color[]>(), typeof(LinearGauge), base.Instance, "set_ValueColorPalette", typeof(void), typeof(Color[]));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<LinearGauge, Color[]>(), typeof(LinearGauge), base.Instance, "set_ValueColorPalette", typeof(void), typeof(Color[]));
             }
         }
         
@@ -403,7 +403,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // Same name and signature rules as the instance-scoped CalcAxisRectangle. Only
                     // the scope differs.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "CalcAxisRectangle", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "CalcAxisRectangle", typeof(void));
                 }
             }
             
@@ -412,7 +412,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("CalcNewRectangle", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "CalcNewRectangle", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "CalcNewRectangle", typeof(void));
                 }
             }
             
@@ -421,7 +421,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("CalcOrigRectangle", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "CalcOrigRectangle", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "CalcOrigRectangle", typeof(void));
                 }
             }
             
@@ -430,7 +430,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_Description", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, "get_Description", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, "get_Description", typeof(string));
                 }
             }
             
@@ -439,7 +439,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("Draw", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "Draw", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "Draw", typeof(void));
                 }
             }
             
@@ -448,7 +448,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawAxis", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "DrawAxis", typeof(void), typeof(Graphics3D));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "DrawAxis", typeof(void), typeof(Graphics3D));
                 }
             }
             
@@ -457,7 +457,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawColorLines", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "DrawColorLines", typeof(void), typeof(Graphics3D));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "DrawColorLines", typeof(void), typeof(Graphics3D));
                 }
             }
             
@@ -466,7 +466,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawFace", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "DrawFace", typeof(void), typeof(Graphics3D));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "DrawFace", typeof(void), typeof(Graphics3D));
                 }
             }
             
@@ -475,7 +475,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawHand", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "DrawHand", typeof(void), typeof(Graphics3D));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "DrawHand", typeof(void), typeof(Graphics3D));
                 }
             }
             
@@ -484,7 +484,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("DrawMaxValueIndicator", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "DrawMaxValueIndicator", typeof(void), typeof(Graphics3D));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "DrawMaxValueIndicator", typeof(void), typeof(Graphics3D));
                 }
             }
             
@@ -497,7 +497,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("GetAxis", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "GetAxis", typeof(Axis));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "GetAxis", typeof(Axis));
                 }
             }
             
@@ -510,7 +510,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("GetPixelValue", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "GetPixelValue", typeof(int), typeof(double));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "GetPixelValue", typeof(int), typeof(double));
                 }
             }
             
@@ -519,7 +519,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_MaxValueIndicator", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, "get_MaxValueIndicator", typeof(GaugeSeriesPointer));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, "get_MaxValueIndicator", typeof(GaugeSeriesPointer));
                 }
             }
             
@@ -528,7 +528,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_MaxValueIndicator", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, "set_MaxValueIndicator", typeof(void), typeof(GaugeSeriesPointer));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, "set_MaxValueIndicator", typeof(void), typeof(GaugeSeriesPointer));
                 }
             }
             
@@ -537,7 +537,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("PrepareForGallery", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "PrepareForGallery", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "PrepareForGallery", typeof(void), typeof(bool));
                 }
             }
             
@@ -546,7 +546,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("SetChart", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "SetChart", typeof(void), typeof(Chart));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "SetChart", typeof(void), typeof(Chart));
                 }
             }
             
@@ -559,7 +559,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("SetValue", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "SetValue", typeof(void), typeof(double));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "SetValue", typeof(void), typeof(double));
                 }
             }
             
@@ -568,7 +568,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("SetValues", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(LinearGauge), null, "SetValues", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LinearGauge), null, "SetValues", typeof(void));
                 }
             }
             
@@ -577,7 +577,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_UseValueColorPalette", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, "get_UseValueColorPalette", typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, "get_UseValueColorPalette", typeof(bool));
                 }
             }
             
@@ -590,7 +590,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_UseValueColorPalette", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, "set_UseValueColorPalette", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, "set_UseValueColorPalette", typeof(void), typeof(bool));
                 }
             }
             
@@ -599,7 +599,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_ValueAreaBrush", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, "get_ValueAreaBrush", typeof(ChartBrush));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, "get_ValueAreaBrush", typeof(ChartBrush));
                 }
             }
             
@@ -608,7 +608,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_ValueAreaBrush", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, "set_ValueAreaBrush", typeof(void), typeof(ChartBrush));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, "set_ValueAreaBrush", typeof(void), typeof(ChartBrush));
                 }
             }
             
@@ -617,7 +617,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("get_ValueColorPalette", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, "get_ValueColorPalette", typeof(Color[]));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, "get_ValueColorPalette", typeof(Color[]));
                 }
             }
             
@@ -630,7 +630,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 [ShimMethod("set_ValueColorPalette", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(LinearGauge), null, "set_ValueColorPalette", typeof(void), typeof(Color[]));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LinearGauge), null, "set_ValueColorPalette", typeof(void), typeof(Color[]));
                 }
             }
         }

@@ -410,7 +410,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 {
                     // An empty type array selects the overload with no parameters. It does not
                     // mean "any overload named Added".
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(Series), null, "Added", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Series), null, "Added", typeof(void), new Type[0]);
                 }
             }
 
@@ -636,7 +636,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 set
                 {
                     // Parameterless public method; the empty type array is what selects it.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(Series), null, "BeginUpdate", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Series), null, "BeginUpdate", typeof(void), new Type[0]);
                 }
             }
 

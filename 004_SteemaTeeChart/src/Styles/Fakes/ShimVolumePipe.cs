@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Styles.Fakes
                 FakesDelegates.Action<VolumePipe, Chart> handler = value;
                 // An empty array here would select the parameterless constructor instead. The
                 // single Chart entry is what keeps the two constructor shims apart.
-                ShimRuntime.SetShimPublicInstance((Delegate)handler, typeof(VolumePipe), null, ".ctor", typeof(void), new Type[] { typeof(Chart) });
+                ShimRuntime.SetShimPublicInstance(handler, typeof(VolumePipe), null, ".ctor", typeof(void), new Type[] { typeof(Chart) });
             }
         }
         /// <summary>访问 Description 上的 Get 的方法填充码设置</summary>

@@ -82,7 +82,7 @@ namespace Steema.TeeChart.Themes.Fakes
             
             // Passes null as the instance, so the body replaces the Chart constructor for every
             // new BlueSkyTheme. The object under construction is passed as the first argument.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)action, typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), null, ".ctor", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(action, typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), null, ".ctor", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
             }
         }
 
@@ -99,7 +99,7 @@ namespace Steema.TeeChart.Themes.Fakes
                 // SetDefaultValues is not public, hence the non-public setter. Uncurrify adapts
                 // the parameterless body to take the instance, and base.Instance limits the shim
                 // to the bound object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.BlueSkyTheme>(value), typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), base.Instance, "SetDefaultValues", typeof(void), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.BlueSkyTheme>(value), typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), base.Instance, "SetDefaultValues", typeof(void), new Type[] { });
             }
         }
 
@@ -113,7 +113,7 @@ namespace Steema.TeeChart.Themes.Fakes
             set {
                 // Affects only the bound instance. The AllInstances version below covers every
                 // object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.BlueSkyTheme, string>(value), typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), base.Instance, "ToString", typeof(string), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.BlueSkyTheme, string>(value), typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), base.Instance, "ToString", typeof(string), new Type[] { });
             }
         }
         #endregion
@@ -127,7 +127,7 @@ namespace Steema.TeeChart.Themes.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Apply", 20)]
             set {
                 // Bound to base.Instance, so other themes still run the real Apply.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.BlueSkyTheme, global::Steema.TeeChart.Chart>(value), typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), base.Instance, "Apply", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Steema.TeeChart.Themes.BlueSkyTheme, global::Steema.TeeChart.Chart>(value), typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), base.Instance, "Apply", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
             }
         }
 
@@ -150,7 +150,7 @@ namespace Steema.TeeChart.Themes.Fakes
                 set {
                     // A null instance applies the body to every BlueSkyTheme. The body already
                     // takes the object as its first argument, so no Uncurrify is needed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), null, "ToString", typeof(string), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), null, "ToString", typeof(string), new Type[] { });
                 }
             }
 
@@ -170,7 +170,7 @@ namespace Steema.TeeChart.Themes.Fakes
                 set {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Steema.TeeChart.Themes.BlueSkyTheme, global::Steema.TeeChart.Chart>         action = value;
                 
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)action, typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), null, "Apply", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(action, typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), null, "Apply", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart) });
                 }
             }
 
@@ -184,7 +184,7 @@ namespace Steema.TeeChart.Themes.Fakes
                 set {
                     // Same all-instances form for the non-public SetDefaultValues. The body
                     // receives the theme it runs on.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), null, "SetDefaultValues", typeof(void), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Themes.BlueSkyTheme), null, "SetDefaultValues", typeof(void), new Type[] { });
                 }
             }
 

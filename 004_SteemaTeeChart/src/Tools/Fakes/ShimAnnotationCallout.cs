@@ -45,7 +45,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // CloserPoint is registered as a non-public instance method; the return type and
                 // the Rectangle, Point parameter list must match the real signature, or no method
                 // is found to replace.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(behaviorValueDelegate)), typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "CloserPoint", typeof(System.Drawing.Point), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(behaviorValueDelegate, typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "CloserPoint", typeof(System.Drawing.Point), new Type[] {
                             typeof(System.Drawing.Rectangle),
                             typeof(System.Drawing.Point)});
             }
@@ -64,7 +64,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 FakesDelegates.Action<Steema.TeeChart.Tools.AnnotationCallout, Series> behaviorValueDelegate = value;
                 // A null instance makes the constructor shim apply to every AnnotationCallout
                 // built with a Series, since no wrapped instance exists before construction.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(behaviorValueDelegate)), typeof(Steema.TeeChart.Tools.AnnotationCallout), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(behaviorValueDelegate, typeof(Steema.TeeChart.Tools.AnnotationCallout), null, ".ctor", typeof(void), new Type[] {
                             typeof(Series)});
             }
         }
@@ -77,7 +77,7 @@ namespace Steema.TeeChart.Tools.Fakes
             set {
                 // The empty Type array declares that the getter takes no parameters; it must stay
                 // empty to match get_XPosition.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AnnotationCallout, int>(value))), typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "get_XPosition", typeof(int), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AnnotationCallout, int>(value), typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "get_XPosition", typeof(int), new Type[0]);
             }
         }
         
@@ -92,7 +92,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 FakesDelegates.Action<Steema.TeeChart.Tools.AnnotationCallout, int> behaviorValueDelegate = FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AnnotationCallout, int>(value);
                 // Only the wrapped Instance is affected; other AnnotationCallout objects keep
                 // their real XPosition setter.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(behaviorValueDelegate)), typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "set_XPosition", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(behaviorValueDelegate, typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "set_XPosition", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -105,7 +105,7 @@ namespace Steema.TeeChart.Tools.Fakes
             set {
                 // Same pattern as XPosition: the replacement runs only when YPosition is read on
                 // the wrapped instance.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AnnotationCallout, int>(value))), typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "get_YPosition", typeof(int), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AnnotationCallout, int>(value), typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "get_YPosition", typeof(int), new Type[0]);
             }
         }
         
@@ -116,7 +116,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("set_YPosition", 20)]
             set {
                 FakesDelegates.Action<Steema.TeeChart.Tools.AnnotationCallout, int> behaviorValueDelegate = FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AnnotationCallout, int>(value);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(behaviorValueDelegate)), typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "set_YPosition", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(behaviorValueDelegate, typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "set_YPosition", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -129,7 +129,7 @@ namespace Steema.TeeChart.Tools.Fakes
             set {
                 // Same pattern as XPosition: the replacement runs only when ZPosition is read on
                 // the wrapped instance.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AnnotationCallout, int>(value))), typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "get_ZPosition", typeof(int), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AnnotationCallout, int>(value), typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "get_ZPosition", typeof(int), new Type[0]);
             }
         }
         
@@ -140,7 +140,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("set_ZPosition", 20)]
             set {
                 FakesDelegates.Action<Steema.TeeChart.Tools.AnnotationCallout, int> behaviorValueDelegate = FakesExtensions.Uncurrify<Steema.TeeChart.Tools.AnnotationCallout, int>(value);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(behaviorValueDelegate)), typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "set_ZPosition", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(behaviorValueDelegate, typeof(Steema.TeeChart.Tools.AnnotationCallout), Instance, "set_ZPosition", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -222,7 +222,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     FakesDelegates.Func<Steema.TeeChart.Tools.AnnotationCallout, System.Drawing.Rectangle, System.Drawing.Point, System.Drawing.Point> behaviorValueDelegate = value;
                     // A null instance with the non-public registration replaces CloserPoint on all
                     // instances; the parameter types must still match exactly.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(behaviorValueDelegate)), typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "CloserPoint", typeof(System.Drawing.Point), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(behaviorValueDelegate, typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "CloserPoint", typeof(System.Drawing.Point), new Type[] {
                                 typeof(System.Drawing.Rectangle),
                                 typeof(System.Drawing.Point)});
                 }
@@ -236,7 +236,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 set {
                     // The test delegate receives the instance being read, so one replacement can
                     // still return different values per object.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "get_XPosition", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "get_XPosition", typeof(int), new Type[0]);
                 }
             }
             
@@ -249,7 +249,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     // Receives both the instance and the new value, letting a test record
                     // assignments for any object.
                     FakesDelegates.Action<Steema.TeeChart.Tools.AnnotationCallout, int> behaviorValueDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(behaviorValueDelegate)), typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "set_XPosition", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(behaviorValueDelegate, typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "set_XPosition", typeof(void), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -261,7 +261,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_YPosition", 20)]
                 set {
                     // Same all-instance pattern as XPositionGet, applied to the YPosition getter.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "get_YPosition", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "get_YPosition", typeof(int), new Type[0]);
                 }
             }
             
@@ -272,7 +272,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("set_YPosition", 20)]
                 set {
                     FakesDelegates.Action<Steema.TeeChart.Tools.AnnotationCallout, int> behaviorValueDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(behaviorValueDelegate)), typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "set_YPosition", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(behaviorValueDelegate, typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "set_YPosition", typeof(void), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -284,7 +284,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_ZPosition", 20)]
                 set {
                     // Same all-instance pattern as XPositionGet, applied to the ZPosition getter.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "get_ZPosition", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "get_ZPosition", typeof(int), new Type[0]);
                 }
             }
             
@@ -297,7 +297,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     FakesDelegates.Action<Steema.TeeChart.Tools.AnnotationCallout, int> behaviorValueDelegate = value;
                     // The void return type and the single int parameter must match set_ZPosition
                     // for the registration to take effect.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(behaviorValueDelegate)), typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "set_ZPosition", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(behaviorValueDelegate, typeof(Steema.TeeChart.Tools.AnnotationCallout), null, "set_ZPosition", typeof(void), new Type[] {
                                 typeof(int)});
                 }
             }

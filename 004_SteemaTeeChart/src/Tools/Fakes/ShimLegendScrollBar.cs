@@ -100,7 +100,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The null instance means this replaces the parameterless constructor for every
                 // object built while the shim is active.
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(LegendScrollBar), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(LegendScrollBar), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
@@ -111,7 +111,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The Type array must match the real signature exactly. Here it selects the
                 // constructor that takes a Chart, not the parameterless one.
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(LegendScrollBar), null, ".ctor", typeof(void), new Type[] { typeof(Chart) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(LegendScrollBar), null, ".ctor", typeof(void), new Type[] { typeof(Chart) });
             }
         }
 
@@ -122,7 +122,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // Uncurrify turns the receiver-free Func<int> into one that takes the
                 // LegendScrollBar first. Passing base.Instance limits it to this object.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<LegendScrollBar, int>(), typeof(LegendScrollBar), base.Instance, "CurrentCount", typeof(int), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LegendScrollBar, int>(), typeof(LegendScrollBar), base.Instance, "CurrentCount", typeof(int), new Type[0]);
             }
         }
 
@@ -131,7 +131,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("DeltaMain", 0x24)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<LegendScrollBar, int>(), typeof(LegendScrollBar), base.Instance, "DeltaMain", typeof(int), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LegendScrollBar, int>(), typeof(LegendScrollBar), base.Instance, "DeltaMain", typeof(int), new Type[0]);
             }
         }
 
@@ -140,7 +140,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("GetPosition", 0x24)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<LegendScrollBar, int>(), typeof(LegendScrollBar), base.Instance, "GetPosition", typeof(int), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LegendScrollBar, int>(), typeof(LegendScrollBar), base.Instance, "GetPosition", typeof(int), new Type[0]);
             }
         }
 
@@ -149,7 +149,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("get_L", 0x24)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<LegendScrollBar, Legend>(), typeof(LegendScrollBar), base.Instance, "get_L", typeof(Legend), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LegendScrollBar, Legend>(), typeof(LegendScrollBar), base.Instance, "get_L", typeof(Legend), new Type[0]);
             }
         }
 
@@ -160,7 +160,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The int in the parameter list picks the SetIPosition overload. It also explains
                 // the Int32 suffix on the property name.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<LegendScrollBar, int>(), typeof(LegendScrollBar), base.Instance, "SetIPosition", typeof(void), new Type[] { typeof(int) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LegendScrollBar, int>(), typeof(LegendScrollBar), base.Instance, "SetIPosition", typeof(void), new Type[] { typeof(int) });
             }
         }
 
@@ -169,7 +169,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("ShouldDraw", 0x24)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<LegendScrollBar, bool>(), typeof(LegendScrollBar), base.Instance, "ShouldDraw", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LegendScrollBar, bool>(), typeof(LegendScrollBar), base.Instance, "ShouldDraw", typeof(bool), new Type[0]);
             }
         }
 
@@ -181,7 +181,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // get_Summary is registered through the public-member path, while the other
                 // methods here go through the non-public one. Moving a member between the two
                 // paths would stop the shim from matching.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<LegendScrollBar, string>(), typeof(LegendScrollBar), base.Instance, "get_Summary", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<LegendScrollBar, string>(), typeof(LegendScrollBar), base.Instance, "get_Summary", typeof(string), new Type[0]);
             }
         }
 
@@ -190,7 +190,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("TotalCount", 0x24)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<LegendScrollBar, int>(), typeof(LegendScrollBar), base.Instance, "TotalCount", typeof(int), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LegendScrollBar, int>(), typeof(LegendScrollBar), base.Instance, "TotalCount", typeof(int), new Type[0]);
             }
         }
 
@@ -203,7 +203,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 {
                     // A null instance registers the replacement for every LegendScrollBar. The
                     // delegate gets the receiver as its first argument.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(LegendScrollBar), null, "CurrentCount", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LegendScrollBar), null, "CurrentCount", typeof(int), new Type[0]);
                 }
             }
 
@@ -212,7 +212,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("DeltaMain", 0x24)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(LegendScrollBar), null, "DeltaMain", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LegendScrollBar), null, "DeltaMain", typeof(int), new Type[0]);
                 }
             }
 
@@ -221,7 +221,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("GetPosition", 0x24)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(LegendScrollBar), null, "GetPosition", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LegendScrollBar), null, "GetPosition", typeof(int), new Type[0]);
                 }
             }
 
@@ -230,7 +230,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_L", 0x24)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(LegendScrollBar), null, "get_L", typeof(Legend), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LegendScrollBar), null, "get_L", typeof(Legend), new Type[0]);
                 }
             }
 
@@ -239,7 +239,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("SetIPosition", 0x24)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(LegendScrollBar), null, "SetIPosition", typeof(void), new Type[] { typeof(int) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LegendScrollBar), null, "SetIPosition", typeof(void), new Type[] { typeof(int) });
                 }
             }
 
@@ -248,7 +248,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("ShouldDraw", 0x24)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(LegendScrollBar), null, "ShouldDraw", typeof(bool), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LegendScrollBar), null, "ShouldDraw", typeof(bool), new Type[0]);
                 }
             }
 
@@ -257,7 +257,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_Summary", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(LegendScrollBar), null, "get_Summary", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LegendScrollBar), null, "get_Summary", typeof(string), new Type[0]);
                 }
             }
 
@@ -266,7 +266,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("TotalCount", 0x24)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(LegendScrollBar), null, "TotalCount", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LegendScrollBar), null, "TotalCount", typeof(int), new Type[0]);
                 }
             }
         }

@@ -52,7 +52,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // Passing null as the instance makes this detour apply to every object built
                 // through the int constructor. The delegate receives the new object first and the
                 // int argument second.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollBarSetPositionEventArgs), null, ".ctor", typeof(void), new Type[] { typeof(int)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollBarSetPositionEventArgs), null, ".ctor", typeof(void), new Type[] { typeof(int)});
             }
         }
 
@@ -63,7 +63,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // Uncurrify adapts the instance-free getter to the receiver-first form the runtime
                 // calls. base.Instance ties the detour to the wrapped object only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollBarSetPositionEventArgs, int>(), typeof(global::Steema.TeeChart.Tools.ScrollBarSetPositionEventArgs), base.Instance, "get_Position", typeof(int), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollBarSetPositionEventArgs, int>(), typeof(global::Steema.TeeChart.Tools.ScrollBarSetPositionEventArgs), base.Instance, "get_Position", typeof(int), new Type[] { });
             }
         }
 
@@ -74,7 +74,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_Position", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollBarSetPositionEventArgs), null, "get_Position", typeof(int), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollBarSetPositionEventArgs), null, "get_Position", typeof(int), new Type[] { });
                 }
             }
         }

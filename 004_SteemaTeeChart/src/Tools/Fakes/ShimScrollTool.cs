@@ -39,7 +39,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // Uncurrify adapts the instance-free delegate to the receiver-first form the
                 // runtime calls. base.Instance limits the detour to the wrapped tool.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollAttributes>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_Attributes", typeof(global::Steema.TeeChart.Tools.ScrollAttributes), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollAttributes>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_Attributes", typeof(global::Steema.TeeChart.Tools.ScrollAttributes), new Type[] { });
             }
         }
 
@@ -50,7 +50,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // Shimming only this setter leaves the real getter in place, so reads still reach
                 // the real property unless AttributesGet is shimmed too.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollAttributes>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "set_Attributes", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollAttributes)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollAttributes>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "set_Attributes", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollAttributes)});
             }
         }
 
@@ -120,7 +120,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // The detour runs in place of the real parameterless constructor for every
                 // ScrollTool. The delegate receives the object being built, which a test can wrap
                 // with new ShimScrollTool(instance) to shim it further.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, ".ctor", typeof(void), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, ".ctor", typeof(void), new Type[] { });
             }
         }
 
@@ -132,7 +132,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // The single Chart entry in the type array selects this constructor. It is
                 // registered apart from the parameterless one, so shimming one leaves the other
                 // real.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, ".ctor", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, ".ctor", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart)});
             }
         }
 
@@ -143,7 +143,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // Description has only a getter shim here, so its value can be replaced but not
                 // intercepted on write.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, string>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_Description", typeof(string), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, string>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_Description", typeof(string), new Type[] { });
             }
         }
 
@@ -152,7 +152,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("get_MouseAction", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollMouseAction>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_MouseAction", typeof(global::Steema.TeeChart.Tools.ScrollMouseAction), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollMouseAction>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_MouseAction", typeof(global::Steema.TeeChart.Tools.ScrollMouseAction), new Type[] { });
             }
         }
 
@@ -161,7 +161,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("set_MouseAction", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollMouseAction>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "set_MouseAction", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollMouseAction)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollMouseAction>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "set_MouseAction", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollMouseAction)});
             }
         }
 
@@ -170,7 +170,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("get_SegmentViewUnits", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollToolViewUnit>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_SegmentViewUnits", typeof(global::Steema.TeeChart.Tools.ScrollToolViewUnit), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollToolViewUnit>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_SegmentViewUnits", typeof(global::Steema.TeeChart.Tools.ScrollToolViewUnit), new Type[] { });
             }
         }
 
@@ -179,7 +179,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("set_SegmentViewUnits", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollToolViewUnit>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "set_SegmentViewUnits", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollToolViewUnit)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Tools.ScrollToolViewUnit>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "set_SegmentViewUnits", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollToolViewUnit)});
             }
         }
 
@@ -188,7 +188,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("get_StartPosition", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, int>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_StartPosition", typeof(int), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, int>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_StartPosition", typeof(int), new Type[] { });
             }
         }
 
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The int entry in the type array selects the setter's parameter, while the
                 // getter's empty array marks it as parameterless.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, int>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "set_StartPosition", typeof(void), new Type[] { typeof(int)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, int>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "set_StartPosition", typeof(void), new Type[] { typeof(int)});
             }
         }
 
@@ -209,7 +209,7 @@ namespace Steema.TeeChart.Tools.Fakes
             set
             {
                 // Summary, like Description, can only have its getter replaced through this class.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, string>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_Summary", typeof(string), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, string>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_Summary", typeof(string), new Type[] { });
             }
         }
 
@@ -220,7 +220,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The getter and setter of ViewSegmentSize are detoured separately. Replacing one
                 // does not make the other consistent with it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, int>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_ViewSegmentSize", typeof(int), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, int>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "get_ViewSegmentSize", typeof(int), new Type[] { });
             }
         }
 
@@ -229,7 +229,7 @@ namespace Steema.TeeChart.Tools.Fakes
             [ShimMethod("set_ViewSegmentSize", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, int>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "set_ViewSegmentSize", typeof(void), new Type[] { typeof(int)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, int>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "set_ViewSegmentSize", typeof(void), new Type[] { typeof(int)});
             }
         }
 
@@ -241,7 +241,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // getPercent is not public, so this uses the non-public registration and the
                 // attribute carries NonPublic. Both must agree with the member's visibility for it
                 // to be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, double, int>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "getPercent", typeof(int), new Type[] { typeof(double)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, double, int>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "getPercent", typeof(int), new Type[] { typeof(double)});
             }
         }
 
@@ -252,7 +252,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // initScrollVars is public, so unlike its non-public neighbours it goes through
                 // the public registration.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Chart>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "initScrollVars", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool, global::Steema.TeeChart.Chart>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "initScrollVars", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart)});
             }
         }
 
@@ -263,7 +263,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // This takes the same non-public path as getPercent. The empty type array selects
                 // the parameterless method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "setScrollPages", typeof(void), new Type[] { });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Steema.TeeChart.Tools.ScrollTool>(), typeof(global::Steema.TeeChart.Tools.ScrollTool), base.Instance, "setScrollPages", typeof(void), new Type[] { });
             }
         }
 
@@ -279,7 +279,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_Attributes", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_Attributes", typeof(global::Steema.TeeChart.Tools.ScrollAttributes), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_Attributes", typeof(global::Steema.TeeChart.Tools.ScrollAttributes), new Type[] { });
                 }
             }
 
@@ -288,7 +288,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("set_Attributes", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "set_Attributes", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollAttributes)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "set_Attributes", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollAttributes)});
                 }
             }
 
@@ -297,7 +297,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_Description", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_Description", typeof(string), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_Description", typeof(string), new Type[] { });
                 }
             }
 
@@ -314,7 +314,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     // int would not match the ref parameters, and the detour would not attach. A
                     // library delegate type is used because Func cannot declare ref parameters.
                     // Its first type is the tool and its last is the string result.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "GenerateImageList", typeof(string), new Type[] { typeof(MemoryStream).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::Steema.TeeChart.Export.ImageExportFormat), typeof(string)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "GenerateImageList", typeof(string), new Type[] { typeof(MemoryStream).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::Steema.TeeChart.Export.ImageExportFormat), typeof(string)});
                 }
             }
 
@@ -323,7 +323,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_MouseAction", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_MouseAction", typeof(global::Steema.TeeChart.Tools.ScrollMouseAction), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_MouseAction", typeof(global::Steema.TeeChart.Tools.ScrollMouseAction), new Type[] { });
                 }
             }
 
@@ -332,7 +332,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("set_MouseAction", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "set_MouseAction", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollMouseAction)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "set_MouseAction", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollMouseAction)});
                 }
             }
 
@@ -341,7 +341,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_SegmentViewUnits", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_SegmentViewUnits", typeof(global::Steema.TeeChart.Tools.ScrollToolViewUnit), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_SegmentViewUnits", typeof(global::Steema.TeeChart.Tools.ScrollToolViewUnit), new Type[] { });
                 }
             }
 
@@ -350,7 +350,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("set_SegmentViewUnits", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "set_SegmentViewUnits", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollToolViewUnit)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "set_SegmentViewUnits", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Tools.ScrollToolViewUnit)});
                 }
             }
 
@@ -359,7 +359,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_StartPosition", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_StartPosition", typeof(int), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_StartPosition", typeof(int), new Type[] { });
                 }
             }
 
@@ -368,7 +368,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("set_StartPosition", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "set_StartPosition", typeof(void), new Type[] { typeof(int)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "set_StartPosition", typeof(void), new Type[] { typeof(int)});
                 }
             }
 
@@ -377,7 +377,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_Summary", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_Summary", typeof(string), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_Summary", typeof(string), new Type[] { });
                 }
             }
 
@@ -386,7 +386,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("get_ViewSegmentSize", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_ViewSegmentSize", typeof(int), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "get_ViewSegmentSize", typeof(int), new Type[] { });
                 }
             }
 
@@ -395,7 +395,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("set_ViewSegmentSize", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "set_ViewSegmentSize", typeof(void), new Type[] { typeof(int)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "set_ViewSegmentSize", typeof(void), new Type[] { typeof(int)});
                 }
             }
 
@@ -406,7 +406,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 {
                     // This registers the non-public method for every tool. The double argument
                     // follows the tool in the delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "getPercent", typeof(int), new Type[] { typeof(double)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "getPercent", typeof(int), new Type[] { typeof(double)});
                 }
             }
 
@@ -415,7 +415,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("initScrollVars", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "initScrollVars", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "initScrollVars", typeof(void), new Type[] { typeof(global::Steema.TeeChart.Chart)});
                 }
             }
 
@@ -424,7 +424,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("setScrollPages", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "setScrollPages", typeof(void), new Type[] { });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Steema.TeeChart.Tools.ScrollTool), null, "setScrollPages", typeof(void), new Type[] { });
                 }
             }
         }

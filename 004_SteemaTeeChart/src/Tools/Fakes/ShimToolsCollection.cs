@@ -51,7 +51,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 Type[] parameterTypes = new Type[1];
                 parameterTypes[0] = typeof (Tool);
                 // Passing Instance rather than null limits the detour to this one collection.
-                ShimRuntime.SetShimPublicInstance((Delegate) function, type, (object) instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(function, type, (object) instance, name, returnType, parameterTypes);
             }
         }
 
@@ -68,7 +68,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // typeof(Type) selects the Add overload that takes a type instead of a tool
                 // object.
                 parameterTypes[0] = typeof (Type);
-                ShimRuntime.SetShimPublicInstance((Delegate) function, type, (object) instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(function, type, (object) instance, name, returnType, parameterTypes);
             }
         }
 
@@ -134,7 +134,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The empty type array selects the parameterless Clear and keeps it apart from
                 // Clear(bool) below.
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<ToolsCollection>(value), typeof (ToolsCollection), (object) this.Instance, "Clear", typeof (void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<ToolsCollection>(value), typeof (ToolsCollection), (object) this.Instance, "Clear", typeof (void), new Type[0]);
             }
         }
 
@@ -151,7 +151,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // typeof(bool) selects Clear(bool). The delegate receives the flag exactly as the
                 // caller passed it.
                 parameterTypes[0] = typeof (bool);
-                ShimRuntime.SetShimPublicInstance((Delegate) action, type, (object) instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(action, type, (object) instance, name, returnType, parameterTypes);
             }
         }
 
@@ -172,7 +172,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 parameterTypes[0] = typeof (Chart);
                 // The null instance makes this apply to every construction through
                 // ToolsCollection(Chart).
-                ShimRuntime.SetShimPublicInstance((Delegate) action, type, (object) null, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(action, type, (object) null, name, returnType, parameterTypes);
             }
         }
 
@@ -189,7 +189,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // The Tool parameter type must match IndexOf's declared signature exactly, or no
                 // method is found.
                 parameterTypes[0] = typeof (Tool);
-                ShimRuntime.SetShimPublicInstance((Delegate) function, type, (object) instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(function, type, (object) instance, name, returnType, parameterTypes);
             }
         }
 
@@ -206,7 +206,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 Type returnType = typeof (Tool);
                 Type[] parameterTypes = new Type[1];
                 parameterTypes[0] = typeof (int);
-                ShimRuntime.SetShimPublicInstance((Delegate) function, type, (object) instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(function, type, (object) instance, name, returnType, parameterTypes);
             }
         }
 
@@ -224,7 +224,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 Type[] parameterTypes = new Type[2];
                 parameterTypes[0] = typeof (int);
                 parameterTypes[1] = typeof (Tool);
-                ShimRuntime.SetShimPublicInstance((Delegate) action, type, (object) instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(action, type, (object) instance, name, returnType, parameterTypes);
             }
         }
 
@@ -243,7 +243,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 parameterTypes[0] = typeof (Tool);
                 // MoveDown is not public, so it must be registered through the non-public call.
                 // The public one would not find it.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) action, type, (object) instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(action, type, (object) instance, name, returnType, parameterTypes);
             }
         }
 
@@ -259,7 +259,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 Type[] parameterTypes = new Type[1];
                 parameterTypes[0] = typeof (Tool);
                 // MoveUp is also non-public, so it is registered the same way as MoveDown.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) action, type, (object) instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(action, type, (object) instance, name, returnType, parameterTypes);
             }
         }
 
@@ -277,7 +277,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // The second parameter is object, not Tool, to match the declared signature.
                 // Declaring Tool here would match nothing.
                 parameterTypes[1] = typeof (object);
-                ShimRuntime.SetShimNonPublicInstance((Delegate) action, type, (object) instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(action, type, (object) instance, name, returnType, parameterTypes);
             }
         }
 
@@ -292,7 +292,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 Type returnType = typeof (void);
                 Type[] parameterTypes = new Type[1];
                 parameterTypes[0] = typeof (Tool);
-                ShimRuntime.SetShimPublicInstance((Delegate) action, type, (object) instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(action, type, (object) instance, name, returnType, parameterTypes);
             }
         }
 
@@ -314,7 +314,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     Type[] parameterTypes = new Type[1];
                     // Selects Add(Tool), as in the per-instance setter.
                     parameterTypes[0] = typeof (Tool);
-                    ShimRuntime.SetShimPublicInstance((Delegate) instanceMethod, type, (object) null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(instanceMethod, type, (object) null, name, returnType, parameterTypes);
                 }
             }
 
@@ -329,7 +329,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     Type[] parameterTypes = new Type[1];
                     // Selects Add(Type). The two Add setters differ only in this entry.
                     parameterTypes[0] = typeof (Type);
-                    ShimRuntime.SetShimPublicInstance((Delegate) instanceMethod, type, (object) null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(instanceMethod, type, (object) null, name, returnType, parameterTypes);
                 }
             }
 
@@ -338,7 +338,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Clear", 20)] set
                 {
                     // The empty type array again selects the parameterless Clear.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (ToolsCollection), (object) null, "Clear", typeof (void), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof (ToolsCollection), (object) null, "Clear", typeof (void), new Type[0]);
                 }
             }
 
@@ -353,7 +353,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     Type[] parameterTypes = new Type[1];
                     parameterTypes[0] = typeof (bool);
                     // Selects Clear(bool) for all instances.
-                    ShimRuntime.SetShimPublicInstance((Delegate) instanceMethod, type, (object) null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(instanceMethod, type, (object) null, name, returnType, parameterTypes);
                 }
             }
 
@@ -367,7 +367,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     Type returnType = typeof (int);
                     Type[] parameterTypes = new Type[1];
                     parameterTypes[0] = typeof (Tool);
-                    ShimRuntime.SetShimPublicInstance((Delegate) instanceMethod, type, (object) null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(instanceMethod, type, (object) null, name, returnType, parameterTypes);
                 }
             }
 
@@ -381,7 +381,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     Type returnType = typeof (Tool);
                     Type[] parameterTypes = new Type[1];
                     parameterTypes[0] = typeof (int);
-                    ShimRuntime.SetShimPublicInstance((Delegate) instanceMethod, type, (object) null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(instanceMethod, type, (object) null, name, returnType, parameterTypes);
                 }
             }
 
@@ -397,7 +397,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     parameterTypes[0] = typeof (int);
                     parameterTypes[1] = typeof (Tool);
                     // The index comes first and the tool second, as in the per-instance setter.
-                    ShimRuntime.SetShimPublicInstance((Delegate) instanceMethod, type, (object) null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(instanceMethod, type, (object) null, name, returnType, parameterTypes);
                 }
             }
 
@@ -413,7 +413,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     parameterTypes[0] = typeof (Tool);
                     // Non-public, like the per-instance MoveDown, so the public registration would
                     // not match.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) instanceMethod, type, (object) null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(instanceMethod, type, (object) null, name, returnType, parameterTypes);
                 }
             }
 
@@ -428,7 +428,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     Type[] parameterTypes = new Type[1];
                     parameterTypes[0] = typeof (Tool);
                     // Non-public, like the per-instance MoveUp.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) instanceMethod, type, (object) null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(instanceMethod, type, (object) null, name, returnType, parameterTypes);
                 }
             }
 
@@ -445,7 +445,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     parameterTypes[1] = typeof (object);
                     // OnInsertComplete is non-public, and its second parameter is object, as in
                     // the per-instance setter.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) instanceMethod, type, (object) null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(instanceMethod, type, (object) null, name, returnType, parameterTypes);
                 }
             }
 
@@ -459,7 +459,7 @@ namespace Steema.TeeChart.Tools.Fakes
                     Type returnType = typeof (void);
                     Type[] parameterTypes = new Type[1];
                     parameterTypes[0] = typeof (Tool);
-                    ShimRuntime.SetShimPublicInstance((Delegate) instanceMethod, type, (object) null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(instanceMethod, type, (object) null, name, returnType, parameterTypes);
                 }
             }
         }

@@ -50,7 +50,7 @@ namespace Steema.TeeChart.Tools.Fakes
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)] set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (ZoomAttributes), (object) null, ".ctor", typeof (void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof (ZoomAttributes), (object) null, ".ctor", typeof (void), new Type[0]);
             }
         }
     }

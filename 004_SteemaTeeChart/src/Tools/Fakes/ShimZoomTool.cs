@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // Constructor replacement is static and uses a null instance because there is no
                 // object to bind to yet. The delegate receives the ZoomTool being constructed as
                 // its first argument. The empty type array selects the parameterless constructor.
-                ShimRuntime.SetShimPublicInstance(((Delegate)value), typeof(ZoomTool), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(ZoomTool), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
@@ -212,7 +212,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // Both constructor setters register under the same ".ctor" name. Only the Chart
                 // entry in the parameter array separates this overload from the parameterless one.
-                ShimRuntime.SetShimPublicInstance(((Delegate)value), typeof(ZoomTool), null, ".ctor", typeof(void), new Type[] { typeof(Chart) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(ZoomTool), null, ".ctor", typeof(void), new Type[] { typeof(Chart) });
             }
         }
         
@@ -329,7 +329,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // SetCurrentZoom is public, so it is registered through SetShimPublicInstance with
                 // the request followed by the list.
-                ShimRuntime.SetShimPublicInstance(((Delegate)FakesExtensions.Uncurrify<ZoomTool, HttpRequest, ArrayList, ArrayList>(value)), typeof(ZoomTool), ((ZoomTool)(this.Instance)), "SetCurrentZoom", typeof(ArrayList), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<ZoomTool, HttpRequest, ArrayList, ArrayList>(value), typeof(ZoomTool), ((ZoomTool)(this.Instance)), "SetCurrentZoom", typeof(ArrayList), new Type[] {
                                                                                                                                                                                                                                                                                                          typeof(System.Web.HttpRequest), 
                                                                                                                                                                                                                                                                                                          typeof(ArrayList)
                                                                                                                                                                                                                                                                                                      });
@@ -345,7 +345,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The NameValueCollection is the last of three parameters. That is the only
                 // difference from the two-argument request/list overload above.
-                ShimRuntime.SetShimPublicInstance(((Delegate)FakesExtensions.Uncurrify<ZoomTool, HttpRequest, ArrayList, NameValueCollection, ArrayList>(value)), typeof(ZoomTool), ((ZoomTool)(this.Instance)), "SetCurrentZoom", typeof(ArrayList), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<ZoomTool, HttpRequest, ArrayList, NameValueCollection, ArrayList>(value), typeof(ZoomTool), ((ZoomTool)(this.Instance)), "SetCurrentZoom", typeof(ArrayList), new Type[] {
                                                                                                                                                                                                                                                                                                                                                                  typeof(System.Web.HttpRequest), 
                                                                                                                                                                                                                                                                                                                                                                  typeof(ArrayList), 
                                                                                                                                                                                                                                                                                                                                                                  typeof(NameValueCollection)
@@ -363,7 +363,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 // The four SetCurrentZoom overloads differ only in their parameter arrays. Here
                 // the Hashtable comes before the ArrayList; swapping the order would target a
                 // different signature.
-                ShimRuntime.SetShimPublicInstance(((Delegate)FakesExtensions.Uncurrify<ZoomTool, HttpRequest, Hashtable, ArrayList, ArrayList>(value)), typeof(ZoomTool), ((ZoomTool)(this.Instance)), "SetCurrentZoom", typeof(ArrayList), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<ZoomTool, HttpRequest, Hashtable, ArrayList, ArrayList>(value), typeof(ZoomTool), ((ZoomTool)(this.Instance)), "SetCurrentZoom", typeof(ArrayList), new Type[] {
                                                                                                                                                                                                                                                                                                                                                                  typeof(System.Web.HttpRequest), 
                                                                                                                                                                                                                                                                                                                                                                  typeof(Hashtable), 
                                                                                                                                                                                                                                                                                                                                                                  typeof(ArrayList)
@@ -380,7 +380,7 @@ namespace Steema.TeeChart.Tools.Fakes
             {
                 // The string sits between the request and the list. This order must match the real
                 // overload, or this setter will not address it.
-                ShimRuntime.SetShimPublicInstance(((Delegate)FakesExtensions.Uncurrify<ZoomTool, HttpRequest, string, ArrayList, ArrayList>(value)), typeof(ZoomTool), ((ZoomTool)(this.Instance)), "SetCurrentZoom", typeof(ArrayList), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<ZoomTool, HttpRequest, string, ArrayList, ArrayList>(value), typeof(ZoomTool), ((ZoomTool)(this.Instance)), "SetCurrentZoom", typeof(ArrayList), new Type[] {
                                                                                                                                                                                                                                                                                                                                                                  typeof(System.Web.HttpRequest), 
                                                                                                                                                                                                                                                                                                                                                                  typeof(string), 
                                                                                                                                                                                                                                                                                                                                                                  typeof(ArrayList)
@@ -712,7 +712,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 {
                     // For every instance, the delegate's first parameter is the ZoomTool being
                     // called, followed by the real parameters in their declared order.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)value), typeof(ZoomTool), null, "SetCurrentZoom", typeof(ArrayList), new Type[] { typeof(System.Web.HttpRequest), typeof(ArrayList) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ZoomTool), null, "SetCurrentZoom", typeof(ArrayList), new Type[] { typeof(System.Web.HttpRequest), typeof(ArrayList) });
                 }
             }
             
@@ -724,7 +724,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("SetCurrentZoom", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)value), typeof(ZoomTool), null, "SetCurrentZoom", typeof(ArrayList), new Type[] { typeof(System.Web.HttpRequest), typeof(ArrayList), typeof(NameValueCollection) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ZoomTool), null, "SetCurrentZoom", typeof(ArrayList), new Type[] { typeof(System.Web.HttpRequest), typeof(ArrayList), typeof(NameValueCollection) });
                 }
             }
             
@@ -738,7 +738,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 {
                     // The Hashtable comes before the ArrayList here, which is what distinguishes
                     // this overload from the other SetCurrentZoom forms.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)value), typeof(ZoomTool), null, "SetCurrentZoom", typeof(ArrayList), new Type[] { typeof(System.Web.HttpRequest), typeof(Hashtable), typeof(ArrayList) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ZoomTool), null, "SetCurrentZoom", typeof(ArrayList), new Type[] { typeof(System.Web.HttpRequest), typeof(Hashtable), typeof(ArrayList) });
                 }
             }
             
@@ -750,7 +750,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 [ShimMethod("SetCurrentZoom", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)value), typeof(ZoomTool), null, "SetCurrentZoom", typeof(ArrayList), new Type[] { typeof(System.Web.HttpRequest), typeof(string), typeof(ArrayList) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(ZoomTool), null, "SetCurrentZoom", typeof(ArrayList), new Type[] { typeof(System.Web.HttpRequest), typeof(string), typeof(ArrayList) });
                 }
             }
             
@@ -881,7 +881,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 {
                     // The lowercase member name must match as written. A null instance applies the
                     // replacement to every ZoomTool.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)value), typeof(ZoomTool), null, "getZoomArgs", typeof(Hashtable), new Type[] { typeof(System.Web.HttpRequest) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ZoomTool), null, "getZoomArgs", typeof(Hashtable), new Type[] { typeof(System.Web.HttpRequest) });
                 }
             }
 
@@ -894,7 +894,7 @@ namespace Steema.TeeChart.Tools.Fakes
                 {
                     // This registration covers every instance. It is separate from the public
                     // set_Attributes replacement above.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)value), typeof(ZoomTool), null, "setAttributes", typeof(void), new Type[] { typeof(string) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(ZoomTool), null, "setAttributes", typeof(void), new Type[] { typeof(string) });
                 }
             }
         }

@@ -47,7 +47,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // takes a CandleSeries first. Passing Instance limits the detour to the one object
                 // wrapped by this shim. The AllInstances variant passes null and reaches every
                 // object of the type.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "BDownColor_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "BDownColor_Click", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -65,7 +65,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // The method is found only by its name string and its exact parameter type list.
                 // Renaming BUpColor_Click or changing its parameters is not caught by the
                 // compiler, because the lookup happens only at run time.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "BUpColor_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "BUpColor_Click", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -234,7 +234,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The name string must match the handler exactly, including case, because it is
                 // not checked at compile time.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "CBDark3D_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "CBDark3D_CheckedChanged", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -251,7 +251,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The name string and the (object, EventArgs) list together identify the handler;
                 // both must match it.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "CBDraw3D_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "CBDraw3D_CheckedChanged", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -268,7 +268,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The detour is tied to Instance, so other CandleSeries objects keep running their
                 // own handler.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "CBShowClose_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "CBShowClose_CheckedChanged", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -285,7 +285,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The detour is tied to Instance, so other CandleSeries objects keep running their
                 // own handler.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "CBShowOpen_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "CBShowOpen_CheckedChanged", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -304,7 +304,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // exists before construction. The delegate receives the object being built as its
                 // first argument. The empty type array selects the parameterless constructor, not
                 // CandleSeries(Series).
-                ShimRuntime.SetShimPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(CandleSeries), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
@@ -318,7 +318,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The single Series entry is what separates this overload from the parameterless
                 // constructor, since both are registered under the name ".ctor".
-                ShimRuntime.SetShimPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(CandleSeries), null, ".ctor", typeof(void), new Type[] {
                     typeof(Series)
                 });
             }
@@ -334,7 +334,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The bool entry selects Dispose(bool) rather than any parameterless Dispose with
                 // the same name.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, bool>())), typeof(CandleSeries), Instance, "Dispose", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, bool>(), typeof(CandleSeries), Instance, "Dispose", typeof(void), new Type[] {
                     typeof(bool)
                 });
             }
@@ -350,7 +350,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The empty type array means the zero-argument EnableDisableButtons, so Uncurrify
                 // adds only the CandleSeries parameter.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries>())), typeof(CandleSeries), Instance, "EnableDisableButtons", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries>(), typeof(CandleSeries), Instance, "EnableDisableButtons", typeof(void), new Type[0]);
             }
         }
 
@@ -364,7 +364,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The empty type array selects the zero-argument InitializeComponent. The detour
                 // applies to this wrapped instance only.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries>())), typeof(CandleSeries), Instance, "InitializeComponent", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries>(), typeof(CandleSeries), Instance, "InitializeComponent", typeof(void), new Type[0]);
             }
         }
 
@@ -379,7 +379,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // SetParent goes through SetShimPublicInstance while the event handlers use the
                 // non-public call. The call chosen must match the member's visibility for the
                 // lookup to find it.
-                ShimRuntime.SetShimPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, TabPage>())), typeof(CandleSeries), Instance, "SetParent", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<CandleSeries, TabPage>(), typeof(CandleSeries), Instance, "SetParent", typeof(void), new Type[] {
                     typeof(TabPage)
                 });
             }
@@ -395,7 +395,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The name string must match the handler exactly, because it is not checked at
                 // compile time.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "UDWidth_ValueChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "UDWidth_ValueChanged", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -412,7 +412,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The name is used as it stands; the lookup is by this exact string and parameter
                 // list.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "numericUpDown1_ValueChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "numericUpDown1_ValueChanged", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -429,7 +429,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             {
                 // The name is used as it stands; the lookup is by this exact string and parameter
                 // list.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "radioButton1_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "radioButton1_CheckedChanged", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -444,7 +444,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("radioButton2_CheckedChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "radioButton2_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "radioButton2_CheckedChanged", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -459,7 +459,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("radioButton3_CheckedChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "radioButton3_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "radioButton3_CheckedChanged", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -474,7 +474,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("radioButton4_CheckedChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate) (value.Uncurrify<CandleSeries, object, EventArgs>())), typeof(CandleSeries), Instance, "radioButton4_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<CandleSeries, object, EventArgs>(), typeof(CandleSeries), Instance, "radioButton4_CheckedChanged", typeof(void), new Type[] {
                     typeof(object),
                     typeof(EventArgs)
                 });
@@ -497,7 +497,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                     // The delegate is registered unchanged.
                     // A null target makes the detour apply to every CandleSeries. The delegate
                     // already takes the instance as its first argument, so no Uncurrify is needed.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "BDownColor_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "BDownColor_Click", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -512,7 +512,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("BUpColor_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "BUpColor_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "BUpColor_Click", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -527,7 +527,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBDark3D_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "CBDark3D_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "CBDark3D_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -542,7 +542,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBDraw3D_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "CBDraw3D_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "CBDraw3D_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -557,7 +557,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBShowClose_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "CBShowClose_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "CBShowClose_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -572,7 +572,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBShowOpen_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "CBShowOpen_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "CBShowOpen_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -589,7 +589,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 {
                     // The bool entry selects Dispose(bool) for every instance rather than a
                     // parameterless Dispose.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "Dispose", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "Dispose", typeof(void), new Type[] {
                         typeof(bool)
                     });
                 }
@@ -605,7 +605,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 {
                     // The delegate already carries the CandleSeries parameter, so it is registered
                     // as is. The empty type array selects the zero-argument method.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "EnableDisableButtons", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "EnableDisableButtons", typeof(void), new Type[0]);
                 }
             }
 
@@ -619,7 +619,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 {
                     // This is registered unchanged for all instances. The empty type array selects
                     // the zero-argument InitializeComponent.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "InitializeComponent", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "InitializeComponent", typeof(void), new Type[0]);
                 }
             }
 
@@ -633,7 +633,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 {
                     // SetParent uses the public registration call here too, with a null target so
                     // every instance is affected.
-                    ShimRuntime.SetShimPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "SetParent", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CandleSeries), null, "SetParent", typeof(void), new Type[] {
                         typeof(TabPage)
                     });
                 }
@@ -649,7 +649,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 {
                     // The string and the (object, EventArgs) list must match UDWidth_ValueChanged
                     // exactly for the lookup to succeed.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "UDWidth_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "UDWidth_ValueChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -666,7 +666,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 {
                     // Same lookup rule: the exact name and parameter list, applied to every
                     // instance.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "numericUpDown1_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "numericUpDown1_ValueChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -683,7 +683,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 {
                     // Same lookup rule: the exact name and parameter list, applied to every
                     // instance.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "radioButton1_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "radioButton1_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -698,7 +698,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("radioButton2_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "radioButton2_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "radioButton2_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -713,7 +713,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("radioButton3_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "radioButton3_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "radioButton3_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });
@@ -728,7 +728,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("radioButton4_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate) (value)), typeof(CandleSeries), null, "radioButton4_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CandleSeries), null, "radioButton4_CheckedChanged", typeof(void), new Type[] {
                         typeof(object),
                         typeof(EventArgs)
                     });

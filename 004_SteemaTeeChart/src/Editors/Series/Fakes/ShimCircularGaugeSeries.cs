@@ -52,7 +52,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // CircularGaugeSeries as its first argument, which is the shape the shim runtime
                 // invokes. Passing base.Instance limits the detour to this one panel, so other
                 // panels still run the real handler.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "BFont_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "BFont_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -66,7 +66,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("BPMinor_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "BPMinor_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "BPMinor_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -188,7 +188,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("CBInside_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "CBInside_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "CBInside_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -201,7 +201,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("CBLabels_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "CBLabels_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "CBLabels_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -214,7 +214,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("CBPalettes_SelectedIndexChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "CBPalettes_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "CBPalettes_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -227,7 +227,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("CBRotateLabels_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "CBRotateLabels_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "CBRotateLabels_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -243,7 +243,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // Constructor shims are static because no panel exists yet when they are set. The
                 // null target makes the detour apply to every construction. The delegate receives
                 // the object under construction and runs in place of the real constructor body.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(CircularGaugeSeries), null, ".ctor", typeof(void));
             }
         }
 
@@ -259,7 +259,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // The trailing typeof(Series) is what selects the one-argument constructor over
                 // the parameterless one. Both overloads share the ".ctor" name, so this list must
                 // match the real signature exactly or no method is found.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, ".ctor", typeof(void), typeof(Series));
+                ShimRuntime.SetShimPublicInstance(value, typeof(CircularGaugeSeries), null, ".ctor", typeof(void), typeof(Series));
             }
         }
 
@@ -275,7 +275,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // Only the bool overload is detoured; the parameterless Dispose inherited from the
                 // base is not listed here. A test that stubs this out keeps the panel's resources
                 // alive until the test context ends.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, bool>(value))), typeof(CircularGaugeSeries), base.Instance, "Dispose", typeof(void), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, bool>(value), typeof(CircularGaugeSeries), base.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
 
@@ -291,7 +291,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // The delegate runs instead of the real InitializeComponent. Any state that the
                 // real method would set up is therefore absent, unless the delegate creates it.
                 // Handlers that are left unshimmed may then find that state missing.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries>(value))), typeof(CircularGaugeSeries), base.Instance, "InitializeComponent", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries>(value), typeof(CircularGaugeSeries), base.Instance, "InitializeComponent", typeof(void));
             }
         }
 
@@ -306,7 +306,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 // SetParent is public, so this uses the public-instance lookup with the 20 flag,
                 // unlike the handlers. The TabPage parameter type must match exactly for the
                 // member to be found.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, TabPage>(value))), typeof(CircularGaugeSeries), base.Instance, "SetParent", typeof(void), typeof(TabPage));
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, TabPage>(value), typeof(CircularGaugeSeries), base.Instance, "SetParent", typeof(void), typeof(TabPage));
             }
         }
 
@@ -319,7 +319,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("UDDistance_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "UDDistance_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "UDDistance_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -332,7 +332,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("UDGreenLineEnd_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "UDGreenLineEnd_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "UDGreenLineEnd_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -344,7 +344,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("UDGreenLineStart_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "UDGreenLineStart_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "UDGreenLineStart_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -356,7 +356,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("UDMax_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "UDMax_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "UDMax_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -368,7 +368,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("UDMin_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "UDMin_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "UDMin_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -377,7 +377,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("UDOffset_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "UDOffset_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "UDOffset_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -386,7 +386,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("UDRedLineEnd_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "UDRedLineEnd_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "UDRedLineEnd_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -399,7 +399,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("UDRedLineStart_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "UDRedLineStart_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "UDRedLineStart_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -408,7 +408,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("UDTotalAngle_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "UDTotalAngle_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "UDTotalAngle_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -421,7 +421,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("UDValue_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "UDValue_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "UDValue_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -434,7 +434,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bCenter_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bCenter_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bCenter_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -443,7 +443,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bEndPoint_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bEndPoint_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bEndPoint_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -452,7 +452,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bFaceBrush_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bFaceBrush_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bFaceBrush_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -461,7 +461,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bGreenLine_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bGreenLine_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bGreenLine_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -470,7 +470,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bHand_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bHand_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bHand_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -479,7 +479,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bInnerBand_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bInnerBand_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bInnerBand_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -488,7 +488,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bMiddleBand_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bMiddleBand_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bMiddleBand_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -497,7 +497,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bMinorTicks_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bMinorTicks_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bMinorTicks_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -506,7 +506,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bOuterBand_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bOuterBand_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bOuterBand_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -515,7 +515,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bRedLine_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bRedLine_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bRedLine_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -524,7 +524,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("bTicks_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "bTicks_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "bTicks_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -537,7 +537,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("numericUpDown1_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -546,7 +546,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("numericUpDown2_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "numericUpDown2_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "numericUpDown2_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -555,7 +555,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("numericUpDown3_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "numericUpDown3_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "numericUpDown3_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -564,7 +564,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("numericUpDown4_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "numericUpDown4_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "numericUpDown4_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -577,7 +577,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod("textBox1_TextChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value))), typeof(CircularGaugeSeries), base.Instance, "textBox1_TextChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<CircularGaugeSeries, object, EventArgs>(value), typeof(CircularGaugeSeries), base.Instance, "textBox1_TextChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -599,7 +599,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                     // A null target applies this detour to every CircularGaugeSeries, existing or
                     // future. Uncurrify is not needed because the delegate already names the panel
                     // as its first parameter, so the handler can tell which panel was clicked.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "BFont_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "BFont_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -608,7 +608,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("BPMinor_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "BPMinor_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "BPMinor_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -617,7 +617,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBInside_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "CBInside_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "CBInside_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -626,7 +626,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBLabels_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "CBLabels_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "CBLabels_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -635,7 +635,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBPalettes_SelectedIndexChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "CBPalettes_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "CBPalettes_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -644,7 +644,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBRotateLabels_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "CBRotateLabels_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "CBRotateLabels_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -658,7 +658,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("Dispose", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "Dispose", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
 
@@ -671,7 +671,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("InitializeComponent", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "InitializeComponent", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "InitializeComponent", typeof(void));
                 }
             }
 
@@ -684,7 +684,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("SetParent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "SetParent", typeof(void), typeof(TabPage));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CircularGaugeSeries), null, "SetParent", typeof(void), typeof(TabPage));
                 }
             }
 
@@ -695,7 +695,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 {
                     // The delegate receives the panel whose field changed, so one type-wide
                     // handler can serve every panel.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "UDDistance_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "UDDistance_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -704,7 +704,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("UDGreenLineEnd_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "UDGreenLineEnd_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "UDGreenLineEnd_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -713,7 +713,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("UDGreenLineStart_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "UDGreenLineStart_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "UDGreenLineStart_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -726,7 +726,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("UDMax_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "UDMax_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "UDMax_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -735,7 +735,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("UDMin_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "UDMin_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "UDMin_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -744,7 +744,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("UDOffset_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "UDOffset_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "UDOffset_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -753,7 +753,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("UDRedLineEnd_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "UDRedLineEnd_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "UDRedLineEnd_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -762,7 +762,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("UDRedLineStart_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "UDRedLineStart_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "UDRedLineStart_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -771,7 +771,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("UDTotalAngle_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "UDTotalAngle_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "UDTotalAngle_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -780,7 +780,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("UDValue_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "UDValue_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "UDValue_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -793,7 +793,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bCenter_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bCenter_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bCenter_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -802,7 +802,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bEndPoint_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bEndPoint_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bEndPoint_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -811,7 +811,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bFaceBrush_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bFaceBrush_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bFaceBrush_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -820,7 +820,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bGreenLine_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bGreenLine_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bGreenLine_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -829,7 +829,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bHand_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bHand_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bHand_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -838,7 +838,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bInnerBand_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bInnerBand_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bInnerBand_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -847,7 +847,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bMiddleBand_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bMiddleBand_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bMiddleBand_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -856,7 +856,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bMinorTicks_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bMinorTicks_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bMinorTicks_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -865,7 +865,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bOuterBand_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bOuterBand_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bOuterBand_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -874,7 +874,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bRedLine_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bRedLine_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bRedLine_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -883,7 +883,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("bTicks_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "bTicks_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "bTicks_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -896,7 +896,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("numericUpDown1_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "numericUpDown1_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -905,7 +905,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("numericUpDown2_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "numericUpDown2_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "numericUpDown2_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -914,7 +914,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("numericUpDown3_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "numericUpDown3_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "numericUpDown3_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -923,7 +923,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("numericUpDown4_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "numericUpDown4_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "numericUpDown4_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -936,7 +936,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("textBox1_TextChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CircularGaugeSeries), null, "textBox1_TextChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CircularGaugeSeries), null, "textBox1_TextChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
         }

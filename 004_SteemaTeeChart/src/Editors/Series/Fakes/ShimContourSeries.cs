@@ -150,7 +150,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				// the shape the runtime uses for instance methods. Passing base.Instance limits
 				// the detour to that one object, so every other ContourSeries keeps running its
 				// own CBAntiOverlap_CheckedChanged.
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBAntiOverlap_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBAntiOverlap_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("CBAtSegments_CheckedChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBAtSegments_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBAtSegments_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("CBAutoLevels_CheckedChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBAutoLevels_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBAutoLevels_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("CBColorEach_CheckedChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBColorEach_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBColorEach_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("CBFilled_CheckedChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBFilled_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBFilled_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -200,7 +200,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("CBYPosLevel_CheckedChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBYPosLevel_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "CBYPosLevel_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -213,7 +213,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				// Constructor shims are static and pass null as the instance, so they apply to
 				// every ContourSeries built while the detour is active. The handler receives the
 				// object under construction as its first argument.
-				ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(ContourSeries), null, ".ctor", typeof(void));
+				ShimRuntime.SetShimPublicInstance(value, typeof(ContourSeries), null, ".ctor", typeof(void));
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// Both constructor shims use the name ".ctor". Only the trailing typeof(Series)
 				// keeps this one from targeting the parameterless constructor.
-				ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(ContourSeries), null, ".ctor", typeof(void), typeof(Steema.TeeChart.Styles.Series));
+				ShimRuntime.SetShimPublicInstance(value, typeof(ContourSeries), null, ".ctor", typeof(void), typeof(Steema.TeeChart.Styles.Series));
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// The handler gets only the disposing flag. The instance is supplied through
 				// Uncurrify and is always base.Instance.
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, bool>(), typeof(ContourSeries), (object)base.Instance, "Dispose", typeof(void), typeof(bool));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, bool>(), typeof(ContourSeries), (object)base.Instance, "Dispose", typeof(void), typeof(bool));
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("EValue_TextChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "EValue_TextChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "EValue_TextChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -259,7 +259,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// InitializeComponent takes no arguments, so the handler is a plain Action and
 				// receives nothing. The instance is bound through Uncurrify.
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries>(), typeof(ContourSeries), (object)base.Instance, "InitializeComponent", typeof(void));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries>(), typeof(ContourSeries), (object)base.Instance, "InitializeComponent", typeof(void));
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				// SetParent is public, so it is registered through SetShimPublicInstance rather
 				// than the non-public call used by the event handlers. The two paths must follow
 				// the target's actual accessibility.
-				ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<ContourSeries, System.Windows.Forms.TabPage>(), typeof(ContourSeries), (object)base.Instance, "SetParent", typeof(void), typeof(System.Windows.Forms.TabPage));
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<ContourSeries, System.Windows.Forms.TabPage>(), typeof(ContourSeries), (object)base.Instance, "SetParent", typeof(void), typeof(System.Windows.Forms.TabPage));
 			}
 		}
 
@@ -284,7 +284,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// Each handler shim replaces one named method. Events wired to other controls
 				// still reach their own handlers unless they are shimmed too.
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "UDLevel_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "UDLevel_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("UDMarksDensity_ValueChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "UDMarksDensity_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "UDMarksDensity_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("UDMarksMargin_ValueChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "UDMarksMargin_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "UDMarksMargin_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -314,7 +314,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("UDNum_ValueChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "UDNum_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "UDNum_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -324,7 +324,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("UDYPos_ValueChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "UDYPos_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "UDYPos_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("buttonColorMarksFont_Click", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "buttonColorMarksFont_Click", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "buttonColorMarksFont_Click", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("cboxMarksFontColor_CheckedChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "cboxMarksFontColor_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "cboxMarksFontColor_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -354,7 +354,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			[ShimMethod("cboxMarksVisible_CheckedChanged", 36)]
 			set
 			{
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "cboxMarksVisible_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "cboxMarksVisible_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 			{
 				// The event arguments are passed straight to the handler. A test that raises this
 				// handler directly has to supply its own sender and EventArgs.
-				ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "comboBoxDrawing_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<ContourSeries, object, EventArgs>(), typeof(ContourSeries), (object)base.Instance, "comboBoxDrawing_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
 			}
 		}
 
@@ -382,7 +382,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 					// The null instance makes the detour apply to all ContourSeries objects. The
 					// delegate already takes the instance as its first parameter, so no Uncurrify
 					// is needed here, unlike the per-instance setters.
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "CBAntiOverlap_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "CBAntiOverlap_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -392,7 +392,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("CBAtSegments_CheckedChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "CBAtSegments_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "CBAtSegments_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -402,7 +402,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("CBAutoLevels_CheckedChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "CBAutoLevels_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "CBAutoLevels_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -412,7 +412,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("CBColorEach_CheckedChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "CBColorEach_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "CBColorEach_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -422,7 +422,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("CBFilled_CheckedChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "CBFilled_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "CBFilled_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -432,7 +432,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("CBYPosLevel_CheckedChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "CBYPosLevel_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "CBYPosLevel_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -445,7 +445,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 					// This covers Dispose(bool) on every instance. A handler that does nothing
 					// therefore skips the real disposal for every panel created while it is
 					// active.
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "Dispose", typeof(void), typeof(bool));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "Dispose", typeof(void), typeof(bool));
 				}
 			}
 
@@ -455,7 +455,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("EValue_TextChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "EValue_TextChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "EValue_TextChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -468,7 +468,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 					// A detour registered here is in place before any instance exists, so it also
 					// reaches InitializeComponent calls made while an object is being constructed.
 					// The per-instance shim can only be set once base.Instance exists.
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "InitializeComponent", typeof(void));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "InitializeComponent", typeof(void));
 				}
 			}
 
@@ -480,7 +480,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				{
 					// SetParent is public, so the public registration call is used here as well.
 					// The handler receives the ContourSeries first and the TabPage second.
-					ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(ContourSeries), null, "SetParent", typeof(void), typeof(System.Windows.Forms.TabPage));
+					ShimRuntime.SetShimPublicInstance(value, typeof(ContourSeries), null, "SetParent", typeof(void), typeof(System.Windows.Forms.TabPage));
 				}
 			}
 
@@ -490,7 +490,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("UDLevel_ValueChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "UDLevel_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "UDLevel_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -500,7 +500,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("UDMarksDensity_ValueChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "UDMarksDensity_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "UDMarksDensity_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -510,7 +510,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("UDMarksMargin_ValueChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "UDMarksMargin_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "UDMarksMargin_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -520,7 +520,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("UDNum_ValueChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "UDNum_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "UDNum_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -530,7 +530,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("UDYPos_ValueChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "UDYPos_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "UDYPos_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -540,7 +540,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("buttonColorMarksFont_Click", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "buttonColorMarksFont_Click", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "buttonColorMarksFont_Click", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -550,7 +550,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("cboxMarksFontColor_CheckedChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "cboxMarksFontColor_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "cboxMarksFontColor_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -560,7 +560,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				[ShimMethod("cboxMarksVisible_CheckedChanged", 36)]
 				set
 				{
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "cboxMarksVisible_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "cboxMarksVisible_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 
@@ -572,7 +572,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
 				{
 					// Like every AllInstances setter, this applies to objects created before and
 					// after the assignment, for as long as the detour is active.
-					ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(ContourSeries), null, "comboBoxDrawing_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(ContourSeries), null, "comboBoxDrawing_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
 				}
 			}
 		}

@@ -176,7 +176,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(VolumeSeries), null, ".ctor", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(VolumeSeries), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -189,7 +189,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(VolumeSeries), null, ".ctor", typeof(void), new[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(VolumeSeries), null, ".ctor", typeof(void), new[] {
                             typeof(Steema.TeeChart.Styles.Series)});
             }
         }
@@ -257,7 +257,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBColorEach_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(VolumeSeries), null, "CBColorEach_CheckedChanged", typeof(void), new[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(VolumeSeries), null, "CBColorEach_CheckedChanged", typeof(void), new[] {
                                 typeof(System.Object),
                                 typeof(System.EventArgs)});
                 }
@@ -268,7 +268,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("CBUseOrigin_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(VolumeSeries), null, "CBUseOrigin_CheckedChanged", typeof(void), new[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(VolumeSeries), null, "CBUseOrigin_CheckedChanged", typeof(void), new[] {
                                 typeof(System.Object),
                                 typeof(System.EventArgs)});
                 }
@@ -279,7 +279,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("Dispose", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(VolumeSeries), null, "Dispose", typeof(void), new[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(VolumeSeries), null, "Dispose", typeof(void), new[] {
                                 typeof(System.Boolean)});
                 }
             }
@@ -289,7 +289,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("InitializeComponent", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(VolumeSeries), null, "InitializeComponent", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(VolumeSeries), null, "InitializeComponent", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -298,7 +298,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("button1_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(VolumeSeries), null, "button1_Click", typeof(void), new[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(VolumeSeries), null, "button1_Click", typeof(void), new[] {
                                 typeof(System.Object),
                                 typeof(System.EventArgs)});
                 }
@@ -309,7 +309,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes
                 [ShimMethod("checkBox1_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(VolumeSeries), null, "checkBox1_CheckedChanged", typeof(void), new[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(VolumeSeries), null, "checkBox1_CheckedChanged", typeof(void), new[] {
                                 typeof(System.Object),
                                 typeof(System.EventArgs)});
                 }

@@ -118,7 +118,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes {
         public static FakesDelegates.Action<WaterfallSeries> Constructor {
             [ShimMethod(".ctor", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(WaterfallSeries), null, ".ctor", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(WaterfallSeries), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -129,7 +129,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes {
         public static FakesDelegates.Action<WaterfallSeries, Steema.TeeChart.Styles.Series> ConstructorSeries {
             [ShimMethod(".ctor", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(WaterfallSeries), null, ".ctor", typeof(void), new[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(WaterfallSeries), null, ".ctor", typeof(void), new[] {
                             typeof(Steema.TeeChart.Styles.Series)});
             }
         }
@@ -175,7 +175,7 @@ namespace Steema.TeeChart.Editors.Series.Fakes {
             public static FakesDelegates.Action<WaterfallSeries, Boolean> DisposeBoolean {
                 [ShimMethod("Dispose", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(WaterfallSeries), null, "Dispose", typeof(void), new[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(WaterfallSeries), null, "Dispose", typeof(void), new[] {
                                 typeof(System.Boolean)});
                 }
             }
@@ -183,14 +183,14 @@ namespace Steema.TeeChart.Editors.Series.Fakes {
             public static FakesDelegates.Action<WaterfallSeries> InitializeComponent {
                 [ShimMethod("InitializeComponent", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(WaterfallSeries), null, "InitializeComponent", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(WaterfallSeries), null, "InitializeComponent", typeof(void), new System.Type[0]);
                 }
             }
             
             public static FakesDelegates.Action<WaterfallSeries, object, EventArgs> bLines_ClickObjectEventArgs {
                 [ShimMethod("bLines_Click", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(WaterfallSeries), null, "bLines_Click", typeof(void), new[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(WaterfallSeries), null, "bLines_Click", typeof(void), new[] {
                                 typeof(System.Object),
                                 typeof(System.EventArgs)});
                 }

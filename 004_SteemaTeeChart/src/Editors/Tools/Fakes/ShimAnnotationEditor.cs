@@ -45,7 +45,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 // running the original handler. The type array must match the handler's parameters
                 // exactly, because the target is looked up by name and signature. With any other
                 // list, the lookup would not match this handler.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "BCalloutPointer_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "BCalloutPointer_Click", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -166,7 +166,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> CBCustPos_CheckedChangedObjectEventArgs {
             [ShimMethod("CBCustPos_CheckedChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "CBCustPos_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "CBCustPos_CheckedChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -175,7 +175,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> CBCustomSize_ClickObjectEventArgs {
             [ShimMethod("CBCustomSize_Click", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "CBCustomSize_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "CBCustomSize_Click", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -184,7 +184,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> CBHead_SelectedIndexChangedObjectEventArgs {
             [ShimMethod("CBHead_SelectedIndexChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "CBHead_SelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "CBHead_SelectedIndexChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -193,7 +193,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> CBPos_SelectedIndexChangedObjectEventArgs {
             [ShimMethod("CBPos_SelectedIndexChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "CBPos_SelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "CBPos_SelectedIndexChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -202,7 +202,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> CBPositionUnits_ClickObjectEventArgs {
             [ShimMethod("CBPositionUnits_Click", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "CBPositionUnits_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "CBPositionUnits_Click", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -220,7 +220,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 // registers the Tool overload under the same ".ctor" name, and only the type
                 // arrays tell the two apart. A null instance makes the detour apply to every
                 // construction, so there is no per-instance or AllInstances variant.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(AnnotationEditor), null, ".ctor", typeof(void), new Type[0 ]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(AnnotationEditor), null, ".ctor", typeof(void), new Type[0 ]);
             }
         }
         
@@ -232,7 +232,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public static FakesDelegates.Action<AnnotationEditor, Tool> ConstructorTool {
             [ShimMethod(".ctor", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(AnnotationEditor), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(AnnotationEditor), null, ".ctor", typeof(void), new Type[] {
                             typeof(Steema.TeeChart.Tools.Tool)});
             }
         }
@@ -250,7 +250,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 // Dispose(bool) overload rather than the public Dispose(). Component.Dispose()
                 // calls Dispose(true), so disposing this editor in the usual way also lands here,
                 // and the delegate runs in place of the editor's own disposal code.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, bool>(value), typeof(AnnotationEditor), Instance, "Dispose", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, bool>(value), typeof(AnnotationEditor), Instance, "Dispose", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -258,7 +258,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> EX_ValueChangedObjectEventArgs {
             [ShimMethod("EX_ValueChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "EX_ValueChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "EX_ValueChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -267,7 +267,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> EY_ValueChangedObjectEventArgs {
             [ShimMethod("EY_ValueChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "EY_ValueChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "EY_ValueChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -276,7 +276,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> EZ_ValueChangedObjectEventArgs {
             [ShimMethod("EZ_ValueChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "EZ_ValueChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "EZ_ValueChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -292,14 +292,14 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // For this editor only, the original InitializeComponent body does not run, so
                 // whatever it would have set up is missing unless the delegate provides it.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor>(value), typeof(AnnotationEditor), Instance, "InitializeComponent", typeof(void), new Type[0 ]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor>(value), typeof(AnnotationEditor), Instance, "InitializeComponent", typeof(void), new Type[0 ]);
             }
         }
         
         public FakesDelegates.Action<object, EventArgs> MemoText_TextChangedObjectEventArgs {
             [ShimMethod("MemoText_TextChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "MemoText_TextChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "MemoText_TextChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -308,7 +308,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> UDArrowDist_ValueChangedObjectEventArgs {
             [ShimMethod("UDArrowDist_ValueChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDArrowDist_ValueChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDArrowDist_ValueChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -317,7 +317,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> UDHeadSize_ValueChangedObjectEventArgs {
             [ShimMethod("UDHeadSize_ValueChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDHeadSize_ValueChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDHeadSize_ValueChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -326,7 +326,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> UDHeight_ClickObjectEventArgs {
             [ShimMethod("UDHeight_Click", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDHeight_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDHeight_Click", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -335,7 +335,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> UDLeft_ClickObjectEventArgs {
             [ShimMethod("UDLeft_Click", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDLeft_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDLeft_Click", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -344,7 +344,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> UDTop_ClickObjectEventArgs {
             [ShimMethod("UDTop_Click", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDTop_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDTop_Click", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -353,7 +353,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> UDWidth_ClickObjectEventArgs {
             [ShimMethod("UDWidth_Click", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDWidth_Click", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "UDWidth_Click", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -362,7 +362,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> cbAllowEdit_CheckedChangedObjectEventArgs {
             [ShimMethod("cbAllowEdit_CheckedChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "cbAllowEdit_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "cbAllowEdit_CheckedChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -371,7 +371,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> cbCursor_SelectedIndexChangedObjectEventArgs {
             [ShimMethod("cbCursor_SelectedIndexChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "cbCursor_SelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "cbCursor_SelectedIndexChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -380,7 +380,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> cbTextAlign_SelectedIndexChangedObjectEventArgs {
             [ShimMethod("cbTextAlign_SelectedIndexChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "cbTextAlign_SelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "cbTextAlign_SelectedIndexChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -389,7 +389,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> checkBoxClipText_CheckedChangedObjectEventArgs {
             [ShimMethod("checkBoxClipText_CheckedChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "checkBoxClipText_CheckedChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "checkBoxClipText_CheckedChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -398,7 +398,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
         public FakesDelegates.Action<object, EventArgs> tabControl1_SelectedIndexChangedObjectEventArgs {
             [ShimMethod("tabControl1_SelectedIndexChanged", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((Delegate)FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "tabControl1_SelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify <AnnotationEditor, object, System.EventArgs>(value), typeof(AnnotationEditor), Instance, "tabControl1_SelectedIndexChanged", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.EventArgs)});
             }
@@ -420,7 +420,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                     // A null instance applies the detour to every AnnotationEditor, so the
                     // delegate takes the editor as its first argument to tell them apart. It is
                     // registered as given, with no Uncurrify, because it already has that shape.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "BCalloutPointer_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "BCalloutPointer_Click", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -429,7 +429,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> CBCustPos_CheckedChangedObjectEventArgs {
                 [ShimMethod("CBCustPos_CheckedChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "CBCustPos_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "CBCustPos_CheckedChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -438,7 +438,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> CBCustomSize_ClickObjectEventArgs {
                 [ShimMethod("CBCustomSize_Click", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "CBCustomSize_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "CBCustomSize_Click", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -447,7 +447,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> CBHead_SelectedIndexChangedObjectEventArgs {
                 [ShimMethod("CBHead_SelectedIndexChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "CBHead_SelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "CBHead_SelectedIndexChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -456,7 +456,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> CBPos_SelectedIndexChangedObjectEventArgs {
                 [ShimMethod("CBPos_SelectedIndexChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "CBPos_SelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "CBPos_SelectedIndexChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -465,7 +465,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> CBPositionUnits_ClickObjectEventArgs {
                 [ShimMethod("CBPositionUnits_Click", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "CBPositionUnits_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "CBPositionUnits_Click", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -479,7 +479,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, bool> DisposeBoolean {
                 [ShimMethod("Dispose", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "Dispose", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "Dispose", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -487,7 +487,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> EX_ValueChangedObjectEventArgs {
                 [ShimMethod("EX_ValueChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "EX_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "EX_ValueChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -496,7 +496,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> EY_ValueChangedObjectEventArgs {
                 [ShimMethod("EY_ValueChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "EY_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "EY_ValueChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -505,7 +505,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> EZ_ValueChangedObjectEventArgs {
                 [ShimMethod("EZ_ValueChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "EZ_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "EZ_ValueChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -520,14 +520,14 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 set {
                     // An empty type array with a null instance replaces the parameterless
                     // InitializeComponent on every editor. The delegate gets only the editor.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "InitializeComponent", typeof(void), new Type[0 ]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "InitializeComponent", typeof(void), new Type[0 ]);
                 }
             }
             
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> MemoText_TextChangedObjectEventArgs {
                 [ShimMethod("MemoText_TextChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "MemoText_TextChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "MemoText_TextChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -536,7 +536,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> UDArrowDist_ValueChangedObjectEventArgs {
                 [ShimMethod("UDArrowDist_ValueChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "UDArrowDist_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "UDArrowDist_ValueChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -545,7 +545,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> UDHeadSize_ValueChangedObjectEventArgs {
                 [ShimMethod("UDHeadSize_ValueChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "UDHeadSize_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "UDHeadSize_ValueChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -554,7 +554,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> UDHeight_ClickObjectEventArgs {
                 [ShimMethod("UDHeight_Click", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "UDHeight_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "UDHeight_Click", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -563,7 +563,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> UDLeft_ClickObjectEventArgs {
                 [ShimMethod("UDLeft_Click", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "UDLeft_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "UDLeft_Click", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -572,7 +572,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> UDTop_ClickObjectEventArgs {
                 [ShimMethod("UDTop_Click", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "UDTop_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "UDTop_Click", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -581,7 +581,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> UDWidth_ClickObjectEventArgs {
                 [ShimMethod("UDWidth_Click", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "UDWidth_Click", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "UDWidth_Click", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -590,7 +590,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> cbAllowEdit_CheckedChangedObjectEventArgs {
                 [ShimMethod("cbAllowEdit_CheckedChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "cbAllowEdit_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "cbAllowEdit_CheckedChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -599,7 +599,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> cbCursor_SelectedIndexChangedObjectEventArgs {
                 [ShimMethod("cbCursor_SelectedIndexChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "cbCursor_SelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "cbCursor_SelectedIndexChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -608,7 +608,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> cbTextAlign_SelectedIndexChangedObjectEventArgs {
                 [ShimMethod("cbTextAlign_SelectedIndexChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "cbTextAlign_SelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "cbTextAlign_SelectedIndexChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -617,7 +617,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> checkBoxClipText_CheckedChangedObjectEventArgs {
                 [ShimMethod("checkBoxClipText_CheckedChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "checkBoxClipText_CheckedChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "checkBoxClipText_CheckedChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }
@@ -626,7 +626,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             public static FakesDelegates.Action<AnnotationEditor, object, EventArgs> tabControl1_SelectedIndexChangedObjectEventArgs {
                 [ShimMethod("tabControl1_SelectedIndexChanged", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(AnnotationEditor), null, "tabControl1_SelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(AnnotationEditor), null, "tabControl1_SelectedIndexChanged", typeof(void), new Type[] {
                                 typeof(object),
                                 typeof(System.EventArgs)});
                 }

@@ -145,7 +145,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 // No instance exists yet, so null is passed and the shim covers every construction
                 // through this overload. The empty type array selects the parameterless
                 // constructor only, and the delegate receives the new object.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value), typeof(MarksTipEditor), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance((value), typeof(MarksTipEditor), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
@@ -155,7 +155,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // The single Tool entry selects the one-argument constructor. The parameterless
                 // constructor keeps its own separate shim.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value), typeof(MarksTipEditor), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance((value), typeof(MarksTipEditor), null, ".ctor", typeof(void), new Type[] {
                             typeof(Tool)});
             }
         }
@@ -171,7 +171,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 // it apart from the public parameterless Dispose(). Uncurrify adapts the delegate
                 // to take the MarksTipEditor as its first argument, which is the shape the
                 // AllInstances form receives directly.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(value.Uncurrify<MarksTipEditor, Boolean>()), typeof(MarksTipEditor), this.Instance, "Dispose", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((value.Uncurrify<MarksTipEditor, Boolean>()), typeof(MarksTipEditor), this.Instance, "Dispose", typeof(void), new Type[] {
                             typeof(Boolean)});
             }
         }
@@ -182,7 +182,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // this.Instance limits the replacement to the object this shim wraps. Other
                 // dialogs still run their own InitializeComponent.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(value.Uncurrify<MarksTipEditor>()), typeof(MarksTipEditor), this.Instance, "InitializeComponent", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance((value.Uncurrify<MarksTipEditor>()), typeof(MarksTipEditor), this.Instance, "InitializeComponent", typeof(void), new Type[0]);
             }
         }
         
@@ -192,7 +192,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // The name and the type array together identify the private handler. Both must
                 // match its (Object, EventArgs) signature exactly.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(value.Uncurrify<MarksTipEditor, Object, EventArgs>()), typeof(MarksTipEditor), this.Instance, "cbAction_SelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((value.Uncurrify<MarksTipEditor, Object, EventArgs>()), typeof(MarksTipEditor), this.Instance, "cbAction_SelectedIndexChanged", typeof(void), new Type[] {
                             typeof(Object),
                             typeof(EventArgs)});
             }
@@ -204,7 +204,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // Scoped to this.Instance like the other handler shims. A style change on any
                 // other dialog still runs the real handler.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(value.Uncurrify<MarksTipEditor, Object, EventArgs>()), typeof(MarksTipEditor), this.Instance, "cbStyle_SelectedIndexChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((value.Uncurrify<MarksTipEditor, Object, EventArgs>()), typeof(MarksTipEditor), this.Instance, "cbStyle_SelectedIndexChanged", typeof(void), new Type[] {
                             typeof(Object),
                             typeof(EventArgs)});
             }
@@ -216,7 +216,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // Only this instance's delay handler is replaced. Value changes on other dialogs
                 // still go to the real handler.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(value.Uncurrify<MarksTipEditor, Object, EventArgs>()), typeof(MarksTipEditor), this.Instance, "ndDelay_ValueChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((value.Uncurrify<MarksTipEditor, Object, EventArgs>()), typeof(MarksTipEditor), this.Instance, "ndDelay_ValueChanged", typeof(void), new Type[] {
                             typeof(Object),
                             typeof(EventArgs)});
             }
@@ -228,7 +228,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
             set {
                 // Kept separate from the ndDelay shim, so replacing one of the two delay handlers
                 // leaves the other intact.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(value.Uncurrify<MarksTipEditor, Object, EventArgs>()), typeof(MarksTipEditor), this.Instance, "ndHideDelay_ValueChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance((value.Uncurrify<MarksTipEditor, Object, EventArgs>()), typeof(MarksTipEditor), this.Instance, "ndHideDelay_ValueChanged", typeof(void), new Type[] {
                             typeof(Object),
                             typeof(EventArgs)});
             }
@@ -249,7 +249,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                     // Passing null instead of an instance applies the delegate to every
                     // MarksTipEditor. The delegate therefore receives the target as its first
                     // argument, with no Uncurrify step.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)(value), typeof(MarksTipEditor), null, "Dispose", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(MarksTipEditor), null, "Dispose", typeof(void), new Type[] {
                     typeof(Boolean)});
                 }
             }
@@ -262,7 +262,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 {
                     // Applies to all dialogs at once, including ones created after this
                     // assignment.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)(value), typeof(MarksTipEditor), null, "InitializeComponent", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(MarksTipEditor), null, "InitializeComponent", typeof(void), new Type[0]);
                 }
             }
             
@@ -274,7 +274,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 {
                     // The first delegate parameter is the dialog that raised the change. The
                     // sender and EventArgs follow in the handler's own order.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)(value), typeof(MarksTipEditor), null, "cbAction_SelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(MarksTipEditor), null, "cbAction_SelectedIndexChanged", typeof(void), new Type[] {
                     typeof(Object),
                     typeof(EventArgs)});
                 }
@@ -286,7 +286,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 [ShimMethod("cbStyle_SelectedIndexChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)(value), typeof(MarksTipEditor), null, "cbStyle_SelectedIndexChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(MarksTipEditor), null, "cbStyle_SelectedIndexChanged", typeof(void), new Type[] {
                     typeof(Object),
                     typeof(EventArgs)});
                 }
@@ -300,7 +300,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 {
                     // The type array must stay (Object, EventArgs) to match the handler, for every
                     // instance as well as for one.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)(value), typeof(MarksTipEditor), null, "ndDelay_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(MarksTipEditor), null, "ndDelay_ValueChanged", typeof(void), new Type[] {
                     typeof(Object),
                     typeof(EventArgs)});
                 }
@@ -312,7 +312,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes {
                 [ShimMethod("ndHideDelay_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)(value), typeof(MarksTipEditor), null, "ndHideDelay_ValueChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance((value), typeof(MarksTipEditor), null, "ndHideDelay_ValueChanged", typeof(void), new Type[] {
                     typeof(Object),
                     typeof(EventArgs)});
                 }

@@ -137,7 +137,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // Constructor shims are static and take a null instance because no object exists
                 // yet. The delegate receives the object under construction in place of the real
                 // constructor body.
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(SubChartEditor), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(SubChartEditor), null, ".ctor", typeof(void));
             }
         }
 
@@ -149,7 +149,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // The trailing typeof(Tool) is what picks out the overload that takes a Tool, so
                 // this list must match that constructor's signature exactly.
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(SubChartEditor), null, ".ctor", typeof(void), typeof(Tool));
+                ShimRuntime.SetShimPublicInstance(value, typeof(SubChartEditor), null, ".ctor", typeof(void), typeof(Tool));
             }
         }
 
@@ -163,7 +163,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // SubChartEditor as its first argument, as the runtime expects for an instance
                 // method. Passing Instance limits the detour to the object this shim was created
                 // for.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, SubChart>(value), typeof(SubChartEditor), Instance, "CurrentChart", typeof(SubChart));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, SubChart>(value), typeof(SubChartEditor), Instance, "CurrentChart", typeof(SubChart));
             }
         }
 
@@ -175,7 +175,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // Unlike the event handlers, this takes no arguments. The delegate only supplies
                 // the string the editor would otherwise compute for itself.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, string>(value), typeof(SubChartEditor), Instance, "CurrentChartName", typeof(string));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, string>(value), typeof(SubChartEditor), Instance, "CurrentChartName", typeof(string));
             }
         }
 
@@ -187,7 +187,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // Component.Dispose() runs Dispose(true), so replacing this also replaces the
                 // cleanup run when this editor is disposed.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, bool>(value), typeof(SubChartEditor), Instance, "Dispose", typeof(void), typeof(bool));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, bool>(value), typeof(SubChartEditor), Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
 
@@ -199,7 +199,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // The delegate type is a plain Action because EnableButtons takes no parameters.
                 // Uncurrify adds the editor as the receiver.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor>(value), typeof(SubChartEditor), Instance, "EnableButtons", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor>(value), typeof(SubChartEditor), Instance, "EnableButtons", typeof(void));
             }
         }
 
@@ -209,7 +209,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [ShimMethod("InitializeComponent", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor>(value), typeof(SubChartEditor), Instance, "InitializeComponent", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor>(value), typeof(SubChartEditor), Instance, "InitializeComponent", typeof(void));
             }
         }
 
@@ -222,7 +222,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 // The return type comes first, then the parameter types in declaration order.
                 // Swapping or dropping one would point the detour at a different SwapChart
                 // overload or at none.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, int, int>(value), typeof(SubChartEditor), Instance, "SwapChart", typeof(void), typeof(int), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, int, int>(value), typeof(SubChartEditor), Instance, "SwapChart", typeof(void), typeof(int), typeof(int));
             }
         }
 
@@ -234,7 +234,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // Only the handler body is replaced. The delegate is called with the same sender
                 // and EventArgs the control passes.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "bAdd_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "bAdd_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -244,7 +244,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [ShimMethod("bDelete_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "bDelete_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "bDelete_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -254,7 +254,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [ShimMethod("bDown_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "bDown_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "bDown_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -264,7 +264,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [ShimMethod("bRename_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "bRename_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "bRename_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -274,7 +274,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [ShimMethod("bUp_Click", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "bUp_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "bUp_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -284,7 +284,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [ShimMethod("cbTransparent_CheckedChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "cbTransparent_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "cbTransparent_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -296,7 +296,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // This replaces the list's click handler for this editor only. Other editors keep
                 // theirs unless AllInstances.lbCharts_ClickObjectEventArgs is set too.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "lbCharts_Click", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "lbCharts_Click", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -306,7 +306,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [ShimMethod("tabControl_SelectedIndexChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "tabControl_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "tabControl_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -318,7 +318,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             {
                 // Each numeric-field handler has its own setter, so a test can replace one of
                 // udLeft, udTop, udWidth and udHeight and leave the other three as they are.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "udHeight_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "udHeight_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -328,7 +328,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [ShimMethod("udLeft_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "udLeft_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "udLeft_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -338,7 +338,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [ShimMethod("udTop_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "udTop_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "udTop_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -348,7 +348,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
             [ShimMethod("udWidth_ValueChanged", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "udWidth_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<SubChartEditor, object, EventArgs>(value), typeof(SubChartEditor), Instance, "udWidth_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
             }
         }
 
@@ -364,7 +364,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                     // Passing null instead of an instance makes the detour apply to every
                     // SubChartEditor. The delegate already takes the receiving editor as its first
                     // argument, so no Uncurrify step is needed here.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "CurrentChart", typeof(SubChart));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "CurrentChart", typeof(SubChart));
                 }
             }
 
@@ -374,7 +374,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("CurrentChartName", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "CurrentChartName", typeof(string));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "CurrentChartName", typeof(string));
                 }
             }
 
@@ -386,7 +386,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // Replacing Dispose(bool) for all instances affects every editor disposed
                     // while the shim is set, including ones the test did not create itself.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "Dispose", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
 
@@ -396,7 +396,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("EnableButtons", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "EnableButtons", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "EnableButtons", typeof(void));
                 }
             }
 
@@ -409,7 +409,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                     // Calls made while a constructor runs happen before any instance shim can be
                     // attached to the object. Only this static form or a Constructor shim reaches
                     // them.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "InitializeComponent", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "InitializeComponent", typeof(void));
                 }
             }
 
@@ -421,7 +421,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // The two int arguments reach the delegate after the editor, in the same order
                     // as the SwapChart parameters.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "SwapChart", typeof(void), typeof(int), typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "SwapChart", typeof(void), typeof(int), typeof(int));
                 }
             }
 
@@ -433,7 +433,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 {
                     // For all instances the delegate gets the editor first, then sender and
                     // EventArgs, matching Action<SubChartEditor, object, EventArgs>.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "bAdd_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "bAdd_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -443,7 +443,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("bDelete_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "bDelete_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "bDelete_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -453,7 +453,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("bDown_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "bDown_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "bDown_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -463,7 +463,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("bRename_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "bRename_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "bRename_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -473,7 +473,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("bUp_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "bUp_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "bUp_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -483,7 +483,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("cbTransparent_CheckedChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "cbTransparent_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "cbTransparent_CheckedChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -493,7 +493,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("lbCharts_Click", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "lbCharts_Click", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "lbCharts_Click", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -503,7 +503,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("tabControl_SelectedIndexChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "tabControl_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "tabControl_SelectedIndexChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -513,7 +513,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("udHeight_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "udHeight_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "udHeight_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -523,7 +523,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("udLeft_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "udLeft_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "udLeft_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -533,7 +533,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("udTop_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "udTop_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "udTop_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
 
@@ -543,7 +543,7 @@ namespace Steema.TeeChart.Editors.Tools.Fakes
                 [ShimMethod("udWidth_ValueChanged", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(SubChartEditor), null, "udWidth_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(SubChartEditor), null, "udWidth_ValueChanged", typeof(void), typeof(object), typeof(EventArgs));
                 }
             }
         }
