@@ -179,9 +179,9 @@ namespace FileAnalyse.util {
             System.Array.Reverse(bytes, 0, 4);
             return toUInt32(bytes);
         }
-        public static uint reverseToUInt64(byte[] bytes) {
+        public static ulong reverseToUInt64(byte[] bytes) {
             System.Array.Reverse(bytes, 0, 8);
-            return toUInt32(bytes);
+            return toUInt64(bytes);
         }
         private static byte[] ReserveArrary(byte[] bytes, int count) {
             byte temp = 0;

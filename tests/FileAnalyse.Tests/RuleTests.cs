@@ -149,6 +149,12 @@ namespace FileAnalyse.Tests
         }
 
         [Fact]
+        public void A_reversed_64_bit_value_keeps_all_eight_bytes()
+        {
+            Assert.Equal(0x0201040306050807UL, FileAnalyse.util.ByteUtil.reverseToUInt64(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }));
+        }
+
+        [Fact]
         public void Old_firmware_gets_the_single_language_image()
         {
             App.Language("中文");
