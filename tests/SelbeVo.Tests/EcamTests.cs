@@ -126,6 +126,29 @@ namespace SelbeVo.Tests
             });
         }
 
+        [Fact]
+        public void SixKeypointsGiveFiveSegmentsThatDownload()
+        {
+            Form2 f = TraceTests.Project();
+            Ecam cam = Cam("0,0,0,0", "10,100,0,0", "20,150,0,0", "30,100,0,0", "40,50,0,0", "50,0,0,0");
+            App.On(() =>
+            {
+                Assert.Equal(5, Find<ListView>(cam, "listView1").Items.Count);
+                // The fifth segment goes from rest at 50 to rest at 0, so it is at 25 halfway.
+                Assert.Equal(25, At(cam, 0, 45), 3);
+                Assert.Equal(5 * 4 * 6, f.data_co.Length);
+                Assert.Equal(5 * 2 * 6, f.data_dot.Length);
+            });
+            string said = null;
+            using (Dialogs d = new Dialogs(box => { said = WaveFftTests.Text(box); box.Close(); }))
+            {
+                App.On(() => Find<Button>(cam, "button3").PerformClick());
+                d.Done();
+            }
+            Assert.Equal("Data download successful.", said);
+            App.On(() => cam.Close());
+        }
+
         /// <summary>The value of curve j (s, v, a) at the sample nearest t.</summary>
         static double At(Ecam cam, int j, double t)
         {

@@ -106,7 +106,7 @@ namespace SelbeVo.ecam
             String[] curve_name = new String[3] { "位移", "速度", "加速度" };
             Color[] curve_color = new Color[3] { Color.Red, Color.Blue, Color.Green };
             int A = 0;
-            double[,] Sol_Matrix1 = new double[4, 6];
+            double[,] Sol_Matrix1 = new double[listViewEcam1.Items.Count, 6];
             int num = listViewEcam1.Items.Count - 1;
             linen = new Line[3];
             points = new Points[3];
@@ -165,7 +165,7 @@ namespace SelbeVo.ecam
                 items = new ListViewItem(lines);
                 listView2.Items.Add(items);
                 //增量式计算
-                double[,] Sol_Matrix1_L = new double[4, 6];
+                double[,] Sol_Matrix1_L = new double[listViewEcam1.Items.Count, 6];
                 // The incremental solution reuses the same boundary vector. Only this solution is
                 // packed by GetCoefficient for download; the absolute one goes to listView2 for
                 // display only.
@@ -764,7 +764,7 @@ namespace SelbeVo.ecam
         public void GetCoefficient(double[,] Sol_Matrix1, int dot_count, double[,] Sol_Data, int line_times, int k, byte[] co, byte[] dot)
         {
             //声明dot_l
-            UInt16[,] dot_l = new UInt16[4, 6];
+            UInt16[,] dot_l = new UInt16[Sol_Matrix1.GetLength(0), 6];
             // The loop runs from line_times down to 0, so the coefficients are appended highest
             // index first. With line_times 5, each segment adds six coefficients: 24 bytes to
             // data_co and 12 bytes to data_dot. Row k of Sol_Matrix1 holds segment k.
