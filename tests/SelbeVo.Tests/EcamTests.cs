@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using SelbeVo.ecam;
@@ -147,6 +148,33 @@ namespace SelbeVo.Tests
             }
             Assert.Equal("Data download successful.", said);
             App.On(() => cam.Close());
+        }
+
+        [Fact]
+        public void KeypointsOtherThanFourIntegersAreRefused()
+        {
+            Ecam cam = Cam("0,0,0,0", "10,100,0,0");
+            List<string> messages = new List<string>();
+            foreach (string k in new[] { "20,150,0,0,0", "20,150.5,0,0" })
+            {
+                using (Dialogs d = new Dialogs(Dialogs.Message(messages)))
+                {
+                    App.On(() =>
+                    {
+                        Find<TextBox>(cam, "textBox4").Text = k;
+                        Find<Button>(cam, "button1").PerformClick();
+                    });
+                    d.Done();
+                }
+            }
+            Assert.Equal(2, messages.Count);
+            App.On(() =>
+            {
+                Assert.Equal(2, Find<ListView>(cam, "listViewEcam1").Items.Count);
+                Find<Button>(cam, "ECAM_Button").PerformClick();
+                Assert.Equal(1, Find<ListView>(cam, "listView1").Items.Count);
+                cam.Close();
+            });
         }
 
         /// <summary>The value of curve j (s, v, a) at the sample nearest t.</summary>

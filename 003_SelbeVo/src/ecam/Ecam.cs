@@ -227,8 +227,9 @@ namespace SelbeVo.ecam
             string[] item = new string[5] { "", "", "", "", "" };
             item[0] = (listViewEcam1.Items.Count + 1).ToString();
             // The input is expected as "t,s,v,a", for example "0,10,0,0". The first three fields
-            // are cut at commas; whatever follows the third comma becomes a, so "1,2,3,4,5" stores
-            // "4,5". Numbers are not checked here; parsing happens when the cam is computed.
+            // are cut at commas and whatever follows the third comma becomes a. Each field must be
+            // an integer, as the cam computation and the download parse them, so "1,2,3,4,5" or
+            // "1,2.5,3,4" is refused.
             if (textBox4.Text != "" )
             {
                 string text = textBox4.Text;
@@ -237,9 +238,10 @@ namespace SelbeVo.ecam
                 {
                     int index = text.IndexOf(",");
                     // The check index > 0 rejects a missing comma and also an empty field, such as
-                    // ",1,2,3". The row is then not added; a message shows only for language_flag
-                    // 0 or 1.
-                    if (index > 0)
+                    // ",1,2,3"; a field that is not an integer is rejected too, and the third pass
+                    // also checks a, the text after the third comma. The row is then not added; a
+                    // message shows only for language_flag 0 or 1.
+                    if (index > 0 && Int32.TryParse(text.Substring(0, index), out int value) && (i < 2 || Int32.TryParse(text.Substring(index + 1), out value)))
                     {
                         String tmp = text.Substring(0, index);
                         item[i + 1] = tmp;
