@@ -90,6 +90,8 @@ namespace SelbeVo.Tests
                 }
                 Assert.Equal("Data download successful.", said);
                 Assert.Equal(4, App.On(() => f.num_key));
+                // Each download sends the four keypoints once: 16 bytes each.
+                Assert.Equal(16 * 4, App.On(() => f.data_keypoint.Length));
             }
             App.On(() => cam.Close());
         }

@@ -734,7 +734,9 @@ namespace SelbeVo.ecam
         public void keypoints_dataAdd()
         {
             // num_key counts every row, including the last one, which opens no segment of its own.
+            // The buffer is rebuilt from empty, so it holds each row once however often this runs.
             Form2.getInstance().num_key = listViewEcam1.Items.Count;
+            Form2.getInstance().data_keypoint = null;
             for (int i = 0; i < listViewEcam1.Items.Count; i++)
             {
                 // Time is scaled by 100 before packing, so a keypoint at t 5 is sent as 500. The
