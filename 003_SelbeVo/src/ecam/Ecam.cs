@@ -817,7 +817,8 @@ namespace SelbeVo.ecam
         public void data_Download()
         {
             // index is reset before the first write. The second group of three writes is sent only
-            // if the first write succeeds and update_flag is 1.
+            // if the first write succeeds and update_flag is 1, and each of the three only if the
+            // one before it succeeded, so one failed block fails the download.
             Form2.getInstance().index = 0;
             bool result = false;
             EntityModbus entity = Form2.getInstance().comm_ecam[0][0];
@@ -828,8 +829,8 @@ namespace SelbeVo.ecam
                 EntityModbus entity3 = Form2.getInstance().comm_ecam[1][1];
                 EntityModbus entity4 = Form2.getInstance().comm_ecam[1][2];
                 result = entity2.action.doWrite(entity2);
-                result = entity3.action.doWrite(entity3);
-                result = entity4.action.doWrite(entity4);
+                result = result && entity3.action.doWrite(entity3);
+                result = result && entity4.action.doWrite(entity4);
                 if (result)
                 {
                     // When flag_E4 is 1, the device is read back after the writes; when it is 2, a
