@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using SelbeVo.communication;
@@ -15,6 +17,13 @@ namespace SelbeVo.Tests
     [Collection("SelbeVo")]
     public class ControlJogTests
     {
+        readonly Drive drive;
+
+        public ControlJogTests(Drive drive)
+        {
+            this.drive = drive;
+        }
+
         /// <summary>
         /// Connected, with a project read from the drive as it is now (the cache cleared first,
         /// so a project of an older table is not loaded).
@@ -166,6 +175,45 @@ namespace SelbeVo.Tests
             Assert.True(Wait(() => !jog.cancel_flag && !f.positionjog.button1.Enabled));
             App.On(() => { f.positionjog.Close(); jog.Close(); });
             Assert.False(App.On(() => f.flag_jog));
+        }
+
+        [Fact]
+        public void PositionJogDistanceIsWrittenAsShownAndOtherTextRefused()
+        {
+            // A drive whose jog distance has two decimals (a copy of drive.json).
+            Form2 f = App.Form;
+            string settings = Path.Combine(Path.GetTempPath(), "drive-jog-dot.json");
+            string json = File.ReadAllText(Path.Combine(App.Root, "stubs", "Drive", "drive.json"));
+            File.WriteAllText(settings, json.Replace("\"value\": 10000, \"factory\": 10000, \"high\": 1073741824, \"dot\": 0,",
+                "\"value\": 10000, \"factory\": 10000, \"high\": 1073741824, \"dot\": 2,"));
+            App.On(() => f.Comm_discon.PerformClick());
+            drive.Stop();
+            drive.Start(settings);
+            try
+            {
+                Project();
+                App.On(() => f.positionjog.Show());
+                Assert.True(Wait(() => f.positionjog.textBox6.Text == "100.00"));
+                Enter(f.positionjog.textBox6, "123.45");
+                Assert.True(Wait(() => f.positionjog.textBox6.Text == "123.45"));
+                List<string> texts = new List<string>();
+                using (Dialogs answer = new Dialogs(Dialogs.Message(texts)))
+                {
+                    Enter(f.positionjog.textBox6, "12a");
+                    answer.Done();
+                }
+                Assert.Equal("Please confirm whether the input character is illegal.", texts[0]);
+                Assert.True(Wait(() => f.positionjog.textBox6.Text == "123.45"));
+            }
+            finally
+            {
+                App.On(() => { f.positionjog.Hide(); f.Comm_discon.PerformClick(); f.ProjectClear.PerformClick(); });
+                drive.Stop();
+                drive.Start();
+                // The drive starts in its own language: it is given the program's again.
+                ConnectTests.Connect(f);
+                App.On(() => { (f.language_flag == 0 ? f.ChineseToolStripMenuItem : f.EnglishToolStripMenuItem).PerformClick(); f.Comm_discon.PerformClick(); });
+            }
         }
 
         [Fact]

@@ -100,9 +100,15 @@ namespace SelbeVo.action
             
             EntityModbus entity = (EntityModbus)entity0;
             byte[] rcvmsg = null;
-            // The typed text is parsed as a double and truncated to uint; non-numeric text throws,
-            // and any fractional part is dropped.
-            uint value = (uint)double.Parse(entity.component.Text);
+            // Text that is not a number is refused and nothing is sent; a number is scaled by the
+            // parameter's decimal places, so "12.34" with two decimals is sent as 1234.
+            double typed = 0;
+            if (!ValueUtil.isNumber_double(entity.component.Text, ref typed))
+            {
+                return false;
+            }
+            int index = Form2.getInstance().var_fun_code.IndexOf(entity.write_inquire[3].ToString() + "." + entity.write_inquire[4].ToString());
+            uint value = (uint)(long)Math.Round(typed * Math.Pow(10, Form2.getInstance().current_value_dot[index]), 0);
             byte[] value_bytes = ByteUtil.to4Bytes(value);
             ByteUtil.copyBytes(value_bytes, 0, 4, entity.write_inquire, 6);
 
