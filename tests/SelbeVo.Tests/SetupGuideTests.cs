@@ -137,6 +137,15 @@ namespace SelbeVo.Tests
         }
 
         [Fact]
+        public void ElectronicGearRatioIsWrittenFromItsPage()
+        {
+            Form2 f = ControlJogTests.Project();
+            Enter(f.electronicgeardlg.textBox4, "131072");
+            Assert.True(Wait(() => f.electronicgeardlg.textBox4.Text == "131072"));
+            Enter(f.electronicgeardlg.textBox4, "65536");
+        }
+
+        [Fact]
         public void TerminalPanelAndPickersWriteInterconnectReferences()
         {
             Form2 f = ControlJogTests.Project();

@@ -112,6 +112,7 @@ namespace SelbeVo.action
             byte[] value_bytes = ByteUtil.to4Bytes(value);
             ByteUtil.copyBytes(value_bytes, 0, 4, entity.write_inquire, 6);
 
+            entity.write_inquire[2] = 0xff;
             lock (CCommModbus.getInstance().obj)
             {
                 //  create inquire msg with crc.
