@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SelbeVo.form;
 using Xunit;
@@ -20,6 +21,19 @@ namespace SelbeVo.Tests
             return App.On(() => list.Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToArray());
         }
 
+        /// <summary>F2 on the row and a code typed into the box it opens; the row's code after.</summary>
+        public static string F2Type(ListView list, int row, string text)
+        {
+            return App.On(() =>
+            {
+                list.Items[row].Selected = true;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new KeyEventArgs(Keys.F2) });
+                ((ComboBox)list.GetType().GetField("m_cb", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list)).Text = text;
+                list.Items[row].Selected = false;
+                return list.Items[row].Text;
+            });
+        }
+
         [Fact]
         public void CustomListShowsTheCheckedParametersAndPollsThem()
         {
@@ -36,6 +50,7 @@ namespace SelbeVo.Tests
             App.On(() => ProjectTests.Field<Button>(f.page_defined_chanel, "button1").PerformClick());
             Assert.Equal(new[] { "P00.02", "P02.00" }, Column(f.page_defined.listViewDex1, 0));
             Assert.Equal(new[] { "Maximum speed", "Speed loop gain" }, Column(f.page_defined.listViewDex1, 1));
+            Assert.Equal("P00.02", F2Type(f.page_defined.listViewDex1, 0, "P02.00"));
 
             // The page poller reads the listed parameters: a change at the drive shows.
             ConnectTests.SetDriveWord(0x00, 0x02, 3210);
@@ -55,6 +70,7 @@ namespace SelbeVo.Tests
             Assert.True(ConnectTests.Wait(() => f.page_changed.listViewDe1 != null
                 && f.page_changed.listViewDe1.Items.Cast<ListViewItem>().Any(i => i.Text == "P00.02")));
             string[] codes = Column(f.page_changed.listViewDe1, 0);
+            Assert.Equal(codes[0], F2Type(f.page_changed.listViewDe1, 0, "P02.00"));
 
             string file = Path.Combine(ProjectTests.Dir, "ChangedList.xls");
             File.Delete(file);
@@ -87,6 +103,7 @@ namespace SelbeVo.Tests
             Assert.Equal(new[] { "1.0", "1.3" }, App.On(() => f.industrys_strn[0]));
             ListView page = App.On(() => f.listViewIndustrys[0]);
             Assert.Equal(new[] { "P01.00" }, Column(page, 0));
+            Assert.Equal("P01.00", F2Type(page, 0, "P01.03"));
             Assert.Equal(new[] { "Rated current" }, Column(page, 1));
             Assert.Equal(new[] { "2.80" }, Column(page, 2));
             App.On(() => f.industry_1dlg.Close());

@@ -39,6 +39,8 @@ namespace SelbeVo.Tests
             Assert.True(ConnectTests.Wait(() => f.page_param1.listviewExs[0] != null && f.page_param1.listviewExs[0].Items.Count > 4));
             App.On(() => Assert.Equal(2, f.page_id));
 
+            // F2 leaves a row's code as it is: the row is still polled.
+            Assert.Equal("P00.03", CustomListTests.F2Type(f.page_param1.listviewExs[0], 3, "P00.04"));
             // Polled: a value changed at the drive shows in the list.
             ConnectTests.SetDriveWord(0x00, 0x03, 250);
             Assert.True(ConnectTests.Wait(() => Cell(f, 3) == "250"));

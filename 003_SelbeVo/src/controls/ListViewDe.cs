@@ -21,6 +21,7 @@ namespace SelbeVo.controls
             m_tb.Visible = false;
             m_cb.Visible = false;
             m_cb.FlatStyle = FlatStyle.Popup;
+            m_cb.DropDownStyle = ComboBoxStyle.DropDownList;
             this.GridLines = true;
             this.FullRowSelect = false;
             this.Controls.Add(this.m_tb);
@@ -102,6 +103,9 @@ namespace SelbeVo.controls
             Rectangle rc = rt;
             m_cb.Bounds = rc;
             m_cb.BringToFront();
+            // The items are only this cell's text and the drop-down list takes no typing, so F2
+            // leaves the parameter code the row is found by as it is.
+            m_cb.Items.Clear();
             m_cb.Items.Add(subItem.Text);
             m_cb.Text = subItem.Text;
             m_cb.Leave += new EventHandler(lstb_Leave); //当点击外面的时候，触发的事件就是Leave
@@ -119,7 +123,7 @@ namespace SelbeVo.controls
                 if (this.SelectedItems.Count > 0)
                 {
                     ListViewItem item = this.SelectedItems[0];
-                    // F2 edits the first column with the combo box, sized to that column and 5
+                    // F2 shows the first column in the combo box, sized to that column and 5
                     // pixels shorter than the row.
                     EditItem(item.SubItems[0], new Rectangle(item.Bounds.Left, item.Bounds.Top, this.Columns[0].Width, item.Bounds.Height-5));
                 }

@@ -75,6 +75,7 @@ namespace SelbeVo.controls
             m_tb.Visible = false;
             m_cb.Visible = false;
             m_cb.FlatStyle = FlatStyle.Popup;
+            m_cb.DropDownStyle = ComboBoxStyle.DropDownList;
             this.GridLines = true;
             this.FullRowSelect = false;
             Controls.Add(m_tb);
@@ -109,8 +110,9 @@ namespace SelbeVo.controls
                 Rectangle rect_t = rt;
                 m_cb.Bounds = rect_t;
                 m_cb.BringToFront();
-                // The current text is appended to the items on each edit, so repeated F2 presses
-                // leave duplicate entries.
+                // The items are only this cell's text and the drop-down list takes no typing, so
+                // F2 leaves the parameter code the row is found by as it is.
+                m_cb.Items.Clear();
                 m_cb.Items.Add(subItem.Text);
                 m_cb.Text = subItem.Text;
                 // TextChanged is added on each edit and removed on Leave, while the Leave handler
@@ -130,8 +132,8 @@ namespace SelbeVo.controls
                 if (SelectedItems.Count > 0)
                 {
                     ListViewItem item = SelectedItems[0];
-                    // F2 edits the name column through the combo box. Its TextChanged handler
-                    // copies every keystroke straight into the cell.
+                    // F2 shows the name column in the combo box. Its TextChanged handler copies the
+                    // box's text into the cell.
                     EditItem(item.SubItems[0],new Rectangle( item.Bounds.Left, item.Bounds.Top, Columns[0].Width,item.Bounds.Height-5));
                 }
             }

@@ -95,6 +95,7 @@ namespace SelbeVo.controls
             m_tb.Visible = false;
             m_cb.Visible = false;
             m_cb.FlatStyle = FlatStyle.Popup;
+            m_cb.DropDownStyle = ComboBoxStyle.DropDownList;
             GridLines = true;
             FullRowSelect = false;
             // The text box and combo box are children of the list, so their bounds are in list
@@ -132,8 +133,9 @@ namespace SelbeVo.controls
             Rectangle rc = rt;
             m_cb.Bounds = rc;
             m_cb.BringToFront();
-            // Each call appends the current text to the combo box items, so repeated F2 edits pile
-            // up entries.
+            // The items are only this cell's text and the drop-down list takes no typing, so F2
+            // leaves the parameter code the row is found by as it is.
+            m_cb.Items.Clear();
             m_cb.Items.Add(subItem.Text);
             m_cb.Text = subItem.Text;
             m_cb.Leave += lstb_Leave;
@@ -490,8 +492,8 @@ namespace SelbeVo.controls
 
         private void m_lstb_TextChanged(object sender, EventArgs e)
         {
-            // Text typed in the combo box is copied straight into the tagged subitem, with no
-            // range check or write to the drive.
+            // The combo box text is copied straight into the tagged subitem, with no range check
+            // or write to the drive.
             if (sender is ComboBox)
             {
                 if ((sender as ComboBox).Tag is ListViewItem.ListViewSubItem)

@@ -84,6 +84,7 @@ namespace SelbeVo.controls
             m_tb.Visible = false;
             m_cb.Visible = false;
             m_cb.FlatStyle = FlatStyle.Popup;
+            m_cb.DropDownStyle = ComboBoxStyle.DropDownList;
             this.GridLines = true;
             this.FullRowSelect = false;
             this.Controls.Add(m_tb);
@@ -123,6 +124,9 @@ namespace SelbeVo.controls
             m_cb.Bounds = rect;
 
             m_cb.BringToFront();
+            // The items are only this cell's text and the drop-down list takes no typing, so F2
+            // leaves the parameter code the row is found by as it is.
+            m_cb.Items.Clear();
             m_cb.Items.Add(subItem.Text);
 
             m_cb.Text = subItem.Text;
