@@ -256,6 +256,27 @@ namespace SelbeVo.Tests
         }
 
         [Fact]
+        public void SpectrumCursorsWaitForTheFft()
+        {
+            string file = SampleFile("early.txt", "Sampling time", 2, j => j % 50, j => 0);
+            File.WriteAllLines(file, File.ReadAllLines(file).Where((l, i) => i <= 1000 || l.StartsWith("Sampling")));
+            FftDlg fft = Fft(file);
+            App.On(() =>
+            {
+                // Before the FFT the spectrum chart is empty, and its cursor buttons do nothing.
+                Press(fft, "button6");
+                TraceTests.Mouse(fft.tChart2, "MouseMove", 90, 90);
+                Press(fft, "button5");
+                Assert.False(fft.gb3flag || fft.gb4flag);
+                Press(fft, "button9");
+                Press(fft, "button5");
+                Assert.True(fft.gb4flag);
+                Assert.Equal(Math.Round(fft.tChart2.Axes.Left.Minimum, 3).ToString(), fft.fftvalueshow1.textBox1.Text);
+                Press(fft, "button5");
+            });
+        }
+
+        [Fact]
         public void WaveWorkbookOpensInTheFft()
         {
             Form2 f = App.Form;

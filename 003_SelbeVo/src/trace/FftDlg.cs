@@ -1213,7 +1213,8 @@ namespace SelbeVo.trace
         /// <param name="e"></param>
         private void Button6_Click(object sender, EventArgs e)
         {
-            if (this.linen != null)
+            // The spectrum curves from linen[4] on are there only once the FFT has run.
+            if (this.linen != null && this.linen.Length > 4)
             {
                 Control[] AdvaceValueShowBox1 = new Control[1] { fftvalueshow1.textBox1 };
                 Control[] AdvaceValueShowBox2 = new Control[1] { fftvalueshow1.textBox2 };
@@ -1273,7 +1274,8 @@ namespace SelbeVo.trace
         /// <param name="e"></param>
         private void Button5_Click(object sender, EventArgs e)
         {
-            if (this.linen != null)
+            // The spectrum curves from linen[4] on are there only once the FFT has run.
+            if (this.linen != null && this.linen.Length > 4)
             {
                 Control[] AdvaceValueShowBox1 = new Control[1] { fftvalueshow1.textBox1 };
                 Control[] AdvaceValueShowBox2 = new Control[1] { fftvalueshow1.textBox2 };
