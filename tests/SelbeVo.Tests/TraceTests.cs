@@ -219,6 +219,63 @@ namespace SelbeVo.Tests
             });
         }
 
+        /// <summary>Oscilloscope 2 opened with the first and third parameters of the first group ticked, as above.</summary>
+        static Trace2Dlg Scope2()
+        {
+            Form2 f = Project();
+            App.On(() =>
+            {
+                foreach (TreeNode node in f.page_trace?.chaneldlg.treeViewEx1.Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>()) ?? new TreeNode[0])
+                {
+                    node.Checked = false;
+                }
+                f.监测示波器ToolStripMenuItem.PerformClick();
+                f.page_trace2.chanel2dlg.treeViewEx1.Nodes[0].Nodes[0].Checked = true;
+                f.page_trace2.chanel2dlg.treeViewEx1.Nodes[0].Nodes[2].Checked = true;
+            });
+            return App.On(() => f.page_trace2);
+        }
+
+        static void CloseScope2(Trace2Dlg page)
+        {
+            page.chanel2dlg.treeViewEx1.Nodes[0].Nodes[0].Checked = false;
+            page.chanel2dlg.treeViewEx1.Nodes[0].Nodes[2].Checked = false;
+            page.Close();
+        }
+
+        [Fact]
+        public void Oscilloscope2HorizontalCursorsTakeItsOwnFirstChannel()
+        {
+            Trace2Dlg page = Scope2();
+            Traceshow2Dlg show = page.traceshow2dlg;
+            App.On(() =>
+            {
+                Click(show, "cursor2");
+                Assert.Same(page.chanel2dlg.linen[0], show.cursorTool11.Series);
+                Assert.Same(page.chanel2dlg.linen[0], show.cursorTool21.Series);
+                Click(show, "cursor2");
+                CloseScope2(page);
+            });
+        }
+
+        [Fact]
+        public void Oscilloscope2VerticalCursorMovedKeepsItsOwnFirstChannel()
+        {
+            Trace2Dlg page = Scope2();
+            Traceshow2Dlg show = page.traceshow2dlg;
+            App.On(() =>
+            {
+                Click(show, "cursor1");
+                // The pointer on cursor 1 (at the axis minimum) makes it follow the mouse.
+                int x = show.tChart11.Axes.Bottom.CalcPosValue(show.cursorTool11.XValue);
+                Mouse(show.tChart11, "MouseMove", x, 77);
+                Assert.True(show.cursorTool11.FollowMouse);
+                Assert.Same(page.chanel2dlg.linen[0], show.cursorTool11.Series);
+                Click(show, "cursor1");
+                CloseScope2(page);
+            });
+        }
+
         [Fact]
         public void ThresholdTriggerStopsTheTraceWhenAChannelPassesIt()
         {

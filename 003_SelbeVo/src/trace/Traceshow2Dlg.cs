@@ -457,9 +457,9 @@ namespace SelbeVo.trace
                     // Otherwise every channel shares the left axis.
                     if (button3.Text == "Single")
                     {
-                        cursorTool11.Series = Form2.getInstance().page_trace.chaneldlg.linen[0];
+                        cursorTool11.Series = Form2.getInstance().page_trace2.chanel2dlg.linen[0];
                         cursorTool11.YValue = axisn[0].Minimum;
-                        cursorTool21.Series = Form2.getInstance().page_trace.chaneldlg.linen[0];
+                        cursorTool21.Series = Form2.getInstance().page_trace2.chanel2dlg.linen[0];
                         cursorTool21.YValue = axisn[0].Maximum; ;//水平光标线
                         cursorTool11.Active = true;
                         cursorTool11.Style = Steema.TeeChart.Tools.CursorToolStyles.Horizontal;
@@ -480,9 +480,9 @@ namespace SelbeVo.trace
                     }
                     else
                     {
-                        cursorTool11.Series = Form2.getInstance().page_trace.chaneldlg.linen[0];
+                        cursorTool11.Series = Form2.getInstance().page_trace2.chanel2dlg.linen[0];
                         cursorTool11.YValue = tChart11.Axes.Left.Minimum; ;
-                        cursorTool21.Series = Form2.getInstance().page_trace.chaneldlg.linen[0];
+                        cursorTool21.Series = Form2.getInstance().page_trace2.chanel2dlg.linen[0];
                         cursorTool21.YValue = tChart11.Axes.Left.Maximum; ;//水平光标线
                         cursorTool11.Active = true;
                         cursorTool11.Style = Steema.TeeChart.Tools.CursorToolStyles.Horizontal;
@@ -605,7 +605,7 @@ namespace SelbeVo.trace
                         }
                         
                     }
-                    cursorTool11.Series = Form2.getInstance().page_trace.chaneldlg.linen[0];
+                    cursorTool11.Series = Form2.getInstance().page_trace2.chanel2dlg.linen[0];
                 }
                 else if (cursorTool21.GetHorizAxis.CalcPosPoint(e.X) == cursorTool21.XValue)
                 {
@@ -647,7 +647,7 @@ namespace SelbeVo.trace
                         }
                         
                     }
-                    cursorTool21.Series = Form2.getInstance().page_trace.chaneldlg.linen[0];
+                    cursorTool21.Series = Form2.getInstance().page_trace2.chanel2dlg.linen[0];
                 }
             }
             if (gb2flag)     //游标2水平时
