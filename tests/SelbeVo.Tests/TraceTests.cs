@@ -277,6 +277,35 @@ namespace SelbeVo.Tests
         }
 
         [Fact]
+        public void CursorsOfAnOscilloscopeWithNoChannelLeftDoNothing()
+        {
+            TraceDlg page1 = Scope1();
+            TraceshowDlg show1 = page1.traceshowdlg;
+            App.On(() =>
+            {
+                Click(show1, "cursor1");
+                page1.chaneldlg.treeViewEx1.Nodes[0].Nodes[0].Checked = false;
+                page1.chaneldlg.treeViewEx1.Nodes[0].Nodes[1].Checked = false;
+                // The pointer on the open cursor, then the horizontal cursors.
+                Mouse(show1.tChart11, "MouseMove", show1.tChart11.Axes.Bottom.CalcPosValue(show1.cursorTool11.XValue), 79);
+                Click(show1, "cursor1");
+                Click(show1, "cursor2");
+                Assert.False(show1.gb1flag || show1.gb2flag);
+            });
+            Trace2Dlg page2 = Scope2();
+            Traceshow2Dlg show2 = page2.traceshow2dlg;
+            App.On(() =>
+            {
+                Click(show2, "cursor1");
+                CloseScope2(page2);
+                Mouse(show2.tChart11, "MouseMove", show2.tChart11.Axes.Bottom.CalcPosValue(show2.cursorTool11.XValue), 79);
+                Click(show2, "cursor1");
+                Click(show2, "cursor2");
+                Assert.False(show2.gb1flag || show2.gb2flag);
+            });
+        }
+
+        [Fact]
         public void ThresholdTriggerStopsTheTraceWhenAChannelPassesIt()
         {
             Form2 f = App.Form;

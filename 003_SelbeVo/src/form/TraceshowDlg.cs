@@ -519,7 +519,7 @@ namespace SelbeVo.form
         //光标2
         private void cursor2_Click(object sender, EventArgs e)
         {
-            if (axisn != null)
+            if (axisn != null && axisn.Length > 0)
             {
                 Control[] lowtbn = { valueshow.textBox1, valueshow.textBox4, valueshow.textBox7, valueshow.textBox10 };
                 Control[] tbn = { valueshow.textBox2, valueshow.textBox5, valueshow.textBox8, valueshow.textBox11 };
@@ -619,7 +619,7 @@ namespace SelbeVo.form
         private void tChart1_MouseMove(object sender, MouseEventArgs e)
         {
 
-            if (gb1flag)
+            if (gb1flag && Form2.getInstance().page_trace.chaneldlg.linen.Length > 0)
             {
                 // This is an exact double comparison. It holds only when the pointer converts to
                 // exactly the cursor's value, which makes that cursor follow the mouse and
@@ -715,7 +715,7 @@ namespace SelbeVo.form
                     cursorTool21.Series = Form2.getInstance().page_trace.chaneldlg.linen[0];
                 }
             }
-            if (gb2flag)
+            if (gb2flag && Form2.getInstance().page_trace.chaneldlg.linen.Length > 0)
             {
                 if (cursorTool11.GetVertAxis.CalcPosPoint(e.Y) == cursorTool11.YValue)
                 {

@@ -434,7 +434,7 @@ namespace SelbeVo.trace
         /// <param name="e"></param>
         private void cursor2_Click(object sender, EventArgs e)
         {
-            if (axisn != null)
+            if (axisn != null && axisn.Length > 0)
             {
                 Control[] c0 = new Control[] { valueshow.textBox1, valueshow.textBox4, valueshow.textBox7, valueshow.textBox10 };
                 Control[] c1 = new Control[] { valueshow.textBox2, valueshow.textBox5, valueshow.textBox8, valueshow.textBox11 };
@@ -554,7 +554,7 @@ namespace SelbeVo.trace
         /// <param name="e"></param>
         private void tChart1_MouseMove(object sender, MouseEventArgs e)
         {
-            if (gb1flag)   //游标1垂直时
+            if (gb1flag && Form2.getInstance().page_trace2.chanel2dlg.linen.Length > 0)   //游标1垂直时
             {
                 // The cursor to drag is picked by exact equality between the mouse position in
                 // axis units and the cursor value. When neither cursor matches, neither
@@ -650,7 +650,7 @@ namespace SelbeVo.trace
                     cursorTool21.Series = Form2.getInstance().page_trace2.chanel2dlg.linen[0];
                 }
             }
-            if (gb2flag)     //游标2水平时
+            if (gb2flag && Form2.getInstance().page_trace2.chanel2dlg.linen.Length > 0)     //游标2水平时
             {
                 if (cursorTool11.GetVertAxis.CalcPosPoint(e.Y) == cursorTool11.YValue)
                 {
